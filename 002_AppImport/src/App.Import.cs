@@ -1,0 +1,435 @@
+using System.Collections.Generic;
+using System.Xml;
+
+namespace App.Import {
+    internal partial class XmlHelpers {
+        /// <summary>
+        /// Imports every node matched by the chart-style path into Context.Header.Charts, then
+        /// checks those same nodes again for unknown attributes and children. An existing Charts
+        /// list is appended to, not replaced, so calling this twice in one session adds each chart
+        /// twice.
+        /// </summary>
+        private void ImportFirstRecords(XmlDocument n) {
+            filePath = (string)EmbeddedStrings.TextAt15458Len22();
+            ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), 0);
+            XmlNodeList nodes = FindNodeList(n, (string)EmbeddedStrings.TextAt15094Len14());
+            // When no nodes match, nothing is reported past the 0% call and Charts keeps whatever
+            // value it had, including null.
+            if (nodes.Count > 0) {
+                if (Context.Header.Charts == null) {
+                    Context.Header.Charts = new List<ImportContext.CatalogBody.ChartStyle>();
+                }
+                for (int i = 0; i < nodes.Count; i++) {
+                    // Progress counts the node about to be read, so with 4 nodes the reports are
+                    // 25, 50, 75 and 100. The 0% report came before the loop, and a final 100
+                    // follows the warning pass.
+                    ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), (int)((double)(i + 1) / (double)nodes.Count * 100));
+                    ImportContext.CatalogBody.ChartStyle chart = new ImportContext.CatalogBody.ChartStyle();
+                    chart.Id = ReadInteger(nodes[i], (string)EmbeddedStrings.IdKey());
+                    chart.Label = ReadText(nodes[i], (string)EmbeddedStrings.NameKey());
+                    chart.Rows = ReadInteger(nodes[i], (string)EmbeddedStrings.TextAt13416Len20());
+                    chart.Title = ReadText(nodes[i], (string)EmbeddedStrings.TextAt12992Len28());
+                    chart.Caption = ReadText(nodes[i], (string)EmbeddedStrings.TextAt14754Len22());
+                    chart.Width = ReadNumber(nodes[i], (string)EmbeddedStrings.WidthKey());
+                    chart.Height = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt2394Len36());
+                    chart.Depth = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt1906Len34());
+                    chart.Style = ReadText(nodes[i], (string)EmbeddedStrings.TextAt14510Len18());
+                    chart.OffsetX = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt14356Len20());
+                    chart.OffsetY = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt13982Len22());
+                    chart.OffsetZ = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt13756Len20());
+                    chart.Rotation = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt13436Len18());
+                    chart.Format = ReadText(nodes[i], (string)EmbeddedStrings.TextAt13028Len24());
+                    chart.Visible = ReadFlag(nodes[i], (string)EmbeddedStrings.TextAt12568Len14());
+                    // The first pass over the children only decides which lists to create. A chart
+                    // with neither kind of child keeps Entries and Attachments unset instead of
+                    // getting empty lists, so readers of ChartStyle must allow for null.
+                    bool hasEntries = false;
+                    bool hasAttachments = false;
+                    for (int c = 0; c < nodes[i].ChildNodes.Count; c++) {
+                        string childName = nodes[i].ChildNodes[c].Name;
+                        if (childName == (string)EmbeddedStrings.TextAt19030Len28()) {
+                            hasEntries = true;
+                        } else if (childName == (string)EmbeddedStrings.TextAt344Len14()) {
+                            hasAttachments = true;
+                        }
+                        // Unless IgnoreUnknown is set, a child name that only matches after
+                        // ToLower is also accepted. Exact-case matching always applies. The second
+                        // pass below must use the same test, or Add would run on a list that was
+                        // never created.
+                        if (!IgnoreUnknown) {
+                            string lowerName = nodes[i].ChildNodes[c].Name.ToLower();
+                            if (lowerName == (string)EmbeddedStrings.EntriesKeyLower()) {
+                                hasEntries = true;
+                            } else if (lowerName == (string)EmbeddedStrings.AttachmentKeyLower()) {
+                                hasAttachments = true;
+                            }
+                        }
+                    }
+                    if (hasEntries) {
+                        chart.Entries = new List<ChildEntry>();
+                    }
+                    if (hasAttachments) {
+                        chart.Attachments = new List<Attachment>();
+                    }
+                    for (int c = 0; c < nodes[i].ChildNodes.Count; c++) {
+                        bool isEntries = false;
+                        bool isAttachment = false;
+                        string childName = nodes[i].ChildNodes[c].Name;
+                        if (childName == (string)EmbeddedStrings.TextAt19030Len28()) {
+                            isEntries = true;
+                        } else if (childName == (string)EmbeddedStrings.TextAt344Len14()) {
+                            isAttachment = true;
+                        }
+                        // This repeats the test from the first pass exactly. It is what guarantees
+                        // that Entries or Attachments exists before anything is added to it.
+                        if (!IgnoreUnknown) {
+                            string lowerName = nodes[i].ChildNodes[c].Name.ToLower();
+                            if (lowerName == (string)EmbeddedStrings.EntriesKeyLower()) {
+                                isEntries = true;
+                            } else if (lowerName == (string)EmbeddedStrings.AttachmentKeyLower()) {
+                                isAttachment = true;
+                            }
+                        }
+                        if (isEntries) {
+                            // Every child of the entries element becomes an entry, whatever its
+                            // name. That includes text and comment nodes, whose id reads as
+                            // whatever ReadInteger returns when the attribute is absent. Names are
+                            // checked only later, in the warning pass.
+                            XmlNodeList entryNodes = nodes[i].ChildNodes[c].ChildNodes;
+                            for (int e = 0; e < entryNodes.Count; e++) {
+                                ChildEntry entry = new ChildEntry();
+                                entry.Index = ReadInteger(entryNodes[e], (string)EmbeddedStrings.IdKey());
+                                chart.Entries.Add(entry);
+                            }
+                        }
+                        if (isAttachment) {
+                            // Each attachment child adds one Attachment. Several such children
+                            // under one chart give several attachments, in document order.
+                            XmlNode attachmentNode = nodes[i].ChildNodes[c];
+                            Attachment attachment = new Attachment();
+                            // Columns is read from the same attribute key as the chart's Id, so
+                            // the warning pass lists that key among the known attachment
+                            // attributes.
+                            attachment.Columns = ReadInteger(attachmentNode, (string)EmbeddedStrings.IdKey());
+                            attachment.Label = ReadText(attachmentNode, (string)EmbeddedStrings.NameKey());
+                            attachment.Rows = ReadInteger(attachmentNode, (string)EmbeddedStrings.TextAt13416Len20());
+                            attachment.Left = ReadNumber(attachmentNode, (string)EmbeddedStrings.TextAt16560Len20());
+                            attachment.Top = ReadNumber(attachmentNode, (string)EmbeddedStrings.TextAt16450Len20());
+                            attachment.Right = ReadNumber(attachmentNode, (string)EmbeddedStrings.TextAt12034Len16());
+                            attachment.Bottom = ReadNumber(attachmentNode, (string)EmbeddedStrings.TextAt16014Len16());
+                            attachment.Scale = ReadNumber(attachmentNode, (string)EmbeddedStrings.TextAt13568Len12());
+                            chart.Attachments.Add(attachment);
+                        }
+                    }
+                    Context.Header.Charts.Add(chart);
+                }
+                // The warning pass runs only after all charts are stored, so unknown names never
+                // stop an import. It always compares without regard to case, whatever
+                // IgnoreUnknown is set to. A child that was imported only through the lowercase
+                // fallback therefore still counts as known here.
+                for (int i = 0; i < nodes.Count; i++) {
+                    for (int a = 0; a < nodes[i].Attributes.Count; a++) {
+                        string attributeName = nodes[i].Attributes[a].Name;
+                        bool unknown = true;
+                        // The keys accepted here must stay in step with the reads above. A key
+                        // that is read but missing from this list is both imported and reported as
+                        // unknown.
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.IdKey(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.NameKey(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt13416Len20(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt12992Len28(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt14754Len22(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.WidthKey(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt2394Len36(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt1906Len34(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt14510Len18(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt14356Len20(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt13982Len22(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt13756Len20(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt13436Len18(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt13028Len24(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt12568Len14(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (unknown) {
+                            // AddUnique is given the full message. The same unknown attribute on
+                            // many nodes should therefore produce one warning rather than one per
+                            // node.
+                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeText() + attributeName + (string)EmbeddedStrings.TextAt23348Len2());
+                        }
+                    }
+                    for (int c = 0; c < nodes[i].ChildNodes.Count; c++) {
+                        XmlNode child = nodes[i].ChildNodes[c];
+                        bool unknown = true;
+                        // Only the entries and attachment element names are known children. Any
+                        // other child, including text or comment nodes with names like "#text", is
+                        // reported as an unknown element.
+                        if (string.Compare(child.Name, (string)EmbeddedStrings.TextAt19030Len28(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(child.Name, (string)EmbeddedStrings.TextAt344Len14(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (unknown) {
+                            AddUnique(filePath + (string)EmbeddedStrings.UnknownElementText() + child.Name + (string)EmbeddedStrings.TextAt23348Len2());
+                        }
+                        if (string.Compare(child.Name, (string)EmbeddedStrings.TextAt19030Len28(), true) == 0) {
+                            for (int e = 0; e < child.ChildNodes.Count; e++) {
+                                XmlNode entryNode = child.ChildNodes[e];
+                                unknown = true;
+                                // Inside entries only one element name is expected. A node with
+                                // any other name is still imported above, but it is also reported
+                                // here.
+                                if (string.Compare(entryNode.Name, (string)EmbeddedStrings.TextAt18246Len18(), true) == 0) {
+                                    unknown = false;
+                                }
+                                if (unknown) {
+                                    AddUnique(filePath + (string)EmbeddedStrings.UnknownElementText() + entryNode.Name + (string)EmbeddedStrings.TextAt23348Len2());
+                                }
+                                // The only known attribute on an entry is the id key, matching the
+                                // single ReadInteger call made for each entry.
+                                for (int a = 0; a < entryNode.Attributes.Count; a++) {
+                                    unknown = true;
+                                    if (string.Compare(entryNode.Attributes[a].Name, (string)EmbeddedStrings.IdKey(), true) == 0) {
+                                        unknown = false;
+                                    }
+                                    if (unknown) {
+                                        AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeText() + entryNode.Attributes[a].Name + (string)EmbeddedStrings.TextAt23348Len2());
+                                    }
+                                }
+                            }
+                        }
+                        if (string.Compare(child.Name, (string)EmbeddedStrings.TextAt344Len14(), true) == 0) {
+                            // The known attachment attributes mirror the eight reads in the import
+                            // loop. Keep the two lists in step.
+                            for (int a = 0; a < child.Attributes.Count; a++) {
+                                string attributeName = child.Attributes[a].Name;
+                                unknown = true;
+                                if (string.Compare(attributeName, (string)EmbeddedStrings.IdKey(), true) == 0) {
+                                    unknown = false;
+                                }
+                                if (string.Compare(attributeName, (string)EmbeddedStrings.NameKey(), true) == 0) {
+                                    unknown = false;
+                                }
+                                if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt13416Len20(), true) == 0) {
+                                    unknown = false;
+                                }
+                                if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt16560Len20(), true) == 0) {
+                                    unknown = false;
+                                }
+                                if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt16450Len20(), true) == 0) {
+                                    unknown = false;
+                                }
+                                if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt12034Len16(), true) == 0) {
+                                    unknown = false;
+                                }
+                                if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt16014Len16(), true) == 0) {
+                                    unknown = false;
+                                }
+                                if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt13568Len12(), true) == 0) {
+                                    unknown = false;
+                                }
+                                if (unknown) {
+                                    AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeText() + attributeName + (string)EmbeddedStrings.TextAt23348Len2());
+                                }
+                            }
+                        }
+                    }
+                }
+                // The final 100% is only reported when nodes were found. An empty result leaves
+                // progress at 0.
+                ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), 100);
+            }
+        }
+
+        /// <summary>
+        /// This follows the same two-pass pattern as ImportFirstRecords for axis styles, with no
+        /// child elements. It appends to Context.Header.Axes, creating the list only when nodes
+        /// exist and it is still null.
+        /// </summary>
+        private void ImportSecondRecords(XmlDocument n) {
+            filePath = (string)EmbeddedStrings.TextAt12360Len36();
+            ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), 0);
+            XmlNodeList nodes = FindNodeList(n, (string)EmbeddedStrings.TextAt11956Len20());
+            if (nodes.Count > 0) {
+                if (Context.Header.Axes == null) {
+                    Context.Header.Axes = new List<ImportContext.CatalogBody.AxisStyle>();
+                }
+                for (int i = 0; i < nodes.Count; i++) {
+                    // The same per-node percentage is used here: with 3 nodes it reports 33, 66
+                    // and then 100, because the cast truncates 33.3 and 66.6.
+                    ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), (int)((double)(i + 1) / (double)nodes.Count * 100));
+                    ImportContext.CatalogBody.AxisStyle axis = new ImportContext.CatalogBody.AxisStyle();
+                    axis.Id = ReadInteger(nodes[i], (string)EmbeddedStrings.IdKey());
+                    axis.Label = ReadText(nodes[i], (string)EmbeddedStrings.NameKey());
+                    axis.Kind = ReadInteger(nodes[i], (string)EmbeddedStrings.KindKey());
+                    axis.Scale = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt13568Len12());
+                    axis.Rows = ReadInteger(nodes[i], (string)EmbeddedStrings.TextAt13416Len20());
+                    axis.Start = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt2320Len16());
+                    axis.End = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt10666Len16());
+                    axis.Step = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt5484Len24());
+                    axis.LowerLimit = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt4142Len40());
+                    axis.UpperLimit = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt5254Len36());
+                    axis.LowerMargin = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt3474Len40());
+                    axis.UpperMargin = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt4618Len36());
+                    axis.Offset = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt2954Len32());
+                    axis.Spacing = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt2430Len38());
+                    Context.Header.Axes.Add(axis);
+                }
+                // Every key read for an axis must also appear in this list. Otherwise it is
+                // imported and warned about at the same time.
+                for (int i = 0; i < nodes.Count; i++) {
+                    for (int a = 0; a < nodes[i].Attributes.Count; a++) {
+                        string attributeName = nodes[i].Attributes[a].Name;
+                        bool unknown = true;
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.IdKey(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.NameKey(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.KindKey(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt13568Len12(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt13416Len20(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt2320Len16(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt10666Len16(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt5484Len24(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt4142Len40(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt5254Len36(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt3474Len40(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt4618Len36(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt2954Len32(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt2430Len38(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (unknown) {
+                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeText() + attributeName + (string)EmbeddedStrings.TextAt23348Len2());
+                        }
+                    }
+                }
+                ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), 100);
+            }
+        }
+
+        /// <summary>
+        /// This follows the same pattern for detail records, stored in Context.Header.Legends.
+        /// Child elements of these nodes are neither imported nor reported.
+        /// </summary>
+        private void ImportThirdRecords(XmlDocument n) {
+            filePath = (string)EmbeddedStrings.TextAt11392Len44();
+            ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), 0);
+            XmlNodeList nodes = FindNodeList(n, (string)EmbeddedStrings.TextAt10824Len32());
+            if (nodes.Count > 0) {
+                if (Context.Header.Legends == null) {
+                    Context.Header.Legends = new List<ImportContext.CatalogBody.DetailRecord>();
+                }
+                for (int i = 0; i < nodes.Count; i++) {
+                    ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), (int)((double)(i + 1) / (double)nodes.Count * 100));
+                    ImportContext.CatalogBody.DetailRecord detail = new ImportContext.CatalogBody.DetailRecord();
+                    detail.Id = ReadInteger(nodes[i], (string)EmbeddedStrings.IdKey());
+                    detail.Label = ReadText(nodes[i], (string)EmbeddedStrings.NameKey());
+                    detail.Column = ReadInteger(nodes[i], (string)EmbeddedStrings.TextAt6600Len24());
+                    detail.Span = ReadInteger(nodes[i], (string)EmbeddedStrings.TextAt6324Len20());
+                    detail.Rows = ReadInteger(nodes[i], (string)EmbeddedStrings.TextAt13416Len20());
+                    detail.Title = ReadText(nodes[i], (string)EmbeddedStrings.TextAt12992Len28());
+                    detail.Height = ReadNumber(nodes[i], (string)EmbeddedStrings.HeightKey());
+                    detail.Width = ReadNumber(nodes[i], (string)EmbeddedStrings.WidthKey());
+                    detail.X = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt10400Len30());
+                    detail.Y = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt9996Len26());
+                    Context.Header.Legends.Add(detail);
+                }
+                // The known-attribute list below mirrors the ten reads in the import loop.
+                for (int i = 0; i < nodes.Count; i++) {
+                    for (int a = 0; a < nodes[i].Attributes.Count; a++) {
+                        string attributeName = nodes[i].Attributes[a].Name;
+                        bool unknown = true;
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.IdKey(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.NameKey(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt6600Len24(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt6324Len20(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt13416Len20(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt12992Len28(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.HeightKey(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.WidthKey(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt10400Len30(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt9996Len26(), true) == 0) {
+                            unknown = false;
+                        }
+                        if (unknown) {
+                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeText() + attributeName + (string)EmbeddedStrings.TextAt23348Len2());
+                        }
+                    }
+                }
+                ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), 100);
+            }
+        }
+    }
+}

@@ -1,0 +1,912 @@
+using System;
+using System.Collections.Generic;
+using t;
+
+namespace App.Import
+{
+    internal partial class ProfileLoader
+    {
+        /// <summary>
+        /// Registers a dimension entry for id unless one already exists, and returns the id that
+        /// ends up in use. With resolveExisting, the name is first looked up through zy: if Item1
+        /// is true its Item2 is returned at once and nothing is added, otherwise Item2 replaces the
+        /// incoming id.
+        /// </summary>
+        internal static int RegisterEntry(string name, int id, ConfigRow row, bool resolveExisting = false)
+        {
+            // Built before the lookup and thrown away whenever the id is already registered or
+            // resolved.
+            ItemDetail detail = new ItemDetail(id);
+            if (resolveExisting)
+            {
+                Tuple<bool, int> tuple = ProfileLoader.zy(name);
+                if (tuple.Item1)
+                {
+                    return tuple.Item2;
+                }
+                id = tuple.Item2;
+            }
+            // The first registration for an id wins and later rows with the same id never
+            // overwrite it, unlike iu in ParseProfileRecord, which keeps the last row.
+            if (!ExporterSettings.iy.ContainsKey(id))
+            {
+                // The point lists are copied only when kq exists, so a row without them registers
+                // an entry with bxv and bxw left at their defaults.
+                if (row.kq != null)
+                {
+                    detail.bxv = row.kq;
+                    detail.bxw = row.kr;
+                }
+                detail.bxx = row.ks;
+                detail.bxy = row.kt;
+                // cdi runs after all four fields are assigned and before the entry is added, so
+                // the stored entry has already been through it.
+                detail.cdi();
+                ExporterSettings.iy.Add(id, detail);
+            }
+            return id;
+        }
+
+        /// <summary>
+        /// Each zy call may overwrite result and text, so the order of these calls sets precedence
+        /// whenever a name matches more than one configured pattern. If nothing matches, the result
+        /// stays 0.
+        /// </summary>
+        internal static FlagType DetectProfileKind(string name)
+        {
+            FlagType result = 0;
+            string text = "";
+            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringRC, FlagType.RC, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringH, FlagType.H, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringBox, FlagType.Box, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringBox_CFT, FlagType.BoxCft, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringPipe, FlagType.Pipe, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringPipe_CFT, FlagType.PipeCft, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringChannel, FlagType.Channel, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringLipC, FlagType.LipC, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringBrace_R, FlagType.BraceR, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringBrace_M, FlagType.BraceM, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringBrace_2M, FlagType.Brace2M, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringBrace_L, FlagType.BraceL, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringBrace_2L, FlagType.Brace2L, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringCross, FlagType.Cross, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringXHUT, FlagType.XHUT, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringXHDT, FlagType.XHDT, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringYHRT, FlagType.YHRT, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringYHLT, FlagType.YHLT, ref result, ref text);
+            return result;
+        }
+
+        /// <summary>
+        /// Reads the profile name from the settings under the embedded key, classifies it, and may
+        /// replace id with the id that is registered or resolved. A missing key leaves the name
+        /// empty, and that empty name is still classified.
+        /// </summary>
+        internal static void ApplyKindFromDictionary(Dictionary<string, ProfileSetting> settings, ref int id)
+        {
+            ConfigRow row = default(ConfigRow);
+            string text = "";
+            if (settings.ContainsKey((string)EmbeddedStrings.djx()))
+            {
+                text = settings[(string)EmbeddedStrings.djx()].lj;
+            }
+            FlagType kind = ProfileLoader.DetectProfileKind(text);
+            switch (kind)
+            {
+                case FlagType.RC:
+                    id = ProfileLoader.RegisterEntry(text, id, row, true);
+                    return;
+                case FlagType.H:
+                    id = ProfileLoader.zy(kind, text, id, row, true);
+                    return;
+                case FlagType.Box:
+                case FlagType.BoxCft:
+                    id = ProfileLoader.zz(kind, text, id, row, true);
+                    return;
+                case FlagType.Pipe:
+                case FlagType.PipeCft:
+                    id = ProfileLoader.aaa(kind, text, id, row, true);
+                    return;
+                case FlagType.Channel:
+                    id = ProfileLoader.aab(kind, text, id, row, true);
+                    return;
+                case FlagType.LipC:
+                    // Unlike the other branches, the return value is dropped here, so id stays
+                    // unchanged for LipC.
+                    ProfileLoader.aac(kind, text, id, row, true);
+                    return;
+                default:
+                    // The five cross and T kinds fall through to the shared aad call after the
+                    // switch. Reserved, 0 and any other kind return without registering anything.
+                    switch (kind)
+                    {
+                        case FlagType.Cross:
+                        case FlagType.XHUT:
+                        case FlagType.XHDT:
+                        case FlagType.YHRT:
+                        case FlagType.YHLT:
+                            break;
+                        case FlagType.Reserved:
+                            return;
+                        default:
+                            return;
+                    }
+                    break;
+            }
+            id = ProfileLoader.aad(kind, text, id, row, true);
+        }
+
+        /// <summary>
+        /// Expected layout: id, name, three ints, a count n, then n values that alternate between
+        /// kq and kr, then two groups of four doubles. Records with five or fewer fields are
+        /// ignored without any error.
+        /// </summary>
+        internal static void ParseProfileRecord(string line, ConfigRow row)
+        {
+            string[] array = ProfileLoader.StringOps.Split07(line, new char[]
+            {
+                ','
+            });
+            // The guard does not check that the count and trailing fields are present. For
+            // example, n = 4 needs at least 22 fields (indices 0 to 21), otherwise
+            // IndexOutOfRangeException is thrown.
+            if (array.Length > 4)
+            {
+                // Called before parsing, so the row is filled from a reset state.
+                row.ku();
+                // A TryParse failure is not checked and leaves 0 in the out field, so an
+                // unparsable id becomes key 0.
+                ProfileLoader.StringOps.TryParseInt(array[0], out row.kk);
+                row.ki = array[1];
+                ProfileLoader.StringOps.TryParseInt2(array[2], out row.km);
+                ProfileLoader.StringOps.TryParseInt3(array[3], out row.kn);
+                ProfileLoader.StringOps.TryParseInt4(array[4], out row.ko);
+                int value = 0;
+                // Reads index 5, which the length > 4 guard does not cover. A record with exactly
+                // five fields throws here.
+                ProfileLoader.StringOps.TryParseInt5(array[5], out value);
+                double value2;
+                double value3;
+                double value4;
+                double value5;
+                // The body advances i twice, so value counts single numbers, not pairs. An odd
+                // count reads one extra field past the list. For n = 4, it reads indices 6 to 9
+                // into kq, kr, kq, kr.
+                for (int i = 0; i < value; i++)
+                {
+                    ProfileLoader.StringOps.TryParseDouble26(array[5 + i + 1], out value2);
+                    // Values are multiplied by 1000, so 0.25 is stored as 250. kq and kr must
+                    // already be non-null at this point.
+                    row.kq.Add(value2 * 1000.0);
+                    i++;
+                    ProfileLoader.StringOps.TryParseDouble27(array[5 + i + 1], out value2);
+                    row.kr.Add(value2 * 1000.0);
+                }
+                // The fixed trailing fields start at 6 + 2n, which assumes two fields per count.
+                // With n = 4 they start at index 14, which is past the four list values that end
+                // at index 9.
+                ProfileLoader.StringOps.TryParseDouble28(array[6 + value * 2], out value2);
+                ProfileLoader.StringOps.TryParseDouble29(array[7 + value * 2], out value3);
+                ProfileLoader.StringOps.TryParseDouble30(array[8 + value * 2], out value4);
+                ProfileLoader.StringOps.TryParseDouble31(array[9 + value * 2], out value5);
+                row.ku(value2, value3, value4, value5);
+                ProfileLoader.StringOps.TryParseDouble32(array[10 + value * 2], out value2);
+                ProfileLoader.StringOps.TryParseDouble33(array[11 + value * 2], out value3);
+                ProfileLoader.StringOps.TryParseDouble34(array[12 + value * 2], out value4);
+                ProfileLoader.StringOps.TryParseDouble35(array[13 + value * 2], out value5);
+                row.kv(value2, value3, value4, value5);
+                // A later record with the same id replaces the earlier one in iu, while
+                // RegisterEntry keeps the first dimension entry.
+                if (ExporterSettings.iu.ContainsKey(row.kk))
+                {
+                    ExporterSettings.iu[row.kk] = row;
+                }
+                else
+                {
+                    ExporterSettings.iu.Add(row.kk, row);
+                }
+                FlagType kind = ProfileLoader.DetectProfileKind(row.ki);
+                switch (kind)
+                {
+                    case FlagType.RC:
+                        ProfileLoader.RegisterEntry(row.ki, row.kk, row, false);
+                        return;
+                    case FlagType.H:
+                        ProfileLoader.zy(kind, row.ki, row.kk, row, false);
+                        return;
+                    case FlagType.Box:
+                    case FlagType.BoxCft:
+                        ProfileLoader.zz(kind, row.ki, row.kk, row, false);
+                        return;
+                    case FlagType.Pipe:
+                    case FlagType.PipeCft:
+                        ProfileLoader.aaa(kind, row.ki, row.kk, row, false);
+                        return;
+                    case FlagType.Channel:
+                        ProfileLoader.aab(kind, row.ki, row.kk, row, false);
+                        return;
+                    case FlagType.LipC:
+                        ProfileLoader.aac(kind, row.ki, row.kk, row, false);
+                        return;
+                    default:
+                        switch (kind)
+                        {
+                            case FlagType.Cross:
+                            case FlagType.XHUT:
+                            case FlagType.XHDT:
+                            case FlagType.YHRT:
+                            case FlagType.YHLT:
+                                break;
+                            case FlagType.Reserved:
+                                return;
+                            default:
+                                return;
+                        }
+                        break;
+                }
+                // Reached only by the cross and T kinds. Registration here never resolves existing
+                // names, because resolveExisting is false.
+                ProfileLoader.aad(kind, row.ki, row.kk, row, false);
+            }
+        }
+
+        internal class StringOps
+        {
+            internal static bool AreEqual(string left, string right)
+            {
+                return left == right;
+            }
+
+            internal static int Max(int left, int right)
+            {
+                return Math.Max(left, right);
+            }
+
+            /// <summary>
+            /// Casts to string, so a non-string argument throws InvalidCastException. Split with no
+            /// options keeps empty fields, so "a,,b" gives three elements.
+            /// </summary>
+            internal static string[] Split2(object text, char[] separators)
+            {
+                return ((string)text).Split(separators);
+            }
+
+            internal static int GetLength01(object text)
+            {
+                return ((string)text).Length;
+            }
+
+            /// <summary>
+            /// Substring throws ArgumentOutOfRangeException when start is greater than the length.
+            /// A start equal to the length gives an empty string.
+            /// </summary>
+            internal static string Substring2(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            /// <summary>
+            /// These parse wrappers use the current culture. Under a comma-decimal culture "1.5"
+            /// can fail or misread. On failure the value is 0 and false is returned.
+            /// </summary>
+            internal static bool TryParseDouble(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static int GetLength02(object text)
+            {
+                return ((string)text).Length;
+            }
+
+            internal static string Substring01(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static bool TryParseDouble01(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static int GetLength03(object text)
+            {
+                return ((string)text).Length;
+            }
+
+            internal static string Substring02(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static bool TryParseDouble02(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static int GetLength04(object text)
+            {
+                return ((string)text).Length;
+            }
+
+            internal static string Substring03(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static bool TryParseDouble03(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static string[] Split01(object text, char[] separators)
+            {
+                return ((string)text).Split(separators);
+            }
+
+            internal static int GetLength05(object text)
+            {
+                return ((string)text).Length;
+            }
+
+            internal static string Substring04(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static bool TryParseDouble04(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static int GetLength06(object text)
+            {
+                return ((string)text).Length;
+            }
+
+            internal static string Substring05(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static bool TryParseDouble05(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static int GetLength07(object text)
+            {
+                return ((string)text).Length;
+            }
+
+            internal static string Substring06(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static bool TryParseDouble06(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static int GetLength08(object text)
+            {
+                return ((string)text).Length;
+            }
+
+            internal static string Substring07(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static bool TryParseDouble07(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static string[] Split02(object text, char[] separators)
+            {
+                return ((string)text).Split(separators);
+            }
+
+            internal static int GetLength09(object text)
+            {
+                return ((string)text).Length;
+            }
+
+            internal static string Substring08(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static bool TryParseDouble08(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static int GetLength10(object text)
+            {
+                return ((string)text).Length;
+            }
+
+            internal static string Substring09(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static bool TryParseDouble09(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static string[] Split03(object text, char[] separators)
+            {
+                return ((string)text).Split(separators);
+            }
+
+            internal static int GetLength11(object text)
+            {
+                return ((string)text).Length;
+            }
+
+            internal static string Substring10(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static bool TryParseDouble10(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static int GetLength12(object text)
+            {
+                return ((string)text).Length;
+            }
+
+            internal static string Substring11(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static bool TryParseDouble11(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static int GetLength13(object text)
+            {
+                return ((string)text).Length;
+            }
+
+            internal static string Substring12(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static bool TryParseDouble12(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static int GetLength14(object text)
+            {
+                return ((string)text).Length;
+            }
+
+            internal static string Substring13(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static bool TryParseDouble13(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static string[] Split04(object text, char[] separators)
+            {
+                return ((string)text).Split(separators);
+            }
+
+            internal static int GetLength15(object text)
+            {
+                return ((string)text).Length;
+            }
+
+            internal static string Substring14(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static bool TryParseDouble14(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static int GetLength16(object text)
+            {
+                return ((string)text).Length;
+            }
+
+            internal static string Substring15(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static bool TryParseDouble15(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static int GetLength17(object text)
+            {
+                return ((string)text).Length;
+            }
+
+            internal static string Substring16(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static bool TryParseDouble16(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static int GetLength18(object text)
+            {
+                return ((string)text).Length;
+            }
+
+            internal static string Substring17(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static bool TryParseDouble17(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static bool ContainsText(object text, string value)
+            {
+                return ((string)text).Contains(value);
+            }
+
+            internal static bool ContainsText2(object text, string value)
+            {
+                return ((string)text).Contains(value);
+            }
+
+            /// <summary>
+            /// IndexOf with a string argument uses a culture-sensitive comparison and returns -1
+            /// when the value is not found. An empty value returns 0.
+            /// </summary>
+            internal static int IndexOf01(object text, string value)
+            {
+                return ((string)text).IndexOf(value);
+            }
+
+            internal static int IndexOf02(object text, string value)
+            {
+                return ((string)text).IndexOf(value);
+            }
+
+            internal static int IndexOf03(object text, string value)
+            {
+                return ((string)text).IndexOf(value);
+            }
+
+            internal static string Substring18(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static int IndexOf04(object text, string value)
+            {
+                return ((string)text).IndexOf(value);
+            }
+
+            /// <summary>
+            /// Throws when start + length runs past the end of the string.
+            /// </summary>
+            internal static string SubstringRange(object text, int start, int length)
+            {
+                return ((string)text).Substring(start, length);
+            }
+
+            internal static int IndexOf05(object text, string value)
+            {
+                return ((string)text).IndexOf(value);
+            }
+
+            internal static string Substring19(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static int IndexOf06(object text, string value)
+            {
+                return ((string)text).IndexOf(value);
+            }
+
+            internal static string Substring20(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static int IndexOf07(object text, string value)
+            {
+                return ((string)text).IndexOf(value);
+            }
+
+            internal static string SubstringRange2(object text, int start, int length)
+            {
+                return ((string)text).Substring(start, length);
+            }
+
+            internal static int IndexOf08(object text, string value)
+            {
+                return ((string)text).IndexOf(value);
+            }
+
+            internal static string Substring21(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static string[] Split05(object text, char[] separators)
+            {
+                return ((string)text).Split(separators);
+            }
+
+            internal static string[] Split06(object text, char[] separators)
+            {
+                return ((string)text).Split(separators);
+            }
+
+            internal static int GetLength19(object text)
+            {
+                return ((string)text).Length;
+            }
+
+            internal static string Substring22(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static bool TryParseDouble18(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static int GetLength20(object text)
+            {
+                return ((string)text).Length;
+            }
+
+            internal static string Substring23(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static bool TryParseDouble19(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static int GetLength21(object text)
+            {
+                return ((string)text).Length;
+            }
+
+            internal static string Substring24(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static bool TryParseDouble20(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static int GetLength22(object text)
+            {
+                return ((string)text).Length;
+            }
+
+            internal static string Substring25(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static bool TryParseDouble21(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static int GetLength23(object text)
+            {
+                return ((string)text).Length;
+            }
+
+            internal static string Substring26(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static bool TryParseDouble22(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static int GetLength24(object text)
+            {
+                return ((string)text).Length;
+            }
+
+            internal static string Substring27(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static bool TryParseDouble23(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static int GetLength25(object text)
+            {
+                return ((string)text).Length;
+            }
+
+            internal static string Substring28(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static bool TryParseDouble24(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static int GetLength26(object text)
+            {
+                return ((string)text).Length;
+            }
+
+            internal static string Substring29(object text, int start)
+            {
+                return ((string)text).Substring(start);
+            }
+
+            internal static bool TryParseDouble25(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            /// <summary>
+            /// A null operand is treated as empty, so null + "x" gives "x".
+            /// </summary>
+            internal static string Concat01(string left, string right)
+            {
+                return left + right;
+            }
+
+            internal static string Concat02(string left, string right)
+            {
+                return left + right;
+            }
+
+            internal static string Concat03(string left, string right)
+            {
+                return left + right;
+            }
+
+            internal static string Concat04(string left, string right)
+            {
+                return left + right;
+            }
+
+            internal static bool ContainsText3(object text, string value)
+            {
+                return ((string)text).Contains(value);
+            }
+
+            internal static int GetLength27(object text)
+            {
+                return ((string)text).Length;
+            }
+
+            internal static int GetLength28(object text)
+            {
+                return ((string)text).Length;
+            }
+
+            internal static string[] Split07(object text, char[] separators)
+            {
+                return ((string)text).Split(separators);
+            }
+
+            /// <summary>
+            /// Also culture-dependent. Failure yields 0, which callers of these wrappers do not
+            /// check.
+            /// </summary>
+            internal static bool TryParseInt(string text, out int value)
+            {
+                return int.TryParse(text, out value);
+            }
+
+            internal static bool TryParseInt2(string text, out int value)
+            {
+                return int.TryParse(text, out value);
+            }
+
+            internal static bool TryParseInt3(string text, out int value)
+            {
+                return int.TryParse(text, out value);
+            }
+
+            internal static bool TryParseInt4(string text, out int value)
+            {
+                return int.TryParse(text, out value);
+            }
+
+            internal static bool TryParseInt5(string text, out int value)
+            {
+                return int.TryParse(text, out value);
+            }
+
+            internal static bool TryParseDouble26(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static bool TryParseDouble27(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static bool TryParseDouble28(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static bool TryParseDouble29(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static bool TryParseDouble30(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static bool TryParseDouble31(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static bool TryParseDouble32(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static bool TryParseDouble33(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static bool TryParseDouble34(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+
+            internal static bool TryParseDouble35(string text, out double value)
+            {
+                return double.TryParse(text, out value);
+            }
+        }
+    }
+}

@@ -1,0 +1,979 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using System.Windows.Forms;
+using System.IO;
+using Microsoft.Win32;
+
+namespace App.Import
+{
+	internal partial class SetupRunner
+	{
+		private string workFolder;
+		private string cityFile;
+		private string mapFile;
+		private string zoneFile;
+		private string unitFile;
+		private string armyFile;
+		private string shopFile;
+		private string routeFile;
+		private string terrainFile;
+
+		private void InitializeCollections()
+		{
+			ExporterSettings.b = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<ConfigRecord>>();
+			ExporterSettings.jh = new System.Collections.Generic.List<ConfigRecord>();
+			ExporterSettings.iz = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<ItemRecord>>();
+			ExporterSettings.ja = new System.Collections.Generic.List<ItemRecord>();
+			ExporterSettings.jb = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<ItemRecord>>();
+			ExporterSettings.jc = new System.Collections.Generic.List<ItemRecord>();
+			ExporterSettings.jd = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<ItemRecord>>();
+			ExporterSettings.je = new System.Collections.Generic.List<ItemRecord>();
+			ExporterSettings.a = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<ItemRecord>>();
+			ExporterSettings.jf = new System.Collections.Generic.List<ItemRecord>();
+			ExporterSettings.A = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<ValueRecord>>();
+			ExporterSettings.jg = new System.Collections.Generic.List<ValueRecord>();
+			ExporterSettings.B = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<SectionRecord>>();
+			ExporterSettings.ji = new System.Collections.Generic.List<SectionRecord>();
+			ExporterSettings.c = new System.Collections.Generic.Dictionary<string, SectionRecord>();
+			ExporterSettings.C = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<TableRecord>>();
+			ExporterSettings.jj = new System.Collections.Generic.List<TableRecord>();
+			ExporterSettings.d = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<NameRecord>>();
+			ExporterSettings.jk = new System.Collections.Generic.List<NameRecord>();
+			ExporterSettings.D = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<NamedRecord>>();
+			ExporterSettings.jl = new System.Collections.Generic.List<NamedRecord>();
+			ExporterSettings.e = new System.Collections.Generic.Dictionary<string, NamedRecord>();
+			ExporterSettings.E = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<ValueRecord>>();
+			ExporterSettings.jm = new System.Collections.Generic.List<ValueRecord>();
+			ExporterSettings.f = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<LinkRecord>>();
+			ExporterSettings.F = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<LinkRecord>>();
+			ExporterSettings.g = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<IndexRecord>>();
+			ExporterSettings.G = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<IndexRecord>>();
+			ExporterSettings.h = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<int>>();
+			ExporterSettings.H = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<int>>();
+			ExporterSettings.js = new System.Collections.Generic.List<string>();
+		}
+		/// <summary>
+		/// Adds an empty list for one level to each per-level dictionary. Dictionary.Add throws
+		/// ArgumentException if the level is already present, so each level id may be passed only
+		/// once after InitializeCollections.
+		/// </summary>
+		private void InitializeLevel(int level)
+		{
+			ExporterSettings.b.Add(level, new System.Collections.Generic.List<ConfigRecord>());
+			ExporterSettings.iz.Add(level, new System.Collections.Generic.List<ItemRecord>());
+			ExporterSettings.B.Add(level, new System.Collections.Generic.List<SectionRecord>());
+			ExporterSettings.C.Add(level, new System.Collections.Generic.List<TableRecord>());
+			ExporterSettings.d.Add(level, new System.Collections.Generic.List<NameRecord>());
+			ExporterSettings.f.Add(level, new System.Collections.Generic.List<LinkRecord>());
+			ExporterSettings.F.Add(level, new System.Collections.Generic.List<LinkRecord>());
+			ExporterSettings.g.Add(level, new System.Collections.Generic.List<IndexRecord>());
+			ExporterSettings.G.Add(level, new System.Collections.Generic.List<IndexRecord>());
+			ExporterSettings.h.Add(level, new System.Collections.Generic.List<int>());
+			ExporterSettings.H.Add(level, new System.Collections.Generic.List<int>());
+		}
+		private void InitializeSyntaxDefinitions()
+		{
+			// Replaces the footnote syntax definitions with new, empty rule lists, so rules left
+			// from an earlier run are not reused.
+			ExporterSettings.ip.Context.Body.Footnotes = new XmlHelpers.ImportContext.Section.SyntaxDefinitions();
+			ExporterSettings.ip.Context.Body.Footnotes.bra = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.ListRule>();
+			ExporterSettings.ip.Context.Body.Footnotes.bqy = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.ScopeRule>();
+			ExporterSettings.ip.Context.Body.Footnotes.brb = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.ToggleRule>();
+			ExporterSettings.ip.Context.Body.Footnotes.brh = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.EntityRule>();
+			ExporterSettings.ip.Context.Body.Footnotes.bqz = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.BracketRule>();
+			ExporterSettings.ip.Context.Body.Footnotes.brd = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.TagRule>();
+			ExporterSettings.ip.Context.Body.Footnotes.brg = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.ProcessingRule>();
+			ExporterSettings.ip.Context.Body.Footnotes.bqx = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.BlockStartRule>();
+			ExporterSettings.ip.Context.Body.Footnotes.bre = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.ElementRule>();
+			ExporterSettings.ip.Context.Body.Footnotes.brf = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.AttributeRule>();
+			ExporterSettings.ip.Context.Body.Footnotes.brc = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.MarkupRule>();
+		}
+		/// <summary>
+		/// Runs the whole setup and returns false on the first failure. Any exception, including
+		/// one from a loader, is swallowed and also gives false.
+		/// </summary>
+		internal bool Run()
+		{
+			try
+			{
+				// Collections must be recreated before any loader runs. InitializeLevel adds to
+				// these dictionaries with Add, so the per-level lists rely on them starting empty.
+				this.InitializeCollections();
+				this.InitializeSyntaxDefinitions();
+				this.workFolder = Path.GetTempPath() + (string)EmbeddedStrings.dic();
+				this.cityFile = this.workFolder + (string)EmbeddedStrings.did();
+				this.unitFile = this.workFolder + (string)EmbeddedStrings.die();
+				this.armyFile = this.workFolder + (string)EmbeddedStrings.dif();
+				this.shopFile = this.workFolder + (string)EmbeddedStrings.dig();
+				this.routeFile = this.workFolder + (string)EmbeddedStrings.dih();
+				this.terrainFile = this.workFolder + (string)EmbeddedStrings.dii();
+				this.mapFile = this.workFolder + (string)EmbeddedStrings.dij();
+				this.zoneFile = this.workFolder + (string)EmbeddedStrings.dik();
+				// The exchange folder is optional. When it is absent nothing is loaded and the run
+				// still counts as a success.
+				if (Directory.Exists(this.workFolder))
+				{
+					// The terrain file is loaded first because it rebuilds the level table and
+					// calls InitializeLevel for each level. Each check loads a file only when it
+					// exists, and stops at the first loader that reports failure.
+					if (File.Exists(this.terrainFile) && !this.LoadTerrainFile())
+					{
+						bool result = false;
+						return result;
+					}
+					if (File.Exists(this.cityFile) && !this.f())
+					{
+						bool result = false;
+						return result;
+					}
+					if (File.Exists(this.unitFile) && !this.F())
+					{
+						bool result = false;
+						return result;
+					}
+					if (File.Exists(this.armyFile) && !this.g())
+					{
+						bool result = false;
+						return result;
+					}
+					if (File.Exists(this.routeFile) && !this.abo())
+					{
+						bool result = false;
+						return result;
+					}
+					if (File.Exists(this.shopFile) && !this.h())
+					{
+						bool result = false;
+						return result;
+					}
+					if (File.Exists(this.mapFile) && !this.G())
+					{
+						bool result = false;
+						return result;
+					}
+					if (File.Exists(this.zoneFile) && !this.i())
+					{
+						bool result = false;
+						return result;
+					}
+					// Deletion happens only after every present file has loaded. An early return
+					// above leaves all the exchange files in place, so they can be read again on a
+					// later run.
+					if (File.Exists(this.terrainFile))
+					{
+						File.Delete(this.terrainFile);
+					}
+					if (File.Exists(this.unitFile))
+					{
+						File.Delete(this.unitFile);
+					}
+					if (File.Exists(this.cityFile))
+					{
+						File.Delete(this.cityFile);
+					}
+					if (File.Exists(this.mapFile))
+					{
+						File.Delete(this.mapFile);
+					}
+					if (File.Exists(this.armyFile))
+					{
+						File.Delete(this.armyFile);
+					}
+					if (File.Exists(this.shopFile))
+					{
+						File.Delete(this.shopFile);
+					}
+					if (File.Exists(this.routeFile))
+					{
+						File.Delete(this.routeFile);
+					}
+					if (File.Exists(this.zoneFile))
+					{
+						File.Delete(this.zoneFile);
+					}
+				}
+				bool result2 = true;
+				return result2;
+			}
+			catch
+			{
+			}
+			bool result3 = false;
+			return result3;
+		}
+		/// <summary>
+		/// Returns the text before the first separator and drops both that text and the separator
+		/// from rest. For example, "3,ab,c" gives "3" and leaves "ab,c". If the separator is
+		/// missing, IndexOf returns -1 and Substring throws ArgumentOutOfRangeException.
+		/// </summary>
+		private static string ReadToken(ref string rest, char separator)
+		{
+			string token = rest.Substring(0, rest.IndexOf(separator));
+			rest = rest.Substring(token.Length + 1);
+			return token;
+		}
+		/// <summary>
+		/// Takes exactly length characters and then skips one more, which is the delimiter after a
+		/// length-prefixed value. For example, with rest "hello,x" and length 5 it gives "hello"
+		/// and leaves "x". When rest holds exactly length characters, the second Substring throws.
+		/// </summary>
+		private static string ReadChars(ref string rest, int length)
+		{
+			string token = rest.Substring(0, length);
+			rest = rest.Substring(token.Length + 1);
+			return token;
+		}
+		/// <summary>
+		/// Format: a count, then per record three text fields and a kind, each followed by a comma,
+		/// and then a value whose form depends on the kind. A count that fails to parse becomes 0
+		/// and gives an empty dictionary.
+		/// </summary>
+		private Dictionary<string, Definitions.ProfileSetting> ParseProfileSettings(string text)
+		{
+			Dictionary<string, Definitions.ProfileSetting> dictionary = new Dictionary<string, Definitions.ProfileSetting>();
+			string rest = text;
+			int num = 0;
+			int.TryParse(ReadToken(ref rest, ','), out num);
+			for (int i = 0; i < num; i++)
+			{
+				Definitions.ProfileSetting value = default(Definitions.ProfileSetting);
+				value.lb = ReadToken(ref rest, ',');
+				value.lc = ReadToken(ref rest, ',');
+				value.le = ReadToken(ref rest, ',');
+				string kind = ReadToken(ref rest, ',');
+				// This kind carries a length-prefixed string: the length, a space, the text, then
+				// one delimiter character. That lets the value itself contain commas.
+				if (kind == (string)EmbeddedStrings.dhu())
+				{
+					int length = int.Parse(ReadToken(ref rest, ' '));
+					value.lj = ReadChars(ref rest, length);
+				}
+				else if (kind == (string)EmbeddedStrings.dia())
+				{
+					double.TryParse(ReadToken(ref rest, ','), out value.lg);
+				}
+				else if (kind == (string)EmbeddedStrings.dhv())
+				{
+					int.TryParse(ReadToken(ref rest, ','), out value.lh);
+				}
+				else if (kind == (string)EmbeddedStrings.dib())
+				{
+					value.li = ReadToken(ref rest, ',') == (string)EmbeddedStrings.dgz();
+				}
+				// For duplicate keys the first record wins. A kind that matches no branch reads no
+				// value, so the next token is taken as the start of the next record.
+				if (!dictionary.ContainsKey(value.lc))
+				{
+					dictionary.Add(value.lc, value);
+				}
+			}
+			return dictionary;
+		}
+		/// <summary>
+		/// Same layout as ParseProfileSettings: a count, then a name, a kind and a value per entry.
+		/// Duplicate names keep the first entry.
+		/// </summary>
+		private Dictionary<string, Definitions.ItemEntry> ParseItemEntries(string text)
+		{
+			Dictionary<string, Definitions.ItemEntry> dictionary = new Dictionary<string, Definitions.ItemEntry>();
+			string rest = text;
+			int num = 0;
+			int.TryParse(ReadToken(ref rest, ','), out num);
+			for (int i = 0; i < num; i++)
+			{
+				Definitions.ItemEntry value = default(Definitions.ItemEntry);
+				value.lt = ReadToken(ref rest, ',');
+				string kind = ReadToken(ref rest, ',');
+				if (kind == (string)EmbeddedStrings.dhu())
+				{
+					value.ln = Definitions.ItemKind.b;
+				}
+				else if (kind == (string)EmbeddedStrings.dhv())
+				{
+					value.ln = Definitions.ItemKind.d;
+				}
+				else if (kind == (string)EmbeddedStrings.dha())
+				{
+					value.ln = Definitions.ItemKind.a;
+				}
+				else if (kind == (string)EmbeddedStrings.dhw())
+				{
+					value.ln = Definitions.ItemKind.c;
+				}
+				else if (kind == (string)EmbeddedStrings.dhx())
+				{
+					value.ln = Definitions.ItemKind.g;
+				}
+				else if (kind == (string)EmbeddedStrings.dhy())
+				{
+					value.ln = Definitions.ItemKind.e;
+				}
+				else if (kind == (string)EmbeddedStrings.dhz())
+				{
+					value.ln = Definitions.ItemKind.f;
+				}
+				// A kind that matches none of the strings above leaves ln at the enum's default
+				// value, and the entry is then handled by whichever branch that value selects.
+				if (value.ln == Definitions.ItemKind.b)
+				{
+					int length = int.Parse(ReadToken(ref rest, ' '));
+					value.ls = ReadChars(ref rest, length);
+				}
+				else
+				{
+					// Kinds g, e and f carry no value. They are skipped and never added, and no
+					// token is consumed for a value.
+					if (value.ln != Definitions.ItemKind.a && value.ln != Definitions.ItemKind.d && value.ln != Definitions.ItemKind.c)
+					{
+						continue;
+					}
+					double.TryParse(ReadToken(ref rest, ','), out value.lp);
+				}
+				if (!dictionary.ContainsKey(value.lt))
+				{
+					dictionary.Add(value.lt, value);
+				}
+			}
+			return dictionary;
+		}
+		/// <summary>
+		/// The file is a sequence of sections. Each section is some header lines, a count line, one
+		/// more skipped line, and then count comma-separated rows. If the file ends early, ReadLine
+		/// returns null, Split throws, and the method returns false.
+		/// </summary>
+		private bool LoadTerrainFile()
+		{
+			StreamReader streamReader = null;
+			bool result;
+			try
+			{
+				streamReader = new StreamReader(this.terrainFile, Encoding.GetEncoding((string)EmbeddedStrings.dgy()));
+				ExporterSettings.ir = new Dictionary<int, Definitions.ConfigRow>();
+				ExporterSettings.it = new Dictionary<int, Definitions.ConfigRow>();
+				ExporterSettings.iu = new Dictionary<int, Definitions.ConfigRow>();
+				ExporterSettings.iv = new Dictionary<int, Definitions.ConfigRow>();
+				ExporterSettings.iw = new Dictionary<int, Definitions.ConfigRow>();
+				ExporterSettings.ix = new Dictionary<int, Definitions.ConfigRow>();
+				ExporterSettings.iy = new Dictionary<int, ItemDetail>();
+				// One struct is reused for every row. Fields that a row does not set keep the
+				// previous row's values until ku is called, and ku is called before each section.
+				Definitions.ConfigRow value = default(Definitions.ConfigRow);
+				value.ku();
+				string text = streamReader.ReadLine();
+				text = streamReader.ReadLine();
+				int num;
+				int.TryParse(text, out num);
+				text = streamReader.ReadLine();
+				for (int i = 0; i < num; i++)
+				{
+					text = streamReader.ReadLine();
+					string[] array = text.Split(new char[]
+					{
+						','
+					});
+					// Rows with too few fields are skipped but still count toward num. Within a
+					// section a repeated id overwrites the earlier row.
+					if (array.Length > 1)
+					{
+						int.TryParse(array[0], out value.kk);
+						value.ki = array[1];
+						if (ExporterSettings.ir.ContainsKey(value.kk))
+						{
+							ExporterSettings.ir[value.kk] = value;
+						}
+						else
+						{
+							ExporterSettings.ir.Add(value.kk, value);
+						}
+					}
+				}
+				value.ku();
+				// Sections after the first have three lines before the count: two skipped lines
+				// plus the count line itself.
+				text = streamReader.ReadLine();
+				text = streamReader.ReadLine();
+				text = streamReader.ReadLine();
+				int.TryParse(text, out num);
+				text = streamReader.ReadLine();
+				for (int i = 0; i < num; i++)
+				{
+					text = streamReader.ReadLine();
+					string[] array2 = text.Split(new char[]
+					{
+						','
+					});
+					if (array2.Length > 1)
+					{
+						int.TryParse(array2[0], out value.kk);
+						value.ki = array2[1];
+						if (ExporterSettings.it.ContainsKey(value.kk))
+						{
+							ExporterSettings.it[value.kk] = value;
+						}
+						else
+						{
+							ExporterSettings.it.Add(value.kk, value);
+						}
+					}
+				}
+				value.ku();
+				text = streamReader.ReadLine();
+				text = streamReader.ReadLine();
+				text = streamReader.ReadLine();
+				int.TryParse(text, out num);
+				text = streamReader.ReadLine();
+				for (int i = 0; i < num; i++)
+				{
+					text = streamReader.ReadLine();
+					// This section's rows are parsed by ProfileLoader, not inline.
+					ProfileLoader.ParseProfileRecord(text, value);
+				}
+				value.ku();
+				text = streamReader.ReadLine();
+				text = streamReader.ReadLine();
+				text = streamReader.ReadLine();
+				int.TryParse(text, out num);
+				text = streamReader.ReadLine();
+				for (int i = 0; i < num; i++)
+				{
+					text = streamReader.ReadLine();
+					string[] array3 = text.Split(new char[]
+					{
+						','
+					});
+					// This is the level section: id, name, and a numeric value in kj. Only ids
+					// seen for the first time get their per-level lists.
+					if (array3.Length > 2)
+					{
+						int.TryParse(array3[0], out value.kk);
+						value.ki = array3[1];
+						double.TryParse(array3[2], out value.kj);
+						if (ExporterSettings.iv.ContainsKey(value.kk))
+						{
+							ExporterSettings.iv[value.kk] = value;
+						}
+						else
+						{
+							ExporterSettings.iv.Add(value.kk, value);
+							this.InitializeLevel(value.kk);
+						}
+					}
+				}
+				// A single level is padded with a second, synthetic one. It gets the next id, the
+				// name plus a suffix, and kj raised by 3000. For example, level 5 with kj 0
+				// becomes level 6 with kj 3000. value still holds the last row read, because ku
+				// has not yet been called again.
+				if (ExporterSettings.iv.Count == 1)
+				{
+					value.kk = value.kk + 1;
+					value.ki = value.ki + (string)EmbeddedStrings.dht();
+					value.kj += 3000.0;
+					ExporterSettings.iv.Add(value.kk, value);
+					this.InitializeLevel(value.kk);
+				}
+				value.ku();
+				text = streamReader.ReadLine();
+				text = streamReader.ReadLine();
+				text = streamReader.ReadLine();
+				int.TryParse(text, out num);
+				text = streamReader.ReadLine();
+				for (int i = 0; i < num; i++)
+				{
+					text = streamReader.ReadLine();
+					string[] array4 = text.Split(new char[]
+					{
+						','
+					});
+					if (array4.Length > 1)
+					{
+						int.TryParse(array4[0], out value.kk);
+						value.ki = array4[1];
+						if (ExporterSettings.iw.ContainsKey(value.kk))
+						{
+							ExporterSettings.iw[value.kk] = value;
+						}
+						else
+						{
+							ExporterSettings.iw.Add(value.kk, value);
+						}
+					}
+				}
+				value.ku();
+				text = streamReader.ReadLine();
+				text = streamReader.ReadLine();
+				text = streamReader.ReadLine();
+				int.TryParse(text, out num);
+				text = streamReader.ReadLine();
+				for (int i = 0; i < num; i++)
+				{
+					text = streamReader.ReadLine();
+					string[] array5 = text.Split(new char[]
+					{
+						','
+					});
+					// This section needs at least seven fields: id, name, kj and four integers.
+					if (array5.Length > 6)
+					{
+						int.TryParse(array5[0], out value.kk);
+						value.ki = array5[1];
+						double.TryParse(array5[2], out value.kj);
+						int.TryParse(array5[3], out value.km);
+						int.TryParse(array5[4], out value.kn);
+						int.TryParse(array5[5], out value.ko);
+						int.TryParse(array5[6], out value.kp);
+						if (ExporterSettings.ix.ContainsKey(value.kk))
+						{
+							ExporterSettings.ix[value.kk] = value;
+						}
+						else
+						{
+							ExporterSettings.ix.Add(value.kk, value);
+						}
+					}
+				}
+				result = true;
+			}
+			catch
+			{
+				result = false;
+			}
+			finally
+			{
+				if (streamReader != null)
+				{
+					streamReader.Close();
+					streamReader.Dispose();
+				}
+			}
+			return result;
+		}
+		/// <summary>
+		/// Every bound output is always 0 and flagType is always d. The result tells only whether
+		/// levelId is present in iu.
+		/// </summary>
+		private bool GetLevelBounds(int levelId, out double minX, out double minY, out double maxX, out double maxY, out Definitions.FlagType flagType, double offsetX, double offsetY)
+		{
+			minX = 0.0;
+			minY = 0.0;
+			maxX = 0.0;
+			maxY = 0.0;
+			flagType = Definitions.FlagType.d;
+			if (!ExporterSettings.iu.ContainsKey(levelId))
+			{
+				return false;
+			}
+			return true;
+		}
+		/// <summary>
+		/// Appends to the level's list, creating that list if the level was never initialised, and
+		/// also to the flat list of all records. The same pattern applies in the Add methods below.
+		/// </summary>
+		private void AddConfigRecord(ConfigRecord record, int level, string name)
+		{
+			if (ExporterSettings.b.ContainsKey(level))
+			{
+				ExporterSettings.b[level].Add(record);
+			}
+			else
+			{
+				List<ConfigRecord> list = new System.Collections.Generic.List<ConfigRecord>();
+				list.Add(record);
+				ExporterSettings.b.Add(level, list);
+			}
+			ExporterSettings.jh.Add(record);
+		}
+		private void AddItemRecord(ItemRecord record, int level, string name)
+		{
+			if (ExporterSettings.iz.ContainsKey(level))
+			{
+				ExporterSettings.iz[level].Add(record);
+			}
+			else
+			{
+				List<ItemRecord> list = new List<ItemRecord>();
+				list.Add(record);
+				ExporterSettings.iz.Add(level, list);
+			}
+			ExporterSettings.ja.Add(record);
+		}
+		private void AddSecondaryItemRecord(ItemRecord record, int level, string name)
+		{
+			if (ExporterSettings.jb.ContainsKey(level))
+			{
+				ExporterSettings.jb[level].Add(record);
+			}
+			else
+			{
+				List<ItemRecord> list = new List<ItemRecord>();
+				list.Add(record);
+				ExporterSettings.jb.Add(level, list);
+			}
+			ExporterSettings.jc.Add(record);
+		}
+		private void AddTertiaryItemRecord(ItemRecord record, int level, string name)
+		{
+			if (ExporterSettings.jd.ContainsKey(level))
+			{
+				ExporterSettings.jd[level].Add(record);
+			}
+			else
+			{
+				List<ItemRecord> list = new System.Collections.Generic.List<ItemRecord>();
+				list.Add(record);
+				ExporterSettings.jd.Add(level, list);
+			}
+			ExporterSettings.je.Add(record);
+		}
+		private void AddQuaternaryItemRecord(ItemRecord record, int level, string name)
+		{
+			if (ExporterSettings.a.ContainsKey(level))
+			{
+				ExporterSettings.a[level].Add(record);
+			}
+			else
+			{
+				List<ItemRecord> list = new System.Collections.Generic.List<ItemRecord>();
+				list.Add(record);
+				ExporterSettings.a.Add(level, list);
+			}
+			ExporterSettings.jf.Add(record);
+		}
+		private void AddValueRecord(ValueRecord record, int level, string name)
+		{
+			if (ExporterSettings.A.ContainsKey(level))
+			{
+				ExporterSettings.A[level].Add(record);
+			}
+			else
+			{
+				List<ValueRecord> list = new System.Collections.Generic.List<ValueRecord>();
+				list.Add(record);
+				ExporterSettings.A.Add(level, list);
+			}
+			ExporterSettings.jg.Add(record);
+		}
+		/// <summary>
+		/// Reads the profile-name mapping file from the personal folder. iq is recreated on each
+		/// call, so lists never accumulate across calls.
+		/// </summary>
+		internal bool LoadProfileStrings()
+		{
+			try
+			{
+				ExporterSettings.iq = new ProfileStrings();
+				string text = SetupRunner.GetPersonalFolder();
+				string path = text + (string)EmbeddedStrings.dgc();
+				// A missing file is logged through SaveSetting but still returns true, which
+				// leaves every mapping list empty.
+				if (File.Exists(path))
+				{
+					string text2 = File.ReadAllText(path, Encoding.GetEncoding((string)EmbeddedStrings.deg()));
+					string[] array = text2.Split(new char[]
+					{
+						'\n'
+					});
+					for (int i = 0; i < array.Length; i++)
+					{
+						// Lines are split on '\n' only. This removal strips a leftover character
+						// from each line before the fields are split.
+						array[i] = array[i].Replace((string)EmbeddedStrings.dgd(), "");
+						string[] array2 = array[i].Split(new char[]
+						{
+							','
+						});
+						// Lines with fewer than two fields are ignored. The first field plus the
+						// dge suffix names the target list, and the remaining fields are its
+						// entries. The checks are independent, so they do not stop at the first
+						// match.
+						if (array2.Length >= 2)
+						{
+							bool flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgf();
+							if (flag)
+							{
+								for (int j = 1; j < array2.Length; j++)
+								{
+									ExporterSettings.iq.ProfileStringH.Add(array2[j]);
+								}
+							}
+							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgg();
+							if (flag)
+							{
+								for (int k = 1; k < array2.Length; k++)
+								{
+									ExporterSettings.iq.ProfileStringBox.Add(array2[k]);
+								}
+							}
+							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgh();
+							if (flag)
+							{
+								for (int l = 1; l < array2.Length; l++)
+								{
+									ExporterSettings.iq.ProfileStringBox_CFT.Add(array2[l]);
+								}
+							}
+							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgi();
+							if (flag)
+							{
+								for (int m = 1; m < array2.Length; m++)
+								{
+									ExporterSettings.iq.ProfileStringPipe.Add(array2[m]);
+								}
+							}
+							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgj();
+							if (flag)
+							{
+								for (int n = 1; n < array2.Length; n++)
+								{
+									ExporterSettings.iq.ProfileStringPipe_CFT.Add(array2[n]);
+								}
+							}
+							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgk();
+							if (flag)
+							{
+								for (int num = 1; num < array2.Length; num++)
+								{
+									ExporterSettings.iq.ProfileStringChannel.Add(array2[num]);
+								}
+							}
+							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgl();
+							if (flag)
+							{
+								for (int num2 = 1; num2 < array2.Length; num2++)
+								{
+									ExporterSettings.iq.ProfileStringLipC.Add(array2[num2]);
+								}
+							}
+							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgm();
+							if (flag)
+							{
+								for (int num3 = 1; num3 < array2.Length; num3++)
+								{
+									ExporterSettings.iq.ProfileStringBrace_R.Add(array2[num3]);
+								}
+							}
+							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgn();
+							if (flag)
+							{
+								for (int num4 = 1; num4 < array2.Length; num4++)
+								{
+									ExporterSettings.iq.ProfileStringBrace_2M.Add(array2[num4]);
+								}
+							}
+							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgo();
+							if (flag)
+							{
+								for (int num5 = 1; num5 < array2.Length; num5++)
+								{
+									ExporterSettings.iq.ProfileStringBrace_M.Add(array2[num5]);
+								}
+							}
+							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgp();
+							if (flag)
+							{
+								for (int num6 = 1; num6 < array2.Length; num6++)
+								{
+									ExporterSettings.iq.ProfileStringBrace_2L.Add(array2[num6]);
+								}
+							}
+							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgq();
+							if (flag)
+							{
+								for (int num7 = 1; num7 < array2.Length; num7++)
+								{
+									ExporterSettings.iq.ProfileStringBrace_L.Add(array2[num7]);
+								}
+							}
+							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgr();
+							if (flag)
+							{
+								for (int num8 = 1; num8 < array2.Length; num8++)
+								{
+									ExporterSettings.iq.ProfileStringCross.Add(array2[num8]);
+								}
+							}
+							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgs();
+							if (flag)
+							{
+								for (int num9 = 1; num9 < array2.Length; num9++)
+								{
+									ExporterSettings.iq.ProfileStringXHUT.Add(array2[num9]);
+								}
+							}
+							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgt();
+							if (flag)
+							{
+								for (int num10 = 1; num10 < array2.Length; num10++)
+								{
+									ExporterSettings.iq.ProfileStringXHDT.Add(array2[num10]);
+								}
+							}
+							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgu();
+							if (flag)
+							{
+								for (int num11 = 1; num11 < array2.Length; num11++)
+								{
+									ExporterSettings.iq.ProfileStringYHRT.Add(array2[num11]);
+								}
+							}
+							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgv();
+							if (flag)
+							{
+								for (int num12 = 1; num12 < array2.Length; num12++)
+								{
+									ExporterSettings.iq.ProfileStringYHLT.Add(array2[num12]);
+								}
+							}
+							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgw();
+							if (flag)
+							{
+								for (int num13 = 1; num13 < array2.Length; num13++)
+								{
+									ExporterSettings.iq.ProfileStringRC.Add(array2[num13]);
+								}
+							}
+							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgx();
+							if (flag)
+							{
+								for (int num14 = 1; num14 < array2.Length; num14++)
+								{
+									char item;
+									// char.TryParse accepts only one-character strings. Longer or
+									// empty entries are dropped silently.
+									if (char.TryParse(array2[num14], out item))
+									{
+										ExporterSettings.iq.SplitChar.Add(item);
+									}
+								}
+							}
+						}
+					}
+				}
+				else
+				{
+					ExporterSettings.SaveSetting(ErrorCodes.bwm, path + ErrorCodes.bws, Definitions.MessageLevel.b);
+				}
+				bool result = true;
+				return result;
+			}
+			catch
+			{
+			}
+			bool result2 = false;
+			return result2;
+		}
+		// 基本フォルダ
+		internal static string GetDataFolder()
+		{
+			// Base data folder, located under the user profile folder.
+			return SetupRunner.GetPersonalFolder() + (string)EmbeddedStrings.dgb();
+		}
+		// ユーザプロファイル
+		internal static string GetPersonalFolder()
+		{
+			string text = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
+			return text + (string)EmbeddedStrings.dga();
+		}
+		/// <summary>
+		/// Maps a text code to a FlagType. Any unmatched value, including an empty one, gives k.
+		/// </summary>
+		private static Definitions.FlagType ParseFlagType(string value)
+		{
+			Definitions.FlagType result = Definitions.FlagType.k;
+			if (value == (string)EmbeddedStrings.deh())
+			{
+				result = Definitions.FlagType.a;
+			}
+			else
+			{
+				if (value == (string)EmbeddedStrings.dei())
+				{
+					result = Definitions.FlagType.f;
+				}
+				else
+				{
+					if (value == (string)EmbeddedStrings.dej())
+					{
+						result = Definitions.FlagType.h;
+					}
+					else
+					{
+						if (value == (string)EmbeddedStrings.dek())
+						{
+							result = Definitions.FlagType.F;
+						}
+						else
+						{
+							if (value == (string)EmbeddedStrings.del())
+							{
+								result = Definitions.FlagType.A;
+							}
+							else
+							{
+								if (value == (string)EmbeddedStrings.dem())
+								{
+									result = Definitions.FlagType.B;
+								}
+								else
+								{
+									if (value == (string)EmbeddedStrings.den())
+									{
+										result = Definitions.FlagType.c;
+									}
+									else
+									{
+										if (value == (string)EmbeddedStrings.deo())
+										{
+											result = Definitions.FlagType.b;
+										}
+										else
+										{
+											if (value == (string)EmbeddedStrings.dep())
+											{
+												result = Definitions.FlagType.D;
+											}
+										}
+									}
+								}
+							}
+						}
+					}
+				}
+			}
+			return result;
+		}
+		/// <summary>
+		/// Chooses the output folder and runs the XML export. If the registry key is absent, a
+		/// folder under the personal documents folder is used instead.
+		/// </summary>
+		internal bool ApplyRegistrySettings()
+		{
+			try
+			{
+				RegistryKey registryKey = Registry.CurrentUser.OpenSubKey((string)EmbeddedStrings.deb());
+				string text;
+				if (registryKey == null)
+				{
+					string text2 = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
+					text = text2 + (string)EmbeddedStrings.dee();
+				}
+				else
+				{
+					text = ExporterSettings.ReadStringValue(registryKey, (string)EmbeddedStrings.def());
+					// The key is closed only on this path. An exception from ReadStringValue skips
+					// the Close and returns false.
+					registryKey.Close();
+				}
+				// Export failures are caught below and reported as false.
+				ExporterSettings.ip.ExportToXml(text, null, (string)EmbeddedStrings.deg());
+			}
+			catch
+			{
+				bool result = false;
+				return result;
+			}
+			bool result2 = true;
+			return result2;
+		}
+	}
+}

@@ -1,0 +1,622 @@
+using System.Collections.Generic;
+using System.Xml;
+
+namespace App.Import
+{
+    internal partial class XmlHelpers
+    {
+        /// <summary>
+        /// This reads every record of one group into Context.Body.ConfigItems and then makes a
+        /// separate pass that only reports unknown elements and attributes as warnings. Reading
+        /// never fails on unknown names; they are skipped while reading and reported later.
+        /// </summary>
+        private void ImportDocument5(XmlDocument document)
+        {
+            // filePath holds the section title used both as the progress label and as the prefix
+            // of every warning message added below.
+            filePath = EmbeddedStrings.ConfigTitle();
+            SetProgress(filePath + EmbeddedStrings.ProgressSuffix(), 0);
+
+            XmlNodeList itemNodes = FindNodeList(document, EmbeddedStrings.ConfigItemPath());
+            // When no record nodes are found, nothing is created and no final 100 progress is
+            // reported. The bar is left at the 0 set above.
+            if (itemNodes.Count > 0)
+            {
+                // An existing list is kept and appended to, so records from an earlier call are
+                // not cleared.
+                if (Context.Body.ConfigItems == null)
+                {
+                    Context.Body.ConfigItems = new List<ImportContext.Section.ConfigItem>();
+                }
+
+                for (int i = 0; i < itemNodes.Count; i++)
+                {
+                    // Progress counts records, not child elements, so the bar moves once per
+                    // record. With 4 records it reports 25, 50, 75 and 100. The (i + 1d) keeps the
+                    // division in floating point, so it does not truncate to 0 before the scaling.
+                    SetProgress(filePath + EmbeddedStrings.ProgressSuffix(), (int)((i + 1d) / itemNodes.Count * 100d));
+                    XmlNode itemNode = itemNodes[i];
+                    var item = new ImportContext.Section.ConfigItem();
+                    // Missing attributes are left to the Read helpers. This method does not check
+                    // for presence itself.
+                    item.Id = ReadInteger(itemNode, EmbeddedStrings.IdAttribute());
+                    item.Name = ReadText(itemNode, EmbeddedStrings.NameAttribute());
+                    item.Text = ReadText(itemNode, EmbeddedStrings.TextAttribute());
+                    item.Value1 = ReadNumber(itemNode, EmbeddedStrings.Value1Attribute());
+                    item.Value2 = ReadNumber(itemNode, EmbeddedStrings.Value2Attribute());
+                    item.Value3 = ReadNumber(itemNode, EmbeddedStrings.Value3Attribute());
+
+                    // This first pass over the children only creates the Variant and Listing
+                    // containers. The second pass below fills them, so each container exists
+                    // before any shape or entry is written into it.
+                    for (int childIndex = 0; childIndex < itemNode.ChildNodes.Count; childIndex++)
+                    {
+                        bool hasVariant = false;
+                        bool hasListing = false;
+                        string childName = itemNode.ChildNodes[childIndex].Name;
+                        if (childName == EmbeddedStrings.VariantElement())
+                        {
+                            hasVariant = true;
+                        }
+                        else if (childName == EmbeddedStrings.ListingElement())
+                        {
+                            hasListing = true;
+                        }
+
+                        // When unknown names are not being ignored, an upper-cased alternate
+                        // spelling is also accepted as a variant or listing child. When
+                        // IgnoreUnknown is set, only the exact element names match.
+                        if (!IgnoreUnknown)
+                        {
+                            string upperName = itemNode.ChildNodes[childIndex].Name.ToUpper();
+                            if (upperName == EmbeddedStrings.VariantElementAlt())
+                            {
+                                hasVariant = true;
+                            }
+                            else if (upperName == EmbeddedStrings.ListingElementAlt())
+                            {
+                                hasListing = true;
+                            }
+                        }
+
+                        // Each matching child replaces the container, so an item with repeated
+                        // variant children keeps only a fresh object from the last one. Data is
+                        // only written in the second pass, so the earlier children's containers
+                        // are discarded before use.
+                        if (hasVariant)
+                        {
+                            item.Variant = new ImportContext.Section.ConfigItem.ItemVariant();
+                        }
+
+                        if (hasListing)
+                        {
+                            item.Listing = new ImportContext.Section.ConfigItem.ListingSet();
+                        }
+                    }
+
+                    // This second pass reads the actual shape and slot data into the containers
+                    // created by the first pass. Both passes must agree on which child names count
+                    // as a variant or a listing. Otherwise the second pass would write into a
+                    // container that was never created.
+                    for (int childIndex = 0; childIndex < itemNode.ChildNodes.Count; childIndex++)
+                    {
+                        XmlNode child = itemNode.ChildNodes[childIndex];
+                        bool hasVariant = false;
+                        bool hasListing = false;
+                        string childName = child.Name;
+                        if (childName == EmbeddedStrings.VariantElement())
+                        {
+                            hasVariant = true;
+                        }
+                        else if (childName == EmbeddedStrings.ListingElement())
+                        {
+                            hasListing = true;
+                        }
+
+                        if (!IgnoreUnknown)
+                        {
+                            string upperName = child.Name.ToUpper();
+                            if (upperName == EmbeddedStrings.VariantElementAlt())
+                            {
+                                hasVariant = true;
+                            }
+                            else if (upperName == EmbeddedStrings.ListingElementAlt())
+                            {
+                                hasListing = true;
+                            }
+                        }
+
+                        // Every recognised shape child overwrites Kind and its own sub-object. If
+                        // several appear, Kind ends up as the last one read. Sub-objects from
+                        // earlier shapes stay attached alongside it.
+                        if (hasVariant)
+                        {
+                            XmlNodeList parts = child.ChildNodes;
+                            for (int p = 0; p < parts.Count; p++)
+                            {
+                                XmlNode part = parts[p];
+                                string partName = part.Name;
+                                if (partName == EmbeddedStrings.ElementA())
+                                {
+                                    // Kind selects which of the six sub-objects is meaningful: 1
+                                    // Value, 2 Pair, 3 Triple, 4 Quad, 5 Profile, 6 Limit. Readers
+                                    // of the model are expected to look only at the sub-object
+                                    // matching Kind.
+                                    item.Variant.Kind = 1;
+                                    item.Variant.Value = new ImportContext.Section.ConfigItem.ItemVariant.ValueVariant();
+                                    item.Variant.Value.ValueA = ReadNumber(part, EmbeddedStrings.AttributeA());
+                                    item.Variant.Value.ValueB = ReadNumber(part, EmbeddedStrings.AttributeB());
+                                    item.Variant.Value.ValueC = ReadNumber(part, EmbeddedStrings.AttributeC());
+                                }
+                                else if (partName == EmbeddedStrings.ElementB())
+                                {
+                                    item.Variant.Kind = 2;
+                                    item.Variant.Pair = new ImportContext.Section.ConfigItem.ItemVariant.PairVariant();
+                                    item.Variant.Pair.ValueA = ReadNumber(part, EmbeddedStrings.AttributeA());
+                                    item.Variant.Pair.ValueB = ReadNumber(part, EmbeddedStrings.AttributeB());
+                                    item.Variant.Pair.ValueD = ReadNumber(part, EmbeddedStrings.AttributeD());
+                                    item.Variant.Pair.ValueE = ReadNumber(part, EmbeddedStrings.AttributeE());
+                                }
+                                else if (partName == EmbeddedStrings.ElementC())
+                                {
+                                    item.Variant.Kind = 3;
+                                    item.Variant.Triple = new ImportContext.Section.ConfigItem.ItemVariant.TripleVariant();
+                                    item.Variant.Triple.ValueA = ReadNumber(part, EmbeddedStrings.AttributeA());
+                                    item.Variant.Triple.ValueB = ReadNumber(part, EmbeddedStrings.AttributeB());
+                                    item.Variant.Triple.ValueC = ReadNumber(part, EmbeddedStrings.AttributeC());
+                                }
+                                else if (partName == EmbeddedStrings.ElementD())
+                                {
+                                    item.Variant.Kind = 4;
+                                    item.Variant.Quad = new ImportContext.Section.ConfigItem.ItemVariant.QuadVariant();
+                                    item.Variant.Quad.ValueF = ReadNumber(part, EmbeddedStrings.AttributeF());
+                                    item.Variant.Quad.ValueG = ReadNumber(part, EmbeddedStrings.AttributeG());
+                                    item.Variant.Quad.ValueC = ReadNumber(part, EmbeddedStrings.AttributeC());
+                                }
+                                else if (partName == EmbeddedStrings.ElementE())
+                                {
+                                    item.Variant.Kind = 5;
+                                    item.Variant.Profile = new ImportContext.Section.ConfigItem.ItemVariant.ProfileVariant();
+                                    item.Variant.Profile.ValueA = ReadNumber(part, EmbeddedStrings.AttributeA());
+                                    item.Variant.Profile.ValueB = ReadNumber(part, EmbeddedStrings.AttributeB());
+                                    item.Variant.Profile.ValueH = ReadNumber(part, EmbeddedStrings.AttributeH());
+                                    item.Variant.Profile.ValueI = ReadNumber(part, EmbeddedStrings.AttributeI());
+                                    item.Variant.Profile.ValueJ = ReadNumber(part, EmbeddedStrings.AttributeJ());
+                                    item.Variant.Profile.ValueK = ReadNumber(part, EmbeddedStrings.AttributeK());
+                                    item.Variant.Profile.ValueL = ReadNumber(part, EmbeddedStrings.AttributeL());
+                                    item.Variant.Profile.ValueM = ReadNumber(part, EmbeddedStrings.AttributeM());
+                                    item.Variant.Profile.ValueN = ReadNumber(part, EmbeddedStrings.AttributeN());
+                                    item.Variant.Profile.ValueO = ReadNumber(part, EmbeddedStrings.AttributeO());
+                                    item.Variant.Profile.ValueC = ReadNumber(part, EmbeddedStrings.AttributeC());
+                                }
+                                else if (partName == EmbeddedStrings.ElementF())
+                                {
+                                    item.Variant.Kind = 6;
+                                    item.Variant.Limit = new ImportContext.Section.ConfigItem.ItemVariant.LimitVariant();
+                                    item.Variant.Limit.ValueF = ReadNumber(part, EmbeddedStrings.AttributeF());
+                                    item.Variant.Limit.ValueD = ReadNumber(part, EmbeddedStrings.AttributeD());
+                                    item.Variant.Limit.ValueE = ReadNumber(part, EmbeddedStrings.AttributeE());
+                                    item.Variant.Limit.TextP = ReadText(part, EmbeddedStrings.AttributeP());
+                                }
+                            }
+                        }
+
+                        if (hasListing)
+                        {
+                            XmlNodeList entries = child.ChildNodes;
+                            // This pass sizes the slot array for each listing kind before any
+                            // entry is stored. Each array holds five slots: four named positions
+                            // plus index 4 for the all-slots entry. Seeing the same kind again
+                            // allocates a new empty array, dropping nothing yet, because entries
+                            // are only stored in the loop that follows.
+                            for (int e = 0; e < entries.Count; e++)
+                            {
+                                bool isOne = false;
+                                bool isTwo = false;
+                                bool isThree = false;
+                                bool isFour = false;
+                                string entryName = entries[e].Name;
+                                if (entryName == EmbeddedStrings.ElementA())
+                                {
+                                    isOne = true;
+                                }
+                                else if (entryName == EmbeddedStrings.ElementC())
+                                {
+                                    isTwo = true;
+                                }
+                                else if (entryName == EmbeddedStrings.ElementG())
+                                {
+                                    isThree = true;
+                                }
+                                else if (entryName == EmbeddedStrings.ElementF())
+                                {
+                                    isFour = true;
+                                }
+
+                                if (!IgnoreUnknown)
+                                {
+                                    string upperName = entries[e].Name.ToUpper();
+                                    if (upperName == EmbeddedStrings.ElementAAlt())
+                                    {
+                                        isOne = true;
+                                    }
+                                    else if (upperName == EmbeddedStrings.ElementCAlt())
+                                    {
+                                        isTwo = true;
+                                    }
+                                    else if (upperName == EmbeddedStrings.ElementGAlt())
+                                    {
+                                        isThree = true;
+                                    }
+                                    else if (upperName == EmbeddedStrings.ElementFAlt())
+                                    {
+                                        isFour = true;
+                                    }
+                                }
+
+                                // Listing.Kind follows the last recognised entry element, in the
+                                // same way as the variant Kind. The values are 1 for EntriesOne, 2
+                                // for EntriesTwo, 3 for EntriesThree and 4 for EntriesFour.
+                                if (isOne)
+                                {
+                                    item.Listing.Kind = 1;
+                                    item.Listing.EntriesOne = new ImportContext.Section.ConfigItem.ListingSet.ListingEntryOne[5];
+                                }
+
+                                if (isTwo)
+                                {
+                                    item.Listing.Kind = 2;
+                                    item.Listing.EntriesTwo = new ImportContext.Section.ConfigItem.ListingSet.ListingEntryTwo[5];
+                                }
+
+                                if (isThree)
+                                {
+                                    item.Listing.Kind = 3;
+                                    item.Listing.EntriesThree = new ImportContext.Section.ConfigItem.ListingSet.ListingEntryThree[5];
+                                }
+
+                                if (isFour)
+                                {
+                                    item.Listing.Kind = 4;
+                                    item.Listing.EntriesFour = new ImportContext.Section.ConfigItem.ListingSet.ListingEntryFour[5];
+                                }
+                            }
+
+                            // The slot attribute is upper-cased before matching, so slot names
+                            // compare case-insensitively against the upper-case constants. The
+                            // original upper-cased text is also what gets stored in Slot.
+                            for (int e = 0; e < entries.Count; e++)
+                            {
+                                XmlNode entry = entries[e];
+                                int slotIndex = 0;
+                                // An absent slot attribute reaches ToUpper through ReadText's
+                                // result, so it depends on ReadText returning a string rather than
+                                // null.
+                                string slot = ReadText(entry, EmbeddedStrings.SlotAttribute()).ToUpper();
+                                bool isOne = false;
+                                bool isTwo = false;
+                                bool isThree = false;
+                                bool isFour = false;
+                                string entryName = entry.Name;
+                                if (entryName == EmbeddedStrings.ElementA())
+                                {
+                                    isOne = true;
+                                }
+                                else if (entryName == EmbeddedStrings.ElementC())
+                                {
+                                    isTwo = true;
+                                }
+                                else if (entryName == EmbeddedStrings.ElementG())
+                                {
+                                    isThree = true;
+                                }
+                                else if (entryName == EmbeddedStrings.ElementF())
+                                {
+                                    isFour = true;
+                                }
+
+                                if (!IgnoreUnknown)
+                                {
+                                    string upperName = entry.Name.ToUpper();
+                                    if (upperName == EmbeddedStrings.ElementAAlt())
+                                    {
+                                        isOne = true;
+                                    }
+                                    else if (upperName == EmbeddedStrings.ElementCAlt())
+                                    {
+                                        isTwo = true;
+                                    }
+                                    else if (upperName == EmbeddedStrings.ElementGAlt())
+                                    {
+                                        isThree = true;
+                                    }
+                                    else if (upperName == EmbeddedStrings.ElementFAlt())
+                                    {
+                                        isFour = true;
+                                    }
+                                }
+
+                                // The slot name picks the array position. The same slot appearing
+                                // twice makes the later entry replace the earlier one at that
+                                // index.
+                                if (isOne)
+                                {
+                                    if (slot == EmbeddedStrings.SlotOne0()) slotIndex = 0;
+                                    if (slot == EmbeddedStrings.SlotOne1()) slotIndex = 1;
+                                    if (slot == EmbeddedStrings.SlotOne2()) slotIndex = 2;
+                                    if (slot == EmbeddedStrings.SlotOne3()) slotIndex = 3;
+                                    // The all-slots value always maps to index 4, the one position
+                                    // past the four named slots, for every listing kind.
+                                    if (slot == EmbeddedStrings.SlotAll()) slotIndex = 4;
+                                    item.Listing.EntriesOne[slotIndex] = new ImportContext.Section.ConfigItem.ListingSet.ListingEntryOne();
+                                    item.Listing.EntriesOne[slotIndex].Slot = slot;
+                                    item.Listing.EntriesOne[slotIndex].TextQ = ReadText(entry, EmbeddedStrings.AttributeQ());
+                                    item.Listing.EntriesOne[slotIndex].TextR = ReadText(entry, EmbeddedStrings.AttributeR());
+                                    item.Listing.EntriesOne[slotIndex].CountS = ReadInteger(entry, EmbeddedStrings.AttributeS());
+                                }
+
+                                if (isTwo)
+                                {
+                                    if (slot == EmbeddedStrings.Slot0()) slotIndex = 0;
+                                    if (slot == EmbeddedStrings.Slot1()) slotIndex = 1;
+                                    if (slot == EmbeddedStrings.Slot2()) slotIndex = 2;
+                                    if (slot == EmbeddedStrings.Slot3()) slotIndex = 3;
+                                    if (slot == EmbeddedStrings.SlotAll()) slotIndex = 4;
+                                    item.Listing.EntriesTwo[slotIndex] = new ImportContext.Section.ConfigItem.ListingSet.ListingEntryTwo();
+                                    item.Listing.EntriesTwo[slotIndex].Slot = slot;
+                                    item.Listing.EntriesTwo[slotIndex].TextQ = ReadText(entry, EmbeddedStrings.AttributeQ());
+                                    item.Listing.EntriesTwo[slotIndex].TextR = ReadText(entry, EmbeddedStrings.AttributeR());
+                                    item.Listing.EntriesTwo[slotIndex].CountS = ReadInteger(entry, EmbeddedStrings.AttributeS());
+                                }
+
+                                // This kind matches its third and fourth slots against their own
+                                // alternate names, while the first, second and all-slots names are
+                                // shared with the other kinds.
+                                if (isThree)
+                                {
+                                    if (slot == EmbeddedStrings.Slot0()) slotIndex = 0;
+                                    if (slot == EmbeddedStrings.Slot1()) slotIndex = 1;
+                                    if (slot == EmbeddedStrings.Slot2Alt()) slotIndex = 2;
+                                    if (slot == EmbeddedStrings.Slot3Alt()) slotIndex = 3;
+                                    if (slot == EmbeddedStrings.SlotAll()) slotIndex = 4;
+                                    item.Listing.EntriesThree[slotIndex] = new ImportContext.Section.ConfigItem.ListingSet.ListingEntryThree();
+                                    item.Listing.EntriesThree[slotIndex].Slot = slot;
+                                    item.Listing.EntriesThree[slotIndex].TextQ = ReadText(entry, EmbeddedStrings.AttributeQ());
+                                    item.Listing.EntriesThree[slotIndex].TextR = ReadText(entry, EmbeddedStrings.AttributeR());
+                                    item.Listing.EntriesThree[slotIndex].CountS = ReadInteger(entry, EmbeddedStrings.AttributeS());
+                                }
+
+                                // Only this kind carries the extra numeric value T alongside the
+                                // shared Q, R and S fields.
+                                if (isFour)
+                                {
+                                    if (slot == EmbeddedStrings.Slot0()) slotIndex = 0;
+                                    if (slot == EmbeddedStrings.Slot1()) slotIndex = 1;
+                                    if (slot == EmbeddedStrings.Slot2()) slotIndex = 2;
+                                    if (slot == EmbeddedStrings.Slot3()) slotIndex = 3;
+                                    if (slot == EmbeddedStrings.SlotAll()) slotIndex = 4;
+                                    item.Listing.EntriesFour[slotIndex] = new ImportContext.Section.ConfigItem.ListingSet.ListingEntryFour();
+                                    item.Listing.EntriesFour[slotIndex].Slot = slot;
+                                    item.Listing.EntriesFour[slotIndex].TextQ = ReadText(entry, EmbeddedStrings.AttributeQ());
+                                    item.Listing.EntriesFour[slotIndex].TextR = ReadText(entry, EmbeddedStrings.AttributeR());
+                                    item.Listing.EntriesFour[slotIndex].CountS = ReadInteger(entry, EmbeddedStrings.AttributeS());
+                                    item.Listing.EntriesFour[slotIndex].ValueT = ReadNumber(entry, EmbeddedStrings.AttributeT());
+                                }
+                            }
+                        }
+                    }
+
+                    // The item is appended even when it had no variant or listing child. In that
+                    // case Variant and Listing stay unset rather than empty.
+                    Context.Body.ConfigItems.Add(item);
+                }
+
+                //未知の要素・属性のチェック
+                for (int i = 0; i < itemNodes.Count; i++)
+                {
+                    XmlNode itemNode = itemNodes[i];
+                    ReportUnknownAttributes(itemNode,
+                        EmbeddedStrings.IdAttribute(),
+                        EmbeddedStrings.NameAttribute(),
+                        EmbeddedStrings.TextAttribute(),
+                        EmbeddedStrings.Value1Attribute(),
+                        EmbeddedStrings.Value2Attribute(),
+                        EmbeddedStrings.Value3Attribute());
+
+                    for (int childIndex = 0; childIndex < itemNode.ChildNodes.Count; childIndex++)
+                    {
+                        XmlNode child = itemNode.ChildNodes[childIndex];
+                        // Name checks here are case-insensitive, unlike the exact comparisons used
+                        // while reading. An element spelled in another case is therefore not
+                        // reported as unknown, even though it may not have been read.
+                        if (!IsKnownName(child.Name, EmbeddedStrings.VariantElement(), EmbeddedStrings.ListingElement()))
+                        {
+                            // AddUnique collects each distinct message once, so the same unknown
+                            // name repeated across many records yields one warning.
+                            AddUnique(filePath + EmbeddedStrings.UnknownElementMessage() + child.Name + EmbeddedStrings.TextAt23348Len2());
+                        }
+
+                        // Attribute validation is only descended into for the variant and listing
+                        // children. Children of unknown elements are not inspected further.
+                        if (string.Compare(child.Name, EmbeddedStrings.VariantElement(), true) == 0)
+                        {
+                            for (int p = 0; p < child.ChildNodes.Count; p++)
+                            {
+                                XmlNode part = child.ChildNodes[p];
+                                // This list of accepted shape names is what decides the
+                                // unknown-element warnings for variant children. It is kept
+                                // separate from the names the reading pass matches on, so both
+                                // lists need updating together when a shape is added.
+                                if (!IsKnownName(part.Name,
+                                    EmbeddedStrings.ElementA(),
+                                    EmbeddedStrings.ElementB(),
+                                    EmbeddedStrings.ElementC(),
+                                    EmbeddedStrings.ElementD2(),
+                                    EmbeddedStrings.ElementE(),
+                                    EmbeddedStrings.ElementF()))
+                                {
+                                    AddUnique(filePath + EmbeddedStrings.UnknownElementMessage() + part.Name + EmbeddedStrings.TextAt23348Len2());
+                                }
+
+                                if (string.Compare(part.Name, EmbeddedStrings.ElementA(), true) == 0)
+                                {
+                                    ReportUnknownAttributes(part,
+                                        EmbeddedStrings.AttributeA(),
+                                        EmbeddedStrings.AttributeB(),
+                                        EmbeddedStrings.AttributeC());
+                                }
+
+                                if (string.Compare(part.Name, EmbeddedStrings.ElementB(), true) == 0)
+                                {
+                                    ReportUnknownAttributes(part,
+                                        EmbeddedStrings.AttributeA(),
+                                        EmbeddedStrings.AttributeB(),
+                                        EmbeddedStrings.AttributeD(),
+                                        EmbeddedStrings.AttributeE());
+                                }
+
+                                if (string.Compare(part.Name, EmbeddedStrings.ElementC(), true) == 0)
+                                {
+                                    ReportUnknownAttributes(part,
+                                        EmbeddedStrings.AttributeA(),
+                                        EmbeddedStrings.AttributeB(),
+                                        EmbeddedStrings.AttributeC());
+                                }
+
+                                // The attribute sets checked here mirror the attributes read for
+                                // each shape above. Adding an attribute to the reader without
+                                // listing it here turns every use of it into an unknown-attribute
+                                // warning.
+                                if (string.Compare(part.Name, EmbeddedStrings.ElementD2(), true) == 0)
+                                {
+                                    ReportUnknownAttributes(part,
+                                        EmbeddedStrings.AttributeF(),
+                                        EmbeddedStrings.AttributeG(),
+                                        EmbeddedStrings.AttributeC());
+                                }
+
+                                if (string.Compare(part.Name, EmbeddedStrings.ElementE(), true) == 0)
+                                {
+                                    ReportUnknownAttributes(part,
+                                        EmbeddedStrings.AttributeA(),
+                                        EmbeddedStrings.AttributeB(),
+                                        EmbeddedStrings.AttributeH(),
+                                        EmbeddedStrings.AttributeI(),
+                                        EmbeddedStrings.AttributeJ(),
+                                        EmbeddedStrings.AttributeK(),
+                                        EmbeddedStrings.AttributeL(),
+                                        EmbeddedStrings.AttributeM(),
+                                        EmbeddedStrings.AttributeN(),
+                                        EmbeddedStrings.AttributeO(),
+                                        EmbeddedStrings.AttributeC());
+                                }
+
+                                if (string.Compare(part.Name, EmbeddedStrings.ElementF(), true) == 0)
+                                {
+                                    ReportUnknownAttributes(part,
+                                        EmbeddedStrings.AttributeF(),
+                                        EmbeddedStrings.AttributeD(),
+                                        EmbeddedStrings.AttributeE(),
+                                        EmbeddedStrings.AttributeP());
+                                }
+                            }
+                        }
+
+                        if (string.Compare(child.Name, EmbeddedStrings.ListingElement(), true) == 0)
+                        {
+                            for (int e = 0; e < child.ChildNodes.Count; e++)
+                            {
+                                XmlNode entry = child.ChildNodes[e];
+                                if (!IsKnownName(entry.Name,
+                                    EmbeddedStrings.ElementA(),
+                                    EmbeddedStrings.ElementC(),
+                                    EmbeddedStrings.ElementG(),
+                                    EmbeddedStrings.ElementF()))
+                                {
+                                    AddUnique(filePath + EmbeddedStrings.UnknownElementMessage() + entry.Name + EmbeddedStrings.TextAt23348Len2());
+                                }
+
+                                // All four listing entry kinds share the slot, Q, R and S
+                                // attributes. Only the fourth also allows T, matching the extra
+                                // value read for it.
+                                if (string.Compare(entry.Name, EmbeddedStrings.ElementA(), true) == 0)
+                                {
+                                    ReportUnknownAttributes(entry,
+                                        EmbeddedStrings.SlotAttribute(),
+                                        EmbeddedStrings.AttributeQ(),
+                                        EmbeddedStrings.AttributeR(),
+                                        EmbeddedStrings.AttributeS());
+                                }
+
+                                if (string.Compare(entry.Name, EmbeddedStrings.ElementC(), true) == 0)
+                                {
+                                    ReportUnknownAttributes(entry,
+                                        EmbeddedStrings.SlotAttribute(),
+                                        EmbeddedStrings.AttributeQ(),
+                                        EmbeddedStrings.AttributeR(),
+                                        EmbeddedStrings.AttributeS());
+                                }
+
+                                if (string.Compare(entry.Name, EmbeddedStrings.ElementG(), true) == 0)
+                                {
+                                    ReportUnknownAttributes(entry,
+                                        EmbeddedStrings.SlotAttribute(),
+                                        EmbeddedStrings.AttributeQ(),
+                                        EmbeddedStrings.AttributeR(),
+                                        EmbeddedStrings.AttributeS());
+                                }
+
+                                if (string.Compare(entry.Name, EmbeddedStrings.ElementF(), true) == 0)
+                                {
+                                    ReportUnknownAttributes(entry,
+                                        EmbeddedStrings.SlotAttribute(),
+                                        EmbeddedStrings.AttributeQ(),
+                                        EmbeddedStrings.AttributeR(),
+                                        EmbeddedStrings.AttributeS(),
+                                        EmbeddedStrings.AttributeT());
+                                }
+                            }
+                        }
+                    }
+                }
+
+                // Final progress is set to 100 after the validation pass, so the bar only
+                // completes once the warnings have been collected as well.
+                SetProgress(filePath + EmbeddedStrings.ProgressSuffix(), 100);
+            }
+        }
+
+        /// <summary>
+        /// This adds one warning for each attribute on the node whose name is not in knownNames,
+        /// compared without regard to case. A node with no attributes produces no warnings.
+        /// </summary>
+        private void ReportUnknownAttributes(XmlNode node, params string[] knownNames)
+        {
+            for (int a = 0; a < node.Attributes.Count; a++)
+            {
+                string attributeName = node.Attributes[a].Name;
+                if (!IsKnownName(attributeName, knownNames))
+                {
+                    AddUnique(filePath + EmbeddedStrings.UnknownAttributeMessage() + attributeName + EmbeddedStrings.TextAt23348Len2());
+                }
+            }
+        }
+
+        /// <summary>
+        /// This returns true on the first case-insensitive match. An empty knownNames list always
+        /// returns false, so every name counts as unknown.
+        /// </summary>
+        private static bool IsKnownName(string name, params string[] knownNames)
+        {
+            foreach (string knownName in knownNames)
+            {
+                if (string.Compare(name, knownName, true) == 0)
+                {
+                    return true;
+                }
+            }
+
+            return false;
+        }
+    }
+}

@@ -1,0 +1,788 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Xml;
+
+namespace App.Import
+{
+    internal partial class XmlHelpers
+    {
+        #region Methods (1) 
+
+        // Private Methods (1) 
+
+        private void ParseDocument(XmlDocument n)
+        {
+            // The section name is stored in filePath and used as the prefix of every progress
+            // message and every warning built below.
+            filePath = (string)EmbeddedStrings.SectionName();
+            ReportProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), 0);
+
+            // Each node in this list is one record element. The whole method works on this one
+            // list: a parse pass, then a separate check pass, then a final progress report.
+            XmlNodeList recordNodes = FindNodeList(n, (string)EmbeddedStrings.RecordPath());
+            // With no matching records the method does nothing. Records is left untouched and no
+            // progress at all is reported, not even the final 100.
+            if (recordNodes.Count > 0)
+            {
+                // An existing list is kept and appended to, so records from earlier calls stay in
+                // place. The list is created only when it is still null.
+                if (AppState.ConfigState.Records == null)
+                {
+                    AppState.ConfigState.Records = new List<ImportContext.Section.Record>();
+                }
+
+                // Records are added in document order, one per record node, whether or not they
+                // contain choice or alternate children.
+                for (int recordIndex = 0; recordNodes.Count > recordIndex; recordIndex++)
+                {
+                    // Progress is counted after the current record, so the last record reports
+                    // 100. The cast truncates the value. With 3 records, index 0 gives 1/3*100 =
+                    // 33.33, reported as 33; index 1 gives 66; index 2 gives 100.
+                    ReportProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), (int)((((double)(recordIndex + 1)) / recordNodes.Count) * 100));
+
+                    // A fresh record is built for every node, so nothing carries over from the
+                    // previous record.
+                    var record = new ImportContext.Section.Record();
+                    // Key is read as an integer, Label and Description as text, and the two values
+                    // as numbers. The check pass below lists these five attribute names as the
+                    // only expected record attributes.
+                    record.Key = ReadInteger(recordNodes[recordIndex], (string)EmbeddedStrings.RecordKeyAttribute());
+                    record.Label = ReadText(recordNodes[recordIndex], (string)EmbeddedStrings.RecordLabelAttribute());
+                    record.Description = ReadText(recordNodes[recordIndex], (string)EmbeddedStrings.RecordDescriptionAttribute());
+                    record.FirstValue = ReadNumber(recordNodes[recordIndex], (string)EmbeddedStrings.RecordFirstValueAttribute());
+                    record.SecondValue = ReadNumber(recordNodes[recordIndex], (string)EmbeddedStrings.RecordSecondValueAttribute());
+
+                    // First pass over the children. It only creates the containers that the second
+                    // pass fills. The second pass writes into ChoiceData and AlternateData without
+                    // creating them, so this pass must run first.
+                    for (int childIndex = 0; recordNodes[recordIndex].ChildNodes.Count > childIndex; childIndex++)
+                    {
+                        // The flags are reset for every child, so one child's match never leaks
+                        // into the next.
+                        bool hasChoice = false;
+                        bool hasAlternate = false;
+                        string childName = recordNodes[recordIndex].ChildNodes[childIndex].Name;
+                        // Element names are matched with ordinal, case-sensitive ==. The check
+                        // pass further down matches case-insensitively, so a name that differs
+                        // only in case passes the check but is not parsed here.
+                        if (childName == (string)EmbeddedStrings.ChoiceElement())
+                        {
+                            hasChoice = true;
+                        }
+                        else if (childName == (string)EmbeddedStrings.AlternateElement())
+                        {
+                            hasAlternate = true;
+                        }
+                        // When IgnoreUnknown is false, a child can also be recognised by the kind
+                        // text from NodeAccessors, in addition to its element name. Either match
+                        // sets the flag.
+                        if (!IgnoreUnknown)
+                        {
+                            string childKind = NodeAccessors.GetKindText1(NodeAccessors.GetKindSource1(recordNodes[recordIndex].ChildNodes[childIndex]));
+                            if (childKind == (string)EmbeddedStrings.ChoiceKind())
+                            {
+                                hasChoice = true;
+                            }
+                            else if (childKind == (string)EmbeddedStrings.AlternateKind())
+                            {
+                                hasAlternate = true;
+                            }
+                        }
+
+                        if (hasChoice)
+                        {
+                            // A second matching child replaces the container with a new empty one,
+                            // so only the last one created is filled below.
+                            record.ChoiceData = new ImportContext.Section.Record.Choice();
+                        }
+                        if (hasAlternate)
+                        {
+                            record.AlternateData = new ImportContext.Section.Record.Alternate();
+                        }
+                    }
+
+                    // Second pass over the same children. It reads the choice and alternate
+                    // contents into the containers created above.
+                    for (int partIndex = 0; recordNodes[recordIndex].ChildNodes.Count > partIndex; partIndex++)
+                    {
+                        // partNodes is reassigned for each part that matches, and points to that
+                        // part's own children.
+                        XmlNodeList partNodes = null;
+
+                        // isFirst marks a choice part and isSecond marks an alternate part.
+                        // isThird and isFourth are used only inside the choice loop.
+                        bool isFirst = false;
+                        bool isSecond = false;
+                        bool isThird = false;
+                        bool isFourth = false;
+                        string partName = recordNodes[recordIndex].ChildNodes[partIndex].Name;
+                        if (partName == (string)EmbeddedStrings.ChoiceElement())
+                        {
+                            isFirst = true;
+                        }
+                        else if (partName == (string)EmbeddedStrings.AlternateElement())
+                        {
+                            isSecond = true;
+                        }
+                        // The same name-or-kind rule as in the first pass, using the second set of
+                        // NodeAccessors calls.
+                        if (!IgnoreUnknown)
+                        {
+                            string partKind = NodeAccessors.GetKindText2(NodeAccessors.GetKindSource2(recordNodes[recordIndex].ChildNodes[partIndex]));
+                            if (partKind == (string)EmbeddedStrings.ChoiceKind())
+                            {
+                                isFirst = true;
+                            }
+                            else if (partKind == (string)EmbeddedStrings.AlternateKind())
+                            {
+                                isSecond = true;
+                            }
+                        }
+                        // Entering here relies on ChoiceData having been created in the first pass
+                        // for this same child.
+                        if (isFirst)
+                        {
+                            partNodes = recordNodes[recordIndex].ChildNodes[partIndex].ChildNodes;
+                            // Every choice child overwrites Kind. When several are present, the
+                            // last matching child decides Kind, while the objects set by earlier
+                            // children stay assigned.
+                            for (int choiceIndex = 0; partNodes.Count > choiceIndex; choiceIndex++)
+                            {
+                                // The part flags are reused as the flags for the choice variants
+                                // and are cleared for each choice child.
+                                isFirst = false;
+                                isSecond = false;
+                                isThird = false;
+                                isFourth = false;
+                                // Choice variants are matched by element name first. The kind text
+                                // can add a match when unknown names are not ignored.
+                                string choiceName = partNodes[choiceIndex].Name;
+                                if (choiceName == (string)EmbeddedStrings.SimpleChoiceElement())
+                                {
+                                    isFirst = true;
+                                }
+                                else if (choiceName == (string)EmbeddedStrings.PairChoiceElement())
+                                {
+                                    isSecond = true;
+                                }
+                                else if (choiceName == (string)EmbeddedStrings.TripleChoiceElement())
+                                {
+                                    isThird = true;
+                                }
+                                else if (choiceName == (string)EmbeddedStrings.QuadChoiceElement())
+                                {
+                                    isFourth = true;
+                                }
+                                if (!IgnoreUnknown)
+                                {
+                                    string choiceKind = NodeAccessors.GetKindText3(NodeAccessors.GetKindSource3(partNodes[choiceIndex]));
+                                    if (choiceKind == (string)EmbeddedStrings.SimpleChoiceKind())
+                                    {
+                                        isFirst = true;
+                                    }
+                                    else if (choiceKind == (string)EmbeddedStrings.PairChoiceKind())
+                                    {
+                                        isSecond = true;
+                                    }
+                                    else if (choiceKind == (string)EmbeddedStrings.TripleChoiceKind())
+                                    {
+                                        isThird = true;
+                                    }
+                                    else if (choiceKind == (string)EmbeddedStrings.QuadChoiceKind())
+                                    {
+                                        isFourth = true;
+                                    }
+                                }
+                                // Kind 1 stores one value from the value attribute.
+                                if (isFirst)
+                                {
+                                    record.ChoiceData.Kind = 1;
+                                    record.ChoiceData.Simple = new ImportContext.Section.Record.Choice.SimpleChoice();
+                                    record.ChoiceData.Simple.Value = ReadNumber(partNodes[choiceIndex], (string)EmbeddedStrings.ChoiceValueAttribute());
+                                }
+                                // Kind 2 reads MeasureA and MeasureB.
+                                if (isSecond)
+                                {
+                                    record.ChoiceData.Kind = 2;
+                                    record.ChoiceData.Pair = new ImportContext.Section.Record.Choice.PairChoice();
+                                    record.ChoiceData.Pair.MeasureA = ReadNumber(partNodes[choiceIndex], (string)EmbeddedStrings.MeasureAAttribute());
+                                    record.ChoiceData.Pair.MeasureB = ReadNumber(partNodes[choiceIndex], (string)EmbeddedStrings.MeasureBAttribute());
+                                }
+                                // Kind 3 reads MeasureC and MeasureA, with no MeasureB. This
+                                // matches the attribute list in the check pass.
+                                if (isThird)
+                                {
+                                    record.ChoiceData.Kind = 3;
+                                    record.ChoiceData.Triple = new ImportContext.Section.Record.Choice.TripleChoice();
+                                    record.ChoiceData.Triple.MeasureC = ReadNumber(partNodes[choiceIndex], (string)EmbeddedStrings.MeasureCAttribute());
+                                    record.ChoiceData.Triple.MeasureA = ReadNumber(partNodes[choiceIndex], (string)EmbeddedStrings.MeasureAAttribute());
+                                }
+                                // Kind 4 reads all three measures: C, A and B.
+                                if (isFourth)
+                                {
+                                    record.ChoiceData.Kind = 4;
+                                    record.ChoiceData.Quad = new ImportContext.Section.Record.Choice.QuadChoice();
+                                    record.ChoiceData.Quad.MeasureC = ReadNumber(partNodes[choiceIndex], (string)EmbeddedStrings.MeasureCAttribute());
+                                    record.ChoiceData.Quad.MeasureA = ReadNumber(partNodes[choiceIndex], (string)EmbeddedStrings.MeasureAAttribute());
+                                    record.ChoiceData.Quad.MeasureB = ReadNumber(partNodes[choiceIndex], (string)EmbeddedStrings.MeasureBAttribute());
+                                }
+                            }
+                        }
+                        // This block fills AlternateData, which must have been created in the
+                        // first pass for this same child. It reads the part flags as they stand at
+                        // this point.
+                        if (isSecond)
+                        {
+                            // partNodes now holds the alternate's children. Both loops below walk
+                            // this same list.
+                            partNodes = recordNodes[recordIndex].ChildNodes[partIndex].ChildNodes;
+                            // First alternate loop. It sets Kind and allocates the storage that
+                            // the detail loop writes into. It has to finish before the detail loop
+                            // starts, because the arrays must exist before slots are assigned.
+                            for (int alternateIndex = 0; partNodes.Count > alternateIndex; alternateIndex++)
+                            {
+                                // Only three variants exist for alternates, so isFourth is not
+                                // reset or used here.
+                                isFirst = false;
+                                isSecond = false;
+                                isThird = false;
+                                string alternateName = partNodes[alternateIndex].Name;
+                                if (alternateName == (string)EmbeddedStrings.SingleAlternateElement())
+                                {
+                                    isFirst = true;
+                                }
+                                else if (alternateName == (string)EmbeddedStrings.PairAlternateElement())
+                                {
+                                    isSecond = true;
+                                }
+                                else if (alternateName == (string)EmbeddedStrings.TripleAlternateElement())
+                                {
+                                    isThird = true;
+                                }
+                                if (!IgnoreUnknown)
+                                {
+                                    string alternateKind = NodeAccessors.GetKindText4(NodeAccessors.GetKindSource4(partNodes[alternateIndex]));
+                                    if (alternateKind == (string)EmbeddedStrings.SingleAlternateKind())
+                                    {
+                                        isFirst = true;
+                                    }
+                                    else if (alternateKind == (string)EmbeddedStrings.PairAlternateKind())
+                                    {
+                                        isSecond = true;
+                                    }
+                                    else if (alternateKind == (string)EmbeddedStrings.TripleAlternateKind())
+                                    {
+                                        isThird = true;
+                                    }
+                                }
+                                // Kind 1 creates a placeholder Single. The detail loop replaces it
+                                // with a fully read instance.
+                                if (isFirst)
+                                {
+                                    record.AlternateData.Kind = 1;
+                                    record.AlternateData.Single = new ImportContext.Section.Record.Alternate.SingleAlternate();
+                                }
+                                // Pairs always has exactly two slots, 0 and 1. The detail loop
+                                // chooses the slot from the side value.
+                                if (isSecond)
+                                {
+                                    record.AlternateData.Kind = 2;
+                                    // Allocating the array again for a later pair child throws
+                                    // away entries already filled for this record. The order
+                                    // matters only within this alternate, since the arrays are
+                                    // filled in the next loop.
+                                    record.AlternateData.Pairs = new ImportContext.Section.Record.Alternate.PairAlternate[2];
+                                }
+                                // Triples always has exactly three slots, 0, 1 and 2.
+                                if (isThird)
+                                {
+                                    record.AlternateData.Kind = 3;
+                                    record.AlternateData.Triples = new ImportContext.Section.Record.Alternate.TripleAlternate[3];
+                                }
+                            }
+                            // Second alternate loop. It reads the attributes of each detail into
+                            // the storage prepared above.
+                            for (int detailIndex = 0; partNodes.Count > detailIndex; detailIndex++)
+                            {
+                                string side = "";
+                                // slot starts at 0. A side that matches none of the compared texts
+                                // writes into slot 0.
+                                int slot = 0;
+                                // The side is read and passed through NormalizeSide for every
+                                // detail, including single ones, which do not use it.
+                                side = NodeAccessors.NormalizeSide(ReadText(partNodes[detailIndex], (string)EmbeddedStrings.SideAttribute()));
+                                isFirst = false;
+                                isSecond = false;
+                                isThird = false;
+                                // Variants are matched again with the same name-or-kind rule,
+                                // using the fifth set of NodeAccessors calls.
+                                string detailName = partNodes[detailIndex].Name;
+                                if (detailName == (string)EmbeddedStrings.SingleAlternateElement())
+                                {
+                                    isFirst = true;
+                                }
+                                else if (detailName == (string)EmbeddedStrings.PairAlternateElement())
+                                {
+                                    isSecond = true;
+                                }
+                                else if (detailName == (string)EmbeddedStrings.TripleAlternateElement())
+                                {
+                                    isThird = true;
+                                }
+                                if (!IgnoreUnknown)
+                                {
+                                    string detailKind = NodeAccessors.GetKindText5(NodeAccessors.GetKindSource5(partNodes[detailIndex]));
+                                    if (detailKind == (string)EmbeddedStrings.SingleAlternateKind())
+                                    {
+                                        isFirst = true;
+                                    }
+                                    else if (detailKind == (string)EmbeddedStrings.PairAlternateKind())
+                                    {
+                                        isSecond = true;
+                                    }
+                                    else if (detailKind == (string)EmbeddedStrings.TripleAlternateKind())
+                                    {
+                                        isThird = true;
+                                    }
+                                }
+                                if (isFirst)
+                                {
+                                    // This replaces the placeholder from the first alternate loop,
+                                    // so only the last single detail's values remain.
+                                    record.AlternateData.Single = new ImportContext.Section.Record.Alternate.SingleAlternate();
+                                    // Fields 3 and 6 are read as integers, field 9 as a number,
+                                    // and the others as text. Pair and triple details use the same
+                                    // layout.
+                                    record.AlternateData.Single.Field1 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField1Attribute());
+                                    record.AlternateData.Single.Field2 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField2Attribute());
+                                    record.AlternateData.Single.Field3 = ReadInteger(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField3Attribute());
+                                    record.AlternateData.Single.Field4 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField4Attribute());
+                                    record.AlternateData.Single.Field5 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField5Attribute());
+                                    record.AlternateData.Single.Field6 = ReadInteger(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField6Attribute());
+                                    record.AlternateData.Single.Field7 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField7Attribute());
+                                    record.AlternateData.Single.Field8 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField8Attribute());
+                                    record.AlternateData.Single.Field9 = ReadNumber(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField9Attribute());
+                                }
+                                // Pair details go into slot 0 or slot 1 depending on the
+                                // normalized side. Two details with the same side both write to
+                                // one slot, and the later one wins.
+                                if (isSecond)
+                                {
+                                    // The side comparisons are independent ifs. The last one that
+                                    // matches sets the slot.
+                                    if (side == (string)EmbeddedStrings.TextAt3580Len6())
+                                    {
+                                        slot = 0;
+                                    }
+                                    if (side == (string)EmbeddedStrings.TextAt394Len12())
+                                    {
+                                        slot = 1;
+                                    }
+                                    // Each detail creates a new entry in its slot, replacing
+                                    // anything earlier in that slot.
+                                    record.AlternateData.Pairs[slot] = new ImportContext.Section.Record.Alternate.PairAlternate();
+                                    // The normalized side is stored, not the raw attribute text.
+                                    record.AlternateData.Pairs[slot].Side = side;
+                                    record.AlternateData.Pairs[slot].Field1 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField1Attribute());
+                                    record.AlternateData.Pairs[slot].Field2 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField2Attribute());
+                                    record.AlternateData.Pairs[slot].Field3 = ReadInteger(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField3Attribute());
+                                    record.AlternateData.Pairs[slot].Field4 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField4Attribute());
+                                    record.AlternateData.Pairs[slot].Field5 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField5Attribute());
+                                    record.AlternateData.Pairs[slot].Field6 = ReadInteger(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField6Attribute());
+                                    record.AlternateData.Pairs[slot].Field7 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField7Attribute());
+                                    record.AlternateData.Pairs[slot].Field8 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField8Attribute());
+                                    record.AlternateData.Pairs[slot].Field9 = ReadNumber(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField9Attribute());
+                                }
+                                // Triple details map three side texts to slots 0, 1 and 2. Any
+                                // other side falls back to slot 0.
+                                if (isThird)
+                                {
+                                    if (side == (string)EmbeddedStrings.TextAt3580Len6())
+                                    {
+                                        slot = 0;
+                                    }
+                                    if (side == (string)EmbeddedStrings.TextAt416Len12())
+                                    {
+                                        slot = 1;
+                                    }
+                                    if (side == (string)EmbeddedStrings.TextAt394Len12())
+                                    {
+                                        slot = 2;
+                                    }
+                                    // The same replace-on-write rule as for pairs applies to each
+                                    // slot.
+                                    record.AlternateData.Triples[slot] = new ImportContext.Section.Record.Alternate.TripleAlternate();
+                                    record.AlternateData.Triples[slot].Side = side;
+                                    record.AlternateData.Triples[slot].Field1 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField1Attribute());
+                                    record.AlternateData.Triples[slot].Field2 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField2Attribute());
+                                    record.AlternateData.Triples[slot].Field3 = ReadInteger(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField3Attribute());
+                                    record.AlternateData.Triples[slot].Field4 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField4Attribute());
+                                    record.AlternateData.Triples[slot].Field5 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField5Attribute());
+                                    record.AlternateData.Triples[slot].Field6 = ReadInteger(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField6Attribute());
+                                    record.AlternateData.Triples[slot].Field7 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField7Attribute());
+                                    record.AlternateData.Triples[slot].Field8 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField8Attribute());
+                                    record.AlternateData.Triples[slot].Field9 = ReadNumber(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField9Attribute());
+                                }
+                            }
+                        }
+                    }
+                    // The record is added even when a part matched nothing, with its containers
+                    // left as built.
+                    AppState.ConfigState.Records.Add(record);
+                }
+
+                // Check pass. It runs only after every record has been added, so warnings never
+                // stop or change the import. All name comparisons from here on ignore case.
+                for (int nodeIndex = 0; recordNodes.Count > nodeIndex; nodeIndex++)
+                {
+                    for (int attributeIndex = 0; recordNodes[nodeIndex].Attributes.Count > attributeIndex; attributeIndex++)
+                    {
+                        // isKnown is true when the attribute matched none of the names below. In
+                        // that case a warning is recorded.
+                        bool isKnown = true;
+                        // The five names listed here are the attributes the parse pass reads from
+                        // a record.
+                        if (string.Compare(recordNodes[nodeIndex].Attributes[attributeIndex].Name, (string)EmbeddedStrings.RecordKeyAttribute(), true) == 0)
+                        {
+                          isKnown = false;
+                        }
+                        if (string.Compare(recordNodes[nodeIndex].Attributes[attributeIndex].Name, (string)EmbeddedStrings.RecordLabelAttribute(), true) == 0)
+                        {
+                          isKnown = false;
+                        }
+                        if (string.Compare(recordNodes[nodeIndex].Attributes[attributeIndex].Name, (string)EmbeddedStrings.RecordDescriptionAttribute(), true) == 0)
+                        {
+                          isKnown = false;
+                        }
+                        if (string.Compare(recordNodes[nodeIndex].Attributes[attributeIndex].Name, (string)EmbeddedStrings.RecordFirstValueAttribute(), true) == 0)
+                        {
+                          isKnown = false;
+                        }
+                        if (string.Compare(recordNodes[nodeIndex].Attributes[attributeIndex].Name, (string)EmbeddedStrings.RecordSecondValueAttribute(), true) == 0)
+                        {
+                          isKnown = false;
+                        }
+                        if (isKnown)
+                        {
+                            // Each message is built as section name, then the unknown-attribute
+                            // text, then the attribute name, then a fixed suffix, and passed to
+                            // AddUnique.
+                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeMessage() + recordNodes[nodeIndex].Attributes[attributeIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+                        }
+                    }
+                    // Every child of a record other than a choice or alternate element produces an
+                    // unknown-element warning. Text and comment nodes are children too and are
+                    // included.
+                    for (int elementIndex = 0; recordNodes[nodeIndex].ChildNodes.Count > elementIndex; elementIndex++)
+                    {
+                        // isExpected works the same way as isKnown above: true means no listed
+                        // name matched.
+                        bool isExpected = true;
+                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].Name, (string)EmbeddedStrings.ChoiceElement(), true) == 0)
+                        {
+                          isExpected = false;
+                        }
+                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].Name, (string)EmbeddedStrings.AlternateElement(), true) == 0)
+                        {
+                          isExpected = false;
+                        }
+                        if (isExpected)
+                        {
+                            AddUnique(filePath + (string)EmbeddedStrings.UnknownElementMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+                        }
+                        // Only choice elements are checked further, one level down, for their
+                        // variant names and attributes.
+                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].Name, (string)EmbeddedStrings.ChoiceElement(), true) == 0)
+                        {
+                            for (int optionIndex = 0; recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes.Count > optionIndex; optionIndex++)
+                            {
+                                // isExpected is reset for each option. Otherwise an earlier match
+                                // would hide an unknown option.
+                                isExpected = true;
+                                if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Name, (string)EmbeddedStrings.SimpleChoiceElement(), true) == 0)
+                                {
+                                  isExpected = false;
+                                }
+                                if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Name, (string)EmbeddedStrings.PairChoiceElement(), true) == 0)
+                                {
+                                  isExpected = false;
+                                }
+                                if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Name, (string)EmbeddedStrings.TripleChoiceElement(), true) == 0)
+                                {
+                                  isExpected = false;
+                                }
+                                if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Name, (string)EmbeddedStrings.QuadChoiceElement(), true) == 0)
+                                {
+                                  isExpected = false;
+                                }
+                                if (isExpected)
+                                {
+                                    AddUnique(filePath + (string)EmbeddedStrings.UnknownElementMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+                                }
+                                // A simple choice may carry only the value attribute.
+                                if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Name, (string)EmbeddedStrings.SimpleChoiceElement(), true) == 0)
+                                {
+                                    for (int simpleAttributeIndex = 0; recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Attributes.Count > simpleAttributeIndex; simpleAttributeIndex++) {
+                                        isExpected = true;
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Attributes[simpleAttributeIndex].Name, (string)EmbeddedStrings.ChoiceValueAttribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (isExpected)
+                                        {
+                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Attributes[simpleAttributeIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+                                        }
+                                    }
+                                }
+                                // A pair choice may carry MeasureA and MeasureB.
+                                if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Name, (string)EmbeddedStrings.PairChoiceElement(), true) == 0)
+                                {
+                                    for (int pairAttributeIndex = 0; recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Attributes.Count > pairAttributeIndex; pairAttributeIndex++) {
+                                        isExpected = true;
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Attributes[pairAttributeIndex].Name, (string)EmbeddedStrings.MeasureAAttribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Attributes[pairAttributeIndex].Name, (string)EmbeddedStrings.MeasureBAttribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (isExpected)
+                                        {
+                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Attributes[pairAttributeIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+                                        }
+                                    }
+                                }
+                                // A triple choice may carry MeasureC and MeasureA. MeasureB is
+                                // reported as unknown here, matching what the parse pass reads.
+                                if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Name, (string)EmbeddedStrings.TripleChoiceElement(), true) == 0)
+                                {
+                                    for (int tripleAttributeIndex = 0; recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Attributes.Count > tripleAttributeIndex; tripleAttributeIndex++) {
+                                        isExpected = true;
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Attributes[tripleAttributeIndex].Name, (string)EmbeddedStrings.MeasureCAttribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Attributes[tripleAttributeIndex].Name, (string)EmbeddedStrings.MeasureAAttribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (isExpected)
+                                        {
+                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Attributes[tripleAttributeIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+                                        }
+                                    }
+                                }
+                                // A quad choice may carry all three measures.
+                                if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Name, (string)EmbeddedStrings.QuadChoiceElement(), true) == 0)
+                                {
+                                    for (int quadAttributeIndex = 0; recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Attributes.Count > quadAttributeIndex; quadAttributeIndex++) {
+                                        isExpected = true;
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Attributes[quadAttributeIndex].Name, (string)EmbeddedStrings.MeasureCAttribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Attributes[quadAttributeIndex].Name, (string)EmbeddedStrings.MeasureAAttribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Attributes[quadAttributeIndex].Name, (string)EmbeddedStrings.MeasureBAttribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (isExpected)
+                                        {
+                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Attributes[quadAttributeIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                        // Alternate elements are checked one level down: variant names first, then
+                        // each variant's attributes.
+                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].Name, (string)EmbeddedStrings.AlternateElement(), true) == 0)
+                        {
+                            for (int variantIndex = 0; recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes.Count > variantIndex; variantIndex++) {
+                                isExpected = true;
+                                if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Name, (string)EmbeddedStrings.SingleAlternateElement(), true) == 0)
+                                {
+                                  isExpected = false;
+                                }
+                                if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Name, (string)EmbeddedStrings.PairAlternateElement(), true) == 0)
+                                {
+                                  isExpected = false;
+                                }
+                                if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Name, (string)EmbeddedStrings.TripleAlternateElement(), true) == 0)
+                                {
+                                  isExpected = false;
+                                }
+                                if (isExpected)
+                                {
+                                    AddUnique(filePath + (string)EmbeddedStrings.UnknownElementMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+                                }
+                                // A single alternate accepts the nine field attributes but not the
+                                // side attribute. A side on a single detail is therefore reported
+                                // even though the parse pass reads it.
+                                if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Name, (string)EmbeddedStrings.SingleAlternateElement(), true) == 0)
+                                {
+                                    for (int singleAttributeIndex = 0; recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes.Count > singleAttributeIndex; singleAttributeIndex++) {
+                                        isExpected = true;
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[singleAttributeIndex].Name, (string)EmbeddedStrings.AlternateField1Attribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[singleAttributeIndex].Name, (string)EmbeddedStrings.AlternateField2Attribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[singleAttributeIndex].Name, (string)EmbeddedStrings.AlternateField3Attribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[singleAttributeIndex].Name, (string)EmbeddedStrings.AlternateField4Attribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[singleAttributeIndex].Name, (string)EmbeddedStrings.AlternateField5Attribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[singleAttributeIndex].Name, (string)EmbeddedStrings.AlternateField6Attribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[singleAttributeIndex].Name, (string)EmbeddedStrings.AlternateField7Attribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[singleAttributeIndex].Name, (string)EmbeddedStrings.AlternateField8Attribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[singleAttributeIndex].Name, (string)EmbeddedStrings.AlternateField9Attribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (isExpected)
+                                        {
+                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[singleAttributeIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+                                        }
+                                    }
+                                }
+                                // Pair and triple alternates accept the side attribute plus the
+                                // same nine fields.
+                                if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Name, (string)EmbeddedStrings.PairAlternateElement(), true) == 0)
+                                {
+                                    for (int pairSideAttributeIndex = 0; recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes.Count > pairSideAttributeIndex; pairSideAttributeIndex++) {
+                                        isExpected = true;
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[pairSideAttributeIndex].Name, (string)EmbeddedStrings.SideAttribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[pairSideAttributeIndex].Name, (string)EmbeddedStrings.AlternateField1Attribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[pairSideAttributeIndex].Name, (string)EmbeddedStrings.AlternateField2Attribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[pairSideAttributeIndex].Name, (string)EmbeddedStrings.AlternateField3Attribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[pairSideAttributeIndex].Name, (string)EmbeddedStrings.AlternateField4Attribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[pairSideAttributeIndex].Name, (string)EmbeddedStrings.AlternateField5Attribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[pairSideAttributeIndex].Name, (string)EmbeddedStrings.AlternateField6Attribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[pairSideAttributeIndex].Name, (string)EmbeddedStrings.AlternateField7Attribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[pairSideAttributeIndex].Name, (string)EmbeddedStrings.AlternateField8Attribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[pairSideAttributeIndex].Name, (string)EmbeddedStrings.AlternateField9Attribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (isExpected)
+                                        {
+                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[pairSideAttributeIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+                                        }
+                                    }
+                                }
+                                if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Name, (string)EmbeddedStrings.TripleAlternateElement(), true) == 0)
+                                {
+                                    for (int tripleSideAttributeIndex = 0; recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes.Count > tripleSideAttributeIndex; tripleSideAttributeIndex++) {
+                                        isExpected = true;
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[tripleSideAttributeIndex].Name, (string)EmbeddedStrings.SideAttribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[tripleSideAttributeIndex].Name, (string)EmbeddedStrings.AlternateField1Attribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[tripleSideAttributeIndex].Name, (string)EmbeddedStrings.AlternateField2Attribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[tripleSideAttributeIndex].Name, (string)EmbeddedStrings.AlternateField3Attribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[tripleSideAttributeIndex].Name, (string)EmbeddedStrings.AlternateField4Attribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[tripleSideAttributeIndex].Name, (string)EmbeddedStrings.AlternateField5Attribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[tripleSideAttributeIndex].Name, (string)EmbeddedStrings.AlternateField6Attribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[tripleSideAttributeIndex].Name, (string)EmbeddedStrings.AlternateField7Attribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[tripleSideAttributeIndex].Name, (string)EmbeddedStrings.AlternateField8Attribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[tripleSideAttributeIndex].Name, (string)EmbeddedStrings.AlternateField9Attribute(), true) == 0)
+                                        {
+                                          isExpected = false;
+                                        }
+                                        if (isExpected)
+                                        {
+                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[tripleSideAttributeIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+                                        }
+                                    }
+                                }
+                            }       
+                        }
+                    }
+                }
+
+                // The final 100 is reported after the check pass. It repeats the value already
+                // reached by the last record in the parse loop.
+                ReportProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), 100);
+            }
+        }
+
+        #endregion Methods 
+    }
+}

@@ -1,0 +1,196 @@
+using System.Collections.Generic;
+using System.Xml;
+namespace App.Import
+{
+    internal partial class XmlHelpers
+    {
+        private static string[] GetCatalogAttributeNames()
+        {
+            // The order and names must match the attributes read in ImportItems2 and
+            // ImportEntries2; an attribute read there but missing here is reported as unknown even
+            // though it was imported.
+            return new string[]
+            {
+                (string)EmbeddedStrings.KeyTextA(),
+                (string)EmbeddedStrings.KeyTextB(),
+                (string)EmbeddedStrings.TextAt19340Len26(),
+                (string)EmbeddedStrings.TextAt13902Len20(),
+                (string)EmbeddedStrings.TextAt13568Len12(),
+                (string)EmbeddedStrings.TextAt13416Len20(),
+                (string)EmbeddedStrings.TextAt12992Len28(),
+                (string)EmbeddedStrings.TextAt2320Len16(),
+                (string)EmbeddedStrings.TextAt10666Len16(),
+                (string)EmbeddedStrings.TextAt12050Len30(),
+                (string)EmbeddedStrings.TextAt11598Len30(),
+                (string)EmbeddedStrings.TextAt11174Len30(),
+                (string)EmbeddedStrings.TextAt10768Len24(),
+                (string)EmbeddedStrings.TextAt10538Len24(),
+                (string)EmbeddedStrings.TextAt10112Len24(),
+                (string)EmbeddedStrings.TextAt4142Len40(),
+                (string)EmbeddedStrings.TextAt5254Len36(),
+                (string)EmbeddedStrings.TextAt3474Len40(),
+                (string)EmbeddedStrings.TextAt4618Len36(),
+                (string)EmbeddedStrings.TextAt9824Len32(),
+                (string)EmbeddedStrings.TextAt9518Len26(),
+                (string)EmbeddedStrings.TextAt8616Len24(),
+                (string)EmbeddedStrings.TextAt8158Len18(),
+                (string)EmbeddedStrings.TextAt8606Len34(),
+                (string)EmbeddedStrings.TextAt8148Len28()
+            };
+        }
+
+        /// <summary>
+        /// Checks every attribute of every node against the known names and reports each
+        /// unrecognised name through AddUnique, so one name seen on many nodes is listed once per
+        /// file path.
+        /// </summary>
+        private void ReportUnknownAttributes(XmlNodeList nodes, string[] knownNames)
+        {
+            for (int nodeIndex = 0; nodeIndex < nodes.Count; nodeIndex++)
+            {
+                XmlAttributeCollection attributes = nodes[nodeIndex].Attributes;
+                for (int attributeIndex = 0; attributeIndex < attributes.Count; attributeIndex++)
+                {
+                    bool isUnknown = true;
+                    // The loop keeps going after a match; comparison is case-insensitive, so an
+                    // attribute whose name differs only in case counts as known.
+                    foreach (string knownName in knownNames)
+                    {
+                        if (string.Compare(attributes[attributeIndex].Name, knownName, true) == 0)
+                        {
+                            isUnknown = false;
+                        }
+                    }
+                    if (isUnknown)
+                    {
+                        // The message starts with filePath, so it must run after the caller has
+                        // set filePath for this record kind, or the warning names the wrong
+                        // source.
+                        AddUnique(string.Concat(filePath, (string)EmbeddedStrings.UnknownAttributeText(), attributes[attributeIndex].Name, (string)EmbeddedStrings.TextAt23348Len2()));
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Reads every matching node into Context.Header.Texts, appending to any items already
+        /// there, then reports unknown attributes. With no matching nodes the list is left
+        /// untouched, possibly null, and progress stays at 0.
+        /// </summary>
+        private void ImportItems2(XmlDocument document)
+        {
+            // filePath is shared state: ReportProgress and ReportUnknownAttributes both read it,
+            // so it is set before either runs.
+            filePath = (string)EmbeddedStrings.TextAt14728Len26();
+            this.ReportProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), 0);
+            XmlNodeList nodes = this.FindNodeList(document, (string)EmbeddedStrings.TextAt14492Len18());
+            if (nodes.Count > 0)
+            {
+                // Created only when nodes exist, so callers must still allow for a null list after
+                // an empty import.
+                if (Context.Header.Texts == null)
+                {
+                    Context.Header.Texts = new List<ImportContext.CatalogBody.CatalogItem>();
+                }
+                for (int index = 0; index < nodes.Count; index++)
+                {
+                    // Uses index + 1 so the last node reaches 100; for example, node 3 of 4 gives
+                    // (3 / 4) * 100 = 75. The cast truncates, so 1 of 3 shows 33.
+                    this.ReportProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), (int)((double)(index + 1) / (double)nodes.Count * 100d));
+                    XmlNode node = nodes[index];
+                    ImportContext.CatalogBody.CatalogItem item = new ImportContext.CatalogBody.CatalogItem();
+                    // Each field is read independently; the attribute names here must stay in step
+                    // with GetCatalogAttributeNames.
+                    item.Size = ReadInteger(node, (string)EmbeddedStrings.KeyTextA());
+                    item.Font = ReadText(node, (string)EmbeddedStrings.KeyTextB());
+                    item.IntValue2 = ReadInteger(node, (string)EmbeddedStrings.TextAt19340Len26());
+                    item.IntValue3 = ReadInteger(node, (string)EmbeddedStrings.TextAt13902Len20());
+                    item.Number1 = ReadNumber(node, (string)EmbeddedStrings.TextAt13568Len12());
+                    item.IntValue4 = ReadInteger(node, (string)EmbeddedStrings.TextAt13416Len20());
+                    item.Color = ReadText(node, (string)EmbeddedStrings.TextAt12992Len28());
+                    item.Number2 = ReadNumber(node, (string)EmbeddedStrings.TextAt2320Len16());
+                    item.Number3 = ReadNumber(node, (string)EmbeddedStrings.TextAt10666Len16());
+                    item.Number4 = ReadNumber(node, (string)EmbeddedStrings.TextAt12050Len30());
+                    item.Number5 = ReadNumber(node, (string)EmbeddedStrings.TextAt11598Len30());
+                    item.Number6 = ReadNumber(node, (string)EmbeddedStrings.TextAt11174Len30());
+                    item.Number7 = ReadNumber(node, (string)EmbeddedStrings.TextAt10768Len24());
+                    item.Number8 = ReadNumber(node, (string)EmbeddedStrings.TextAt10538Len24());
+                    item.Number9 = ReadNumber(node, (string)EmbeddedStrings.TextAt10112Len24());
+                    item.Number10 = ReadNumber(node, (string)EmbeddedStrings.TextAt4142Len40());
+                    item.Number11 = ReadNumber(node, (string)EmbeddedStrings.TextAt5254Len36());
+                    item.Number12 = ReadNumber(node, (string)EmbeddedStrings.TextAt3474Len40());
+                    item.Number13 = ReadNumber(node, (string)EmbeddedStrings.TextAt4618Len36());
+                    item.Language = ReadText(node, (string)EmbeddedStrings.TextAt9824Len32());
+                    item.Family = ReadText(node, (string)EmbeddedStrings.TextAt9518Len26());
+                    item.Number14 = ReadNumber(node, (string)EmbeddedStrings.TextAt8616Len24());
+                    item.Number15 = ReadNumber(node, (string)EmbeddedStrings.TextAt8158Len18());
+                    item.Decoration = ReadText(node, (string)EmbeddedStrings.TextAt8606Len34());
+                    item.FontStyle = ReadText(node, (string)EmbeddedStrings.TextAt8148Len28());
+                    Context.Header.Texts.Add(item);
+                }
+                // Runs after all items are added, so an unknown attribute only produces a warning
+                // and never stops the import.
+                ReportUnknownAttributes(nodes, GetCatalogAttributeNames());
+                this.ReportProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), 100);
+            }
+        }
+
+        /// <summary>
+        /// Same reading as ImportItems2 but into Context.Header.Lines from a different node set;
+        /// any change to the field list has to be made in both methods and in
+        /// GetCatalogAttributeNames.
+        /// </summary>
+        private void ImportEntries2(XmlDocument document)
+        {
+            filePath = (string)EmbeddedStrings.TextAt7762Len24();
+            this.ReportProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), 0);
+            XmlNodeList nodes = this.FindNodeList(document, (string)EmbeddedStrings.TextAt7442Len14());
+            if (nodes.Count > 0)
+            {
+                // Created only when nodes exist, so an empty import leaves the list as it was,
+                // possibly null.
+                if (Context.Header.Lines == null)
+                {
+                    Context.Header.Lines = new List<ImportContext.CatalogBody.CatalogEntry>();
+                }
+                for (int index = 0; index < nodes.Count; index++)
+                {
+                    // Progress is (index + 1) / count * 100 truncated; 5 of 8 gives 62.
+                    this.ReportProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), (int)((double)(index + 1) / (double)nodes.Count * 100d));
+                    XmlNode node = nodes[index];
+                    ImportContext.CatalogBody.CatalogEntry entry = new ImportContext.CatalogBody.CatalogEntry();
+                    entry.Size = ReadInteger(node, (string)EmbeddedStrings.KeyTextA());
+                    entry.Font = ReadText(node, (string)EmbeddedStrings.KeyTextB());
+                    entry.IntValue2 = ReadInteger(node, (string)EmbeddedStrings.TextAt19340Len26());
+                    entry.IntValue3 = ReadInteger(node, (string)EmbeddedStrings.TextAt13902Len20());
+                    entry.Number1 = ReadNumber(node, (string)EmbeddedStrings.TextAt13568Len12());
+                    entry.IntValue4 = ReadInteger(node, (string)EmbeddedStrings.TextAt13416Len20());
+                    entry.Color = ReadText(node, (string)EmbeddedStrings.TextAt12992Len28());
+                    entry.Number2 = ReadNumber(node, (string)EmbeddedStrings.TextAt2320Len16());
+                    entry.Number3 = ReadNumber(node, (string)EmbeddedStrings.TextAt10666Len16());
+                    entry.Number4 = ReadNumber(node, (string)EmbeddedStrings.TextAt12050Len30());
+                    entry.Number5 = ReadNumber(node, (string)EmbeddedStrings.TextAt11598Len30());
+                    entry.Number6 = ReadNumber(node, (string)EmbeddedStrings.TextAt11174Len30());
+                    entry.Number7 = ReadNumber(node, (string)EmbeddedStrings.TextAt10768Len24());
+                    entry.Number8 = ReadNumber(node, (string)EmbeddedStrings.TextAt10538Len24());
+                    entry.Number9 = ReadNumber(node, (string)EmbeddedStrings.TextAt10112Len24());
+                    entry.Number10 = ReadNumber(node, (string)EmbeddedStrings.TextAt4142Len40());
+                    entry.Number11 = ReadNumber(node, (string)EmbeddedStrings.TextAt5254Len36());
+                    entry.Number12 = ReadNumber(node, (string)EmbeddedStrings.TextAt3474Len40());
+                    entry.Number13 = ReadNumber(node, (string)EmbeddedStrings.TextAt4618Len36());
+                    entry.Language = ReadText(node, (string)EmbeddedStrings.TextAt9824Len32());
+                    entry.Family = ReadText(node, (string)EmbeddedStrings.TextAt9518Len26());
+                    entry.Number14 = ReadNumber(node, (string)EmbeddedStrings.TextAt8616Len24());
+                    entry.Number15 = ReadNumber(node, (string)EmbeddedStrings.TextAt8158Len18());
+                    entry.Decoration = ReadText(node, (string)EmbeddedStrings.TextAt8606Len34());
+                    entry.FontStyle = ReadText(node, (string)EmbeddedStrings.TextAt8148Len28());
+                    Context.Header.Lines.Add(entry);
+                }
+                // Shares the same known-name list as ImportItems2, so both record kinds accept
+                // exactly the same attributes.
+                ReportUnknownAttributes(nodes, GetCatalogAttributeNames());
+                this.ReportProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), 100);
+            }
+        }
+    }
+}

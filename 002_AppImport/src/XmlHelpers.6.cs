@@ -1,0 +1,508 @@
+using System;
+using System.Collections.Generic;
+using System.Xml;
+
+namespace App.Import
+{
+    internal partial class XmlHelpers
+    {
+        private void ImportRecords2(XmlDocument document)
+        {
+            filePath = (string)EmbeddedStrings.Record2Path();
+            // Progress starts at 0 even when the document holds no matching records. In that case
+            // nothing else is reported, including the final 100.
+            this.ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), 0);
+            XmlNodeList records = this.FindNodeList(document, (string)EmbeddedStrings.TextAt10888Len26());
+            if (records.Count > 0)
+            {
+                // The list is kept if it already exists, so calling this again appends more
+                // records instead of replacing the earlier ones.
+                if (Context.Body.Records2 == null)
+                {
+                    Context.Body.Records2 = new List<ImportContext.Section.Record2>();
+                }
+
+                // Each name array has a lower-case twin at the same index. MatchElementKinds
+                // relies on this, so any change must be made to both arrays in the same order.
+                string[] childNames = { (string)EmbeddedStrings.OptionElement(), (string)EmbeddedStrings.GroupElement() };
+                string[] childLowerNames = { (string)EmbeddedStrings.OptionElementLower(), (string)EmbeddedStrings.GroupElementLower() };
+                string[] optionNames = { (string)EmbeddedStrings.FirstOptionElement(), (string)EmbeddedStrings.SecondOptionElement(), (string)EmbeddedStrings.ThirdOptionElement() };
+                string[] optionLowerNames = { (string)EmbeddedStrings.FirstOptionElementLower(), (string)EmbeddedStrings.SecondOptionElementLower(), (string)EmbeddedStrings.ThirdOptionElementLower() };
+                // There are four group kinds. The footer is the fourth, and it is the only one
+                // that does not set Grouping.Kind.
+                string[] groupNames = { (string)EmbeddedStrings.GroupHeaderElement(), (string)EmbeddedStrings.GroupItemAElement(), (string)EmbeddedStrings.GroupItemBElement(), (string)EmbeddedStrings.TextAt3104Len44() };
+                string[] groupLowerNames = { (string)EmbeddedStrings.GroupHeaderElementLower(), (string)EmbeddedStrings.GroupItemAElementLower(), (string)EmbeddedStrings.GroupItemBElementLower(), (string)EmbeddedStrings.GroupFooterElementLower() };
+
+                for (int index = 0; index < records.Count; index++)
+                {
+                    // Progress is counted from 1, so the last record reports 100. For example,
+                    // with 4 records the values are 25, 50, 75 and 100. Integer truncation gives
+                    // 33 for 1 of 3.
+                    this.ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), (int)((double)(index + 1) / (double)records.Count * 100d));
+                    XmlNode node = records[index];
+                    // A new record is made for every matched node, and it is added even when all
+                    // of its attributes are missing.
+                    ImportContext.Section.Record2 record = new ImportContext.Section.Record2();
+                    record.Id = ReadInteger(node, (string)EmbeddedStrings.IdAttribute());
+                    record.Text1 = ReadText(node, (string)EmbeddedStrings.Text1Attribute());
+                    record.Text2 = ReadText(node, (string)EmbeddedStrings.Text2Attribute());
+                    record.Text3 = ReadText(node, (string)EmbeddedStrings.Text3Attribute());
+                    record.Flag1 = this.ReadFlag(node, (string)EmbeddedStrings.Flag1Attribute());
+                    record.Flag2 = this.ReadFlag(node, (string)EmbeddedStrings.Flag2Attribute());
+                    record.Flag3 = this.ReadFlag(node, (string)EmbeddedStrings.Flag3Attribute());
+                    record.Text4 = ReadText(node, (string)EmbeddedStrings.Text4Attribute());
+                    record.Text5 = ReadText(node, (string)EmbeddedStrings.Text5Attribute());
+                    record.Text6 = ReadText(node, (string)EmbeddedStrings.Text6Attribute());
+                    record.Text7 = ReadText(node, (string)EmbeddedStrings.Text7Attribute());
+                    record.Text8 = ReadText(node, (string)EmbeddedStrings.Text8Attribute());
+                    record.Text9 = ReadText(node, (string)EmbeddedStrings.Text9Attribute());
+                    record.Text10 = ReadText(node, (string)EmbeddedStrings.Text10Attribute());
+                    record.Text11 = ReadText(node, (string)EmbeddedStrings.Text11Attribute());
+                    record.Text12 = ReadText(node, (string)EmbeddedStrings.Text12Attribute());
+                    record.Text13 = ReadText(node, (string)EmbeddedStrings.Text13Attribute());
+                    record.Text14 = ReadText(node, (string)EmbeddedStrings.Text14Attribute());
+                    record.Value1 = ReadNumber(node, (string)EmbeddedStrings.Value1Attribute());
+                    record.Value2 = ReadNumber(node, (string)EmbeddedStrings.Value2Attribute());
+                    record.Value3 = ReadNumber(node, (string)EmbeddedStrings.Value3Attribute());
+                    record.Value4 = ReadNumber(node, (string)EmbeddedStrings.Value4Attribute());
+                    record.Value5 = ReadNumber(node, (string)EmbeddedStrings.Value5Attribute());
+                    record.Value6 = ReadNumber(node, (string)EmbeddedStrings.Value6Attribute());
+                    record.Value7 = ReadNumber(node, (string)EmbeddedStrings.Value7Attribute());
+
+                    // This first pass only creates the choice and group objects, so the second
+                    // pass can write into them. If a record has two choice children, each one
+                    // replaces the previous object, and only the last one is kept.
+                    for (int child = 0; child < node.ChildNodes.Count; child++)
+                    {
+                        // Flag 0 means a choice element and flag 1 means a group element. A child
+                        // can match only one of them, because the two names are at different
+                        // indexes.
+                        bool[] kinds = MatchElementKinds(node.ChildNodes[child].Name, childNames, childLowerNames);
+                        if (kinds[0])
+                        {
+                            record.Option = new ImportContext.Section.Record2.Choice();
+                        }
+                        if (kinds[1])
+                        {
+                            record.Grouping = new ImportContext.Section.Record2.Group();
+                        }
+                    }
+
+                    // This second pass fills in the objects created by the first pass. Each choice
+                    // or group child is read here regardless of order, so a later child of the
+                    // same kind overwrites the values read from an earlier one.
+                    for (int child = 0; child < node.ChildNodes.Count; child++)
+                    {
+                        XmlNode childNode = node.ChildNodes[child];
+                        bool[] kinds = MatchElementKinds(childNode.Name, childNames, childLowerNames);
+                        if (kinds[0])
+                        {
+                            XmlNodeList options = childNode.ChildNodes;
+                            for (int option = 0; option < options.Count; option++)
+                            {
+                                XmlNode optionNode = options[option];
+                                bool[] optionKinds = MatchElementKinds(optionNode.Name, optionNames, optionLowerNames);
+                                // Kind records which choice element was read last. Each branch
+                                // fills only its own sub-object and leaves the others as they
+                                // were.
+                                if (optionKinds[0])
+                                {
+                                    record.Option.Kind = 1;
+                                    record.Option.First = new ImportContext.Section.Record2.Choice.FirstOption();
+                                    record.Option.First.Value1 = ReadNumber(optionNode, (string)EmbeddedStrings.FirstOptionValue1Attribute());
+                                    record.Option.First.Value2 = ReadNumber(optionNode, (string)EmbeddedStrings.FirstOptionValue2Attribute());
+                                }
+                                if (optionKinds[1])
+                                {
+                                    record.Option.Kind = 2;
+                                    record.Option.Second = new ImportContext.Section.Record2.Choice.SecondOption();
+                                    record.Option.Second.Value1 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue1Attribute());
+                                    record.Option.Second.Value2 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue2Attribute());
+                                    // The second option reads the fifth and sixth option
+                                    // attributes into its Value3 and Value4, so the field numbers
+                                    // and attribute numbers do not line up.
+                                    record.Option.Second.Value3 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue5Attribute());
+                                    record.Option.Second.Value4 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue6Attribute());
+                                }
+                                if (optionKinds[2])
+                                {
+                                    record.Option.Kind = 3;
+                                    record.Option.Third = new ImportContext.Section.Record2.Choice.ThirdOption();
+                                    record.Option.Third.Value1 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue1Attribute());
+                                    record.Option.Third.Value2 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue2Attribute());
+                                    record.Option.Third.Value3 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue3Attribute());
+                                    record.Option.Third.Value4 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue4Attribute());
+                                    record.Option.Third.Value5 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue5Attribute());
+                                    record.Option.Third.Value6 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue6Attribute());
+                                }
+                            }
+                        }
+                        if (kinds[1])
+                        {
+                            XmlNodeList items = childNode.ChildNodes;
+                            // Creating the arrays here before any item is read means items of the
+                            // same kind share one array. If the group holds both an A item and a B
+                            // item, Kind ends up as the value for whichever of them comes last in
+                            // the document.
+                            for (int item = 0; item < items.Count; item++)
+                            {
+                                bool[] itemKinds = MatchElementKinds(items[item].Name, groupNames, groupLowerNames);
+                                if (itemKinds[0])
+                                {
+                                    record.Grouping.Kind = 1;
+                                    record.Grouping.Header = new ImportContext.Section.Record2.Group.GroupHeader();
+                                }
+                                if (itemKinds[1])
+                                {
+                                    record.Grouping.Kind = 2;
+                                    record.Grouping.ItemsA = new ImportContext.Section.Record2.Group.GroupItemA[3];
+                                }
+                                if (itemKinds[2])
+                                {
+                                    record.Grouping.Kind = 3;
+                                    record.Grouping.ItemsB = new ImportContext.Section.Record2.Group.GroupItemB[2];
+                                }
+                                // The footer is created here, and the second pass writes its two
+                                // values into this object.
+                                if (itemKinds[3])
+                                {
+                                    record.Grouping.Footer = new ImportContext.Section.Record2.Group.GroupFooter();
+                                }
+                            }
+                            // This pass fills the header, the footer and the arrays made in the
+                            // loop above. ItemsA always has three slots and ItemsB always has two,
+                            // and items are placed by their position text rather than by document
+                            // order.
+                            for (int item = 0; item < items.Count; item++)
+                            {
+                                XmlNode itemNode = items[item];
+                                bool[] itemKinds = MatchElementKinds(itemNode.Name, groupNames, groupLowerNames);
+                                if (itemKinds[0])
+                                {
+                                    // The header object comes from the first pass, which created
+                                    // it when it saw the same element.
+                                    ImportContext.Section.Record2.Group.GroupHeader header = record.Grouping.Header;
+                                    header.Int1 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt1Attribute());
+                                    header.Int2 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt2Attribute());
+                                    header.Int3 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt3Attribute());
+                                    header.Int4 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt4Attribute());
+                                    header.Int5 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt5Attribute());
+                                    header.Int6 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt6Attribute());
+                                    header.Int7 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt7Attribute());
+                                    header.Int8 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt8Attribute());
+                                    header.Int9 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt9Attribute());
+                                    header.Int10 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt10Attribute());
+                                    header.Int11 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt11Attribute());
+                                    header.Int12 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt12Attribute());
+                                    header.Int13 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt13Attribute());
+                                    header.Number1 = ReadNumber(itemNode, (string)EmbeddedStrings.GroupNumber1Attribute());
+                                    header.Int14 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt14Attribute());
+                                    header.Int15 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt15Attribute());
+                                    header.Number2 = ReadNumber(itemNode, (string)EmbeddedStrings.GroupNumber2Attribute());
+                                }
+                                if (itemKinds[1])
+                                {
+                                    string position = ReadText(itemNode, (string)EmbeddedStrings.PositionAttribute());
+                                    // A position that matches none of the three texts keeps slot
+                                    // 0. Two items with the same position, or two unmatched
+                                    // positions, write to the same slot, and the later item
+                                    // replaces the earlier one.
+                                    int slot = 0;
+                                    if (position == (string)EmbeddedStrings.TextAt1764Len10())
+                                    {
+                                        slot = 0;
+                                    }
+                                    if (position == (string)EmbeddedStrings.TextAt416Len12())
+                                    {
+                                        slot = 1;
+                                    }
+                                    if (position == (string)EmbeddedStrings.TextAt1790Len6())
+                                    {
+                                        slot = 2;
+                                    }
+                                    // When unknown names are not ignored, positions are matched
+                                    // case-insensitively as well. This only works because the
+                                    // texts compared against are expected in lower case.
+                                    if (!IgnoreUnknown)
+                                    {
+                                        if (position.ToLower() == (string)EmbeddedStrings.TextAt1764Len10())
+                                        {
+                                            slot = 0;
+                                        }
+                                        if (position.ToLower() == (string)EmbeddedStrings.TextAt416Len12())
+                                        {
+                                            slot = 1;
+                                        }
+                                        if (position.ToLower() == (string)EmbeddedStrings.TextAt1790Len6())
+                                        {
+                                            slot = 2;
+                                        }
+                                    }
+                                    ImportContext.Section.Record2.Group.GroupItemA entry = new ImportContext.Section.Record2.Group.GroupItemA();
+                                    // The entry is stored in the array before its fields are
+                                    // filled. It is the same object, so the reads below still end
+                                    // up in the array.
+                                    record.Grouping.ItemsA[slot] = entry;
+                                    entry.Position = position;
+                                    entry.Int1 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt1Attribute());
+                                    entry.Int2 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt2Attribute());
+                                    entry.Int3 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt3Attribute());
+                                    entry.Int4 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt4Attribute());
+                                    entry.Int5 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt5Attribute());
+                                    entry.Int6 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt6Attribute());
+                                    entry.Int7 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt7Attribute());
+                                    entry.Int8 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt8Attribute());
+                                    entry.Int9 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt9Attribute());
+                                    entry.Int10 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt10Attribute());
+                                    entry.Int11 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt11Attribute());
+                                    entry.Int12 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt12Attribute());
+                                    entry.Int13 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt13Attribute());
+                                    entry.Number1 = ReadNumber(itemNode, (string)EmbeddedStrings.GroupNumber1Attribute());
+                                    entry.Int14 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt14Attribute());
+                                    entry.Int15 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt15Attribute());
+                                    entry.Number2 = ReadNumber(itemNode, (string)EmbeddedStrings.GroupNumber2Attribute());
+                                }
+                                if (itemKinds[2])
+                                {
+                                    string position = ReadText(itemNode, (string)EmbeddedStrings.PositionAttribute());
+                                    // ItemsB has only two slots. Its second slot uses the same
+                                    // position text that ItemsA uses for its third slot, so an
+                                    // index taken from one array does not carry over to the other.
+                                    int slot = 0;
+                                    if (position == (string)EmbeddedStrings.TextAt1764Len10())
+                                    {
+                                        slot = 0;
+                                    }
+                                    if (position == (string)EmbeddedStrings.TextAt1790Len6())
+                                    {
+                                        slot = 1;
+                                    }
+                                    if (!IgnoreUnknown)
+                                    {
+                                        if (position.ToLower() == (string)EmbeddedStrings.TextAt1764Len10())
+                                        {
+                                            slot = 0;
+                                        }
+                                        if (position.ToLower() == (string)EmbeddedStrings.TextAt1790Len6())
+                                        {
+                                            slot = 1;
+                                        }
+                                    }
+                                    ImportContext.Section.Record2.Group.GroupItemB entry = new ImportContext.Section.Record2.Group.GroupItemB();
+                                    record.Grouping.ItemsB[slot] = entry;
+                                    entry.Position = position;
+                                    entry.Int1 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt1Attribute());
+                                    entry.Int2 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt2Attribute());
+                                    entry.Int3 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt3Attribute());
+                                    entry.Int4 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt4Attribute());
+                                    entry.Int5 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt5Attribute());
+                                    entry.Int6 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt6Attribute());
+                                    entry.Int7 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt7Attribute());
+                                    entry.Int8 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt8Attribute());
+                                    entry.Int9 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt9Attribute());
+                                    entry.Int10 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt10Attribute());
+                                    entry.Int11 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt11Attribute());
+                                    entry.Int12 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt12Attribute());
+                                    entry.Int13 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt13Attribute());
+                                    entry.Number1 = ReadNumber(itemNode, (string)EmbeddedStrings.GroupNumber1Attribute());
+                                    entry.Int14 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt14Attribute());
+                                    entry.Int15 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt15Attribute());
+                                    entry.Number2 = ReadNumber(itemNode, (string)EmbeddedStrings.GroupNumber2Attribute());
+                                }
+                                // The footer reads two attributes that belong to it alone.
+                                // footerAttributes below must list the same two names.
+                                if (itemKinds[3])
+                                {
+                                    record.Grouping.Footer.Int1 = ReadInteger(itemNode, (string)EmbeddedStrings.TextAt7672Len28());
+                                    record.Grouping.Footer.Int2 = ReadInteger(itemNode, (string)EmbeddedStrings.TextAt2658Len34());
+                                }
+                            }
+                        }
+                    }
+                    // A record is added only after both passes, so the list never holds a record
+                    // that is partly filled.
+                    Context.Body.Records2.Add(record);
+                }
+
+                // This list must match the attributes read for each record above. Any attribute
+                // not listed here is logged as unknown, even if it was read.
+                string[] recordAttributes =
+                {
+                    (string)EmbeddedStrings.IdAttribute(), (string)EmbeddedStrings.Text1Attribute(), (string)EmbeddedStrings.Text2Attribute(),
+                    (string)EmbeddedStrings.Text3Attribute(), (string)EmbeddedStrings.Flag1Attribute(), (string)EmbeddedStrings.Flag2Attribute(),
+                    (string)EmbeddedStrings.Flag3Attribute(), (string)EmbeddedStrings.Text4Attribute(), (string)EmbeddedStrings.Text5Attribute(),
+                    (string)EmbeddedStrings.Text6Attribute(), (string)EmbeddedStrings.Text7Attribute(), (string)EmbeddedStrings.Text8Attribute(),
+                    (string)EmbeddedStrings.Text9Attribute(), (string)EmbeddedStrings.Text10Attribute(), (string)EmbeddedStrings.Text11Attribute(),
+                    (string)EmbeddedStrings.Text12Attribute(), (string)EmbeddedStrings.Text13Attribute(), (string)EmbeddedStrings.Text14Attribute(),
+                    (string)EmbeddedStrings.Value1Attribute(), (string)EmbeddedStrings.Value2Attribute(), (string)EmbeddedStrings.Value3Attribute(),
+                    (string)EmbeddedStrings.Value4Attribute(), (string)EmbeddedStrings.Value5Attribute(), (string)EmbeddedStrings.Value6Attribute(),
+                    (string)EmbeddedStrings.Value7Attribute()
+                };
+                // The lists for the three choice kinds match the attributes read for each option
+                // above. That includes the second option reading the fifth and sixth values.
+                string[] firstOptionAttributes = { (string)EmbeddedStrings.FirstOptionValue1Attribute(), (string)EmbeddedStrings.FirstOptionValue2Attribute() };
+                string[] secondOptionAttributes =
+                {
+                    (string)EmbeddedStrings.OptionValue1Attribute(), (string)EmbeddedStrings.OptionValue2Attribute(),
+                    (string)EmbeddedStrings.OptionValue5Attribute(), (string)EmbeddedStrings.OptionValue6Attribute()
+                };
+                string[] thirdOptionAttributes =
+                {
+                    (string)EmbeddedStrings.OptionValue1Attribute(), (string)EmbeddedStrings.OptionValue2Attribute(),
+                    (string)EmbeddedStrings.OptionValue3Attribute(), (string)EmbeddedStrings.OptionValue4Attribute(),
+                    (string)EmbeddedStrings.OptionValue5Attribute(), (string)EmbeddedStrings.OptionValue6Attribute()
+                };
+                string[] headerAttributes =
+                {
+                    (string)EmbeddedStrings.GroupInt1Attribute(), (string)EmbeddedStrings.GroupInt2Attribute(), (string)EmbeddedStrings.GroupInt3Attribute(),
+                    (string)EmbeddedStrings.GroupInt4Attribute(), (string)EmbeddedStrings.GroupInt5Attribute(), (string)EmbeddedStrings.GroupInt6Attribute(),
+                    (string)EmbeddedStrings.GroupInt7Attribute(), (string)EmbeddedStrings.GroupInt8Attribute(), (string)EmbeddedStrings.GroupInt9Attribute(),
+                    (string)EmbeddedStrings.GroupInt10Attribute(), (string)EmbeddedStrings.GroupInt11Attribute(), (string)EmbeddedStrings.GroupInt12Attribute(),
+                    (string)EmbeddedStrings.GroupInt13Attribute(), (string)EmbeddedStrings.GroupNumber1Attribute(), (string)EmbeddedStrings.GroupInt14Attribute(),
+                    (string)EmbeddedStrings.GroupInt15Attribute(), (string)EmbeddedStrings.GroupNumber2Attribute()
+                };
+                // A and B items accept the same attributes as the header plus the position
+                // attribute, which is placed first. For example, a 17-entry header list gives an
+                // 18-entry item list.
+                string[] itemAttributes = new string[headerAttributes.Length + 1];
+                itemAttributes[0] = (string)EmbeddedStrings.PositionAttribute();
+                headerAttributes.CopyTo(itemAttributes, 1);
+                string[] footerAttributes = { (string)EmbeddedStrings.TextAt7672Len28(), (string)EmbeddedStrings.TextAt2658Len34() };
+
+                // Reporting runs only after every record has been imported, so anything logged
+                // here never stops a record from being added. Matching here is always
+                // case-insensitive, even when the import loop matched names exactly.
+                for (int index = 0; index < records.Count; index++)
+                {
+                    XmlNode node = records[index];
+                    ReportUnlistedAttributes(node, recordAttributes);
+                    for (int child = 0; child < node.ChildNodes.Count; child++)
+                    {
+                        XmlNode childNode = node.ChildNodes[child];
+                        ReportUnlistedElement(childNode, childNames);
+                        // The element checks below use case-insensitive comparison. When
+                        // IgnoreUnknown is set, an element whose name differs only in case is not
+                        // logged, but MatchElementKinds did not import it either.
+                        if (string.Compare(childNode.Name, childNames[0], true) == 0)
+                        {
+                            for (int option = 0; option < childNode.ChildNodes.Count; option++)
+                            {
+                                XmlNode optionNode = childNode.ChildNodes[option];
+                                ReportUnlistedElement(optionNode, optionNames);
+                                if (string.Compare(optionNode.Name, optionNames[0], true) == 0)
+                                {
+                                    ReportUnlistedAttributes(optionNode, firstOptionAttributes);
+                                }
+                                if (string.Compare(optionNode.Name, optionNames[1], true) == 0)
+                                {
+                                    ReportUnlistedAttributes(optionNode, secondOptionAttributes);
+                                }
+                                if (string.Compare(optionNode.Name, optionNames[2], true) == 0)
+                                {
+                                    ReportUnlistedAttributes(optionNode, thirdOptionAttributes);
+                                }
+                            }
+                        }
+                        if (string.Compare(childNode.Name, childNames[1], true) == 0)
+                        {
+                            for (int item = 0; item < childNode.ChildNodes.Count; item++)
+                            {
+                                XmlNode itemNode = childNode.ChildNodes[item];
+                                ReportUnlistedElement(itemNode, groupNames);
+                                if (string.Compare(itemNode.Name, groupNames[0], true) == 0)
+                                {
+                                    ReportUnlistedAttributes(itemNode, headerAttributes);
+                                }
+                                if (string.Compare(itemNode.Name, groupNames[1], true) == 0)
+                                {
+                                    ReportUnlistedAttributes(itemNode, itemAttributes);
+                                }
+                                if (string.Compare(itemNode.Name, groupNames[2], true) == 0)
+                                {
+                                    ReportUnlistedAttributes(itemNode, itemAttributes);
+                                }
+                                if (string.Compare(itemNode.Name, groupNames[3], true) == 0)
+                                {
+                                    ReportUnlistedAttributes(itemNode, footerAttributes);
+                                }
+                            }
+                        }
+                    }
+                }
+                // The final 100 is reported again after the reporting pass, because that pass does
+                // not report any progress of its own.
+                this.ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), 100);
+            }
+        }
+
+        /// <summary>
+        /// This returns one flag for each entry in names, and at most one exact match and one
+        /// lower-case match can be set. A name that matches neither list gives an array of all
+        /// false, so the caller skips that element.
+        /// </summary>
+        private bool[] MatchElementKinds(string name, string[] names, string[] lowerNames)
+        {
+            bool[] matches = new bool[names.Length];
+            // Array.IndexOf compares the strings exactly and returns the first match, or -1 when
+            // nothing matches.
+            int position = Array.IndexOf(names, name);
+            if (position >= 0)
+            {
+                matches[position] = true;
+            }
+            // The lower-case lookup depends on lowerNames being in the same order as names. If the
+            // order differs, a name spelled in a different case sets the flag for the wrong kind.
+            if (!IgnoreUnknown)
+            {
+                position = Array.IndexOf(lowerNames, name.ToLower());
+                if (position >= 0)
+                {
+                    matches[position] = true;
+                }
+            }
+            return matches;
+        }
+
+        /// <summary>
+        /// This comparison ignores case and uses the current culture. It returns true on the first
+        /// match, and an empty list matches nothing.
+        /// </summary>
+        private static bool IsListedName(string name, string[] names)
+        {
+            foreach (string listed in names)
+            {
+                if (string.Compare(name, listed, true) == 0)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Each message is built from the file path and the element name, so passing it through
+        /// AddUnique keeps repeated unknown elements down to one line each.
+        /// </summary>
+        private void ReportUnlistedElement(XmlNode node, string[] names)
+        {
+            if (!IsListedName(node.Name, names))
+            {
+                AddUnique(filePath + (string)EmbeddedStrings.UnknownElementText() + node.Name + (string)EmbeddedStrings.TextAt23348Len2());
+            }
+        }
+
+        private void ReportUnlistedAttributes(XmlNode node, string[] names)
+        {
+            // Every attribute on the node is checked, including namespace declarations, because
+            // XmlAttributeCollection lists them too.
+            for (int attribute = 0; attribute < node.Attributes.Count; attribute++)
+            {
+                string name = node.Attributes[attribute].Name;
+                if (!IsListedName(name, names))
+                {
+                    AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeText() + name + (string)EmbeddedStrings.TextAt23348Len2());
+                }
+            }
+        }
+    }
+}

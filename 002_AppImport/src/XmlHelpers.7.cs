@@ -1,0 +1,278 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Xml;
+using System.Drawing.Drawing2D;
+
+namespace App.Import
+{
+    internal partial class XmlHelpers
+    {
+        /// <summary>
+        /// Builds one entry per matching element into Context.Body.anx, then reports child element
+        /// names that the first pass did not consume. Progress runs from 0 to 100 for this file;
+        /// nothing is reported beyond the start when no element matches.
+        /// </summary>
+        private void ImportDocument3(XmlDocument document)
+        {
+            this.filePath = (string)EmbeddedStrings.coc();
+            this.ReportProgress(this.filePath + EmbeddedStrings.cyg(), 0);
+
+            XmlNodeList nodes = this.FindNodeList(document, EmbeddedStrings.cod());
+            if (nodes.Count > 0)
+            {
+                // The list is created lazily and appended to, so earlier imports into the same
+                // context keep their entries.
+                if (this.Context.Body.anx == null) { this.Context.Body.anx = new List<ImportContext.Section.Entry2>(); }
+
+                XmlNode node;
+                for (int i = 0; i < nodes.Count; i++)
+                {
+                    // Progress uses i + 1 so the last element reports exactly 100; with 4 elements
+                    // the steps are 25, 50, 75, 100.
+                    this.ReportProgress(this.filePath + EmbeddedStrings.cyg(), (int)((double)(i + 1) / (double)nodes.Count * 100.0));
+
+                    node = nodes[i];
+                    ImportContext.Section.Entry2 entry = new ImportContext.Section.Entry2();
+                    entry.bar = this.ReadInteger(node, EmbeddedStrings.cge());
+                    entry.bas = this.ReadText(node, EmbeddedStrings.cgx());
+                    entry.bat = this.ReadText(node, EmbeddedStrings.cma());
+                    entry.bau = this.ReadText(node, EmbeddedStrings.cmi());
+                    entry.bav = this.ReadFlag(node, EmbeddedStrings.clr());
+                    entry.baw = this.ReadFlag(node, EmbeddedStrings.cmj());
+
+                    // First pass only decides whether the option array exists. It is allocated
+                    // when any child matches, so entries without option children keep bax null. A
+                    // second matching child reallocates the array, which is harmless because no
+                    // slot has been filled yet.
+                    for (int j2 = 0; j2 < node.ChildNodes.Count; j2++)
+                    {
+                        bool flag = false;
+                        string name = node.ChildNodes[j2].LocalName;
+                        if (name != null && name == EmbeddedStrings.cob())
+                        {
+                            flag = true;
+                        }
+                        // When unknown items are not ignored, a child is also accepted by its
+                        // namespace alone, whatever its local name.
+                        if (!this.IgnoreUnknown)
+                        {
+                            name = node.ChildNodes[j2].NamespaceURI;
+                            if (name != null && name == EmbeddedStrings.dcc())
+                            {
+                                flag = true;
+                            }
+                        }
+                        if (flag)
+                        {
+                            entry.bax = new ImportContext.Section.Entry2.Choice[5];
+                        }
+                    }
+                    // Second pass fills the slots. It relies on the first pass having used the
+                    // same match test, otherwise bax would be null here.
+                    for (int j2 = 0; j2 < node.ChildNodes.Count; j2++)
+                    {
+                        XmlNode xmlNode = null;
+                        bool flag2 = false;
+                        string name = node.ChildNodes[j2].LocalName;
+                        if (name != null && name == EmbeddedStrings.cob())
+                        {
+                            flag2 = true;
+                        }
+                        if (!this.IgnoreUnknown)
+                        {
+                            name = node.ChildNodes[j2].NamespaceURI;
+                            if (name != null && name == EmbeddedStrings.dcc())
+                            {
+                                flag2 = true;
+                            }
+                        }
+                        if (flag2)
+                        {
+                            xmlNode = node.ChildNodes[j2];
+                            string kind = this.ReadText(xmlNode, EmbeddedStrings.cgl());
+                            // The default range 0..4 means an unrecognised kind fills all five
+                            // slots, the same as the first kind code.
+                            int first = 0;
+                            int last = 4;
+                            // These checks are independent ifs, not else-ifs, so if several codes
+                            // could match, the last one checked wins.
+                            if (kind == EmbeddedStrings.ckv())
+                            {
+                                first = 0;
+                                last = 4;
+                            }
+                            if (kind == EmbeddedStrings.TextAt1764Len10())
+                            {
+                                first = 0;
+                                last = 0;
+                            }
+                            if (kind == EmbeddedStrings.TextAt416Len12())
+                            {
+                                first = 1;
+                                last = 1;
+                            }
+                            if (kind == EmbeddedStrings.TextAt1790Len6())
+                            {
+                                first = 2;
+                                last = 2;
+                            }
+                            if (kind == EmbeddedStrings.dcg())
+                            {
+                                first = 3;
+                                last = 3;
+                            }
+                            if (kind == EmbeddedStrings.dch())
+                            {
+                                first = 4;
+                                last = 4;
+                            }
+                            // Suffix matching lets a prefixed kind such as a qualified name still
+                            // select a slot. It runs after the exact checks and overrides them;
+                            // the later suffix tests win when one code is a suffix of another.
+                            if (!this.IgnoreUnknown)
+                            {
+                                if (kind.EndsWith(EmbeddedStrings.ckv()))
+                                {
+                                    first = 0;
+                                    last = 4;
+                                }
+                                if (kind.EndsWith(EmbeddedStrings.TextAt1764Len10()))
+                                {
+                                    first = 0;
+                                    last = 0;
+                                }
+                                if (kind.EndsWith(EmbeddedStrings.TextAt416Len12()))
+                                {
+                                    first = 1;
+                                    last = 1;
+                                }
+                                if (kind.EndsWith(EmbeddedStrings.TextAt1790Len6()))
+                                {
+                                    first = 2;
+                                    last = 2;
+                                }
+                                if (kind.EndsWith(EmbeddedStrings.dcg()))
+                                {
+                                    first = 3;
+                                    last = 3;
+                                }
+                                if (kind.EndsWith(EmbeddedStrings.dch()))
+                                {
+                                    first = 4;
+                                    last = 4;
+                                }
+                            }
+                            // Each slot in the range gets its own Choice built from the same
+                            // child, so a five-slot kind yields five records with identical text.
+                            // A later child with an overlapping range overwrites earlier slots.
+                            for (int k2 = first; k2 <= last; k2++)
+                            {
+                                entry.bax[k2] = new ImportContext.Section.Entry2.Choice();
+                                entry.bax[k2].bay = kind;
+                                entry.bax[k2].baz = this.ReadText(xmlNode, EmbeddedStrings.cmd());
+                                entry.bax[k2].bba = this.ReadText(xmlNode, EmbeddedStrings.cme());
+                                entry.bax[k2].bbb = this.ReadText(xmlNode, EmbeddedStrings.cmf());
+                            }
+                        }
+                    }
+
+                    // Normalisation runs before the entry is added, so the list only ever holds
+                    // normalised entries.
+                    this.NormalizeDataEntries(entry);
+                    this.Context.Body.anx.Add(entry);
+                }
+
+                // Reporting pass. Names are matched case-insensitively here, unlike the
+                // case-sensitive ordinal test used when reading, so a child in a different case is
+                // read as unknown yet not reported as unknown.
+                for (int j2 = 0; j2 < nodes.Count; j2++)
+                {
+                    // Any direct child that is not one of the six scalar fields read above is
+                    // reported. Option children fall in here too, since their name is not in this
+                    // list.
+                    for (int l2 = 0; l2 < nodes[j2].ChildNodes.Count; l2++)
+                    {
+                        bool flag4 = true;
+                        if (string.Compare(nodes[j2].ChildNodes[l2].LocalName, EmbeddedStrings.cge(), true) == 0)
+                        {
+                            flag4 = false;
+                        }
+                        if (string.Compare(nodes[j2].ChildNodes[l2].LocalName, EmbeddedStrings.cgx(), true) == 0)
+                        {
+                            flag4 = false;
+                        }
+                        if (string.Compare(nodes[j2].ChildNodes[l2].LocalName, EmbeddedStrings.cma(), true) == 0)
+                        {
+                            flag4 = false;
+                        }
+                        if (string.Compare(nodes[j2].ChildNodes[l2].LocalName, EmbeddedStrings.cmi(), true) == 0)
+                        {
+                            flag4 = false;
+                        }
+                        if (string.Compare(nodes[j2].ChildNodes[l2].LocalName, EmbeddedStrings.clr(), true) == 0)
+                        {
+                            flag4 = false;
+                        }
+                        if (string.Compare(nodes[j2].ChildNodes[l2].LocalName, EmbeddedStrings.cmj(), true) == 0)
+                        {
+                            flag4 = false;
+                        }
+                        if (flag4)
+                        {
+                            // AddUnique keeps one message per name even when many elements carry
+                            // the same unknown child.
+                            this.AddUnique(filePath + EmbeddedStrings.cyo() + Convert.ToString(nodes[j2].ChildNodes[l2].LocalName) + EmbeddedStrings.TextAt23348Len2());
+                        }
+                    }
+                    // Any direct child that is not an option element is reported again under a
+                    // different message prefix, so one unknown child can yield two messages.
+                    for (int k2 = 0; k2 < nodes[j2].ChildNodes.Count; k2++)
+                    {
+                        bool flag5 = true;
+                        if (string.Compare(nodes[j2].ChildNodes[k2].LocalName, EmbeddedStrings.cob(), true) == 0)
+                        {
+                            flag5 = false;
+                        }
+                        if (flag5)
+                        {
+                            this.AddUnique(filePath + EmbeddedStrings.cyn() + Convert.ToString(nodes[j2].ChildNodes[k2].LocalName) + EmbeddedStrings.TextAt23348Len2());
+                        }
+                        // Inside each option element, only the kind and the three text fields are
+                        // known; every other grandchild name is reported.
+                        if (string.Compare(nodes[j2].ChildNodes[k2].LocalName, EmbeddedStrings.cob(), true) == 0)
+                        {
+                            for (int l2 = 0; l2 < nodes[j2].ChildNodes[k2].ChildNodes.Count; l2++)
+                            {
+                                bool flag6 = true;
+                                if (string.Compare(nodes[j2].ChildNodes[k2].ChildNodes[l2].LocalName, EmbeddedStrings.cgl(), true) == 0)
+                                {
+                                    flag6 = false;
+                                }
+                                if (string.Compare(nodes[j2].ChildNodes[k2].ChildNodes[l2].LocalName, EmbeddedStrings.cmd(), true) == 0)
+                                {
+                                    flag6 = false;
+                                }
+                                if (string.Compare(nodes[j2].ChildNodes[k2].ChildNodes[l2].LocalName, EmbeddedStrings.cme(), true) == 0)
+                                {
+                                    flag6 = false;
+                                }
+                                if (string.Compare(nodes[j2].ChildNodes[k2].ChildNodes[l2].LocalName, EmbeddedStrings.cmf(), true) == 0)
+                                {
+                                    flag6 = false;
+                                }
+                                if (flag6)
+                                {
+                                    this.AddUnique(filePath + EmbeddedStrings.cyo() + Convert.ToString(nodes[j2].ChildNodes[k2].ChildNodes[l2].LocalName) + EmbeddedStrings.TextAt23348Len2());
+                                }
+                            }
+                        }
+                    }
+                }
+                // Final 100 is sent after reporting so the progress display ends complete even
+                // though the loop already reached 100.
+                this.ReportProgress(this.filePath + EmbeddedStrings.cyg(), 100);
+            }
+        }
+    }
+}

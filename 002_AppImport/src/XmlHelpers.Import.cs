@@ -1,0 +1,714 @@
+using System;
+using System.Collections.Generic;
+using System.Xml;
+using AltRowData = App.Import.XmlHelpers.ImportContext.Section.AltRowData;
+
+namespace App.Import {
+
+    internal partial class XmlHelpers {
+
+        // Reads the shape rows of the document and lists every unknown element or attribute
+        private void Import(XmlDocument document) {
+            // The label is stored in a field because ReportUnknownName prefixes every recorded
+            // message with it, so it must be set before any row is checked.
+            filePath = (string)EmbeddedStrings.TextAt7132Len48();
+            // Progress starts at 0 before any rows are read, so the caller sees the import begin
+            // even when no rows are found.
+            ReportProgress(filePath + (string)EmbeddedStrings.ProgressLabel(), 0);
+            XmlNodeList nodes = FindNodeList(document, (string)EmbeddedStrings.TextAt62Len32());
+            // With no matching rows nothing is added and no final 100% is reported. An existing
+            // Shapes list is left untouched.
+            if (nodes.Count > 0) {
+                // The list is created only when missing, so rows from an earlier import into the
+                // same context are kept and the new rows are appended after them.
+                if (Context.Body.Shapes == null) {
+                    Context.Body.Shapes = new List<AltRowData>();
+                }
+
+                // Pass one builds each row and adds it to the model. Unknown names are reported
+                // only after every row has been read, in the second loop below.
+                for (int rowIndex = 0; rowIndex < nodes.Count; rowIndex++) {
+                    // Percent is taken from rows done so far and truncated to an int. With 3 rows
+                    // the reports are 33, 66 and 100, so the last row already reports 100.
+                    ReportProgress(filePath + (string)EmbeddedStrings.ProgressLabel(), (int)((double)(rowIndex + 1) / (double)nodes.Count * 100d));
+                    XmlNode node = nodes[rowIndex];
+                    AltRowData row = new AltRowData();
+                    row.Index = ReadInteger(node, (string)EmbeddedStrings.IndexAttribute());
+                    row.Text1 = ReadText(node, (string)EmbeddedStrings.RowAttribute1());
+                    row.Text2 = ReadText(node, (string)EmbeddedStrings.RowAttribute2());
+                    row.Text3 = ReadText(node, (string)EmbeddedStrings.TextAt4588Len22());
+                    row.Text4 = ReadText(node, (string)EmbeddedStrings.RowAttribute3());
+                    row.Text5 = ReadText(node, (string)EmbeddedStrings.RowAttribute4());
+                    row.Text6 = ReadText(node, (string)EmbeddedStrings.TextAt8208Len40());
+                    row.Text7 = ReadText(node, (string)EmbeddedStrings.RowAttribute5());
+                    row.Text8 = ReadText(node, (string)EmbeddedStrings.RowAttribute6());
+                    row.Text9 = ReadText(node, (string)EmbeddedStrings.RowAttribute7());
+                    row.Text10 = ReadText(node, (string)EmbeddedStrings.RowAttribute8());
+                    row.Text11 = ReadText(node, (string)EmbeddedStrings.TextAt7586Len54());
+                    row.Text12 = ReadText(node, (string)EmbeddedStrings.RowAttribute9());
+                    row.Number1 = ReadNumber(node, (string)EmbeddedStrings.TextAt12256Len38());
+                    row.Number2 = ReadNumber(node, (string)EmbeddedStrings.TextAt13502Len34());
+                    row.Number3 = ReadNumber(node, (string)EmbeddedStrings.TextAt11860Len38());
+                    row.Number4 = ReadNumber(node, (string)EmbeddedStrings.TextAt12874Len34());
+                    row.Text13 = ReadText(node, (string)EmbeddedStrings.TextAt18376Len50());
+                    row.Number5 = ReadNumber(node, (string)EmbeddedStrings.RowAttribute10());
+                    row.Text14 = ReadText(node, (string)EmbeddedStrings.TextAt18572Len18());
+
+                    // Every array of element names has a matching alternates array. Position i in
+                    // both stands for the same section, because MatchShapeNames sets flag i for a
+                    // hit in either array.
+                    string[] sectionNames = {
+                        (string)EmbeddedStrings.FillElement(),
+                        (string)EmbeddedStrings.ChartElement(),
+                        (string)EmbeddedStrings.TextAt6210Len42(),
+                        (string)EmbeddedStrings.TextAt9422Len34()
+                    };
+                    string[] sectionAlternates = {
+                        (string)EmbeddedStrings.FillElementAlt(),
+                        (string)EmbeddedStrings.ChartElementAlt(),
+                        (string)EmbeddedStrings.TransformsElementAlt(),
+                        (string)EmbeddedStrings.CaptionElementAlt()
+                    };
+
+                    // Create the sections that the row contains
+                    for (int childIndex = 0; childIndex < node.ChildNodes.Count; childIndex++) {
+                        // A child that matches no section gets all-false flags and is skipped
+                        // here. It is reported later as an unknown element.
+                        bool[] section = MatchShapeNames(node.ChildNodes[childIndex].Name, sectionNames, sectionAlternates);
+                        if (section[0]) {
+                            row.Fill = new AltRowData.ReferenceInfo();
+                        }
+                        if (section[1]) {
+                            row.Chart = new AltRowData.Chart2();
+                        }
+                        if (section[2]) {
+                            // Three transform slots always exist once a transform element is
+                            // present. Each slot stays null until a transform element names it or
+                            // names all of them.
+                            row.Transforms = new AltRowData.AltCellData[3];
+                        }
+                        if (section[3]) {
+                            row.Caption = new AltRowData.Caption2();
+                        }
+                    }
+
+                    // Read the sections
+                    for (int childIndex = 0; childIndex < node.ChildNodes.Count; childIndex++) {
+                        XmlNode child = node.ChildNodes[childIndex];
+                        bool[] section = MatchShapeNames(child.Name, sectionNames, sectionAlternates);
+                        // The branches are exclusive, so a child counts as one section only,
+                        // checked in the order fill, chart, transforms, caption.
+                        if (section[0]) {
+                            XmlNodeList parts = child.ChildNodes;
+                            string[] fillNames = { (string)EmbeddedStrings.GradientElement(), (string)EmbeddedStrings.TextAt1972Len24() };
+                            string[] fillAlternates = { (string)EmbeddedStrings.GradientElementAlt(), (string)EmbeddedStrings.PatternElementAlt() };
+                            // Fill parts are read in document order. When both a gradient and a
+                            // pattern are present, Kind ends up as the value of the last one,
+                            // while both info objects are kept.
+                            for (int partIndex = 0; partIndex < parts.Count; partIndex++) {
+                                XmlNode part = parts[partIndex];
+                                bool[] kind = MatchShapeNames(part.Name, fillNames, fillAlternates);
+                                if (kind[0]) {
+                                    // Kind 1 marks a gradient fill and kind 2 a pattern fill.
+                                    // Elsewhere in this method Kind stays at its default when the
+                                    // fill element has neither part.
+                                    row.Fill.Kind = 1;
+                                    row.Fill.GradientInfo = new AltRowData.ReferenceInfo.Gradient();
+                                    row.Fill.GradientInfo.Start = ReadNumber(part, (string)EmbeddedStrings.GradientStartAttribute());
+                                    row.Fill.GradientInfo.End = ReadNumber(part, (string)EmbeddedStrings.GradientEndAttribute());
+                                }
+                                if (kind[1]) {
+                                    row.Fill.Kind = 2;
+                                    row.Fill.PatternInfo = new AltRowData.ReferenceInfo.PatternFill();
+                                    row.Fill.PatternInfo.Value = ReadNumber(part, (string)EmbeddedStrings.PatternValueAttribute());
+                                }
+                            }
+                        } else if (section[1]) {
+                            XmlNodeList parts = child.ChildNodes;
+                            string[] chartNames = {
+                                (string)EmbeddedStrings.TextAt852Len44(),
+                                (string)EmbeddedStrings.TextAt282Len52(),
+                                (string)EmbeddedStrings.TextAt23092Len48(),
+                                (string)EmbeddedStrings.TextAt22466Len56(),
+                                (string)EmbeddedStrings.TextAt21736Len58()
+                            };
+                            string[] chartAlternates = {
+                                (string)EmbeddedStrings.LayoutElementAlt(),
+                                (string)EmbeddedStrings.ItemElementAlt(),
+                                (string)EmbeddedStrings.AxisElementAlt(),
+                                (string)EmbeddedStrings.LabelElementAlt(),
+                                (string)EmbeddedStrings.LegendElementAlt()
+                            };
+                            // The legend has no branch here. It gets no Kind value and is created
+                            // on demand in the read loop instead.
+                            for (int partIndex = 0; partIndex < parts.Count; partIndex++) {
+                                bool[] kind = MatchShapeNames(parts[partIndex].Name, chartNames, chartAlternates);
+                                if (kind[0]) {
+                                    row.Chart.Kind = 1;
+                                    row.Chart.LayoutInfo = new AltRowData.Chart2.ChartLayout();
+                                }
+                                if (kind[1]) {
+                                    row.Chart.Kind = 2;
+                                    // The array has exactly two slots. Slot 0 is the primary item
+                                    // and slot 1 holds every other item, so a later non-primary
+                                    // item overwrites an earlier one.
+                                    row.Chart.CollectionItems = new AltRowData.Chart2.CollectionItem[2];
+                                }
+                                if (kind[2]) {
+                                    row.Chart.Kind = 3;
+                                    row.Chart.AxisInfo = new AltRowData.Chart2.Axis();
+                                }
+                                if (kind[3]) {
+                                    row.Chart.Kind = 4;
+                                    row.Chart.Labels = new AltRowData.Chart2.ChartLabel[2];
+                                }
+                            }
+                            // Because the objects were created in the loop above, a layout or axis
+                            // element can come in any position among its siblings and still be
+                            // read.
+                            for (int partIndex = 0; partIndex < parts.Count; partIndex++) {
+                                XmlNode part = parts[partIndex];
+                                bool[] kind = MatchShapeNames(part.Name, chartNames, chartAlternates);
+                                if (kind[0]) {
+                                    // layout is a reference to the object already stored in the
+                                    // row, so writes through it change the row directly.
+                                    AltRowData.Chart2.ChartLayout layout = row.Chart.LayoutInfo;
+                                    layout.Value1 = ReadInteger(part, (string)EmbeddedStrings.TextAt11142Len32());
+                                    layout.Value2 = ReadInteger(part, (string)EmbeddedStrings.TextAt11924Len32());
+                                    layout.Value3 = ReadInteger(part, (string)EmbeddedStrings.TextAt15552Len32());
+                                    layout.Value4 = ReadInteger(part, (string)EmbeddedStrings.TextAt10506Len32());
+                                    layout.Value5 = ReadInteger(part, (string)EmbeddedStrings.TextAt5352Len40());
+                                    layout.Value6 = ReadInteger(part, (string)EmbeddedStrings.TextAt4042Len40());
+                                    layout.Value7 = ReadInteger(part, (string)EmbeddedStrings.TextAt2768Len40());
+                                    layout.Value8 = ReadInteger(part, (string)EmbeddedStrings.TextAt13462Len40());
+                                    layout.Value9 = ReadInteger(part, (string)EmbeddedStrings.TextAt15116Len32());
+                                    layout.Value10 = ReadInteger(part, (string)EmbeddedStrings.TextAt14776Len22());
+                                    layout.Value11 = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute1());
+                                    layout.Value12 = ReadInteger(part, (string)EmbeddedStrings.TextAt14528Len32());
+                                    layout.Value13 = ReadInteger(part, (string)EmbeddedStrings.TextAt14058Len32());
+                                    layout.Value14 = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute2());
+                                    layout.Value15 = ReadInteger(part, (string)EmbeddedStrings.TextAt13142Len38());
+                                    layout.Value16 = ReadInteger(part, (string)EmbeddedStrings.TextAt12422Len38());
+                                }
+                                if (kind[1]) {
+                                    string itemName = ReadText(part, (string)EmbeddedStrings.NameAttribute());
+                                    // Any name other than the primary name goes to slot 1. A
+                                    // second item naming the same slot replaces the first.
+                                    int slot = 1;
+                                    // The exact comparison always applies. The lower-case
+                                    // comparison below also lets differently cased names match,
+                                    // but only while unknown names are not ignored.
+                                    if (itemName == (string)EmbeddedStrings.PrimaryItemName()) {
+                                        slot = 0;
+                                    }
+                                    // ToLower uses the current culture, so which names match in
+                                    // lower case depends on the thread culture.
+                                    if (!IgnoreUnknown && itemName.ToLower() == (string)EmbeddedStrings.PrimaryItemName()) {
+                                        slot = 0;
+                                    }
+                                    AltRowData.Chart2.CollectionItem item = new AltRowData.Chart2.CollectionItem();
+                                    // The item goes into its slot before its values are read, so
+                                    // it is already in place even if a read below throws partway
+                                    // through.
+                                    row.Chart.CollectionItems[slot] = item;
+                                    item.Name = itemName;
+                                    item.Value1 = ReadInteger(part, (string)EmbeddedStrings.TextAt11142Len32());
+                                    item.Value2 = ReadInteger(part, (string)EmbeddedStrings.TextAt11924Len32());
+                                    item.Value3 = ReadInteger(part, (string)EmbeddedStrings.TextAt15552Len32());
+                                    item.Value4 = ReadInteger(part, (string)EmbeddedStrings.TextAt10506Len32());
+                                    item.Value5 = ReadInteger(part, (string)EmbeddedStrings.TextAt5352Len40());
+                                    item.Value6 = ReadInteger(part, (string)EmbeddedStrings.TextAt4042Len40());
+                                    item.Value7 = ReadInteger(part, (string)EmbeddedStrings.TextAt2768Len40());
+                                    item.Value8 = ReadInteger(part, (string)EmbeddedStrings.TextAt13462Len40());
+                                    item.Value9 = ReadInteger(part, (string)EmbeddedStrings.TextAt15116Len32());
+                                    item.Value10 = ReadInteger(part, (string)EmbeddedStrings.TextAt14776Len22());
+                                    item.Value11 = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute1());
+                                    item.Value12 = ReadInteger(part, (string)EmbeddedStrings.TextAt14528Len32());
+                                    item.Value13 = ReadInteger(part, (string)EmbeddedStrings.TextAt14058Len32());
+                                    item.Value14 = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute2());
+                                    item.Value15 = ReadInteger(part, (string)EmbeddedStrings.TextAt13142Len38());
+                                    item.Value16 = ReadInteger(part, (string)EmbeddedStrings.TextAt12422Len38());
+                                }
+                                // Axis and label read the same attribute set. The layout and item
+                                // branches share their own larger set.
+                                if (kind[2]) {
+                                    AltRowData.Chart2.Axis axis = row.Chart.AxisInfo;
+                                    axis.Value1 = ReadInteger(part, (string)EmbeddedStrings.TextAt2468Len20());
+                                    axis.Value2 = ReadInteger(part, (string)EmbeddedStrings.TextAt14776Len22());
+                                    axis.Value3 = ReadInteger(part, (string)EmbeddedStrings.TextAt11578Len20());
+                                    axis.Value4 = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute1());
+                                    axis.Value5 = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute2());
+                                    axis.Value6 = ReadInteger(part, (string)EmbeddedStrings.TextAt13142Len38());
+                                    axis.Value7 = ReadInteger(part, (string)EmbeddedStrings.TextAt12422Len38());
+                                }
+                                if (kind[3]) {
+                                    // Label names are trimmed before being compared and stored,
+                                    // unlike item names, so surrounding spaces still select the
+                                    // primary slot here.
+                                    string labelName = ReadText(part, (string)EmbeddedStrings.NameAttribute()).Trim();
+                                    int slot = 1;
+                                    if (labelName == (string)EmbeddedStrings.PrimaryItemName()) {
+                                        slot = 0;
+                                    }
+                                    if (!IgnoreUnknown && labelName.ToLower() == (string)EmbeddedStrings.PrimaryItemName()) {
+                                        slot = 0;
+                                    }
+                                    AltRowData.Chart2.ChartLabel label = new AltRowData.Chart2.ChartLabel();
+                                    // Same two-slot rule as items. Slot 0 is the primary label and
+                                    // slot 1 takes the last of any others.
+                                    row.Chart.Labels[slot] = label;
+                                    label.Name = labelName;
+                                    label.Value1 = ReadInteger(part, (string)EmbeddedStrings.TextAt2468Len20());
+                                    label.Value2 = ReadInteger(part, (string)EmbeddedStrings.TextAt14776Len22());
+                                    label.Value3 = ReadInteger(part, (string)EmbeddedStrings.TextAt11578Len20());
+                                    label.Value4 = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute1());
+                                    label.Value5 = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute2());
+                                    label.Value6 = ReadInteger(part, (string)EmbeddedStrings.TextAt13142Len38());
+                                    label.Value7 = ReadInteger(part, (string)EmbeddedStrings.TextAt12422Len38());
+                                }
+                                if (kind[4]) {
+                                    // The legend was not created in the first chart loop. Creating
+                                    // it only when missing lets several legend elements write into
+                                    // one object, each overwriting the previous values.
+                                    if (row.Chart.LegendInfo == null) {
+                                        row.Chart.LegendInfo = new AltRowData.Chart2.Legend();
+                                    }
+                                    row.Chart.LegendInfo.Value1 = ReadInteger(part, (string)EmbeddedStrings.TextAt11142Len24());
+                                    row.Chart.LegendInfo.Value2 = ReadInteger(part, (string)EmbeddedStrings.TextAt10506Len24());
+                                    row.Chart.LegendInfo.Value3 = ReadInteger(part, (string)EmbeddedStrings.TextAt15116Len32());
+                                }
+                            }
+                        } else if (section[2]) {
+                            string transformName = ReadText(child, (string)EmbeddedStrings.NameAttribute());
+                            // The default range 0..2 fills all three transform slots. A name that
+                            // matches none of the values below therefore applies this transform to
+                            // every slot.
+                            int first = 0;
+                            int last = 2;
+                            // These checks are independent ifs rather than else-ifs, so a later
+                            // match overrides an earlier one. Since the names differ, at most one
+                            // can match.
+                            if (transformName == (string)EmbeddedStrings.AllTransformsName()) {
+                                first = 0;
+                                last = 2;
+                            }
+                            if (transformName == (string)EmbeddedStrings.TextAt394Len12()) {
+                                first = 0;
+                                last = 0;
+                            }
+                            if (transformName == (string)EmbeddedStrings.TextAt416Len12()) {
+                                first = 1;
+                                last = 1;
+                            }
+                            if (transformName == (string)EmbeddedStrings.TextAt3580Len6()) {
+                                first = 2;
+                                last = 2;
+                            }
+                            // The lower-case comparisons repeat the exact ones so that differently
+                            // cased names select the same slots. They run only while unknown names
+                            // are not ignored.
+                            if (!IgnoreUnknown) {
+                                if (transformName.ToLower() == (string)EmbeddedStrings.AllTransformsName()) {
+                                    first = 0;
+                                    last = 2;
+                                }
+                                if (transformName.ToLower() == (string)EmbeddedStrings.TextAt394Len12()) {
+                                    first = 0;
+                                    last = 0;
+                                }
+                                if (transformName.ToLower() == (string)EmbeddedStrings.TextAt416Len12()) {
+                                    first = 1;
+                                    last = 1;
+                                }
+                                if (transformName.ToLower() == (string)EmbeddedStrings.TextAt3580Len6()) {
+                                    first = 2;
+                                    last = 2;
+                                }
+                            }
+                            string[] effectNames = {
+                                (string)EmbeddedStrings.TextAt2238Len46(),
+                                (string)EmbeddedStrings.TextAt1618Len50(),
+                                (string)EmbeddedStrings.TextAt800Len52(),
+                                (string)EmbeddedStrings.TextAt62Len54(),
+                                (string)EmbeddedStrings.TextAt22936Len46()
+                            };
+                            string[] effectAlternates = {
+                                (string)EmbeddedStrings.ShadowElementAlt(),
+                                (string)EmbeddedStrings.GlowElementAlt(),
+                                (string)EmbeddedStrings.ReflectionElementAlt(),
+                                (string)EmbeddedStrings.SoftEdgeElementAlt(),
+                                (string)EmbeddedStrings.ThreeDElementAlt()
+                            };
+                            // Each slot in the range gets its own new object and its own reading
+                            // of the effects. Slots filled from the same element hold equal values
+                            // but do not share instances.
+                            for (int slot = first; slot <= last; slot++) {
+                                AltRowData.AltCellData transform = new AltRowData.AltCellData();
+                                row.Transforms[slot] = transform;
+                                // The name read from the element is stored on every slot it fills,
+                                // including when the range came from the default.
+                                transform.Id = transformName;
+                                transform.Type = ReadText(child, (string)EmbeddedStrings.TextAt2732Len28());
+                                // Effects are matched by position in the effect arrays: shadow,
+                                // glow, reflection, soft edge, then 3D. A repeated effect element
+                                // replaces the earlier one on the same transform.
+                                XmlNodeList effects = child.ChildNodes;
+                                for (int effectIndex = 0; effectIndex < effects.Count; effectIndex++) {
+                                    XmlNode effect = effects[effectIndex];
+                                    bool[] kind = MatchShapeNames(effect.Name, effectNames, effectAlternates);
+                                    if (kind[0]) {
+                                        transform.Shadow = new AltRowData.AltCellData.ShadowEffect();
+                                        transform.Shadow.Text1 = ReadText(effect, (string)EmbeddedStrings.EffectAttribute1());
+                                        transform.Shadow.Text2 = ReadText(effect, (string)EmbeddedStrings.EffectAttribute2());
+                                        transform.Shadow.Text3 = ReadText(effect, (string)EmbeddedStrings.EffectAttribute3());
+                                        transform.Shadow.Text4 = ReadText(effect, (string)EmbeddedStrings.EffectAttribute4());
+                                        transform.Shadow.Number1 = ReadNumber(effect, (string)EmbeddedStrings.TextAt2320Len16());
+                                        transform.Shadow.Number2 = ReadNumber(effect, (string)EmbeddedStrings.TextAt10666Len16());
+                                    }
+                                    if (kind[1]) {
+                                        transform.Glow = new AltRowData.AltCellData.GlowEffect();
+                                        // Glow and reflection share attribute names with shadow
+                                        // but start from the second shadow attribute, so Text1
+                                        // here does not hold the same attribute as the shadow's
+                                        // Text1.
+                                        transform.Glow.Text1 = ReadText(effect, (string)EmbeddedStrings.EffectAttribute2());
+                                        transform.Glow.Text2 = ReadText(effect, (string)EmbeddedStrings.TextAt17886Len22());
+                                        transform.Glow.Text3 = ReadText(effect, (string)EmbeddedStrings.EffectAttribute3());
+                                        transform.Glow.Text4 = ReadText(effect, (string)EmbeddedStrings.EffectAttribute4());
+                                        transform.Glow.Number1 = ReadNumber(effect, (string)EmbeddedStrings.TextAt2320Len16());
+                                        transform.Glow.Number2 = ReadNumber(effect, (string)EmbeddedStrings.TextAt10666Len16());
+                                    }
+                                    if (kind[2]) {
+                                        transform.Reflection = new AltRowData.AltCellData.ReflectionEffect();
+                                        transform.Reflection.Text1 = ReadText(effect, (string)EmbeddedStrings.EffectAttribute2());
+                                        transform.Reflection.Text2 = ReadText(effect, (string)EmbeddedStrings.TextAt17886Len22());
+                                        transform.Reflection.Text3 = ReadText(effect, (string)EmbeddedStrings.EffectAttribute3());
+                                        transform.Reflection.Number1 = ReadNumber(effect, (string)EmbeddedStrings.TextAt2320Len16());
+                                        transform.Reflection.Number2 = ReadNumber(effect, (string)EmbeddedStrings.TextAt10666Len16());
+                                    }
+                                    if (kind[3]) {
+                                        transform.SoftEdge = new AltRowData.AltCellData.SoftEdgeEffect();
+                                        transform.SoftEdge.Text1 = ReadText(effect, (string)EmbeddedStrings.TextAt18998Len14());
+                                        transform.SoftEdge.Text2 = ReadText(effect, (string)EmbeddedStrings.TextAt18806Len14());
+                                        transform.SoftEdge.Text3 = ReadText(effect, (string)EmbeddedStrings.TextAt11678Len30());
+                                        transform.SoftEdge.Text4 = ReadText(effect, (string)EmbeddedStrings.TextAt14098Len28());
+                                        transform.SoftEdge.Text5 = ReadText(effect, (string)EmbeddedStrings.TextAt5172Len30());
+                                        transform.SoftEdge.Text6 = ReadText(effect, (string)EmbeddedStrings.TextAt12190Len28());
+                                        transform.SoftEdge.Number1 = ReadNumber(effect, (string)EmbeddedStrings.TextAt9260Len18());
+                                        transform.SoftEdge.Number2 = ReadNumber(effect, (string)EmbeddedStrings.TextAt2320Len18());
+                                        transform.SoftEdge.Number3 = ReadNumber(effect, (string)EmbeddedStrings.TextAt17192Len18());
+                                        transform.SoftEdge.Number4 = ReadNumber(effect, (string)EmbeddedStrings.TextAt11334Len18());
+                                    }
+                                    if (kind[4]) {
+                                        transform.ThreeD = new AltRowData.AltCellData.ThreeDEffect();
+                                        transform.ThreeD.Text1 = ReadText(effect, (string)EmbeddedStrings.EffectAttribute1());
+                                        transform.ThreeD.Text2 = ReadText(effect, (string)EmbeddedStrings.TextAt16862Len14());
+                                        transform.ThreeD.Text3 = ReadText(effect, (string)EmbeddedStrings.TextAt16630Len14());
+                                        transform.ThreeD.Text4 = ReadText(effect, (string)EmbeddedStrings.TextAt8748Len30());
+                                        transform.ThreeD.Text5 = ReadText(effect, (string)EmbeddedStrings.TextAt16202Len28());
+                                        transform.ThreeD.Text6 = ReadText(effect, (string)EmbeddedStrings.TextAt9892Len30());
+                                        transform.ThreeD.Text7 = ReadText(effect, (string)EmbeddedStrings.TextAt15480Len28());
+                                        transform.ThreeD.Number1 = ReadNumber(effect, (string)EmbeddedStrings.TextAt3784Len18());
+                                        transform.ThreeD.Number2 = ReadNumber(effect, (string)EmbeddedStrings.TextAt7382Len18());
+                                        transform.ThreeD.Number3 = ReadNumber(effect, (string)EmbeddedStrings.TextAt9082Len16());
+                                    }
+                                }
+                            }
+                        } else if (section[3]) {
+                            // The caption reads only two attributes of the element itself and
+                            // ignores its children. Those children are not reported as unknown
+                            // below either.
+                            row.Caption.Text = ReadText(child, (string)EmbeddedStrings.CaptionTextAttribute());
+                            row.Caption.Alignment = ReadText(child, (string)EmbeddedStrings.CaptionAlignmentAttribute());
+                        }
+                    }
+                    // Rows are added in document order, so model order follows the order of the
+                    // matching nodes.
+                    Context.Body.Shapes.Add(row);
+                }
+
+                // List every element and attribute that is not known
+                for (int rowIndex = 0; rowIndex < nodes.Count; rowIndex++) {
+                    XmlNode node = nodes[rowIndex];
+                    // This list must stay in step with the attributes read into the row above. Any
+                    // attribute missing here is reported as unknown even though it was imported.
+                    CheckShapeAttributes(node,
+                        (string)EmbeddedStrings.IndexAttribute(),
+                        (string)EmbeddedStrings.RowAttribute1(),
+                        (string)EmbeddedStrings.RowAttribute2(),
+                        (string)EmbeddedStrings.TextAt4588Len22(),
+                        (string)EmbeddedStrings.RowAttribute3(),
+                        (string)EmbeddedStrings.RowAttribute4(),
+                        (string)EmbeddedStrings.TextAt8208Len40(),
+                        (string)EmbeddedStrings.RowAttribute5(),
+                        (string)EmbeddedStrings.RowAttribute6(),
+                        (string)EmbeddedStrings.RowAttribute7(),
+                        (string)EmbeddedStrings.RowAttribute8(),
+                        (string)EmbeddedStrings.TextAt7586Len54(),
+                        (string)EmbeddedStrings.RowAttribute9(),
+                        (string)EmbeddedStrings.TextAt12256Len38(),
+                        (string)EmbeddedStrings.TextAt13502Len34(),
+                        (string)EmbeddedStrings.TextAt11860Len38(),
+                        (string)EmbeddedStrings.TextAt12874Len34(),
+                        (string)EmbeddedStrings.TextAt18376Len50(),
+                        (string)EmbeddedStrings.RowAttribute10(),
+                        (string)EmbeddedStrings.TextAt18572Len18());
+
+                    for (int childIndex = 0; childIndex < node.ChildNodes.Count; childIndex++) {
+                        XmlNode child = node.ChildNodes[childIndex];
+                        // An unknown child is reported but still falls through the checks below,
+                        // none of which match it, so it adds no further messages.
+                        if (!IsKnownShapeName(child.Name,
+                                (string)EmbeddedStrings.FillElement(),
+                                (string)EmbeddedStrings.ChartElement(),
+                                (string)EmbeddedStrings.TextAt6210Len42(),
+                                (string)EmbeddedStrings.TextAt9422Len34())) {
+                            ReportUnknownName((string)EmbeddedStrings.UnknownElementLabel(), child.Name);
+                        }
+
+                        // Nested parts are checked only under recognised section elements, so the
+                        // contents of an unknown element are never listed.
+                        if (string.Compare(child.Name, (string)EmbeddedStrings.FillElement(), true) == 0) {
+                            for (int partIndex = 0; partIndex < child.ChildNodes.Count; partIndex++) {
+                                XmlNode part = child.ChildNodes[partIndex];
+                                if (!IsKnownShapeName(part.Name,
+                                        (string)EmbeddedStrings.GradientElement(),
+                                        (string)EmbeddedStrings.TextAt1972Len24())) {
+                                    ReportUnknownName((string)EmbeddedStrings.UnknownElementLabel(), part.Name);
+                                }
+                                if (string.Compare(part.Name, (string)EmbeddedStrings.GradientElement(), true) == 0) {
+                                    CheckShapeAttributes(part,
+                                        (string)EmbeddedStrings.GradientStartAttribute(),
+                                        (string)EmbeddedStrings.GradientEndAttribute());
+                                }
+                                if (string.Compare(part.Name, (string)EmbeddedStrings.TextAt1972Len24(), true) == 0) {
+                                    CheckShapeAttributes(part,
+                                        (string)EmbeddedStrings.PatternValueAttribute());
+                                }
+                            }
+                        }
+
+                        if (string.Compare(child.Name, (string)EmbeddedStrings.ChartElement(), true) == 0) {
+                            for (int partIndex = 0; partIndex < child.ChildNodes.Count; partIndex++) {
+                                XmlNode part = child.ChildNodes[partIndex];
+                                if (!IsKnownShapeName(part.Name,
+                                        (string)EmbeddedStrings.TextAt852Len44(),
+                                        (string)EmbeddedStrings.TextAt282Len52(),
+                                        (string)EmbeddedStrings.TextAt23092Len48(),
+                                        (string)EmbeddedStrings.TextAt22466Len56(),
+                                        (string)EmbeddedStrings.TextAt21736Len58())) {
+                                    ReportUnknownName((string)EmbeddedStrings.UnknownElementLabel(), part.Name);
+                                }
+                                if (string.Compare(part.Name, (string)EmbeddedStrings.TextAt852Len44(), true) == 0) {
+                                    CheckShapeAttributes(part,
+                                        (string)EmbeddedStrings.TextAt11142Len32(),
+                                        (string)EmbeddedStrings.TextAt11924Len32(),
+                                        (string)EmbeddedStrings.TextAt15552Len32(),
+                                        (string)EmbeddedStrings.TextAt10506Len32(),
+                                        (string)EmbeddedStrings.TextAt5352Len40(),
+                                        (string)EmbeddedStrings.TextAt4042Len40(),
+                                        (string)EmbeddedStrings.TextAt2768Len40(),
+                                        (string)EmbeddedStrings.TextAt13462Len40(),
+                                        (string)EmbeddedStrings.TextAt15116Len32(),
+                                        (string)EmbeddedStrings.TextAt14776Len22(),
+                                        (string)EmbeddedStrings.ChartNumberAttribute1(),
+                                        (string)EmbeddedStrings.TextAt14528Len32(),
+                                        (string)EmbeddedStrings.TextAt14058Len32(),
+                                        (string)EmbeddedStrings.ChartNumberAttribute2(),
+                                        (string)EmbeddedStrings.TextAt13142Len38(),
+                                        (string)EmbeddedStrings.TextAt12422Len38());
+                                }
+                                if (string.Compare(part.Name, (string)EmbeddedStrings.TextAt282Len52(), true) == 0) {
+                                    // Items and labels also accept the name attribute, which their
+                                    // read branches use to choose a slot.
+                                    CheckShapeAttributes(part,
+                                        (string)EmbeddedStrings.NameAttribute(),
+                                        (string)EmbeddedStrings.TextAt11142Len32(),
+                                        (string)EmbeddedStrings.TextAt11924Len32(),
+                                        (string)EmbeddedStrings.TextAt15552Len32(),
+                                        (string)EmbeddedStrings.TextAt10506Len32(),
+                                        (string)EmbeddedStrings.TextAt5352Len40(),
+                                        (string)EmbeddedStrings.TextAt4042Len40(),
+                                        (string)EmbeddedStrings.TextAt2768Len40(),
+                                        (string)EmbeddedStrings.TextAt13462Len40(),
+                                        (string)EmbeddedStrings.TextAt15116Len32(),
+                                        (string)EmbeddedStrings.TextAt14776Len22(),
+                                        (string)EmbeddedStrings.ChartNumberAttribute1(),
+                                        (string)EmbeddedStrings.TextAt14528Len32(),
+                                        (string)EmbeddedStrings.TextAt14058Len32(),
+                                        (string)EmbeddedStrings.ChartNumberAttribute2(),
+                                        (string)EmbeddedStrings.TextAt13142Len38(),
+                                        (string)EmbeddedStrings.TextAt12422Len38());
+                                }
+                                if (string.Compare(part.Name, (string)EmbeddedStrings.TextAt23092Len48(), true) == 0) {
+                                    CheckShapeAttributes(part,
+                                        (string)EmbeddedStrings.TextAt2468Len20(),
+                                        (string)EmbeddedStrings.TextAt14776Len22(),
+                                        (string)EmbeddedStrings.TextAt11578Len20(),
+                                        (string)EmbeddedStrings.ChartNumberAttribute1(),
+                                        (string)EmbeddedStrings.ChartNumberAttribute2(),
+                                        (string)EmbeddedStrings.TextAt13142Len38(),
+                                        (string)EmbeddedStrings.TextAt12422Len38());
+                                }
+                                if (string.Compare(part.Name, (string)EmbeddedStrings.TextAt22466Len56(), true) == 0) {
+                                    CheckShapeAttributes(part,
+                                        (string)EmbeddedStrings.NameAttribute(),
+                                        (string)EmbeddedStrings.TextAt2468Len20(),
+                                        (string)EmbeddedStrings.TextAt14776Len22(),
+                                        (string)EmbeddedStrings.TextAt11578Len20(),
+                                        (string)EmbeddedStrings.ChartNumberAttribute1(),
+                                        (string)EmbeddedStrings.ChartNumberAttribute2(),
+                                        (string)EmbeddedStrings.TextAt13142Len38(),
+                                        (string)EmbeddedStrings.TextAt12422Len38());
+                                }
+                                if (string.Compare(part.Name, (string)EmbeddedStrings.TextAt21736Len58(), true) == 0) {
+                                    CheckShapeAttributes(part,
+                                        (string)EmbeddedStrings.TextAt11142Len24(),
+                                        (string)EmbeddedStrings.TextAt10506Len24(),
+                                        (string)EmbeddedStrings.TextAt15116Len32());
+                                }
+                            }
+                        }
+
+                        if (string.Compare(child.Name, (string)EmbeddedStrings.TextAt6210Len42(), true) == 0) {
+                            // The transform element's own attributes are checked here. The effect
+                            // elements inside it are checked next.
+                            CheckShapeAttributes(child,
+                                (string)EmbeddedStrings.NameAttribute(),
+                                (string)EmbeddedStrings.TextAt2732Len28());
+                            for (int effectIndex = 0; effectIndex < child.ChildNodes.Count; effectIndex++) {
+                                XmlNode effect = child.ChildNodes[effectIndex];
+                                if (!IsKnownShapeName(effect.Name,
+                                        (string)EmbeddedStrings.TextAt2238Len46(),
+                                        (string)EmbeddedStrings.TextAt1618Len50(),
+                                        (string)EmbeddedStrings.TextAt800Len52(),
+                                        (string)EmbeddedStrings.TextAt62Len54(),
+                                        (string)EmbeddedStrings.TextAt22936Len46())) {
+                                    ReportUnknownName((string)EmbeddedStrings.UnknownElementLabel(), effect.Name);
+                                }
+                                if (string.Compare(effect.Name, (string)EmbeddedStrings.TextAt2238Len46(), true) == 0) {
+                                    CheckShapeAttributes(effect,
+                                        (string)EmbeddedStrings.EffectAttribute1(),
+                                        (string)EmbeddedStrings.EffectAttribute2(),
+                                        (string)EmbeddedStrings.EffectAttribute3(),
+                                        (string)EmbeddedStrings.EffectAttribute4(),
+                                        (string)EmbeddedStrings.TextAt2320Len16(),
+                                        (string)EmbeddedStrings.TextAt10666Len16());
+                                }
+                                if (string.Compare(effect.Name, (string)EmbeddedStrings.TextAt1618Len50(), true) == 0) {
+                                    CheckShapeAttributes(effect,
+                                        (string)EmbeddedStrings.EffectAttribute2(),
+                                        (string)EmbeddedStrings.TextAt17886Len22(),
+                                        (string)EmbeddedStrings.EffectAttribute3(),
+                                        (string)EmbeddedStrings.EffectAttribute4(),
+                                        (string)EmbeddedStrings.TextAt2320Len16(),
+                                        (string)EmbeddedStrings.TextAt10666Len16());
+                                }
+                                if (string.Compare(effect.Name, (string)EmbeddedStrings.TextAt800Len52(), true) == 0) {
+                                    CheckShapeAttributes(effect,
+                                        (string)EmbeddedStrings.EffectAttribute2(),
+                                        (string)EmbeddedStrings.TextAt17886Len22(),
+                                        (string)EmbeddedStrings.EffectAttribute3(),
+                                        (string)EmbeddedStrings.TextAt2320Len16(),
+                                        (string)EmbeddedStrings.TextAt10666Len16());
+                                }
+                                if (string.Compare(effect.Name, (string)EmbeddedStrings.TextAt62Len54(), true) == 0) {
+                                    CheckShapeAttributes(effect,
+                                        (string)EmbeddedStrings.TextAt18998Len14(),
+                                        (string)EmbeddedStrings.TextAt18806Len14(),
+                                        (string)EmbeddedStrings.TextAt11678Len30(),
+                                        (string)EmbeddedStrings.TextAt14098Len28(),
+                                        (string)EmbeddedStrings.TextAt5172Len30(),
+                                        (string)EmbeddedStrings.TextAt12190Len28(),
+                                        (string)EmbeddedStrings.TextAt9260Len18(),
+                                        (string)EmbeddedStrings.TextAt2320Len18(),
+                                        (string)EmbeddedStrings.TextAt17192Len18(),
+                                        (string)EmbeddedStrings.TextAt11334Len18());
+                                }
+                                if (string.Compare(effect.Name, (string)EmbeddedStrings.TextAt22936Len46(), true) == 0) {
+                                    CheckShapeAttributes(effect,
+                                        (string)EmbeddedStrings.EffectAttribute1(),
+                                        (string)EmbeddedStrings.TextAt16862Len14(),
+                                        (string)EmbeddedStrings.TextAt16630Len14(),
+                                        (string)EmbeddedStrings.TextAt8748Len30(),
+                                        (string)EmbeddedStrings.TextAt16202Len28(),
+                                        (string)EmbeddedStrings.TextAt9892Len30(),
+                                        (string)EmbeddedStrings.TextAt15480Len28(),
+                                        (string)EmbeddedStrings.TextAt3784Len18(),
+                                        (string)EmbeddedStrings.TextAt7382Len18(),
+                                        (string)EmbeddedStrings.TextAt9082Len16());
+                                }
+                            }
+                        }
+
+                        if (string.Compare(child.Name, (string)EmbeddedStrings.TextAt9422Len34(), true) == 0) {
+                            // Caption children get no check, matching the read branch that ignores
+                            // them.
+                            CheckShapeAttributes(child,
+                                (string)EmbeddedStrings.CaptionTextAttribute(),
+                                (string)EmbeddedStrings.CaptionAlignmentAttribute());
+                        }
+                    }
+                }
+                // Reported once, after both passes, so 100% is repeated after the check pass
+                // finishes.
+                ReportProgress(filePath + (string)EmbeddedStrings.ProgressLabel(), 100);
+            }
+        }
+
+        // Marks which of the names (or, when unknown names are not ignored, which lower-case alternate) the element name matches
+        private bool[] MatchShapeNames(string name, string[] names, string[] alternates) {
+            bool[] matches = new bool[names.Length];
+            // Array.IndexOf finds the first equal entry, so a duplicated name only ever sets its
+            // first position.
+            int index = Array.IndexOf(names, name);
+            if (index >= 0) {
+                matches[index] = true;
+            }
+            // The null check matters only for ToLower. The exact lookup above accepts null and
+            // simply finds no entry.
+            if (!IgnoreUnknown && name != null) {
+                // Only the name is lowered, not the alternates, so an alternate containing
+                // upper-case letters can never match here.
+                index = Array.IndexOf(alternates, name.ToLower());
+                if (index >= 0) {
+                    matches[index] = true;
+                }
+            }
+            return matches;
+        }
+
+        /// <summary>
+        /// string.Compare with ignoreCase true uses the current culture. Two null names compare
+        /// equal, and a null against a non-null name does not.
+        /// </summary>
+        private static bool IsKnownShapeName(string name, params string[] knownNames) {
+            foreach (string knownName in knownNames) {
+                if (string.Compare(name, knownName, true) == 0) {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Each attribute is tested against the whole known list. An attribute repeated on
+        /// different elements is reported for each element, but the messages are de-duplicated when
+        /// stored.
+        /// </summary>
+        private void CheckShapeAttributes(XmlNode node, params string[] knownNames) {
+            for (int attributeIndex = 0; attributeIndex < node.Attributes.Count; attributeIndex++) {
+                string name = node.Attributes[attributeIndex].Name;
+                if (!IsKnownShapeName(name, knownNames)) {
+                    ReportUnknownName((string)EmbeddedStrings.UnknownAttributeLabel(), name);
+                }
+            }
+        }
+
+        private void ReportUnknownName(string label, string name) {
+            // Messages go through AddUnique, so the same unknown name under the same label is
+            // recorded once however many rows contain it.
+            AddUnique(string.Concat(filePath, label, name, (string)EmbeddedStrings.TextAt23348Len2()));
+        }
+    }
+}

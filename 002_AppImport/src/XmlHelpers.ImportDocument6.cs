@@ -1,0 +1,600 @@
+using System.Collections.Generic;
+using System.Xml;
+
+namespace App.Import
+{
+    internal partial class XmlHelpers
+    {
+        /// <summary>
+        /// The method reads every matching entry into Context.Body.any, then walks the same nodes a
+        /// second time to report any names it does not know. Reading never depends on the warnings,
+        /// so warnings and data stay independent.
+        /// </summary>
+        private void ImportDocument6(XmlDocument document)
+        {
+            filePath = (string)EmbeddedStrings.cmg();
+            // Progress starts at 0 before the record list is searched.
+            acy(filePath + (string)EmbeddedStrings.cyg(), 0);
+            XmlNodeList records = FindNodeList(document, (string)EmbeddedStrings.cmh());
+            // With no records nothing is added, the list is left as it is, and no final 100 is
+            // reported.
+            if (records.Count > 0)
+            {
+                // The list is created only when missing and is only appended to, so records from
+                // an earlier import in the same context are kept.
+                if (Context.Body.any == null)
+                {
+                    Context.Body.any = new List<ImportContext.Section.Record3>();
+                }
+
+                for (int i = 0; i < records.Count; i++)
+                {
+                    // Progress goes from 1 to 100 over the records. For example, record 1 of 3
+                    // gives 1/3*100 = 33.3, which truncates to 33, and the last record gives
+                    // exactly 100. Division is done in double so it does not truncate to 0.
+                    acy(filePath + (string)EmbeddedStrings.cyg(), (int)((double)(i + 1) / (double)records.Count * 100d));
+                    XmlNode recordNode = records[i];
+                    ImportContext.Section.Record3 record = new ImportContext.Section.Record3();
+                    // Each attribute name is read with its own typed reader. The same names appear
+                    // again in the unknown-attribute list below, and the two lists must match.
+                    record.bbd = ReadInteger(recordNode, (string)EmbeddedStrings.cge());
+                    record.bbe = ReadText(recordNode, (string)EmbeddedStrings.cgx());
+                    record.bbf = ReadText(recordNode, (string)EmbeddedStrings.cma());
+                    record.bbg = ReadText(recordNode, (string)EmbeddedStrings.cmi());
+                    record.bbh = ReadFlag(recordNode, (string)EmbeddedStrings.clp());
+                    record.bbi = ReadFlag(recordNode, (string)EmbeddedStrings.clr());
+                    record.bbj = ReadFlag(recordNode, (string)EmbeddedStrings.cmj());
+                    record.bbk = ReadText(recordNode, (string)EmbeddedStrings.cmk());
+                    record.bbl = ReadText(recordNode, (string)EmbeddedStrings.cml());
+                    record.bbm = ReadText(recordNode, (string)EmbeddedStrings.cmm());
+                    record.bbn = ReadText(recordNode, (string)EmbeddedStrings.cmn());
+                    record.bbo = ReadText(recordNode, (string)EmbeddedStrings.cmo());
+                    record.bbp = ReadText(recordNode, (string)EmbeddedStrings.cif());
+                    record.bbq = ReadText(recordNode, (string)EmbeddedStrings.cmp());
+                    record.a = ReadText(recordNode, (string)EmbeddedStrings.cmq());
+                    record.A = ReadText(recordNode, (string)EmbeddedStrings.cmr());
+                    record.b = ReadText(recordNode, (string)EmbeddedStrings.cms());
+                    record.B = ReadText(recordNode, (string)EmbeddedStrings.cmt());
+                    record.bbr = ReadNumber(recordNode, (string)EmbeddedStrings.cmu());
+                    record.bbs = ReadNumber(recordNode, (string)EmbeddedStrings.cmv());
+                    record.bbt = ReadNumber(recordNode, (string)EmbeddedStrings.ciz());
+                    record.bbu = ReadNumber(recordNode, (string)EmbeddedStrings.cjw());
+                    record.bbv = ReadNumber(recordNode, (string)EmbeddedStrings.cmw());
+                    record.bbw = ReadNumber(recordNode, (string)EmbeddedStrings.cmx());
+                    record.bbx = ReadNumber(recordNode, (string)EmbeddedStrings.cmy());
+                    record.bby = ReadNumber(recordNode, (string)EmbeddedStrings.cmz());
+                    record.bbz = ReadNumber(recordNode, (string)EmbeddedStrings.cna());
+
+                    // First pass: create the blocks that the entry's children ask for.
+                    for (int childIndex = 0; childIndex < recordNode.ChildNodes.Count; childIndex++)
+                    {
+                        // The flags are reset for every child. Each call to MarkMatchingName can
+                        // only set a flag to true, so the two calls combine as an OR.
+                        bool isRefBlock = false, isConstBlock = false, isModeMap = false;
+                        XmlNode child = recordNode.ChildNodes[childIndex];
+                        // This comparison is exact and case-sensitive. The lowercase comparison
+                        // below adds other names only when unknown names are not being ignored, so
+                        // IgnoreUnknown narrows which spellings create a block.
+                        MarkMatchingName(child.Name, (string)EmbeddedStrings.cja(), (string)EmbeddedStrings.cii(), (string)EmbeddedStrings.cob(), ref isRefBlock, ref isConstBlock, ref isModeMap);
+                        if (!IgnoreUnknown)
+                        {
+                            MarkMatchingName(child.Name.ToLower(), (string)EmbeddedStrings.czz(), (string)EmbeddedStrings.czc(), (string)EmbeddedStrings.dcc(), ref isRefBlock, ref isConstBlock, ref isModeMap);
+                        }
+
+                        if (isRefBlock)
+                        {
+                            record.bca = new ImportContext.Section.Record3.RefBlock();
+                        }
+                        if (isConstBlock)
+                        {
+                            record.bcb = new ImportContext.Section.Record3.ConstBlock();
+                        }
+                        if (isModeMap)
+                        {
+                            // The array has one entry per mode slot, 0..4, and matches the largest
+                            // range used when filling the mode map below.
+                            record.bcc = new ImportContext.Section.Record3.ModeMap[5];
+                        }
+                    }
+
+                    // Second pass: fill the blocks.
+                    for (int childIndex = 0; childIndex < recordNode.ChildNodes.Count; childIndex++)
+                    {
+                        bool isRefBlock = false, isConstBlock = false, isModeMap = false;
+                        XmlNode child = recordNode.ChildNodes[childIndex];
+                        MarkMatchingName(child.Name, (string)EmbeddedStrings.cja(), (string)EmbeddedStrings.cii(), (string)EmbeddedStrings.cob(), ref isRefBlock, ref isConstBlock, ref isModeMap);
+                        if (!IgnoreUnknown)
+                        {
+                            MarkMatchingName(child.Name.ToLower(), (string)EmbeddedStrings.czz(), (string)EmbeddedStrings.czc(), (string)EmbeddedStrings.dcc(), ref isRefBlock, ref isConstBlock, ref isModeMap);
+                        }
+
+                        // The block was allocated in the first pass for this same child name,
+                        // which is why bca is not null here.
+                        if (isRefBlock)
+                        {
+                            XmlNodeList parts = child.ChildNodes;
+                            for (int partIndex = 0; partIndex < parts.Count; partIndex++)
+                            {
+                                bool isLeft = false, isRight = false, isTriple = false;
+                                XmlNode part = parts[partIndex];
+                                MarkMatchingName(part.Name, (string)EmbeddedStrings.cjb(), (string)EmbeddedStrings.cls(), (string)EmbeddedStrings.clt(), ref isLeft, ref isRight, ref isTriple);
+                                if (!IgnoreUnknown)
+                                {
+                                    MarkMatchingName(part.Name.ToLower(), (string)EmbeddedStrings.daa(), (string)EmbeddedStrings.dbt(), (string)EmbeddedStrings.dbu(), ref isLeft, ref isRight, ref isTriple);
+                                }
+
+                                // The kind field bcd records the last part seen: 1 left, 2 right,
+                                // 3 triple. With several parts, the kind reflects only the last
+                                // one, but earlier sub-objects stay attached.
+                                if (isLeft)
+                                {
+                                    record.bca.bcd = 1;
+                                    record.bca.bce = new ImportContext.Section.Record3.RefBlock.RefLeft();
+                                    record.bca.bce.bch = ReadNumber(part, (string)EmbeddedStrings.cnb());
+                                    record.bca.bce.bci = ReadNumber(part, (string)EmbeddedStrings.ckb());
+                                }
+                                if (isRight)
+                                {
+                                    record.bca.bcd = 2;
+                                    record.bca.bcf = new ImportContext.Section.Record3.RefBlock.RefRight();
+                                    record.bca.bcf.bcj = ReadNumber(part, (string)EmbeddedStrings.cnc());
+                                    record.bca.bcf.bck = ReadNumber(part, (string)EmbeddedStrings.cnd());
+                                    record.bca.bcf.bcl = ReadNumber(part, (string)EmbeddedStrings.cne());
+                                    record.bca.bcf.bcm = ReadNumber(part, (string)EmbeddedStrings.cnf());
+                                }
+                                if (isTriple)
+                                {
+                                    record.bca.bcd = 3;
+                                    record.bca.bcg = new ImportContext.Section.Record3.RefBlock.RefTriple();
+                                    record.bca.bcg.bcn = ReadNumber(part, (string)EmbeddedStrings.cnc());
+                                    record.bca.bcg.bco = ReadNumber(part, (string)EmbeddedStrings.cnd());
+                                    record.bca.bcg.bcp = ReadNumber(part, (string)EmbeddedStrings.cng());
+                                    record.bca.bcg.bcq = ReadNumber(part, (string)EmbeddedStrings.clu());
+                                    record.bca.bcg.bcr = ReadNumber(part, (string)EmbeddedStrings.cne());
+                                    record.bca.bcg.bcs = ReadNumber(part, (string)EmbeddedStrings.cnf());
+                                }
+                            }
+                        }
+
+                        // Allocation and filling are again split into two sub-passes. The slot
+                        // arrays must exist before any part writes into a slot, whatever order the
+                        // parts appear in.
+                        if (isConstBlock)
+                        {
+                            XmlNodeList parts = child.ChildNodes;
+                            for (int partIndex = 0; partIndex < parts.Count; partIndex++)
+                            {
+                                bool isValue = false, isSlot = false, isSlotAlt = false;
+                                XmlNode part = parts[partIndex];
+                                MarkMatchingName(part.Name, (string)EmbeddedStrings.cnh(), (string)EmbeddedStrings.cnz(), (string)EmbeddedStrings.coa(), ref isValue, ref isSlot, ref isSlotAlt);
+                                if (!IgnoreUnknown)
+                                {
+                                    MarkMatchingName(part.Name.ToLower(), (string)EmbeddedStrings.dcd(), (string)EmbeddedStrings.dce(), (string)EmbeddedStrings.dcf(), ref isValue, ref isSlot, ref isSlotAlt);
+                                }
+
+                                // Each recognised part resets the block kind bct and replaces the
+                                // array for its kind. Values written for an earlier part of the
+                                // same kind are dropped when the array is rebuilt here.
+                                if (isValue)
+                                {
+                                    record.bcb.bct = 1;
+                                    record.bcb.bcu = new ImportContext.Section.Record3.ConstBlock.ConstValue();
+                                }
+                                if (isSlot)
+                                {
+                                    record.bcb.bct = 2;
+                                    record.bcb.bcv = new ImportContext.Section.Record3.ConstBlock.ConstSlot[3];
+                                }
+                                if (isSlotAlt)
+                                {
+                                    record.bcb.bct = 3;
+                                    record.bcb.bcw = new ImportContext.Section.Record3.ConstBlock.ConstSlotAlt[2];
+                                }
+                            }
+
+                            // This sub-pass fills what the previous one allocated. It reads the
+                            // same seventeen attributes for the value, slot and alternate-slot
+                            // forms, and the slot forms also store the mode text.
+                            for (int partIndex = 0; partIndex < parts.Count; partIndex++)
+                            {
+                                int slot = 0;
+                                bool isValue = false, isSlot = false, isSlotAlt = false;
+                                XmlNode part = parts[partIndex];
+                                MarkMatchingName(part.Name, (string)EmbeddedStrings.cnh(), (string)EmbeddedStrings.cnz(), (string)EmbeddedStrings.coa(), ref isValue, ref isSlot, ref isSlotAlt);
+                                if (!IgnoreUnknown)
+                                {
+                                    MarkMatchingName(part.Name.ToLower(), (string)EmbeddedStrings.dcd(), (string)EmbeddedStrings.dce(), (string)EmbeddedStrings.dcf(), ref isValue, ref isSlot, ref isSlotAlt);
+                                }
+
+                                if (isValue)
+                                {
+                                    record.bcb.bcu.bcx = ReadInteger(part, (string)EmbeddedStrings.cni());
+                                    record.bcb.bcu.bcy = ReadInteger(part, (string)EmbeddedStrings.cnj());
+                                    record.bcb.bcu.bcz = ReadInteger(part, (string)EmbeddedStrings.cnk());
+                                    record.bcb.bcu.bda = ReadInteger(part, (string)EmbeddedStrings.cnl());
+                                    record.bcb.bcu.bdb = ReadInteger(part, (string)EmbeddedStrings.cnm());
+                                    record.bcb.bcu.bdc = ReadInteger(part, (string)EmbeddedStrings.cnn());
+                                    record.bcb.bcu.bdd = ReadInteger(part, (string)EmbeddedStrings.cno());
+                                    record.bcb.bcu.bde = ReadInteger(part, (string)EmbeddedStrings.cnp());
+                                    record.bcb.bcu.bdf = ReadInteger(part, (string)EmbeddedStrings.cnq());
+                                    record.bcb.bcu.bdg = ReadInteger(part, (string)EmbeddedStrings.cnr());
+                                    record.bcb.bcu.a = ReadInteger(part, (string)EmbeddedStrings.cns());
+                                    record.bcb.bcu.A = ReadInteger(part, (string)EmbeddedStrings.cnt());
+                                    record.bcb.bcu.b = ReadInteger(part, (string)EmbeddedStrings.cnu());
+                                    record.bcb.bcu.bdh = ReadNumber(part, (string)EmbeddedStrings.cnv());
+                                    record.bcb.bcu.B = ReadInteger(part, (string)EmbeddedStrings.cnw());
+                                    record.bcb.bcu.c = ReadInteger(part, (string)EmbeddedStrings.cnx());
+                                    record.bcb.bcu.bdi = ReadNumber(part, (string)EmbeddedStrings.cny());
+                                }
+                                if (isSlot)
+                                {
+                                    string mode = ReadText(part, (string)EmbeddedStrings.cgl());
+                                    // An unrecognised mode falls back to slot 0, so two unknown
+                                    // parts overwrite each other there. Indexes 0..2 match the
+                                    // length-3 array allocated in the first sub-pass.
+                                    slot = 0;
+                                    if (mode == (string)EmbeddedStrings.TextAt1764Len10())
+                                    {
+                                        slot = 0;
+                                    }
+                                    if (mode == (string)EmbeddedStrings.TextAt416Len12())
+                                    {
+                                        slot = 1;
+                                    }
+                                    if (mode == (string)EmbeddedStrings.TextAt1790Len6())
+                                    {
+                                        slot = 2;
+                                    }
+                                    // These checks run after the exact comparisons, so a lowercase
+                                    // match decides the slot when both apply. The third text is
+                                    // tested last and wins over the others.
+                                    if (!IgnoreUnknown)
+                                    {
+                                        if (mode.ToLower() == (string)EmbeddedStrings.TextAt1764Len10())
+                                        {
+                                            slot = 0;
+                                        }
+                                        if (mode.ToLower() == (string)EmbeddedStrings.TextAt416Len12())
+                                        {
+                                            slot = 1;
+                                        }
+                                        if (mode.ToLower() == (string)EmbeddedStrings.TextAt1790Len6())
+                                        {
+                                            slot = 2;
+                                        }
+                                    }
+                                    // The slot object is replaced on each part, so two parts that
+                                    // resolve to the same slot leave only the later one's values.
+                                    record.bcb.bcv[slot] = new ImportContext.Section.Record3.ConstBlock.ConstSlot();
+                                    record.bcb.bcv[slot].bdj = mode;
+                                    record.bcb.bcv[slot].bdk = ReadInteger(part, (string)EmbeddedStrings.cni());
+                                    record.bcb.bcv[slot].bdl = ReadInteger(part, (string)EmbeddedStrings.cnj());
+                                    record.bcb.bcv[slot].bdm = ReadInteger(part, (string)EmbeddedStrings.cnk());
+                                    record.bcb.bcv[slot].bdn = ReadInteger(part, (string)EmbeddedStrings.cnl());
+                                    record.bcb.bcv[slot].bdo = ReadInteger(part, (string)EmbeddedStrings.cnm());
+                                    record.bcb.bcv[slot].bdp = ReadInteger(part, (string)EmbeddedStrings.cnn());
+                                    record.bcb.bcv[slot].bdq = ReadInteger(part, (string)EmbeddedStrings.cno());
+                                    record.bcb.bcv[slot].bdr = ReadInteger(part, (string)EmbeddedStrings.cnp());
+                                    record.bcb.bcv[slot].bds = ReadInteger(part, (string)EmbeddedStrings.cnq());
+                                    record.bcb.bcv[slot].bdt = ReadInteger(part, (string)EmbeddedStrings.cnr());
+                                    record.bcb.bcv[slot].a = ReadInteger(part, (string)EmbeddedStrings.cns());
+                                    record.bcb.bcv[slot].A = ReadInteger(part, (string)EmbeddedStrings.cnt());
+                                    record.bcb.bcv[slot].b = ReadInteger(part, (string)EmbeddedStrings.cnu());
+                                    record.bcb.bcv[slot].bdu = ReadNumber(part, (string)EmbeddedStrings.cnv());
+                                    record.bcb.bcv[slot].B = ReadInteger(part, (string)EmbeddedStrings.cnw());
+                                    record.bcb.bcv[slot].c = ReadInteger(part, (string)EmbeddedStrings.cnx());
+                                    record.bcb.bcv[slot].bdv = ReadNumber(part, (string)EmbeddedStrings.cny());
+                                }
+                                if (isSlotAlt)
+                                {
+                                    string mode = ReadText(part, (string)EmbeddedStrings.cgl());
+                                    // An unrecognised mode falls back to slot 0 and overwrites
+                                    // whatever an earlier part stored there. The array built in
+                                    // the first sub-pass has length 2, so the only valid indexes
+                                    // are 0 and 1.
+                                    slot = 0;
+                                    if (mode == (string)EmbeddedStrings.TextAt1764Len10())
+                                    {
+                                        slot = 0;
+                                    }
+                                    if (mode == (string)EmbeddedStrings.TextAt1790Len6())
+                                    {
+                                        slot = 1;
+                                    }
+                                    if (!IgnoreUnknown)
+                                    {
+                                        if (mode.ToLower() == (string)EmbeddedStrings.TextAt1764Len10())
+                                        {
+                                            slot = 0;
+                                        }
+                                        if (mode.ToLower() == (string)EmbeddedStrings.TextAt1790Len6())
+                                        {
+                                            slot = 1;
+                                        }
+                                    }
+                                    record.bcb.bcw[slot] = new ImportContext.Section.Record3.ConstBlock.ConstSlotAlt();
+                                    record.bcb.bcw[slot].bdw = mode;
+                                    record.bcb.bcw[slot].bdx = ReadInteger(part, (string)EmbeddedStrings.cni());
+                                    record.bcb.bcw[slot].bdy = ReadInteger(part, (string)EmbeddedStrings.cnj());
+                                    record.bcb.bcw[slot].bdz = ReadInteger(part, (string)EmbeddedStrings.cnk());
+                                    record.bcb.bcw[slot].bea = ReadInteger(part, (string)EmbeddedStrings.cnl());
+                                    record.bcb.bcw[slot].beb = ReadInteger(part, (string)EmbeddedStrings.cnm());
+                                    record.bcb.bcw[slot].bec = ReadInteger(part, (string)EmbeddedStrings.cnn());
+                                    record.bcb.bcw[slot].bed = ReadInteger(part, (string)EmbeddedStrings.cno());
+                                    record.bcb.bcw[slot].bee = ReadInteger(part, (string)EmbeddedStrings.cnp());
+                                    record.bcb.bcw[slot].bef = ReadInteger(part, (string)EmbeddedStrings.cnq());
+                                    record.bcb.bcw[slot].beg = ReadInteger(part, (string)EmbeddedStrings.cnr());
+                                    record.bcb.bcw[slot].a = ReadInteger(part, (string)EmbeddedStrings.cns());
+                                    record.bcb.bcw[slot].A = ReadInteger(part, (string)EmbeddedStrings.cnt());
+                                    record.bcb.bcw[slot].b = ReadInteger(part, (string)EmbeddedStrings.cnu());
+                                    record.bcb.bcw[slot].beh = ReadNumber(part, (string)EmbeddedStrings.cnv());
+                                    record.bcb.bcw[slot].B = ReadInteger(part, (string)EmbeddedStrings.cnw());
+                                    record.bcb.bcw[slot].c = ReadInteger(part, (string)EmbeddedStrings.cnx());
+                                    record.bcb.bcw[slot].bei = ReadNumber(part, (string)EmbeddedStrings.cny());
+                                }
+                            }
+                        }
+
+                        if (isModeMap)
+                        {
+                            string mode = ReadText(child, (string)EmbeddedStrings.cgl());
+                            int firstSlot = 0;
+                            // The default range 0..4 stays in force when the mode matches none of
+                            // the known texts, so an unrecognised mode fills every slot. Later
+                            // matches below override earlier ones, and the lowercase checks run
+                            // last.
+                            int lastSlot = 4;
+                            if (mode == (string)EmbeddedStrings.ckv())
+                            {
+                                firstSlot = 0;
+                                lastSlot = 4;
+                            }
+                            if (mode == (string)EmbeddedStrings.TextAt1764Len10())
+                            {
+                                firstSlot = 0;
+                                lastSlot = 0;
+                            }
+                            if (mode == (string)EmbeddedStrings.TextAt416Len12())
+                            {
+                                firstSlot = 1;
+                                lastSlot = 1;
+                            }
+                            if (mode == (string)EmbeddedStrings.TextAt1790Len6())
+                            {
+                                firstSlot = 2;
+                                lastSlot = 2;
+                            }
+                            if (mode == (string)EmbeddedStrings.dcg())
+                            {
+                                firstSlot = 3;
+                                lastSlot = 3;
+                            }
+                            if (mode == (string)EmbeddedStrings.dch())
+                            {
+                                firstSlot = 4;
+                                lastSlot = 4;
+                            }
+                            if (!IgnoreUnknown)
+                            {
+                                if (mode.ToLower() == (string)EmbeddedStrings.ckv())
+                                {
+                                    firstSlot = 0;
+                                    lastSlot = 4;
+                                }
+                                if (mode.ToLower() == (string)EmbeddedStrings.TextAt1764Len10())
+                                {
+                                    firstSlot = 0;
+                                    lastSlot = 0;
+                                }
+                                if (mode.ToLower() == (string)EmbeddedStrings.TextAt416Len12())
+                                {
+                                    firstSlot = 1;
+                                    lastSlot = 1;
+                                }
+                                if (mode.ToLower() == (string)EmbeddedStrings.TextAt1790Len6())
+                                {
+                                    firstSlot = 2;
+                                    lastSlot = 2;
+                                }
+                                if (mode.ToLower() == (string)EmbeddedStrings.dcg())
+                                {
+                                    firstSlot = 3;
+                                    lastSlot = 3;
+                                }
+                                if (mode.ToLower() == (string)EmbeddedStrings.dch())
+                                {
+                                    firstSlot = 4;
+                                    lastSlot = 4;
+                                }
+                            }
+                            // The range is inclusive. For a general mode it runs 0..4, so one
+                            // child fills all five entries of the array of length 5. For a
+                            // specific mode it runs over a single index, for example 2..2. Every
+                            // ModeMap in the range is a separate object holding the same three
+                            // values.
+                            for (int slot = firstSlot; slot <= lastSlot; slot++)
+                            {
+                                record.bcc[slot] = new ImportContext.Section.Record3.ModeMap();
+                                record.bcc[slot].bej = mode;
+                                record.bcc[slot].bek = ReadText(child, (string)EmbeddedStrings.cmd());
+                                record.bcc[slot].bel = ReadText(child, (string)EmbeddedStrings.cme());
+                                record.bcc[slot].bem = ReadText(child, (string)EmbeddedStrings.cmf());
+                            }
+                        }
+                    }
+                    // The record is added only after both passes, so it is complete when it joins
+                    // the list.
+                    Context.Body.any.Add(record);
+                }
+
+                // Report every attribute and element that is not recognised.
+                string[] valueAttributes =
+                {
+                    (string)EmbeddedStrings.cni(), (string)EmbeddedStrings.cnj(), (string)EmbeddedStrings.cnk(),
+                    (string)EmbeddedStrings.cnl(), (string)EmbeddedStrings.cnm(), (string)EmbeddedStrings.cnn(),
+                    (string)EmbeddedStrings.cno(), (string)EmbeddedStrings.cnp(), (string)EmbeddedStrings.cnq(),
+                    (string)EmbeddedStrings.cnr(), (string)EmbeddedStrings.cns(), (string)EmbeddedStrings.cnt(),
+                    (string)EmbeddedStrings.cnu(), (string)EmbeddedStrings.cnv(), (string)EmbeddedStrings.cnw(),
+                    (string)EmbeddedStrings.cnx(), (string)EmbeddedStrings.cny()
+                };
+                // The slot forms accept the mode attribute plus every value attribute. Prepending
+                // it gives 18 names: the mode at index 0, then the 17 value names in the same
+                // order.
+                string[] slotAttributes = new string[valueAttributes.Length + 1];
+                slotAttributes[0] = (string)EmbeddedStrings.cgl();
+                valueAttributes.CopyTo(slotAttributes, 1);
+
+                for (int i = 0; i < records.Count; i++)
+                {
+                    XmlNode recordNode = records[i];
+                    // This list must stay in step with the attributes read for the record above,
+                    // or attributes that are read will be reported as unknown.
+                    ReportUnknownAttributes(recordNode,
+                        (string)EmbeddedStrings.cge(), (string)EmbeddedStrings.cgx(), (string)EmbeddedStrings.cma(),
+                        (string)EmbeddedStrings.cmi(), (string)EmbeddedStrings.clp(), (string)EmbeddedStrings.clr(),
+                        (string)EmbeddedStrings.cmj(), (string)EmbeddedStrings.cmk(), (string)EmbeddedStrings.cml(),
+                        (string)EmbeddedStrings.cmm(), (string)EmbeddedStrings.cmn(), (string)EmbeddedStrings.cmo(),
+                        (string)EmbeddedStrings.cif(), (string)EmbeddedStrings.cmp(), (string)EmbeddedStrings.cmq(),
+                        (string)EmbeddedStrings.cmr(), (string)EmbeddedStrings.cms(), (string)EmbeddedStrings.cmt(),
+                        (string)EmbeddedStrings.cmu(), (string)EmbeddedStrings.cmv(), (string)EmbeddedStrings.ciz(),
+                        (string)EmbeddedStrings.cjw(), (string)EmbeddedStrings.cmw(), (string)EmbeddedStrings.cmx(),
+                        (string)EmbeddedStrings.cmy(), (string)EmbeddedStrings.cmz(), (string)EmbeddedStrings.cna());
+
+                    for (int childIndex = 0; childIndex < recordNode.ChildNodes.Count; childIndex++)
+                    {
+                        XmlNode child = recordNode.ChildNodes[childIndex];
+                        // The warning fires for any child whose name is not one of the three block
+                        // names, including non-element nodes whose Name is not among them.
+                        ReportUnknownNode(child, (string)EmbeddedStrings.cja(), (string)EmbeddedStrings.cii(), (string)EmbeddedStrings.cob());
+
+                        // Nested parts are checked only under a recognised ref block. Children of
+                        // an unknown element are reported once, as a whole, and not descended
+                        // into.
+                        if (string.Compare(child.Name, (string)EmbeddedStrings.cja(), true) == 0)
+                        {
+                            for (int partIndex = 0; partIndex < child.ChildNodes.Count; partIndex++)
+                            {
+                                XmlNode part = child.ChildNodes[partIndex];
+                                ReportUnknownNode(part, (string)EmbeddedStrings.cjb(), (string)EmbeddedStrings.cls(), (string)EmbeddedStrings.clt());
+                                if (string.Compare(part.Name, (string)EmbeddedStrings.cjb(), true) == 0)
+                                {
+                                    ReportUnknownAttributes(part, (string)EmbeddedStrings.cnb(), (string)EmbeddedStrings.ckb());
+                                }
+                                if (string.Compare(part.Name, (string)EmbeddedStrings.cls(), true) == 0)
+                                {
+                                    ReportUnknownAttributes(part, (string)EmbeddedStrings.cnc(), (string)EmbeddedStrings.cnd(), (string)EmbeddedStrings.cne(), (string)EmbeddedStrings.cnf());
+                                }
+                                if (string.Compare(part.Name, (string)EmbeddedStrings.clt(), true) == 0)
+                                {
+                                    ReportUnknownAttributes(part, (string)EmbeddedStrings.cnc(), (string)EmbeddedStrings.cnd(), (string)EmbeddedStrings.cng(), (string)EmbeddedStrings.clu(), (string)EmbeddedStrings.cne(), (string)EmbeddedStrings.cnf());
+                                }
+                            }
+                        }
+
+                        if (string.Compare(child.Name, (string)EmbeddedStrings.cii(), true) == 0)
+                        {
+                            for (int partIndex = 0; partIndex < child.ChildNodes.Count; partIndex++)
+                            {
+                                XmlNode part = child.ChildNodes[partIndex];
+                                ReportUnknownNode(part, (string)EmbeddedStrings.cnh(), (string)EmbeddedStrings.cnz(), (string)EmbeddedStrings.coa());
+                                if (string.Compare(part.Name, (string)EmbeddedStrings.cnh(), true) == 0)
+                                {
+                                    // The value part allows only the 17 value attributes. The mode
+                                    // attribute is known only for the two slot forms.
+                                    ReportUnknownAttributes(part, valueAttributes);
+                                }
+                                if (string.Compare(part.Name, (string)EmbeddedStrings.cnz(), true) == 0)
+                                {
+                                    ReportUnknownAttributes(part, slotAttributes);
+                                }
+                                if (string.Compare(part.Name, (string)EmbeddedStrings.coa(), true) == 0)
+                                {
+                                    ReportUnknownAttributes(part, slotAttributes);
+                                }
+                            }
+                        }
+
+                        if (string.Compare(child.Name, (string)EmbeddedStrings.cob(), true) == 0)
+                        {
+                            // The mode map has no nested parts, so only its attributes are
+                            // checked: the mode and the three text fields.
+                            ReportUnknownAttributes(child, (string)EmbeddedStrings.cgl(), (string)EmbeddedStrings.cmd(), (string)EmbeddedStrings.cme(), (string)EmbeddedStrings.cmf());
+                        }
+                    }
+                }
+                // The final report is always 100, after the warnings are collected, so the bar
+                // does not show complete while reporting is still running.
+                acy(filePath + (string)EmbeddedStrings.cyg(), 100);
+            }
+        }
+
+        /// <summary>
+        /// This sets at most one flag per call, because the branches are chained with else. It
+        /// never clears a flag, so callers reset the flags and may call it twice with different
+        /// spellings. A null name leaves all flags untouched.
+        /// </summary>
+        private static void MarkMatchingName(string name, string first, string second, string third, ref bool isFirst, ref bool isSecond, ref bool isThird)
+        {
+            if (name == null)
+            {
+                return;
+            }
+            if (name == first)
+            {
+                isFirst = true;
+            }
+            else if (name == second)
+            {
+                isSecond = true;
+            }
+            else if (name == third)
+            {
+                isThird = true;
+            }
+        }
+
+        /// <summary>
+        /// The comparison ignores case. An empty list matches nothing, so every name passed to it
+        /// is reported.
+        /// </summary>
+        private static bool MatchesAnyName(string name, string[] knownNames)
+        {
+            foreach (string knownName in knownNames)
+            {
+                if (string.Compare(name, knownName, true) == 0)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// The message is built from the file path, the node's name and fixed surrounding text.
+        /// AddUnique receives the same text for repeated unknown names.
+        /// </summary>
+        private void ReportUnknownNode(XmlNode node, params string[] knownNames)
+        {
+            if (!MatchesAnyName(node.Name, knownNames))
+            {
+                AddUnique(filePath + (string)EmbeddedStrings.cyn() + node.Name + (string)EmbeddedStrings.TextAt23348Len2());
+            }
+        }
+
+        /// <summary>
+        /// Each attribute on the node is checked on its own, so one node can produce several
+        /// warnings, one per unknown attribute name.
+        /// </summary>
+        private void ReportUnknownAttributes(XmlNode node, params string[] knownNames)
+        {
+            for (int index = 0; index < node.Attributes.Count; index++)
+            {
+                string attributeName = node.Attributes[index].Name;
+                if (!MatchesAnyName(attributeName, knownNames))
+                {
+                    AddUnique(filePath + (string)EmbeddedStrings.cyo() + attributeName + (string)EmbeddedStrings.TextAt23348Len2());
+                }
+            }
+        }
+    }
+}
