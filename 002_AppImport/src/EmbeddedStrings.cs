@@ -4,6 +4,19 @@ namespace App.Import
 {
     internal sealed partial class EmbeddedStrings
     {
+        /// <summary>
+        /// The byte table that every accessor decodes, and its encoding, read through casts. The
+        /// table is not in the repository: this placeholder is zero-filled and as long as the
+        /// farthest slice, so every hidden string decodes to NUL characters of its length.
+        /// </summary>
+        internal static object encodedData;
+        internal static object encoding;
+
+        static EmbeddedStrings()
+        {
+            encodedData = new byte[24830];
+            encoding = Encoding.Unicode;
+        }
 
         /// <summary>
         /// Each accessor here decodes a fixed byte range of encodedData with the shared encoding
@@ -1343,6 +1356,4390 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 2176, 8);
         }
 
+            internal static object ActionsElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23520, 2);
+        }
+
+        internal static object ActionsElementAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23522, 2);
+        }
+
+        internal static string AlignmentKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23524, 2);
+        }
+
+        internal static object AllTransformsName()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23526, 2);
+        }
+
+        internal static object AltFirstChildName()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23528, 2);
+        }
+
+        internal static object AltSecondChildName()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23530, 2);
+        }
+
+        internal static object AlternateElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23532, 2);
+        }
+
+        internal static object AlternateField1Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23534, 2);
+        }
+
+        internal static object AlternateField2Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23536, 2);
+        }
+
+        internal static object AlternateField3Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23538, 2);
+        }
+
+        internal static object AlternateField4Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23540, 2);
+        }
+
+        internal static object AlternateField5Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23542, 2);
+        }
+
+        internal static object AlternateField6Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23544, 2);
+        }
+
+        internal static object AlternateField7Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23546, 2);
+        }
+
+        internal static object AlternateField8Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23548, 2);
+        }
+
+        internal static object AlternateField9Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23550, 2);
+        }
+
+        internal static object AlternateKind()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23552, 2);
+        }
+
+        internal static object AmountAttribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23554, 2);
+        }
+
+        internal static string AngleKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23556, 2);
+        }
+
+        internal static object AttachmentKeyLower()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23558, 2);
+        }
+
+        internal static string AttributeA()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23560, 2);
+        }
+
+        internal static string AttributeB()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23562, 2);
+        }
+
+        internal static string AttributeC()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23564, 2);
+        }
+
+        internal static string AttributeD()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23566, 2);
+        }
+
+        internal static string AttributeE()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23568, 2);
+        }
+
+        internal static string AttributeF()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23570, 2);
+        }
+
+        internal static string AttributeG()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23572, 2);
+        }
+
+        internal static string AttributeH()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23574, 2);
+        }
+
+        internal static string AttributeI()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23576, 2);
+        }
+
+        internal static string AttributeJ()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23578, 2);
+        }
+
+        internal static string AttributeK()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23580, 2);
+        }
+
+        internal static string AttributeL()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23582, 2);
+        }
+
+        internal static string AttributeM()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23584, 2);
+        }
+
+        internal static string AttributeN()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23586, 2);
+        }
+
+        internal static string AttributeO()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23588, 2);
+        }
+
+        internal static string AttributeP()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23590, 2);
+        }
+
+        internal static string AttributeQ()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23592, 2);
+        }
+
+        internal static string AttributeR()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23594, 2);
+        }
+
+        internal static string AttributeS()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23596, 2);
+        }
+
+        internal static string AttributeT()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23598, 2);
+        }
+
+        internal static object AxisElementAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23600, 2);
+        }
+
+        internal static string BulletFontTag()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23602, 2);
+        }
+
+        internal static object BulletFontTagLower()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23604, 2);
+        }
+
+        internal static object BulletIndentTagLower()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23606, 2);
+        }
+
+        internal static string BulletTag()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23608, 2);
+        }
+
+        internal static object BulletTagLower()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23610, 2);
+        }
+
+        internal static object CaptionAlignmentAttribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23612, 2);
+        }
+
+        internal static object CaptionAttribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23614, 2);
+        }
+
+        internal static object CaptionElementAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23616, 2);
+        }
+
+        internal static object CaptionTextAttribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23618, 2);
+        }
+
+        internal static string CategoryKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23620, 2);
+        }
+
+        internal static object ChartElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23622, 2);
+        }
+
+        internal static object ChartElementAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23624, 2);
+        }
+
+        internal static object ChartNumberAttribute1()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23626, 2);
+        }
+
+        internal static object ChartNumberAttribute2()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23628, 2);
+        }
+
+        internal static object ChoiceElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23630, 2);
+        }
+
+        internal static object ChoiceKind()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23632, 2);
+        }
+
+        internal static object ChoiceValueAttribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23634, 2);
+        }
+
+        internal static object ColumnsTagLower()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23636, 2);
+        }
+
+        internal static object CompletedKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23638, 2);
+        }
+
+        internal static string ConfigItemPath()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23640, 2);
+        }
+
+        internal static object ConfigTitle()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23642, 2);
+        }
+
+        internal static object CornerFirst()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23644, 2);
+        }
+
+        internal static object CornerFourth()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23646, 2);
+        }
+
+        internal static object CornerSecond()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23648, 2);
+        }
+
+        internal static object CornerThird()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23650, 2);
+        }
+
+        internal static object CountAttribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23652, 2);
+        }
+
+        internal static object DetailAttribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23654, 2);
+        }
+
+        internal static object EffectAttribute1()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23656, 2);
+        }
+
+        internal static object EffectAttribute2()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23658, 2);
+        }
+
+        internal static object EffectAttribute3()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23660, 2);
+        }
+
+        internal static object EffectAttribute4()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23662, 2);
+        }
+
+        internal static string ElementA()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23664, 2);
+        }
+
+        internal static object ElementAAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23666, 2);
+        }
+
+        internal static string ElementB()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23668, 2);
+        }
+
+        internal static string ElementC()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23670, 2);
+        }
+
+        internal static object ElementCAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23672, 2);
+        }
+
+        internal static object ElementD()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23674, 2);
+        }
+
+        internal static string ElementD2()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23676, 2);
+        }
+
+        internal static string ElementE()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23678, 2);
+        }
+
+        internal static string ElementF()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23680, 2);
+        }
+
+        internal static object ElementFAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23682, 2);
+        }
+
+        internal static string ElementG()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23684, 2);
+        }
+
+        internal static object ElementGAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23686, 2);
+        }
+
+        internal static object EndFirst()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23688, 2);
+        }
+
+        internal static string EndKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23690, 2);
+        }
+
+        internal static object EndSecond()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23692, 2);
+        }
+
+        internal static object EntriesKeyLower()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23694, 2);
+        }
+
+        internal static object EntryListPath()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23696, 2);
+        }
+
+        internal static string FallbackFirstAttributeName()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23698, 2);
+        }
+
+        internal static string FallbackSecondAttributeName()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23700, 2);
+        }
+
+        internal static string FifthAttributeName()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23702, 2);
+        }
+
+        internal static object FillElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23704, 2);
+        }
+
+        internal static object FillElementAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23706, 2);
+        }
+
+        internal static string FirstAttributeName()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23708, 2);
+        }
+
+        internal static object FirstOptionElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23710, 2);
+        }
+
+        internal static object FirstOptionElementLower()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23712, 2);
+        }
+
+        internal static object FirstOptionValue1Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23714, 2);
+        }
+
+        internal static object FirstOptionValue2Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23716, 2);
+        }
+
+        internal static object FirstSlotName()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23718, 2);
+        }
+
+        internal static string FirstValueAttributeName()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23720, 2);
+        }
+
+        internal static object Flag1Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23722, 2);
+        }
+
+        internal static object Flag2Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23724, 2);
+        }
+
+        internal static object Flag3Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23726, 2);
+        }
+
+        internal static object FlagAttribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23728, 2);
+        }
+
+        internal static string FontHeightKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23730, 2);
+        }
+
+        internal static string FontWidthKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23732, 2);
+        }
+
+        internal static object FootnoteTagLower()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23734, 2);
+        }
+
+        internal static string FormatKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23736, 2);
+        }
+
+        internal static object GlowElementAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23738, 2);
+        }
+
+        internal static object GradientElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23740, 2);
+        }
+
+        internal static object GradientElementAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23742, 2);
+        }
+
+        internal static object GradientEndAttribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23744, 2);
+        }
+
+        internal static object GradientStartAttribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23746, 2);
+        }
+
+        internal static object GroupElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23748, 2);
+        }
+
+        internal static object GroupElementLower()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23750, 2);
+        }
+
+        internal static object GroupFooterElementLower()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23752, 2);
+        }
+
+        internal static object GroupHeaderElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23754, 2);
+        }
+
+        internal static object GroupHeaderElementLower()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23756, 2);
+        }
+
+        internal static object GroupInt10Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23758, 2);
+        }
+
+        internal static object GroupInt11Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23760, 2);
+        }
+
+        internal static object GroupInt12Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23762, 2);
+        }
+
+        internal static object GroupInt13Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23764, 2);
+        }
+
+        internal static object GroupInt14Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23766, 2);
+        }
+
+        internal static object GroupInt15Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23768, 2);
+        }
+
+        internal static object GroupInt1Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23770, 2);
+        }
+
+        internal static object GroupInt2Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23772, 2);
+        }
+
+        internal static object GroupInt3Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23774, 2);
+        }
+
+        internal static object GroupInt4Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23776, 2);
+        }
+
+        internal static object GroupInt5Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23778, 2);
+        }
+
+        internal static object GroupInt6Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23780, 2);
+        }
+
+        internal static object GroupInt7Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23782, 2);
+        }
+
+        internal static object GroupInt8Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23784, 2);
+        }
+
+        internal static object GroupInt9Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23786, 2);
+        }
+
+        internal static object GroupItemAElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23788, 2);
+        }
+
+        internal static object GroupItemAElementLower()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23790, 2);
+        }
+
+        internal static object GroupItemBElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23792, 2);
+        }
+
+        internal static object GroupItemBElementLower()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23794, 2);
+        }
+
+        internal static object GroupNumber1Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23796, 2);
+        }
+
+        internal static object GroupNumber2Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23798, 2);
+        }
+
+        internal static object HeightKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23800, 2);
+        }
+
+        internal static string IdAttribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23802, 2);
+        }
+
+        internal static string IdKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23804, 2);
+        }
+
+        internal static object ImportCaption()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23806, 2);
+        }
+
+        internal static string IndentKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23808, 2);
+        }
+
+        internal static object IndexAttribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23810, 2);
+        }
+
+        internal static string IndexKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23812, 2);
+        }
+
+        internal static object ItemElementAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23814, 2);
+        }
+
+        internal static object KeyTextA()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23816, 2);
+        }
+
+        internal static object KeyTextB()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23818, 2);
+        }
+
+        internal static string KindKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23820, 2);
+        }
+
+        internal static object LabelAttribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23822, 2);
+        }
+
+        internal static object LabelElementAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23824, 2);
+        }
+
+        internal static string LabelKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23826, 2);
+        }
+
+        internal static object LayoutElementAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23828, 2);
+        }
+
+        internal static object LegendElementAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23830, 2);
+        }
+
+        internal static string LineWeightKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23832, 2);
+        }
+
+        internal static string ListingElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23834, 2);
+        }
+
+        internal static object ListingElementAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23836, 2);
+        }
+
+        internal static object MeasureAAttribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23838, 2);
+        }
+
+        internal static object MeasureBAttribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23840, 2);
+        }
+
+        internal static object MeasureCAttribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23842, 2);
+        }
+
+        internal static object ModeAll()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23844, 2);
+        }
+
+        internal static string ModeAttributeName()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23846, 2);
+        }
+
+        internal static string NameAttribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23848, 2);
+        }
+
+        internal static string NameKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23850, 2);
+        }
+
+        internal static string NoteKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23852, 2);
+        }
+
+        internal static string OpacityKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23854, 2);
+        }
+
+        internal static object OptionElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23856, 2);
+        }
+
+        internal static object OptionElementLower()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23858, 2);
+        }
+
+        internal static object OptionValue1Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23860, 2);
+        }
+
+        internal static object OptionValue2Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23862, 2);
+        }
+
+        internal static object OptionValue3Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23864, 2);
+        }
+
+        internal static object OptionValue4Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23866, 2);
+        }
+
+        internal static object OptionValue5Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23868, 2);
+        }
+
+        internal static object OptionValue6Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23870, 2);
+        }
+
+        internal static object PairAlternateElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23872, 2);
+        }
+
+        internal static object PairAlternateKind()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23874, 2);
+        }
+
+        internal static object PairChoiceElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23876, 2);
+        }
+
+        internal static object PairChoiceKind()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23878, 2);
+        }
+
+        internal static string ParentIdKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23880, 2);
+        }
+
+        internal static object PatternElementAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23882, 2);
+        }
+
+        internal static object PatternValueAttribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23884, 2);
+        }
+
+        internal static object PositionAttribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23886, 2);
+        }
+
+        internal static string PrefixKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23888, 2);
+        }
+
+        internal static object PrimaryElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23890, 2);
+        }
+
+        internal static object PrimaryElementAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23892, 2);
+        }
+
+        internal static object PrimaryItemName()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23894, 2);
+        }
+
+        internal static object ProgressControlName()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23896, 2);
+        }
+
+        internal static object ProgressLabel()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23898, 2);
+        }
+
+        internal static object ProgressSuffix()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23900, 2);
+        }
+
+        internal static object ProgressText()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23902, 2);
+        }
+
+        internal static object QuadChoiceElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23904, 2);
+        }
+
+        internal static object QuadChoiceKind()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23906, 2);
+        }
+
+        internal static object QuaternaryElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23908, 2);
+        }
+
+        internal static object QuaternaryElementAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23910, 2);
+        }
+
+        internal static object QuinaryElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23912, 2);
+        }
+
+        internal static object QuinaryElementAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23914, 2);
+        }
+
+        internal static object RangesTagLower()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23916, 2);
+        }
+
+        internal static object Record2Path()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23918, 2);
+        }
+
+        internal static object RecordDescriptionAttribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23920, 2);
+        }
+
+        internal static object RecordFirstValueAttribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23922, 2);
+        }
+
+        internal static object RecordKeyAttribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23924, 2);
+        }
+
+        internal static object RecordLabelAttribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23926, 2);
+        }
+
+        internal static object RecordPath()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23928, 2);
+        }
+
+        internal static object RecordSecondValueAttribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23930, 2);
+        }
+
+        internal static object ReflectionElementAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23932, 2);
+        }
+
+        internal static object RowAttribute1()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23934, 2);
+        }
+
+        internal static object RowAttribute10()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23936, 2);
+        }
+
+        internal static object RowAttribute2()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23938, 2);
+        }
+
+        internal static object RowAttribute3()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23940, 2);
+        }
+
+        internal static object RowAttribute4()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23942, 2);
+        }
+
+        internal static object RowAttribute5()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23944, 2);
+        }
+
+        internal static object RowAttribute6()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23946, 2);
+        }
+
+        internal static object RowAttribute7()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23948, 2);
+        }
+
+        internal static object RowAttribute8()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23950, 2);
+        }
+
+        internal static object RowAttribute9()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23952, 2);
+        }
+
+        internal static object RowsTagLower()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23954, 2);
+        }
+
+        internal static string SecondAttributeName()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23956, 2);
+        }
+
+        internal static object SecondOptionElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23958, 2);
+        }
+
+        internal static object SecondOptionElementLower()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23960, 2);
+        }
+
+        internal static string SecondValueAttributeName()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23962, 2);
+        }
+
+        internal static object SecondaryElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23964, 2);
+        }
+
+        internal static object SecondaryElementAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23966, 2);
+        }
+
+        internal static object SectionName()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23968, 2);
+        }
+
+        internal static object SettingsTagLower()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23970, 2);
+        }
+
+        internal static object ShadowElementAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23972, 2);
+        }
+
+        internal static object SideAttribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23974, 2);
+        }
+
+        internal static object SideFirst()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23976, 2);
+        }
+
+        internal static object SideSecond()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23978, 2);
+        }
+
+        internal static object SimpleChoiceElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23980, 2);
+        }
+
+        internal static object SimpleChoiceKind()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23982, 2);
+        }
+
+        internal static object SingleAlternateElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23984, 2);
+        }
+
+        internal static object SingleAlternateKind()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23986, 2);
+        }
+
+        internal static string SixthAttributeName()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23988, 2);
+        }
+
+        internal static object Slot0()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23990, 2);
+        }
+
+        internal static object Slot1()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23992, 2);
+        }
+
+        internal static object Slot2()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23994, 2);
+        }
+
+        internal static object Slot2Alt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23996, 2);
+        }
+
+        internal static object Slot3()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23998, 2);
+        }
+
+        internal static object Slot3Alt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24000, 2);
+        }
+
+        internal static object SlotAll()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24002, 2);
+        }
+
+        internal static string SlotAttribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24004, 2);
+        }
+
+        internal static object SlotOne0()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24006, 2);
+        }
+
+        internal static object SlotOne1()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24008, 2);
+        }
+
+        internal static object SlotOne2()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24010, 2);
+        }
+
+        internal static object SlotOne3()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24012, 2);
+        }
+
+        internal static object SoftEdgeElementAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24014, 2);
+        }
+
+        internal static string StartCheckKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24016, 2);
+        }
+
+        internal static string StartKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24018, 2);
+        }
+
+        internal static string StyleKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24020, 2);
+        }
+
+        internal static string SuffixKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24022, 2);
+        }
+
+        internal static string TableTag()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24024, 2);
+        }
+
+        internal static object TableTagLower()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24026, 2);
+        }
+
+        internal static object TertiaryElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24028, 2);
+        }
+
+        internal static object TertiaryElementAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24030, 2);
+        }
+
+        internal static object Text10Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24032, 2);
+        }
+
+        internal static object Text11Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24034, 2);
+        }
+
+        internal static object Text12Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24036, 2);
+        }
+
+        internal static object Text13Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24038, 2);
+        }
+
+        internal static object Text14Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24040, 2);
+        }
+
+        internal static object Text1Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24042, 2);
+        }
+
+        internal static object Text2Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24044, 2);
+        }
+
+        internal static object Text3Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24046, 2);
+        }
+
+        internal static object Text4Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24048, 2);
+        }
+
+        internal static object Text5Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24050, 2);
+        }
+
+        internal static object Text6Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24052, 2);
+        }
+
+        internal static object Text7Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24054, 2);
+        }
+
+        internal static object Text8Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24056, 2);
+        }
+
+        internal static object Text9Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24058, 2);
+        }
+
+        internal static object TextAt10112Len24()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 10112, 24);
+        }
+
+        internal static object TextAt10400Len30()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 10400, 30);
+        }
+
+        internal static object TextAt10462Len36()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 10462, 36);
+        }
+
+        internal static string TextAt10506Len24()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 10506, 24);
+        }
+
+        internal static string TextAt10506Len32()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 10506, 32);
+        }
+
+        internal static object TextAt10538Len24()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 10538, 24);
+        }
+
+        internal static string TextAt10666Len16()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 10666, 16);
+        }
+
+        internal static object TextAt10732Len14()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 10732, 14);
+        }
+
+        internal static object TextAt10768Len24()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 10768, 24);
+        }
+
+        internal static object TextAt10824Len32()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 10824, 32);
+        }
+
+        internal static object TextAt10888Len26()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 10888, 26);
+        }
+
+        internal static string TextAt11142Len24()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 11142, 24);
+        }
+
+        internal static string TextAt11142Len32()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 11142, 32);
+        }
+
+        internal static object TextAt11174Len30()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 11174, 30);
+        }
+
+        internal static object TextAt11334Len18()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 11334, 18);
+        }
+
+        internal static object TextAt11392Len44()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 11392, 44);
+        }
+
+        internal static string TextAt11578Len20()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 11578, 20);
+        }
+
+        internal static object TextAt11598Len30()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 11598, 30);
+        }
+
+        internal static object TextAt11678Len30()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 11678, 30);
+        }
+
+        internal static object TextAt116Len4()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 116, 4);
+        }
+
+        internal static string TextAt11860Len38()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 11860, 38);
+        }
+
+        internal static string TextAt11924Len32()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 11924, 32);
+        }
+
+        internal static object TextAt11956Len20()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 11956, 20);
+        }
+
+        internal static object TextAt12034Len16()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 12034, 16);
+        }
+
+        internal static object TextAt12050Len30()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 12050, 30);
+        }
+
+        internal static object TextAt12190Len28()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 12190, 28);
+        }
+
+        internal static string TextAt12256Len38()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 12256, 38);
+        }
+
+        internal static object TextAt12360Len36()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 12360, 36);
+        }
+
+        internal static string TextAt12422Len38()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 12422, 38);
+        }
+
+        internal static string TextAt12526Len42()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 12526, 42);
+        }
+
+        internal static object TextAt12568Len14()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 12568, 14);
+        }
+
+        internal static string TextAt12874Len34()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 12874, 34);
+        }
+
+        internal static string TextAt12992Len28()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 12992, 28);
+        }
+
+        internal static object TextAt13028Len24()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 13028, 24);
+        }
+
+        internal static string TextAt13052Len30()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 13052, 30);
+        }
+
+        internal static object TextAt13082Len60()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 13082, 60);
+        }
+
+        internal static string TextAt13142Len38()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 13142, 38);
+        }
+
+        internal static string TextAt13416Len20()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 13416, 20);
+        }
+
+        internal static object TextAt13436Len18()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 13436, 18);
+        }
+
+        internal static string TextAt13462Len40()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 13462, 40);
+        }
+
+        internal static string TextAt13502Len34()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 13502, 34);
+        }
+
+        internal static string TextAt13568Len12()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 13568, 12);
+        }
+
+        internal static string TextAt13580Len32()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 13580, 32);
+        }
+
+        internal static object TextAt13756Len20()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 13756, 20);
+        }
+
+        internal static object TextAt1378Len30()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 1378, 30);
+        }
+
+        internal static object TextAt13902Len20()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 13902, 20);
+        }
+
+        internal static object TextAt13982Len22()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 13982, 22);
+        }
+
+        internal static string TextAt14058Len32()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 14058, 32);
+        }
+
+        internal static object TextAt14098Len28()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 14098, 28);
+        }
+
+        internal static object TextAt14174Len2()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 14174, 2);
+        }
+
+        internal static string TextAt14180Len56()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 14180, 56);
+        }
+
+        internal static object TextAt14270Len48()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 14270, 48);
+        }
+
+        internal static object TextAt14356Len20()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 14356, 20);
+        }
+
+        internal static object TextAt14492Len18()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 14492, 18);
+        }
+
+        internal static object TextAt14510Len18()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 14510, 18);
+        }
+
+        internal static string TextAt14528Len32()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 14528, 32);
+        }
+
+        internal static object TextAt14728Len26()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 14728, 26);
+        }
+
+        internal static string TextAt14754Len22()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 14754, 22);
+        }
+
+        internal static string TextAt14776Len22()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 14776, 22);
+        }
+
+        internal static string TextAt14890Len56()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 14890, 56);
+        }
+
+        internal static object TextAt15094Len14()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 15094, 14);
+        }
+
+        internal static string TextAt15116Len32()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 15116, 32);
+        }
+
+        internal static object TextAt1516Len16()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 1516, 16);
+        }
+
+        internal static string TextAt15374Len16()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 15374, 16);
+        }
+
+        internal static object TextAt15458Len22()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 15458, 22);
+        }
+
+        internal static object TextAt15480Len28()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 15480, 28);
+        }
+
+        internal static string TextAt15552Len32()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 15552, 32);
+        }
+
+        internal static object TextAt15726Len26()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 15726, 26);
+        }
+
+        internal static string TextAt15752Len52()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 15752, 52);
+        }
+
+        internal static object TextAt15804Len26()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 15804, 26);
+        }
+
+        internal static string TextAt15874Len26()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 15874, 26);
+        }
+
+        internal static object TextAt16014Len16()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 16014, 16);
+        }
+
+        internal static object TextAt1618Len50()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 1618, 50);
+        }
+
+        internal static object TextAt16202Len28()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 16202, 28);
+        }
+
+        internal static string TextAt16298Len52()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 16298, 52);
+        }
+
+        internal static object TextAt16450Len20()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 16450, 20);
+        }
+
+        internal static string TextAt16474Len28()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 16474, 28);
+        }
+
+        internal static object TextAt16536Len10()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 16536, 10);
+        }
+
+        internal static object TextAt16560Len20()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 16560, 20);
+        }
+
+        internal static object TextAt16580Len24()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 16580, 24);
+        }
+
+        internal static object TextAt16630Len14()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 16630, 14);
+        }
+
+        internal static object TextAt1666Len2()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 1666, 2);
+        }
+
+        internal static string TextAt16698Len42()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 16698, 42);
+        }
+
+        internal static object TextAt16848Len14()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 16848, 14);
+        }
+
+        internal static object TextAt16862Len14()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 16862, 14);
+        }
+
+        internal static object TextAt16936Len14()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 16936, 14);
+        }
+
+        internal static object TextAt1714Len28()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 1714, 28);
+        }
+
+        internal static object TextAt1714Len8()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 1714, 8);
+        }
+
+        internal static object TextAt17192Len18()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 17192, 18);
+        }
+
+        internal static string TextAt17226Len56()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 17226, 56);
+        }
+
+        internal static object TextAt1724Len18()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 1724, 18);
+        }
+
+        internal static object TextAt17464Len12()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 17464, 12);
+        }
+
+        internal static string TextAt1764Len10()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 1764, 10);
+        }
+
+        internal static object TextAt17842Len36()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 17842, 36);
+        }
+
+        internal static object TextAt17886Len22()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 17886, 22);
+        }
+
+        internal static string TextAt1790Len6()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 1790, 6);
+        }
+
+        internal static object TextAt17934Len24()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 17934, 24);
+        }
+
+        internal static string TextAt18022Len18()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 18022, 18);
+        }
+
+        internal static object TextAt18144Len22()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 18144, 22);
+        }
+
+        internal static object TextAt18198Len16()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 18198, 16);
+        }
+
+        internal static object TextAt18246Len14()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 18246, 14);
+        }
+
+        internal static object TextAt18246Len18()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 18246, 18);
+        }
+
+        internal static string TextAt18376Len50()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 18376, 50);
+        }
+
+        internal static object TextAt18504Len16()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 18504, 16);
+        }
+
+        internal static string TextAt18572Len18()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 18572, 18);
+        }
+
+        internal static string TextAt18704Len18()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 18704, 18);
+        }
+
+        internal static object TextAt18806Len14()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 18806, 14);
+        }
+
+        internal static object TextAt18998Len14()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 18998, 14);
+        }
+
+        internal static object TextAt19012Len18()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 19012, 18);
+        }
+
+        internal static object TextAt19030Len28()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 19030, 28);
+        }
+
+        internal static object TextAt1906Len34()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 1906, 34);
+        }
+
+        internal static object TextAt19340Len26()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 19340, 26);
+        }
+
+        internal static object TextAt19400Len26()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 19400, 26);
+        }
+
+        internal static object TextAt19718Len24()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 19718, 24);
+        }
+
+        internal static string TextAt1972Len24()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 1972, 24);
+        }
+
+        internal static object TextAt19766Len16()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 19766, 16);
+        }
+
+        internal static object TextAt198Len2()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 198, 2);
+        }
+
+        internal static object TextAt19970Len38()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 19970, 38);
+        }
+
+        internal static object TextAt20266Len20()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 20266, 20);
+        }
+
+        internal static object TextAt20286Len30()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 20286, 30);
+        }
+
+        internal static string TextAt20510Len22()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 20510, 22);
+        }
+
+        internal static string TextAt2064Len18()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 2064, 18);
+        }
+
+        internal static string TextAt20946Len16()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 20946, 16);
+        }
+
+        internal static string TextAt21020Len6()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 21020, 6);
+        }
+
+        internal static object TextAt21096Len18()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 21096, 18);
+        }
+
+        internal static object TextAt21322Len32()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 21322, 32);
+        }
+
+        internal static object TextAt2160Len16()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 2160, 16);
+        }
+
+        internal static object TextAt21646Len60()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 21646, 60);
+        }
+
+        internal static string TextAt21736Len58()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 21736, 58);
+        }
+
+        internal static object TextAt22010Len24()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 22010, 24);
+        }
+
+        internal static object TextAt22084Len10()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 22084, 10);
+        }
+
+        internal static object TextAt2238Len46()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 2238, 46);
+        }
+
+        internal static string TextAt22466Len56()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 22466, 56);
+        }
+
+        internal static object TextAt22522Len60()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 22522, 60);
+        }
+
+        internal static object TextAt2292Len20()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 2292, 20);
+        }
+
+        internal static object TextAt22936Len46()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 22936, 46);
+        }
+
+        internal static string TextAt23092Len48()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23092, 48);
+        }
+
+        internal static string TextAt23140Len60()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23140, 60);
+        }
+
+        internal static string TextAt2320Len16()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 2320, 16);
+        }
+
+        internal static object TextAt2320Len18()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 2320, 18);
+        }
+
+        internal static object TextAt23348Len2()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23348, 2);
+        }
+
+        internal static object TextAt23368Len60()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23368, 60);
+        }
+
+        internal static object TextAt2394Len36()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 2394, 36);
+        }
+
+        internal static object TextAt2430Len38()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 2430, 38);
+        }
+
+        internal static string TextAt2468Len20()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 2468, 20);
+        }
+
+        internal static string TextAt2534Len50()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 2534, 50);
+        }
+
+        internal static object TextAt2658Len34()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 2658, 34);
+        }
+
+        internal static object TextAt2732Len28()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 2732, 28);
+        }
+
+        internal static string TextAt2768Len40()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 2768, 40);
+        }
+
+        internal static object TextAt2808Len24()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 2808, 24);
+        }
+
+        internal static string TextAt282Len52()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 282, 52);
+        }
+
+        internal static object TextAt2832Len34()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 2832, 34);
+        }
+
+        internal static object TextAt2954Len32()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 2954, 32);
+        }
+
+        internal static object TextAt3104Len44()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 3104, 44);
+        }
+
+        internal static string TextAt3148Len18()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 3148, 18);
+        }
+
+        internal static object TextAt344Len14()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 344, 14);
+        }
+
+        internal static string TextAt3474Len40()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 3474, 40);
+        }
+
+        internal static object TextAt3580Len6()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 3580, 6);
+        }
+
+        internal static object TextAt3668Len30()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 3668, 30);
+        }
+
+        internal static object TextAt3784Len18()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 3784, 18);
+        }
+
+        internal static object TextAt394Len12()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 394, 12);
+        }
+
+        internal static object TextAt3976Len28()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 3976, 28);
+        }
+
+        internal static string TextAt4042Len40()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 4042, 40);
+        }
+
+        internal static string TextAt4142Len40()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 4142, 40);
+        }
+
+        internal static string TextAt416Len12()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 416, 12);
+        }
+
+        internal static object TextAt4430Len28()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 4430, 28);
+        }
+
+        internal static string TextAt4458Len30()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 4458, 30);
+        }
+
+        internal static string TextAt4588Len22()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 4588, 22);
+        }
+
+        internal static object TextAt4610Len4()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 4610, 4);
+        }
+
+        internal static object TextAt4610Len8()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 4610, 8);
+        }
+
+        internal static string TextAt4618Len36()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 4618, 36);
+        }
+
+        internal static object TextAt4870Len28()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 4870, 28);
+        }
+
+        internal static object TextAt5104Len16()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 5104, 16);
+        }
+
+        internal static object TextAt5172Len30()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 5172, 30);
+        }
+
+        internal static string TextAt5254Len36()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 5254, 36);
+        }
+
+        internal static string TextAt5352Len40()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 5352, 40);
+        }
+
+        internal static object TextAt5484Len24()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 5484, 24);
+        }
+
+        internal static object TextAt5830Len44()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 5830, 44);
+        }
+
+        internal static string TextAt5932Len22()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 5932, 22);
+        }
+
+        internal static object TextAt6210Len42()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 6210, 42);
+        }
+
+        internal static object TextAt62Len32()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 62, 32);
+        }
+
+        internal static object TextAt62Len54()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 62, 54);
+        }
+
+        internal static string TextAt6324Len20()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 6324, 20);
+        }
+
+        internal static string TextAt6600Len24()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 6600, 24);
+        }
+
+        internal static string TextAt6638Len20()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 6638, 20);
+        }
+
+        internal static object TextAt664Len38()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 664, 38);
+        }
+
+        internal static object TextAt6736Len14()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 6736, 14);
+        }
+
+        internal static object TextAt7132Len48()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 7132, 48);
+        }
+
+        internal static string TextAt7340Len16()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 7340, 16);
+        }
+
+        internal static object TextAt7382Len18()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 7382, 18);
+        }
+
+        internal static object TextAt7442Len14()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 7442, 14);
+        }
+
+        internal static string TextAt7492Len22()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 7492, 22);
+        }
+
+        internal static string TextAt7586Len54()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 7586, 54);
+        }
+
+        internal static object TextAt7672Len28()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 7672, 28);
+        }
+
+        internal static object TextAt768Len24()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 768, 24);
+        }
+
+        internal static object TextAt7720Len22()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 7720, 22);
+        }
+
+        internal static object TextAt7762Len24()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 7762, 24);
+        }
+
+        internal static string TextAt7840Len18()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 7840, 18);
+        }
+
+        internal static object TextAt7840Len36()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 7840, 36);
+        }
+
+        internal static object TextAt800Len52()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 800, 52);
+        }
+
+        internal static string TextAt8086Len38()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 8086, 38);
+        }
+
+        internal static object TextAt8148Len28()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 8148, 28);
+        }
+
+        internal static object TextAt8158Len18()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 8158, 18);
+        }
+
+        internal static string TextAt8208Len40()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 8208, 40);
+        }
+
+        internal static string TextAt852Len44()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 852, 44);
+        }
+
+        internal static object TextAt8606Len34()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 8606, 34);
+        }
+
+        internal static object TextAt8616Len24()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 8616, 24);
+        }
+
+        internal static object TextAt8644Len36()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 8644, 36);
+        }
+
+        internal static object TextAt8680Len50()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 8680, 50);
+        }
+
+        internal static object TextAt8748Len30()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 8748, 30);
+        }
+
+        internal static string TextAt9018Len20()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 9018, 20);
+        }
+
+        internal static string TextAt9054Len20()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 9054, 20);
+        }
+
+        internal static object TextAt9082Len16()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 9082, 16);
+        }
+
+        internal static object TextAt9260Len18()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 9260, 18);
+        }
+
+        internal static object TextAt928Len26()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 928, 26);
+        }
+
+        internal static string TextAt9422Len34()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 9422, 34);
+        }
+
+        internal static string TextAt9462Len14()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 9462, 14);
+        }
+
+        internal static object TextAt9518Len26()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 9518, 26);
+        }
+
+        internal static object TextAt9676Len26()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 9676, 26);
+        }
+
+        internal static object TextAt9824Len32()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 9824, 32);
+        }
+
+        internal static object TextAt9892Len30()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 9892, 30);
+        }
+
+        internal static object TextAt9996Len26()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 9996, 26);
+        }
+
+        internal static string TextAttribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24060, 2);
+        }
+
+        internal static string TextKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24062, 2);
+        }
+
+        internal static string ThirdAttributeName()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24064, 2);
+        }
+
+        internal static object ThirdOptionElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24066, 2);
+        }
+
+        internal static object ThirdOptionElementLower()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24068, 2);
+        }
+
+        internal static object ThreeDElementAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24070, 2);
+        }
+
+        internal static object TransformsElementAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24072, 2);
+        }
+
+        internal static object TripleAlternateElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24074, 2);
+        }
+
+        internal static object TripleAlternateKind()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24076, 2);
+        }
+
+        internal static object TripleChoiceElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24078, 2);
+        }
+
+        internal static object TripleChoiceKind()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24080, 2);
+        }
+
+        internal static object UnknownAttributeLabel()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24082, 2);
+        }
+
+        internal static object UnknownAttributeMessage()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24084, 2);
+        }
+
+        internal static object UnknownAttributePrefix()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24086, 2);
+        }
+
+        internal static object UnknownAttributeText()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24088, 2);
+        }
+
+        internal static object UnknownElementLabel()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24090, 2);
+        }
+
+        internal static object UnknownElementMessage()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24092, 2);
+        }
+
+        internal static object UnknownElementPrefix()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24094, 2);
+        }
+
+        internal static object UnknownElementText()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24096, 2);
+        }
+
+        internal static object UnknownSeparator()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24098, 2);
+        }
+
+        internal static string Value1Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24100, 2);
+        }
+
+        internal static string Value2Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24102, 2);
+        }
+
+        internal static string Value3Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24104, 2);
+        }
+
+        internal static object Value4Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24106, 2);
+        }
+
+        internal static object Value5Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24108, 2);
+        }
+
+        internal static object Value6Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24110, 2);
+        }
+
+        internal static object Value7Attribute()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24112, 2);
+        }
+
+        internal static object ValueAttribute1()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24114, 2);
+        }
+
+        internal static object ValueAttribute2()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24116, 2);
+        }
+
+        internal static object ValueAttribute3()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24118, 2);
+        }
+
+        internal static object ValueAttribute4()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24120, 2);
+        }
+
+        internal static object ValueAttribute5()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24122, 2);
+        }
+
+        internal static object ValueAttribute6()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24124, 2);
+        }
+
+        internal static object ValueAttribute7()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24126, 2);
+        }
+
+        internal static object ValueAttribute8()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24128, 2);
+        }
+
+        internal static string ValueKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24130, 2);
+        }
+
+        internal static string VariantElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24132, 2);
+        }
+
+        internal static object VariantElementAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24134, 2);
+        }
+
+        internal static object WidthKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24136, 2);
+        }
+
+        internal static object cej()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24138, 2);
+        }
+
+        internal static object cek()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24140, 2);
+        }
+
+        internal static object cel()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24142, 2);
+        }
+
+        internal static object cem()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24144, 2);
+        }
+
+        internal static object cen()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24146, 2);
+        }
+
+        internal static object ceo()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24148, 2);
+        }
+
+        internal static object cep()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24150, 2);
+        }
+
+        internal static object ceq()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24152, 2);
+        }
+
+        internal static object cer()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24154, 2);
+        }
+
+        internal static object ces()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24156, 2);
+        }
+
+        internal static object cet()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24158, 2);
+        }
+
+        internal static object ceu()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24160, 2);
+        }
+
+        internal static object cev()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24162, 2);
+        }
+
+        internal static object cew()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24164, 2);
+        }
+
+        internal static object cex()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24166, 2);
+        }
+
+        internal static object cey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24168, 2);
+        }
+
+        internal static object cez()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24170, 2);
+        }
+
+        internal static object cfa()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24172, 2);
+        }
+
+        internal static object cfb()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24174, 2);
+        }
+
+        internal static object cfc()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24176, 2);
+        }
+
+        internal static object cfd()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24178, 2);
+        }
+
+        internal static object cfe()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24180, 2);
+        }
+
+        internal static object cff()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24182, 2);
+        }
+
+        internal static object cfg()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24184, 2);
+        }
+
+        internal static object cfh()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24186, 2);
+        }
+
+        internal static object cfi()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24188, 2);
+        }
+
+        internal static object cfj()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24190, 2);
+        }
+
+        internal static object cfk()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24192, 2);
+        }
+
+        internal static object cfl()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24194, 2);
+        }
+
+        internal static string cfz()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24196, 2);
+        }
+
+        internal static string cge()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24198, 2);
+        }
+
+        internal static string cgl()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24200, 2);
+        }
+
+        internal static object cgu()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24202, 2);
+        }
+
+        internal static string cgv()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24204, 2);
+        }
+
+        internal static string cgw()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24206, 2);
+        }
+
+        internal static string cgx()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24208, 2);
+        }
+
+        internal static string cgy()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24210, 2);
+        }
+
+        internal static string cgz()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24212, 2);
+        }
+
+        internal static string cha()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24214, 2);
+        }
+
+        internal static string chb()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24216, 2);
+        }
+
+        internal static string chc()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24218, 2);
+        }
+
+        internal static string chd()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24220, 2);
+        }
+
+        internal static string che()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24222, 2);
+        }
+
+        internal static string chf()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24224, 2);
+        }
+
+        internal static string chg()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24226, 2);
+        }
+
+        internal static string chh()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24228, 2);
+        }
+
+        internal static string chi()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24230, 2);
+        }
+
+        internal static string chj()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24232, 2);
+        }
+
+        internal static string chk()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24234, 2);
+        }
+
+        internal static string chl()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24236, 2);
+        }
+
+        internal static string chm()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24238, 2);
+        }
+
+        internal static string chn()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24240, 2);
+        }
+
+        internal static string cho()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24242, 2);
+        }
+
+        internal static string chp()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24244, 2);
+        }
+
+        internal static string chq()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24246, 2);
+        }
+
+        internal static string chr()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24248, 2);
+        }
+
+        internal static string chs()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24250, 2);
+        }
+
+        internal static string cht()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24252, 2);
+        }
+
+        internal static string chu()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24254, 2);
+        }
+
+        internal static object cif()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24256, 2);
+        }
+
+        internal static object cig()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24258, 2);
+        }
+
+        internal static object cih()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24260, 2);
+        }
+
+        internal static string cii()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24262, 2);
+        }
+
+        internal static object cij()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24264, 2);
+        }
+
+        internal static string cik()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24266, 2);
+        }
+
+        internal static object cil()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24268, 2);
+        }
+
+        internal static object cim()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24270, 2);
+        }
+
+        internal static object cin()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24272, 2);
+        }
+
+        internal static string cip()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24274, 2);
+        }
+
+        internal static object cir()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24276, 2);
+        }
+
+        internal static string cis()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24278, 2);
+        }
+
+        internal static string cit()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24280, 2);
+        }
+
+        internal static string ciu()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24282, 2);
+        }
+
+        internal static string civ()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24284, 2);
+        }
+
+        internal static object ciz()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24286, 2);
+        }
+
+        internal static object cja()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24288, 2);
+        }
+
+        internal static object cjb()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24290, 2);
+        }
+
+        internal static object cjw()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24292, 2);
+        }
+
+        internal static object ckb()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24294, 2);
+        }
+
+        internal static object ckd()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24296, 2);
+        }
+
+        internal static object cke()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24298, 2);
+        }
+
+        internal static object cks()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24300, 2);
+        }
+
+        internal static object ckt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24302, 2);
+        }
+
+        internal static object cku()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24304, 2);
+        }
+
+        internal static string ckv()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24306, 2);
+        }
+
+        internal static object ckw()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24308, 2);
+        }
+
+        internal static object ckx()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24310, 2);
+        }
+
+        internal static object cky()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24312, 2);
+        }
+
+        internal static object ckz()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24314, 2);
+        }
+
+        internal static object cla()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24316, 2);
+        }
+
+        internal static object clb()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24318, 2);
+        }
+
+        internal static object clc()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24320, 2);
+        }
+
+        internal static object cld()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24322, 2);
+        }
+
+        internal static object cle()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24324, 2);
+        }
+
+        internal static object clf()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24326, 2);
+        }
+
+        internal static object clg()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24328, 2);
+        }
+
+        internal static object clh()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24330, 2);
+        }
+
+        internal static object cli()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24332, 2);
+        }
+
+        internal static object clj()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24334, 2);
+        }
+
+        internal static object clk()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24336, 2);
+        }
+
+        internal static object cll()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24338, 2);
+        }
+
+        internal static object clm()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24340, 2);
+        }
+
+        internal static object cln()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24342, 2);
+        }
+
+        internal static object clo()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24344, 2);
+        }
+
+        internal static object clp()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24346, 2);
+        }
+
+        internal static object clq()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24348, 2);
+        }
+
+        internal static string clr()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24350, 2);
+        }
+
+        internal static object cls()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24352, 2);
+        }
+
+        internal static object clt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24354, 2);
+        }
+
+        internal static object clu()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24356, 2);
+        }
+
+        internal static object clv()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24358, 2);
+        }
+
+        internal static object clw()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24360, 2);
+        }
+
+        internal static object clx()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24362, 2);
+        }
+
+        internal static object cly()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24364, 2);
+        }
+
+        internal static string clz()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24366, 2);
+        }
+
+        internal static string cma()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24368, 2);
+        }
+
+        internal static object cmb()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24370, 2);
+        }
+
+        internal static object cmc()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24372, 2);
+        }
+
+        internal static string cmd()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24374, 2);
+        }
+
+        internal static string cme()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24376, 2);
+        }
+
+        internal static string cmf()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24378, 2);
+        }
+
+        internal static object cmg()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24380, 2);
+        }
+
+        internal static object cmh()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24382, 2);
+        }
+
+        internal static string cmi()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24384, 2);
+        }
+
+        internal static string cmj()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24386, 2);
+        }
+
+        internal static object cmk()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24388, 2);
+        }
+
+        internal static object cml()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24390, 2);
+        }
+
+        internal static object cmm()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24392, 2);
+        }
+
+        internal static object cmn()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24394, 2);
+        }
+
+        internal static object cmo()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24396, 2);
+        }
+
+        internal static object cmp()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24398, 2);
+        }
+
+        internal static object cmq()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24400, 2);
+        }
+
+        internal static object cmr()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24402, 2);
+        }
+
+        internal static object cms()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24404, 2);
+        }
+
+        internal static object cmt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24406, 2);
+        }
+
+        internal static object cmu()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24408, 2);
+        }
+
+        internal static object cmv()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24410, 2);
+        }
+
+        internal static object cmw()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24412, 2);
+        }
+
+        internal static object cmx()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24414, 2);
+        }
+
+        internal static object cmy()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24416, 2);
+        }
+
+        internal static object cmz()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24418, 2);
+        }
+
+        internal static object cna()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24420, 2);
+        }
+
+        internal static object cnb()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24422, 2);
+        }
+
+        internal static object cnc()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24424, 2);
+        }
+
+        internal static object cnd()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24426, 2);
+        }
+
+        internal static object cne()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24428, 2);
+        }
+
+        internal static object cnf()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24430, 2);
+        }
+
+        internal static object cng()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24432, 2);
+        }
+
+        internal static object cnh()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24434, 2);
+        }
+
+        internal static object cni()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24436, 2);
+        }
+
+        internal static object cnj()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24438, 2);
+        }
+
+        internal static object cnk()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24440, 2);
+        }
+
+        internal static object cnl()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24442, 2);
+        }
+
+        internal static object cnm()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24444, 2);
+        }
+
+        internal static object cnn()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24446, 2);
+        }
+
+        internal static object cno()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24448, 2);
+        }
+
+        internal static object cnp()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24450, 2);
+        }
+
+        internal static object cnq()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24452, 2);
+        }
+
+        internal static object cnr()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24454, 2);
+        }
+
+        internal static object cns()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24456, 2);
+        }
+
+        internal static object cnt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24458, 2);
+        }
+
+        internal static object cnu()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24460, 2);
+        }
+
+        internal static object cnv()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24462, 2);
+        }
+
+        internal static object cnw()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24464, 2);
+        }
+
+        internal static object cnx()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24466, 2);
+        }
+
+        internal static object cny()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24468, 2);
+        }
+
+        internal static object cnz()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24470, 2);
+        }
+
+        internal static object coa()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24472, 2);
+        }
+
+        internal static string cob()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24474, 2);
+        }
+
+        internal static object coc()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24476, 2);
+        }
+
+        internal static string cod()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24478, 2);
+        }
+
+        internal static object cyg()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24480, 2);
+        }
+
+        internal static object cyn()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24482, 2);
+        }
+
+        internal static object cyo()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24484, 2);
+        }
+
+        internal static string cyr()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24486, 2);
+        }
+
+        internal static string cys()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24488, 2);
+        }
+
+        internal static string cyt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24490, 2);
+        }
+
+        internal static string cyu()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24492, 2);
+        }
+
+        internal static string cyv()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24494, 2);
+        }
+
+        internal static string cyw()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24496, 2);
+        }
+
+        internal static string cyx()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24498, 2);
+        }
+
+        internal static string cyy()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24500, 2);
+        }
+
+        internal static string cyz()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24502, 2);
+        }
+
+        internal static string cza()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24504, 2);
+        }
+
+        internal static string czb()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24506, 2);
+        }
+
+        internal static object czc()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24508, 2);
+        }
+
+        internal static object czd()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24510, 2);
+        }
+
+        internal static object cze()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24512, 2);
+        }
+
+        internal static object czf()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24514, 2);
+        }
+
+        internal static object czi()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24516, 2);
+        }
+
+        internal static object czj()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24518, 2);
+        }
+
+        internal static object czm()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24520, 2);
+        }
+
+        internal static object czn()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24522, 2);
+        }
+
+        internal static object czo()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24524, 2);
+        }
+
+        internal static object czp()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24526, 2);
+        }
+
+        internal static object czq()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24528, 2);
+        }
+
+        internal static object czr()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24530, 2);
+        }
+
+        internal static object czs()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24532, 2);
+        }
+
+        internal static object czt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24534, 2);
+        }
+
+        internal static object czu()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24536, 2);
+        }
+
+        internal static object czv()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24538, 2);
+        }
+
+        internal static object czw()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24540, 2);
+        }
+
+        internal static object czx()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24542, 2);
+        }
+
+        internal static object czy()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24544, 2);
+        }
+
+        internal static object czz()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24546, 2);
+        }
+
+        internal static object daa()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24548, 2);
+        }
+
+        internal static object dam()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24550, 2);
+        }
+
+        internal static object dan()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24552, 2);
+        }
+
+        internal static object dao()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24554, 2);
+        }
+
+        internal static object dap()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24556, 2);
+        }
+
+        internal static object dat()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24558, 2);
+        }
+
+        internal static object dau()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24560, 2);
+        }
+
+        internal static object dav()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24562, 2);
+        }
+
+        internal static object daw()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24564, 2);
+        }
+
+        internal static object dax()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24566, 2);
+        }
+
+        internal static object day()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24568, 2);
+        }
+
+        internal static object daz()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24570, 2);
+        }
+
+        internal static object dba()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24572, 2);
+        }
+
+        internal static object dbb()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24574, 2);
+        }
+
+        internal static object dbc()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24576, 2);
+        }
+
+        internal static object dbd()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24578, 2);
+        }
+
+        internal static object dbe()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24580, 2);
+        }
+
+        internal static object dbf()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24582, 2);
+        }
+
+        internal static object dbg()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24584, 2);
+        }
+
+        internal static object dbh()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24586, 2);
+        }
+
+        internal static object dbi()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24588, 2);
+        }
+
+        internal static object dbj()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24590, 2);
+        }
+
+        internal static object dbk()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24592, 2);
+        }
+
+        internal static object dbl()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24594, 2);
+        }
+
+        internal static object dbm()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24596, 2);
+        }
+
+        internal static object dbn()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24598, 2);
+        }
+
+        internal static object dbo()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24600, 2);
+        }
+
+        internal static object dbp()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24602, 2);
+        }
+
+        internal static object dbq()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24604, 2);
+        }
+
+        internal static object dbr()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24606, 2);
+        }
+
+        internal static object dbs()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24608, 2);
+        }
+
+        internal static object dbt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24610, 2);
+        }
+
+        internal static object dbu()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24612, 2);
+        }
+
+        internal static object dbv()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24614, 2);
+        }
+
+        internal static object dbw()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24616, 2);
+        }
+
+        internal static object dbx()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24618, 2);
+        }
+
+        internal static object dby()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24620, 2);
+        }
+
+        internal static object dbz()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24622, 2);
+        }
+
+        internal static object dca()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24624, 2);
+        }
+
+        internal static object dcb()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24626, 2);
+        }
+
+        internal static object dcc()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24628, 2);
+        }
+
+        internal static object dcd()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24630, 2);
+        }
+
+        internal static object dce()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24632, 2);
+        }
+
+        internal static object dcf()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24634, 2);
+        }
+
+        internal static string dcg()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24636, 2);
+        }
+
+        internal static string dch()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24638, 2);
+        }
+
+        internal static object ddd()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24640, 2);
+        }
+
+        internal static object dde()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24642, 2);
+        }
+
+        internal static object ddf()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24644, 2);
+        }
+
+        internal static object ddg()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24646, 2);
+        }
+
+        internal static object ddh()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24648, 2);
+        }
+
+        internal static object ddi()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24650, 2);
+        }
+
+        internal static object ddj()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24652, 2);
+        }
+
+        internal static object ddk()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24654, 2);
+        }
+
+        internal static object ddl()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24656, 2);
+        }
+
+        internal static object ddm()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24658, 2);
+        }
+
+        internal static object ddn()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24660, 2);
+        }
+
+        internal static object ddo()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24662, 2);
+        }
+
+        internal static object ddp()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24664, 2);
+        }
+
+        internal static object ddq()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24666, 2);
+        }
+
+        internal static object ddr()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24668, 2);
+        }
+
+        internal static object dds()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24670, 2);
+        }
+
+        internal static object ddt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24672, 2);
+        }
+
+        internal static object deb()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24674, 2);
+        }
+
+        internal static object dee()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24676, 2);
+        }
+
+        internal static object def()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24678, 2);
+        }
+
+        internal static object deg()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24680, 2);
+        }
+
+        internal static string deh()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24682, 2);
+        }
+
+        internal static string dei()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24684, 2);
+        }
+
+        internal static string dej()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24686, 2);
+        }
+
+        internal static string dek()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24688, 2);
+        }
+
+        internal static string del()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24690, 2);
+        }
+
+        internal static string dem()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24692, 2);
+        }
+
+        internal static string den()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24694, 2);
+        }
+
+        internal static string deo()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24696, 2);
+        }
+
+        internal static string dep()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24698, 2);
+        }
+
+        internal static object dga()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24700, 2);
+        }
+
+        internal static object dgb()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24702, 2);
+        }
+
+        internal static object dgc()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24704, 2);
+        }
+
+        internal static object dgd()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24706, 2);
+        }
+
+        internal static object dge()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24708, 2);
+        }
+
+        internal static object dgf()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24710, 2);
+        }
+
+        internal static object dgg()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24712, 2);
+        }
+
+        internal static object dgh()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24714, 2);
+        }
+
+        internal static object dgi()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24716, 2);
+        }
+
+        internal static object dgj()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24718, 2);
+        }
+
+        internal static object dgk()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24720, 2);
+        }
+
+        internal static object dgl()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24722, 2);
+        }
+
+        internal static object dgm()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24724, 2);
+        }
+
+        internal static object dgn()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24726, 2);
+        }
+
+        internal static object dgo()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24728, 2);
+        }
+
+        internal static object dgp()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24730, 2);
+        }
+
+        internal static object dgq()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24732, 2);
+        }
+
+        internal static object dgr()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24734, 2);
+        }
+
+        internal static object dgs()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24736, 2);
+        }
+
+        internal static object dgt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24738, 2);
+        }
+
+        internal static object dgu()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24740, 2);
+        }
+
+        internal static object dgv()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24742, 2);
+        }
+
+        internal static object dgw()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24744, 2);
+        }
+
+        internal static object dgx()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24746, 2);
+        }
+
+        internal static object dgy()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24748, 2);
+        }
+
+        internal static object dgz()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24750, 2);
+        }
+
+        internal static object dha()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24752, 2);
+        }
+
+        internal static object dht()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24754, 2);
+        }
+
+        internal static object dhu()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24756, 2);
+        }
+
+        internal static object dhv()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24758, 2);
+        }
+
+        internal static object dhw()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24760, 2);
+        }
+
+        internal static object dhx()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24762, 2);
+        }
+
+        internal static object dhy()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24764, 2);
+        }
+
+        internal static object dhz()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24766, 2);
+        }
+
+        internal static object dia()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24768, 2);
+        }
+
+        internal static object dib()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24770, 2);
+        }
+
+        internal static object dic()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24772, 2);
+        }
+
+        internal static object did()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24774, 2);
+        }
+
+        internal static object die()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24776, 2);
+        }
+
+        internal static object dif()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24778, 2);
+        }
+
+        internal static object dig()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24780, 2);
+        }
+
+        internal static object dih()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24782, 2);
+        }
+
+        internal static object dii()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24784, 2);
+        }
+
+        internal static object dij()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24786, 2);
+        }
+
+        internal static object dik()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24788, 2);
+        }
+
+        internal static string dim()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24790, 2);
+        }
+
+        internal static string din()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24792, 2);
+        }
+
+        internal static string dio()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24794, 2);
+        }
+
+        internal static string dip()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24796, 2);
+        }
+
+        internal static string diq()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24798, 2);
+        }
+
+        internal static string diw()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24800, 2);
+        }
+
+        internal static string djf()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24802, 2);
+        }
+
+        internal static string djg()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24804, 2);
+        }
+
+        internal static string djs()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24806, 2);
+        }
+
+        internal static string djv()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24808, 2);
+        }
+
+        internal static object djx()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24810, 2);
+        }
+
+        internal static string dpx()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24812, 2);
+        }
+
+        internal static string dpy()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24814, 2);
+        }
+
+        internal static string dpz()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24816, 2);
+        }
+
+        internal static string dqa()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24818, 2);
+        }
+
+        internal static string dqb()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24820, 2);
+        }
+
+        internal static string dqc()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24822, 2);
+        }
+
+        internal static string dqd()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24824, 2);
+        }
+
+        internal static string dqe()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24826, 2);
+        }
+
+        internal static object з()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24828, 2);
+        }
     }
 
 }

@@ -3,6 +3,20 @@ namespace XmlAccess
 	internal sealed partial class EncodedResources
 	{
 		/// <summary>
+		/// The byte table that every accessor decodes, and its encoding, read through casts. The
+		/// table is not in the repository: this placeholder is zero-filled and 30952 bytes long,
+		/// so every hidden string decodes to NUL characters of its length.
+		/// </summary>
+		internal static object EncodedData;
+		internal static object TextEncoding;
+
+		static EncodedResources()
+		{
+			EncodedData = new byte[30952];
+			TextEncoding = System.Text.Encoding.Unicode;
+		}
+
+		/// <summary>
 		/// Slices in this class share bytes. Several accessors start at the same offset, some lie
 		/// wholly inside another slice, and many begin exactly where another ends. Changing bytes
 		/// in the table, or moving a text, means checking every offset and count that falls in the
