@@ -2,17 +2,7 @@ namespace App.Import
 {
     internal partial class XmlHelpers
     {
-        internal string CurrentNamespace;
-
-        internal XmlHelpers.DocumentHeader Header = null;
-        internal XmlHelpers.ImportContext Context = null;
-        private string filePath;
-        private System.Windows.Forms.Form OwnerForm = null;
         private bool UseCustomMargins = false;
-        private int PageLeft = 0;
-        private int PageTop = 0;
-        private int PageHeight = 0;
-        private int PageWidth = 0;
 
         /// <summary>
         /// Fills in a missing first or last choice of a data entry from its neighbours. Choices are
@@ -925,7 +915,7 @@ namespace App.Import
                 internal System.Collections.Generic.List<XmlHelpers.ImportContext.Section.ImportRecord2> ImportRecords;
                 internal System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SectionItem> SectionItems;
                 internal System.Collections.Generic.List<XmlHelpers.ImportContext.Section.ConfigRow> ConfigRows;
-                internal System.Collections.Generic.List<XmlHelpers.ImportContext.Section.Annotation> Annotations;
+                internal System.Collections.Generic.List<XmlHelpers.ImportContext.Section.Shape> Annotations;
                 internal System.Collections.Generic.List<XmlHelpers.ImportContext.Section.ItemDefinition> ItemDefinitions;
                 internal System.Collections.Generic.List<XmlHelpers.ImportContext.Section.ConfigItem> ConfigItems;
                 internal System.Collections.Generic.List<XmlHelpers.ImportContext.Section.Record> RecordList;

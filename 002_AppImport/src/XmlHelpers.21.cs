@@ -6,14 +6,14 @@ namespace App.Import
     /// it, so a wrong argument type shows up at run time as InvalidCastException and not at compile
     /// time.
     /// </summary>
-    internal class XmlHelpers
+    internal partial class XmlHelpers
 	{
 		/// <summary>
 		/// Each helper is one expression over a single System.Xml member or string operation.
 		/// Helpers with the same stem differ only by numeric suffix and have identical bodies, so
 		/// switching a caller from one to another does not change behavior.
 		/// </summary>
-		internal class Calls
+		internal partial class Calls
 		{
             internal static System.Xml.XmlNodeList GetChildNodes140(Object value)
             {

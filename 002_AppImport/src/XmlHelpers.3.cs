@@ -6,9 +6,6 @@ namespace App.Import
 {
     internal partial class XmlHelpers
     {
-        internal ImportContext Context;
-        private string filePath;
-
         /// <summary>
         /// Reads every matching node into a new record, then checks each node's attributes against
         /// the keys read here and reports any it does not recognise. The known-key checks must

@@ -8,7 +8,7 @@ namespace App.Import
     /// fails at run time with InvalidCastException. Keep callers passing the exact XmlNodeList,
     /// XmlNode, XmlAttributeCollection or string that each helper expects.
     /// </summary>
-    internal class XmlHelpers
+    internal partial class XmlHelpers
     {
         /// <summary>
         /// Members that share a prefix have identical bodies and differ only in their numeric
@@ -17,7 +17,7 @@ namespace App.Import
         /// repeat across families, as with ChildNodesOf99 and AttributesOf99, which return
         /// different types.
         /// </summary>
-        internal class Calls
+        internal partial class Calls
         {
             /// <summary>
             /// Reading XmlNodeList by index returns null, not an exception, when the index is

@@ -195,7 +195,7 @@ namespace App.Import {
                                     record.Table.Ranges = new ImportContext.Section.ImportRecord.Table2.CellRange[2];
                                 }
                                 if (isFootnote) {
-                                    record.Table.Footnote = new ImportContext.Section.ImportRecord.Table2.Footnote();
+                                    record.Table.Note = new ImportContext.Section.ImportRecord.Table2.Footnote();
                                 }
                             }
 
@@ -328,9 +328,9 @@ namespace App.Import {
                                     range.EndOffset = ReadInteger(item, EmbeddedStrings.TextAt12422Len38());
                                 }
                                 if (isFootnote) {
-                                    record.Table.Footnote.OffsetX = ReadInteger(item, EmbeddedStrings.TextAt11142Len24());
-                                    record.Table.Footnote.OffsetY = ReadInteger(item, EmbeddedStrings.TextAt10506Len24());
-                                    record.Table.Footnote.Thickness = ReadInteger(item, EmbeddedStrings.TextAt15116Len32());
+                                    record.Table.Note.OffsetX = ReadInteger(item, EmbeddedStrings.TextAt11142Len24());
+                                    record.Table.Note.OffsetY = ReadInteger(item, EmbeddedStrings.TextAt10506Len24());
+                                    record.Table.Note.Thickness = ReadInteger(item, EmbeddedStrings.TextAt15116Len32());
                                 }
                             }
                         }

@@ -5,7 +5,7 @@ namespace App.Import
     /// <summary>
     /// Container for the XML accessor helpers. It holds no state, and everything in it is static.
     /// </summary>
-    class XmlHelpers
+    partial class XmlHelpers
     {
         /// <summary>
         /// Each member here takes its node, list or collection as Object and casts it to the one
@@ -14,7 +14,7 @@ namespace App.Import
         /// member access. Members with the same name stem and a different numeric suffix have
         /// identical bodies, so the notes on the first of each kind apply to all of them.
         /// </summary>
-        internal class Accessors
+        internal partial class Accessors
         {
             /// <summary>
             /// XmlNodeList.Item returns null rather than throwing when index is at or past the end

@@ -580,21 +580,5 @@ namespace App.Import
                 AddUnique(filePath + (string)EmbeddedStrings.cyn() + node.Name + (string)EmbeddedStrings.TextAt23348Len2());
             }
         }
-
-        /// <summary>
-        /// Each attribute on the node is checked on its own, so one node can produce several
-        /// warnings, one per unknown attribute name.
-        /// </summary>
-        private void ReportUnknownAttributes(XmlNode node, params string[] knownNames)
-        {
-            for (int index = 0; index < node.Attributes.Count; index++)
-            {
-                string attributeName = node.Attributes[index].Name;
-                if (!MatchesAnyName(attributeName, knownNames))
-                {
-                    AddUnique(filePath + (string)EmbeddedStrings.cyo() + attributeName + (string)EmbeddedStrings.TextAt23348Len2());
-                }
-            }
-        }
     }
 }
