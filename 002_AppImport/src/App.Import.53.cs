@@ -20,11 +20,11 @@ namespace App.Import
             // ReportProgress. Every progress and unknown-name message in this method carries it as
             // the section label.
             this.filePath = (string)EmbeddedStrings.TextAt20286Len30();
-            this.ReportProgress(XmlHelpers.Τ.ehv(this.filePath, (string)EmbeddedStrings.cyg()), 0);
+            this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, (string)EmbeddedStrings.cyg()), 0);
             XmlNodeList nodes = this.FindNodeList(document, (string)EmbeddedStrings.TextAt18198Len16());
             // When no nodes match, the method returns without creating the list and without
             // reporting 100 percent, so Shapes can stay null after this call.
-            if (XmlHelpers.Τ.gqb(nodes) > 0)
+            if (XmlHelpers.NodeAccess.ChildCount89(nodes) > 0)
             {
                 // An existing list is kept and added to, not replaced, so records from earlier
                 // calls stay in front of the new ones.
@@ -32,117 +32,117 @@ namespace App.Import
                 {
                     this.Context.Header.Shapes = new List<XmlHelpers.ImportContext.CatalogBody.ItemRecord>();
                 }
-                for (int i = 0; i < XmlHelpers.Τ.gqd(nodes); i++)
+                for (int i = 0; i < XmlHelpers.NodeAccess.ChildCount89(nodes); i++)
                 {
                     // The percentage counts the current node as done, so the last node reports
                     // exactly 100. For example, node index 2 of 4 gives 3 / 4 * 100 = 75. The cast
                     // truncates, so index 0 of 3 gives 33, not 33.3.
-                    this.ReportProgress(XmlHelpers.Τ.ehw(this.filePath, (string)EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)XmlHelpers.Τ.gqc(nodes) * 100.0));
+                    this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, (string)EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)XmlHelpers.NodeAccess.ChildCount89(nodes) * 100.0));
                     XmlHelpers.ImportContext.CatalogBody.ItemRecord item = new XmlHelpers.ImportContext.CatalogBody.ItemRecord();
                     // Each field is read under one attribute name. The same names are listed again
                     // in the recognition pass below, so adding or renaming a field means changing
                     // it in both places, or the attribute is read and still reported as unknown.
-                    item.aji = this.ReadInteger(XmlHelpers.Τ.quk(nodes, i), (string)EmbeddedStrings.cge());
-                    item.ajj = this.ReadText(XmlHelpers.Τ.qul(nodes, i), (string)EmbeddedStrings.cgx());
-                    item.ajk = this.ReadInteger(XmlHelpers.Τ.qum(nodes, i), (string)EmbeddedStrings.TextAt6600Len24());
-                    item.ajl = this.ReadInteger(XmlHelpers.Τ.qun(nodes, i), (string)EmbeddedStrings.TextAt6324Len20());
-                    item.ajm = this.ReadNumber(XmlHelpers.Τ.quo(nodes, i), (string)EmbeddedStrings.TextAt13568Len12());
-                    item.ajn = this.ReadInteger(XmlHelpers.Τ.qup(nodes, i), (string)EmbeddedStrings.TextAt13416Len20());
-                    item.ajo = this.ReadText(XmlHelpers.Τ.quq(nodes, i), (string)EmbeddedStrings.TextAt12992Len28());
-                    item.ajp = this.ReadNumber(XmlHelpers.Τ.qur(nodes, i), (string)EmbeddedStrings.TextAt4870Len28());
-                    item.ajq = this.ReadNumber(XmlHelpers.Τ.qus(nodes, i), (string)EmbeddedStrings.TextAt4430Len28());
-                    item.ajr = this.ReadNumber(XmlHelpers.Τ.qut(nodes, i), (string)EmbeddedStrings.TextAt3976Len28());
-                    item.ajs = this.ReadNumber(XmlHelpers.Τ.quu(nodes, i), (string)EmbeddedStrings.TextAt768Len24());
-                    item.ajt = this.ReadNumber(XmlHelpers.Τ.quv(nodes, i), (string)EmbeddedStrings.TextAt16580Len24());
-                    item.aju = this.ReadNumber(XmlHelpers.Τ.quw(nodes, i), (string)EmbeddedStrings.TextAt2808Len24());
-                    item.ajv = this.ReadText(XmlHelpers.Τ.qux(nodes, i), (string)EmbeddedStrings.TextAt1378Len30());
-                    item.ajw = this.ReadText(XmlHelpers.Τ.quy(nodes, i), (string)EmbeddedStrings.TextAt928Len26());
-                    item.ajx = this.ReadText(XmlHelpers.Τ.quz(nodes, i), (string)EmbeddedStrings.TextAt19718Len24());
-                    item.ajy = this.ReadNumber(XmlHelpers.Τ.qva(nodes, i), (string)EmbeddedStrings.TextAt7720Len22());
-                    item.ajz = this.ReadNumber(XmlHelpers.Τ.qvb(nodes, i), (string)EmbeddedStrings.TextAt1724Len18());
-                    item.aka = this.ReadText(XmlHelpers.Τ.qvc(nodes, i), (string)EmbeddedStrings.TextAt21322Len32());
-                    item.akb = this.ReadText(XmlHelpers.Τ.qvd(nodes, i), (string)EmbeddedStrings.TextAt1714Len28());
+                    item.aji = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.cge());
+                    item.ajj = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.cgx());
+                    item.ajk = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt6600Len24());
+                    item.ajl = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt6324Len20());
+                    item.ajm = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt13568Len12());
+                    item.ajn = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt13416Len20());
+                    item.ajo = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt12992Len28());
+                    item.ajp = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt4870Len28());
+                    item.ajq = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt4430Len28());
+                    item.ajr = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt3976Len28());
+                    item.ajs = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt768Len24());
+                    item.ajt = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt16580Len24());
+                    item.aju = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt2808Len24());
+                    item.ajv = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt1378Len30());
+                    item.ajw = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt928Len26());
+                    item.ajx = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt19718Len24());
+                    item.ajy = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt7720Len22());
+                    item.ajz = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt1724Len18());
+                    item.aka = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt21322Len32());
+                    item.akb = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt1714Len28());
                     this.Context.Header.Shapes.Add(item);
                 }
                 // Recognition pass: each attribute of each node is checked against the names the
                 // read loop above uses.
-                for (int nodeIndex = 0; nodeIndex < XmlHelpers.Τ.grs(nodes); nodeIndex++)
+                for (int nodeIndex = 0; nodeIndex < XmlHelpers.NodeAccess.ChildCount89(nodes); nodeIndex++)
                 {
-                    for (int attrIndex = 0; attrIndex < XmlHelpers.Τ.grr(XmlHelpers.Τ.grq(XmlHelpers.Τ.qwq(nodes, nodeIndex))); attrIndex++)
+                    for (int attrIndex = 0; attrIndex < XmlHelpers.NodeAccess.AttributeCount84(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex))); attrIndex++)
                     {
                         // The flag starts true and any match clears it. No branch sets it back or
                         // exits early, so the order of the checks does not matter and a name that
                         // matches twice is still known.
                         bool isUnknown = true;
-                        if (XmlHelpers.Τ.yzc(XmlHelpers.Τ.gqf(XmlHelpers.Τ.qvf(XmlHelpers.Τ.gqe(XmlHelpers.Τ.qve(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.cge(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.cge(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.Τ.yzd(XmlHelpers.Τ.gqh(XmlHelpers.Τ.qvh(XmlHelpers.Τ.gqg(XmlHelpers.Τ.qvg(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.cgx(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.cgx(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.Τ.yze(XmlHelpers.Τ.gqj(XmlHelpers.Τ.qvj(XmlHelpers.Τ.gqi(XmlHelpers.Τ.qvi(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt6600Len24(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt6600Len24(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.Τ.yzf(XmlHelpers.Τ.gql(XmlHelpers.Τ.qvl(XmlHelpers.Τ.gqk(XmlHelpers.Τ.qvk(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt6324Len20(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt6324Len20(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.Τ.yzg(XmlHelpers.Τ.gqn(XmlHelpers.Τ.qvn(XmlHelpers.Τ.gqm(XmlHelpers.Τ.qvm(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt13568Len12(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt13568Len12(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.Τ.yzh(XmlHelpers.Τ.gqp(XmlHelpers.Τ.qvp(XmlHelpers.Τ.gqo(XmlHelpers.Τ.qvo(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt13416Len20(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt13416Len20(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.Τ.yzi(XmlHelpers.Τ.gqr(XmlHelpers.Τ.qvr(XmlHelpers.Τ.gqq(XmlHelpers.Τ.qvq(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt12992Len28(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt12992Len28(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.Τ.yzj(XmlHelpers.Τ.gqt(XmlHelpers.Τ.qvt(XmlHelpers.Τ.gqs(XmlHelpers.Τ.qvs(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt4870Len28(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt4870Len28(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.Τ.yzk(XmlHelpers.Τ.gqv(XmlHelpers.Τ.qvv(XmlHelpers.Τ.gqu(XmlHelpers.Τ.qvu(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt4430Len28(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt4430Len28(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.Τ.yzl(XmlHelpers.Τ.gqx(XmlHelpers.Τ.qvx(XmlHelpers.Τ.gqw(XmlHelpers.Τ.qvw(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt3976Len28(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt3976Len28(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.Τ.yzm(XmlHelpers.Τ.gqz(XmlHelpers.Τ.qvz(XmlHelpers.Τ.gqy(XmlHelpers.Τ.qvy(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt768Len24(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt768Len24(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.Τ.yzn(XmlHelpers.Τ.grb(XmlHelpers.Τ.qwb(XmlHelpers.Τ.gra(XmlHelpers.Τ.qwa(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt16580Len24(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt16580Len24(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.Τ.yzo(XmlHelpers.Τ.grd(XmlHelpers.Τ.qwd(XmlHelpers.Τ.grc(XmlHelpers.Τ.qwc(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt2808Len24(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt2808Len24(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.Τ.yzp(XmlHelpers.Τ.grf(XmlHelpers.Τ.qwf(XmlHelpers.Τ.gre(XmlHelpers.Τ.qwe(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt1378Len30(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt1378Len30(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.Τ.yzq(XmlHelpers.Τ.grh(XmlHelpers.Τ.qwh(XmlHelpers.Τ.grg(XmlHelpers.Τ.qwg(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt928Len26(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt928Len26(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.Τ.yzr(XmlHelpers.Τ.grj(XmlHelpers.Τ.qwj(XmlHelpers.Τ.gri(XmlHelpers.Τ.qwi(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt19718Len24(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt19718Len24(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.Τ.yzs(XmlHelpers.Τ.grl(XmlHelpers.Τ.qwl(XmlHelpers.Τ.grk(XmlHelpers.Τ.qwk(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt21322Len32(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt21322Len32(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.Τ.yzt(XmlHelpers.Τ.grn(XmlHelpers.Τ.qwn(XmlHelpers.Τ.grm(XmlHelpers.Τ.qwm(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt1714Len28(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt1714Len28(), true) == 0)
                         {
                             isUnknown = false;
                         }
@@ -151,13 +151,13 @@ namespace App.Import
                         {
                             // The message is built from the section label and the attribute's
                             // name, and goes through AddUnique rather than a direct list add.
-                            this.AddUnique(XmlHelpers.Τ.pqw(this.filePath, (string)EmbeddedStrings.cyo(), XmlHelpers.Τ.grp(XmlHelpers.Τ.qwp(XmlHelpers.Τ.gro(XmlHelpers.Τ.qwo(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt23348Len2()));
+                            this.AddUnique(XmlHelpers.NodeAccess.JoinFour77(this.filePath, (string)EmbeddedStrings.cyo(), XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt23348Len2()));
                         }
                     }
                 }
                 // Reached only when at least one node was found. It comes after the recognition
                 // pass, so 100 means both passes are finished.
-                this.ReportProgress(XmlHelpers.Τ.ehx(this.filePath, (string)EmbeddedStrings.cyg()), 100);
+                this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, (string)EmbeddedStrings.cyg()), 100);
             }
         }
 
@@ -171,37 +171,37 @@ namespace App.Import
             // Like ReadItems, this sets filePath first so that the messages below are labelled
             // with this section.
             this.filePath = (string)EmbeddedStrings.TextAt19400Len26();
-            this.ReportProgress(XmlHelpers.Τ.ehy(this.filePath, (string)EmbeddedStrings.cyg()), 0);
+            this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, (string)EmbeddedStrings.cyg()), 0);
             XmlNodeList nodes = this.FindNodeList(document, (string)EmbeddedStrings.TextAt10732Len14());
             // When no nodes match, Tables is left as it was, possibly null, and no final progress
             // is reported.
-            if (XmlHelpers.Τ.grt(nodes) > 0)
+            if (XmlHelpers.NodeAccess.ChildCount89(nodes) > 0)
             {
                 // An existing list is appended to, as with Shapes in ReadItems.
                 if (this.Context.Header.Tables == null)
                 {
                     this.Context.Header.Tables = new List<XmlHelpers.ImportContext.CatalogBody.TableStyle>();
                 }
-                for (int i = 0; i < XmlHelpers.Τ.gso(nodes); i++)
+                for (int i = 0; i < XmlHelpers.NodeAccess.ChildCount89(nodes); i++)
                 {
                     // Same percentage rule as in ReadItems: node i of n reports (i + 1) / n * 100,
                     // truncated.
-                    this.ReportProgress(XmlHelpers.Τ.ehz(this.filePath, (string)EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)XmlHelpers.Τ.gru(nodes) * 100.0));
+                    this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, (string)EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)XmlHelpers.NodeAccess.ChildCount89(nodes) * 100.0));
                     XmlHelpers.ImportContext.CatalogBody.TableStyle table = new XmlHelpers.ImportContext.CatalogBody.TableStyle();
-                    table.akc = this.ReadInteger(XmlHelpers.Τ.qwr(nodes, i), (string)EmbeddedStrings.cge());
-                    table.akd = this.ReadText(XmlHelpers.Τ.qws(nodes, i), (string)EmbeddedStrings.cgx());
-                    table.ake = this.ReadInteger(XmlHelpers.Τ.qwt(nodes, i), (string)EmbeddedStrings.TextAt13416Len20());
-                    table.akf = this.ReadText(XmlHelpers.Τ.qwu(nodes, i), (string)EmbeddedStrings.TextAt12992Len28());
-                    table.akg = this.ReadText(XmlHelpers.Τ.qwv(nodes, i), (string)EmbeddedStrings.TextAt19012Len18());
-                    table.akh = this.ReadNumber(XmlHelpers.Τ.qww(nodes, i), (string)EmbeddedStrings.cna());
-                    table.aki = this.ReadNumber(XmlHelpers.Τ.qwx(nodes, i), (string)EmbeddedStrings.TextAt10462Len36());
-                    table.akj = this.ReadNumber(XmlHelpers.Τ.qwy(nodes, i), (string)EmbeddedStrings.TextAt2430Len38());
-                    table.akk = this.ReadText(XmlHelpers.Τ.qwz(nodes, i), (string)EmbeddedStrings.TextAt18504Len16());
-                    table.akl = this.ReadNumber(XmlHelpers.Τ.qxa(nodes, i), (string)EmbeddedStrings.TextAt20266Len20());
+                    table.akc = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.cge());
+                    table.akd = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.cgx());
+                    table.ake = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt13416Len20());
+                    table.akf = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt12992Len28());
+                    table.akg = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt19012Len18());
+                    table.akh = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.cna());
+                    table.aki = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt10462Len36());
+                    table.akj = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt2430Len38());
+                    table.akk = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt18504Len16());
+                    table.akl = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt20266Len20());
                     // akm is the only field here read through ReadFlag, and its name is listed in
                     // the recognition pass like the others.
-                    table.akm = this.ReadFlag(XmlHelpers.Τ.qxb(nodes, i), (string)EmbeddedStrings.clp());
-                    table.akn = this.ReadText(XmlHelpers.Τ.qxc(nodes, i), (string)EmbeddedStrings.TextAt18144Len22());
+                    table.akm = this.ReadFlag(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.clp());
+                    table.akn = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt18144Len22());
                     // The three flags are declared inside the node loop, so each table starts with
                     // none set. A child group found on one table never creates a list on the next.
                     bool hasEntries = false;
@@ -209,22 +209,22 @@ namespace App.Import
                     bool hasAttachments = false;
                     // First scan of the children only decides which lists to create. Nothing is
                     // read into them until the second scan at the group loop.
-                    for (int childIndex = 0; childIndex < XmlHelpers.Τ.gsb(XmlHelpers.Τ.gsa(XmlHelpers.Τ.qxh(nodes, i))); childIndex++)
+                    for (int childIndex = 0; childIndex < XmlHelpers.NodeAccess.ChildCount89(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, i))); childIndex++)
                     {
                         string childName;
                         // A null name skips the primary checks but still falls through to the
                         // alternate-name check below.
-                        if ((childName = XmlHelpers.Τ.grw(XmlHelpers.Τ.qxe(XmlHelpers.Τ.grv(XmlHelpers.Τ.qxd(nodes, i)), childIndex))) != null)
+                        if ((childName = XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, i)), childIndex))) != null)
                         {
-                            if (XmlHelpers.Τ.eia(childName, (string)EmbeddedStrings.TextAt19030Len28()))
+                            if (XmlHelpers.NodeAccess.TextEquals1522(childName, (string)EmbeddedStrings.TextAt19030Len28()))
                             {
                                 hasEntries = true;
                             }
-                            else if (XmlHelpers.Τ.eib(childName, (string)EmbeddedStrings.TextAt17842Len36()))
+                            else if (XmlHelpers.NodeAccess.TextEquals1522(childName, (string)EmbeddedStrings.TextAt17842Len36()))
                             {
                                 hasSlots = true;
                             }
-                            else if (XmlHelpers.Τ.eic(childName, (string)EmbeddedStrings.TextAt344Len14()))
+                            else if (XmlHelpers.NodeAccess.TextEquals1522(childName, (string)EmbeddedStrings.TextAt344Len14()))
                             {
                                 hasAttachments = true;
                             }
@@ -235,17 +235,17 @@ namespace App.Import
                         if (!this.IgnoreUnknown)
                         {
                             string altName;
-                            if ((altName = XmlHelpers.Τ.grz(XmlHelpers.Τ.gry(XmlHelpers.Τ.qxg(XmlHelpers.Τ.grx(XmlHelpers.Τ.qxf(nodes, i)), childIndex)))) != null)
+                            if ((altName = XmlHelpers.Wrappers.ToLower(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, i)), childIndex)))) != null)
                             {
-                                if (XmlHelpers.Τ.eid(altName, (string)EmbeddedStrings.ddd()))
+                                if (XmlHelpers.NodeAccess.TextEquals1522(altName, (string)EmbeddedStrings.ddd()))
                                 {
                                     hasEntries = true;
                                 }
-                                else if (XmlHelpers.Τ.eie(altName, (string)EmbeddedStrings.ddf()))
+                                else if (XmlHelpers.NodeAccess.TextEquals1522(altName, (string)EmbeddedStrings.ddf()))
                                 {
                                     hasSlots = true;
                                 }
-                                else if (XmlHelpers.Τ.eif(altName, (string)EmbeddedStrings.dde()))
+                                else if (XmlHelpers.NodeAccess.TextEquals1522(altName, (string)EmbeddedStrings.dde()))
                                 {
                                     hasAttachments = true;
                                 }
@@ -271,28 +271,28 @@ namespace App.Import
                     // same IgnoreUnknown rule as the first scan, so isEntries, isSlots and
                     // isAttachments can be true only where the matching list was created above.
                     // The Add calls below depend on that.
-                    for (int groupIndex = 0; groupIndex < XmlHelpers.Τ.gsn(XmlHelpers.Τ.gsm(XmlHelpers.Τ.qxz(nodes, i))); groupIndex++)
+                    for (int groupIndex = 0; groupIndex < XmlHelpers.NodeAccess.ChildCount89(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, i))); groupIndex++)
                     {
                         // groupNodes holds the elements nested inside this child. Each one becomes
                         // one entry, slot or attachment depending on the child's name.
-                        XmlNodeList groupNodes = XmlHelpers.Τ.gsd(XmlHelpers.Τ.qxj(XmlHelpers.Τ.gsc(XmlHelpers.Τ.qxi(nodes, i)), groupIndex));
+                        XmlNodeList groupNodes = XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, i)), groupIndex));
                         // Reset for every child, so each group is handled as exactly one kind. The
                         // else-if chains stop at the first name that matches.
                         bool isEntries = false;
                         bool isSlots = false;
                         bool isAttachments = false;
                         string groupName;
-                        if ((groupName = XmlHelpers.Τ.gsf(XmlHelpers.Τ.qxl(XmlHelpers.Τ.gse(XmlHelpers.Τ.qxk(nodes, i)), groupIndex))) != null)
+                        if ((groupName = XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, i)), groupIndex))) != null)
                         {
-                            if (XmlHelpers.Τ.eig(groupName, (string)EmbeddedStrings.TextAt19030Len28()))
+                            if (XmlHelpers.NodeAccess.TextEquals1522(groupName, (string)EmbeddedStrings.TextAt19030Len28()))
                             {
                                 isEntries = true;
                             }
-                            else if (XmlHelpers.Τ.eih(groupName, (string)EmbeddedStrings.TextAt17842Len36()))
+                            else if (XmlHelpers.NodeAccess.TextEquals1522(groupName, (string)EmbeddedStrings.TextAt17842Len36()))
                             {
                                 isSlots = true;
                             }
-                            else if (XmlHelpers.Τ.eii(groupName, (string)EmbeddedStrings.TextAt344Len14()))
+                            else if (XmlHelpers.NodeAccess.TextEquals1522(groupName, (string)EmbeddedStrings.TextAt344Len14()))
                             {
                                 isAttachments = true;
                             }
@@ -302,17 +302,17 @@ namespace App.Import
                         if (!this.IgnoreUnknown)
                         {
                             string altGroupName;
-                            if ((altGroupName = XmlHelpers.Τ.gsi(XmlHelpers.Τ.gsh(XmlHelpers.Τ.qxn(XmlHelpers.Τ.gsg(XmlHelpers.Τ.qxm(nodes, i)), groupIndex)))) != null)
+                            if ((altGroupName = XmlHelpers.Wrappers.ToLower(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, i)), groupIndex)))) != null)
                             {
-                                if (XmlHelpers.Τ.eij(altGroupName, (string)EmbeddedStrings.ddd()))
+                                if (XmlHelpers.NodeAccess.TextEquals1522(altGroupName, (string)EmbeddedStrings.ddd()))
                                 {
                                     isEntries = true;
                                 }
-                                else if (XmlHelpers.Τ.eik(altGroupName, (string)EmbeddedStrings.ddf()))
+                                else if (XmlHelpers.NodeAccess.TextEquals1522(altGroupName, (string)EmbeddedStrings.ddf()))
                                 {
                                     isSlots = true;
                                 }
-                                else if (XmlHelpers.Τ.eil(altGroupName, (string)EmbeddedStrings.dde()))
+                                else if (XmlHelpers.NodeAccess.TextEquals1522(altGroupName, (string)EmbeddedStrings.dde()))
                                 {
                                     isAttachments = true;
                                 }
@@ -322,42 +322,42 @@ namespace App.Import
                         // order.
                         if (isEntries)
                         {
-                            for (int entryIndex = 0; entryIndex < XmlHelpers.Τ.gsj(groupNodes); entryIndex++)
+                            for (int entryIndex = 0; entryIndex < XmlHelpers.NodeAccess.ChildCount89(groupNodes); entryIndex++)
                             {
                                 XmlHelpers.ChildEntry entry = new XmlHelpers.ChildEntry();
                                 // An entry reads a single attribute, the one recognised at the
                                 // entry-attribute check in the pass below.
-                                entry.Index = this.ReadInteger(XmlHelpers.Τ.qxo(groupNodes, entryIndex), (string)EmbeddedStrings.cge());
+                                entry.Index = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(groupNodes, entryIndex), (string)EmbeddedStrings.cge());
                                 table.ako.Add(entry);
                             }
                         }
                         if (isSlots)
                         {
-                            for (int slotIndex = 0; slotIndex < XmlHelpers.Τ.gsk(groupNodes); slotIndex++)
+                            for (int slotIndex = 0; slotIndex < XmlHelpers.NodeAccess.ChildCount89(groupNodes); slotIndex++)
                             {
                                 XmlHelpers.ImportContext.CatalogBody.TableStyle.SlotRef slot = new XmlHelpers.ImportContext.CatalogBody.TableStyle.SlotRef();
                                 // A slot reads two numbers. Their names are the two accepted in
                                 // the slot-attribute check below.
-                                slot.akr = this.ReadNumber(XmlHelpers.Τ.qxp(groupNodes, slotIndex), (string)EmbeddedStrings.TextAt2320Len16());
-                                slot.aks = this.ReadNumber(XmlHelpers.Τ.qxq(groupNodes, slotIndex), (string)EmbeddedStrings.TextAt10666Len16());
+                                slot.akr = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(groupNodes, slotIndex), (string)EmbeddedStrings.TextAt2320Len16());
+                                slot.aks = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(groupNodes, slotIndex), (string)EmbeddedStrings.TextAt10666Len16());
                                 table.akp.Add(slot);
                             }
                         }
                         if (isAttachments)
                         {
-                            for (int attachmentIndex = 0; attachmentIndex < XmlHelpers.Τ.gsl(groupNodes); attachmentIndex++)
+                            for (int attachmentIndex = 0; attachmentIndex < XmlHelpers.NodeAccess.ChildCount89(groupNodes); attachmentIndex++)
                             {
                                 XmlHelpers.Attachment attachment = new XmlHelpers.Attachment();
                                 // An attachment reads eight attributes. The recognition pass lists
                                 // the same eight names, so a new one must be added there too.
-                                attachment.Columns = this.ReadInteger(XmlHelpers.Τ.qxr(groupNodes, attachmentIndex), (string)EmbeddedStrings.cge());
-                                attachment.Label = this.ReadText(XmlHelpers.Τ.qxs(groupNodes, attachmentIndex), (string)EmbeddedStrings.cgx());
-                                attachment.Rows = this.ReadInteger(XmlHelpers.Τ.qxt(groupNodes, attachmentIndex), (string)EmbeddedStrings.TextAt13416Len20());
-                                attachment.Left = this.ReadNumber(XmlHelpers.Τ.qxu(groupNodes, attachmentIndex), (string)EmbeddedStrings.TextAt16560Len20());
-                                attachment.Top = this.ReadNumber(XmlHelpers.Τ.qxv(groupNodes, attachmentIndex), (string)EmbeddedStrings.TextAt16450Len20());
-                                attachment.Right = this.ReadNumber(XmlHelpers.Τ.qxw(groupNodes, attachmentIndex), (string)EmbeddedStrings.TextAt12034Len16());
-                                attachment.Bottom = this.ReadNumber(XmlHelpers.Τ.qxx(groupNodes, attachmentIndex), (string)EmbeddedStrings.TextAt16014Len16());
-                                attachment.Scale = this.ReadNumber(XmlHelpers.Τ.qxy(groupNodes, attachmentIndex), (string)EmbeddedStrings.TextAt13568Len12());
+                                attachment.Columns = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(groupNodes, attachmentIndex), (string)EmbeddedStrings.cge());
+                                attachment.Label = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(groupNodes, attachmentIndex), (string)EmbeddedStrings.cgx());
+                                attachment.Rows = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(groupNodes, attachmentIndex), (string)EmbeddedStrings.TextAt13416Len20());
+                                attachment.Left = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(groupNodes, attachmentIndex), (string)EmbeddedStrings.TextAt16560Len20());
+                                attachment.Top = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(groupNodes, attachmentIndex), (string)EmbeddedStrings.TextAt16450Len20());
+                                attachment.Right = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(groupNodes, attachmentIndex), (string)EmbeddedStrings.TextAt12034Len16());
+                                attachment.Bottom = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(groupNodes, attachmentIndex), (string)EmbeddedStrings.TextAt16014Len16());
+                                attachment.Scale = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(groupNodes, attachmentIndex), (string)EmbeddedStrings.TextAt13568Len12());
                                 table.akq.Add(attachment);
                             }
                         }
@@ -368,83 +368,83 @@ namespace App.Import
                 }
                 // Recognition pass, run after every table is built. It only adds messages and
                 // changes no record.
-                for (int nodeIndex = 0; nodeIndex < XmlHelpers.Τ.gxf(nodes); nodeIndex++)
+                for (int nodeIndex = 0; nodeIndex < XmlHelpers.NodeAccess.ChildCount89(nodes); nodeIndex++)
                 {
                     // Attribute names of the table node itself, checked against the twelve names
                     // read above.
-                    for (int attrIndex = 0; attrIndex < XmlHelpers.Τ.gtq(XmlHelpers.Τ.gtp(XmlHelpers.Τ.qza(nodes, nodeIndex))); attrIndex++)
+                    for (int attrIndex = 0; attrIndex < XmlHelpers.NodeAccess.AttributeCount84(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex))); attrIndex++)
                     {
                         bool isUnknown = true;
-                        if (XmlHelpers.Τ.yzu(XmlHelpers.Τ.gsq(XmlHelpers.Τ.qyb(XmlHelpers.Τ.gsp(XmlHelpers.Τ.qya(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.cge(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.cge(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.Τ.yzv(XmlHelpers.Τ.gss(XmlHelpers.Τ.qyd(XmlHelpers.Τ.gsr(XmlHelpers.Τ.qyc(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.cgx(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.cgx(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.Τ.yzw(XmlHelpers.Τ.gsu(XmlHelpers.Τ.qyf(XmlHelpers.Τ.gst(XmlHelpers.Τ.qye(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt13416Len20(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt13416Len20(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.Τ.yzx(XmlHelpers.Τ.gsw(XmlHelpers.Τ.qyh(XmlHelpers.Τ.gsv(XmlHelpers.Τ.qyg(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt12992Len28(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt12992Len28(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.Τ.yzy(XmlHelpers.Τ.gsy(XmlHelpers.Τ.qyj(XmlHelpers.Τ.gsx(XmlHelpers.Τ.qyi(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt19012Len18(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt19012Len18(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.Τ.yzz(XmlHelpers.Τ.gta(XmlHelpers.Τ.qyl(XmlHelpers.Τ.gsz(XmlHelpers.Τ.qyk(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.cna(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.cna(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.Τ.zaa(XmlHelpers.Τ.gtc(XmlHelpers.Τ.qyn(XmlHelpers.Τ.gtb(XmlHelpers.Τ.qym(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt10462Len36(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt10462Len36(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.Τ.zab(XmlHelpers.Τ.gte(XmlHelpers.Τ.qyp(XmlHelpers.Τ.gtd(XmlHelpers.Τ.qyo(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt2430Len38(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt2430Len38(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.Τ.zac(XmlHelpers.Τ.gtg(XmlHelpers.Τ.qyr(XmlHelpers.Τ.gtf(XmlHelpers.Τ.qyq(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt18504Len16(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt18504Len16(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.Τ.zad(XmlHelpers.Τ.gti(XmlHelpers.Τ.qyt(XmlHelpers.Τ.gth(XmlHelpers.Τ.qys(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt20266Len20(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt20266Len20(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.Τ.zae(XmlHelpers.Τ.gtk(XmlHelpers.Τ.qyv(XmlHelpers.Τ.gtj(XmlHelpers.Τ.qyu(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.clp(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.clp(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.Τ.zaf(XmlHelpers.Τ.gtm(XmlHelpers.Τ.qyx(XmlHelpers.Τ.gtl(XmlHelpers.Τ.qyw(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt18144Len22(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt18144Len22(), true) == 0)
                         {
                             isUnknown = false;
                         }
                         // Only attributes that matched none of the twelve names reach this point.
                         if (isUnknown)
                         {
-                            this.AddUnique(XmlHelpers.Τ.pqx(this.filePath, (string)EmbeddedStrings.cyo(), XmlHelpers.Τ.gto(XmlHelpers.Τ.qyz(XmlHelpers.Τ.gtn(XmlHelpers.Τ.qyy(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt23348Len2()));
+                            this.AddUnique(XmlHelpers.NodeAccess.JoinFour77(this.filePath, (string)EmbeddedStrings.cyo(), XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt23348Len2()));
                         }
                     }
                     // Children of the table node. Only the three group names are known at this
                     // level.
-                    for (int childIndex = 0; childIndex < XmlHelpers.Τ.gxe(XmlHelpers.Τ.gxd(XmlHelpers.Τ.rci(nodes, nodeIndex))); childIndex++)
+                    for (int childIndex = 0; childIndex < XmlHelpers.NodeAccess.ChildCount89(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex))); childIndex++)
                     {
                         // The flag is reused for every level below. It is set true again before
                         // each check, so a result from one level never carries into the next.
                         bool isUnknownChild = true;
-                        if (XmlHelpers.Τ.zag(XmlHelpers.Τ.gts(XmlHelpers.Τ.qzc(XmlHelpers.Τ.gtr(XmlHelpers.Τ.qzb(nodes, nodeIndex)), childIndex)), (string)EmbeddedStrings.TextAt19030Len28(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), (string)EmbeddedStrings.TextAt19030Len28(), true) == 0)
                         {
                             isUnknownChild = false;
                         }
-                        if (XmlHelpers.Τ.zah(XmlHelpers.Τ.gtu(XmlHelpers.Τ.qze(XmlHelpers.Τ.gtt(XmlHelpers.Τ.qzd(nodes, nodeIndex)), childIndex)), (string)EmbeddedStrings.TextAt17842Len36(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), (string)EmbeddedStrings.TextAt17842Len36(), true) == 0)
                         {
                             isUnknownChild = false;
                         }
-                        if (XmlHelpers.Τ.zai(XmlHelpers.Τ.gtw(XmlHelpers.Τ.qzg(XmlHelpers.Τ.gtv(XmlHelpers.Τ.qzf(nodes, nodeIndex)), childIndex)), (string)EmbeddedStrings.TextAt344Len14(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), (string)EmbeddedStrings.TextAt344Len14(), true) == 0)
                         {
                             isUnknownChild = false;
                         }
@@ -452,19 +452,19 @@ namespace App.Import
                         // not checked, because the three branches below skip it.
                         if (isUnknownChild)
                         {
-                            this.AddUnique(XmlHelpers.Τ.pqy(this.filePath, (string)EmbeddedStrings.cyn(), XmlHelpers.Τ.gty(XmlHelpers.Τ.qzi(XmlHelpers.Τ.gtx(XmlHelpers.Τ.qzh(nodes, nodeIndex)), childIndex)), (string)EmbeddedStrings.TextAt23348Len2()));
+                            this.AddUnique(XmlHelpers.NodeAccess.JoinFour77(this.filePath, (string)EmbeddedStrings.cyn(), XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), (string)EmbeddedStrings.TextAt23348Len2()));
                         }
                         // Entry groups: each nested element must have the one entry element name,
                         // and its attributes may use only the single name read into
                         // ChildEntry.Index.
-                        if (XmlHelpers.Τ.zaj(XmlHelpers.Τ.gua(XmlHelpers.Τ.qzk(XmlHelpers.Τ.gtz(XmlHelpers.Τ.qzj(nodes, nodeIndex)), childIndex)), (string)EmbeddedStrings.TextAt19030Len28(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), (string)EmbeddedStrings.TextAt19030Len28(), true) == 0)
                         {
-                            for (int entryIndex = 0; entryIndex < XmlHelpers.Τ.guv(XmlHelpers.Τ.guu(XmlHelpers.Τ.rad(XmlHelpers.Τ.gut(XmlHelpers.Τ.rac(nodes, nodeIndex)), childIndex))); entryIndex++)
+                            for (int entryIndex = 0; entryIndex < XmlHelpers.NodeAccess.ChildCount89(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex))); entryIndex++)
                             {
                                 // Reset for each nested element, so the group name matching above
                                 // does not hide an unknown element.
                                 isUnknownChild = true;
-                                if (XmlHelpers.Τ.zak(XmlHelpers.Τ.gud(XmlHelpers.Τ.qzn(XmlHelpers.Τ.guc(XmlHelpers.Τ.qzm(XmlHelpers.Τ.gub(XmlHelpers.Τ.qzl(nodes, nodeIndex)), childIndex)), entryIndex)), (string)EmbeddedStrings.TextAt18246Len18(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), entryIndex)), (string)EmbeddedStrings.TextAt18246Len18(), true) == 0)
                                 {
                                     isUnknownChild = false;
                                 }
@@ -472,33 +472,33 @@ namespace App.Import
                                 // checked below.
                                 if (isUnknownChild)
                                 {
-                                    this.AddUnique(XmlHelpers.Τ.pqz(this.filePath, (string)EmbeddedStrings.cyn(), XmlHelpers.Τ.gug(XmlHelpers.Τ.qzq(XmlHelpers.Τ.guf(XmlHelpers.Τ.qzp(XmlHelpers.Τ.gue(XmlHelpers.Τ.qzo(nodes, nodeIndex)), childIndex)), entryIndex)), (string)EmbeddedStrings.TextAt23348Len2()));
+                                    this.AddUnique(XmlHelpers.NodeAccess.JoinFour77(this.filePath, (string)EmbeddedStrings.cyn(), XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), entryIndex)), (string)EmbeddedStrings.TextAt23348Len2()));
                                 }
-                                for (int entryAttrIndex = 0; entryAttrIndex < XmlHelpers.Τ.gus(XmlHelpers.Τ.gur(XmlHelpers.Τ.rab(XmlHelpers.Τ.guq(XmlHelpers.Τ.raa(XmlHelpers.Τ.gup(XmlHelpers.Τ.qzz(nodes, nodeIndex)), childIndex)), entryIndex))); entryAttrIndex++)
+                                for (int entryAttrIndex = 0; entryAttrIndex < XmlHelpers.NodeAccess.AttributeCount84(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), entryIndex))); entryAttrIndex++)
                                 {
                                     isUnknownChild = true;
                                     // Only the one name read at entry.Index is accepted. Every
                                     // other attribute on an entry is reported.
-                                    if (XmlHelpers.Τ.zal(XmlHelpers.Τ.guk(XmlHelpers.Τ.qzu(XmlHelpers.Τ.guj(XmlHelpers.Τ.qzt(XmlHelpers.Τ.gui(XmlHelpers.Τ.qzs(XmlHelpers.Τ.guh(XmlHelpers.Τ.qzr(nodes, nodeIndex)), childIndex)), entryIndex)), entryAttrIndex)), (string)EmbeddedStrings.cge(), true) == 0)
+                                    if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), entryIndex)), entryAttrIndex)), (string)EmbeddedStrings.cge(), true) == 0)
                                     {
                                         isUnknownChild = false;
                                     }
                                     if (isUnknownChild)
                                     {
-                                        this.AddUnique(XmlHelpers.Τ.pra(this.filePath, (string)EmbeddedStrings.cyo(), XmlHelpers.Τ.guo(XmlHelpers.Τ.qzy(XmlHelpers.Τ.gun(XmlHelpers.Τ.qzx(XmlHelpers.Τ.gum(XmlHelpers.Τ.qzw(XmlHelpers.Τ.gul(XmlHelpers.Τ.qzv(nodes, nodeIndex)), childIndex)), entryIndex)), entryAttrIndex)), (string)EmbeddedStrings.TextAt23348Len2()));
+                                        this.AddUnique(XmlHelpers.NodeAccess.JoinFour77(this.filePath, (string)EmbeddedStrings.cyo(), XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), entryIndex)), entryAttrIndex)), (string)EmbeddedStrings.TextAt23348Len2()));
                                     }
                                 }
                             }
                         }
                         // Slot groups: nested elements must have the slot element name and may
                         // carry only the two attributes read into akr and aks.
-                        if (XmlHelpers.Τ.zam(XmlHelpers.Τ.gux(XmlHelpers.Τ.raf(XmlHelpers.Τ.guw(XmlHelpers.Τ.rae(nodes, nodeIndex)), childIndex)), (string)EmbeddedStrings.TextAt17842Len36(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), (string)EmbeddedStrings.TextAt17842Len36(), true) == 0)
                         {
-                            for (int slotIndex = 0; slotIndex < XmlHelpers.Τ.gvw(XmlHelpers.Τ.gvv(XmlHelpers.Τ.rbc(XmlHelpers.Τ.gvu(XmlHelpers.Τ.rbb(nodes, nodeIndex)), childIndex))); slotIndex++)
+                            for (int slotIndex = 0; slotIndex < XmlHelpers.NodeAccess.ChildCount89(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex))); slotIndex++)
                             {
                                 // Reset for each slot element, as for entries.
                                 isUnknownChild = true;
-                                if (XmlHelpers.Τ.zan(XmlHelpers.Τ.gva(XmlHelpers.Τ.rai(XmlHelpers.Τ.guz(XmlHelpers.Τ.rah(XmlHelpers.Τ.guy(XmlHelpers.Τ.rag(nodes, nodeIndex)), childIndex)), slotIndex)), (string)EmbeddedStrings.TextAt15804Len26(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), slotIndex)), (string)EmbeddedStrings.TextAt15804Len26(), true) == 0)
                                 {
                                     isUnknownChild = false;
                                 }
@@ -506,24 +506,24 @@ namespace App.Import
                                 // still checked below.
                                 if (isUnknownChild)
                                 {
-                                    this.AddUnique(XmlHelpers.Τ.prb(this.filePath, (string)EmbeddedStrings.cyn(), XmlHelpers.Τ.gvd(XmlHelpers.Τ.ral(XmlHelpers.Τ.gvc(XmlHelpers.Τ.rak(XmlHelpers.Τ.gvb(XmlHelpers.Τ.raj(nodes, nodeIndex)), childIndex)), slotIndex)), (string)EmbeddedStrings.TextAt23348Len2()));
+                                    this.AddUnique(XmlHelpers.NodeAccess.JoinFour77(this.filePath, (string)EmbeddedStrings.cyn(), XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), slotIndex)), (string)EmbeddedStrings.TextAt23348Len2()));
                                 }
-                                for (int slotAttrIndex = 0; slotAttrIndex < XmlHelpers.Τ.gvt(XmlHelpers.Τ.gvs(XmlHelpers.Τ.rba(XmlHelpers.Τ.gvr(XmlHelpers.Τ.raz(XmlHelpers.Τ.gvq(XmlHelpers.Τ.ray(nodes, nodeIndex)), childIndex)), slotIndex))); slotAttrIndex++)
+                                for (int slotAttrIndex = 0; slotAttrIndex < XmlHelpers.NodeAccess.AttributeCount84(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), slotIndex))); slotAttrIndex++)
                                 {
                                     // Reset for each attribute, so a known attribute cannot hide
                                     // an unknown one that comes after it.
                                     isUnknownChild = true;
-                                    if (XmlHelpers.Τ.zao(XmlHelpers.Τ.gvh(XmlHelpers.Τ.rap(XmlHelpers.Τ.gvg(XmlHelpers.Τ.rao(XmlHelpers.Τ.gvf(XmlHelpers.Τ.ran(XmlHelpers.Τ.gve(XmlHelpers.Τ.ram(nodes, nodeIndex)), childIndex)), slotIndex)), slotAttrIndex)), (string)EmbeddedStrings.TextAt2320Len16(), true) == 0)
+                                    if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), slotIndex)), slotAttrIndex)), (string)EmbeddedStrings.TextAt2320Len16(), true) == 0)
                                     {
                                         isUnknownChild = false;
                                     }
-                                    if (XmlHelpers.Τ.zap(XmlHelpers.Τ.gvl(XmlHelpers.Τ.rat(XmlHelpers.Τ.gvk(XmlHelpers.Τ.ras(XmlHelpers.Τ.gvj(XmlHelpers.Τ.rar(XmlHelpers.Τ.gvi(XmlHelpers.Τ.raq(nodes, nodeIndex)), childIndex)), slotIndex)), slotAttrIndex)), (string)EmbeddedStrings.TextAt10666Len16(), true) == 0)
+                                    if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), slotIndex)), slotAttrIndex)), (string)EmbeddedStrings.TextAt10666Len16(), true) == 0)
                                     {
                                         isUnknownChild = false;
                                     }
                                     if (isUnknownChild)
                                     {
-                                        this.AddUnique(XmlHelpers.Τ.prc(this.filePath, (string)EmbeddedStrings.cyo(), XmlHelpers.Τ.gvp(XmlHelpers.Τ.rax(XmlHelpers.Τ.gvo(XmlHelpers.Τ.raw(XmlHelpers.Τ.gvn(XmlHelpers.Τ.rav(XmlHelpers.Τ.gvm(XmlHelpers.Τ.rau(nodes, nodeIndex)), childIndex)), slotIndex)), slotAttrIndex)), (string)EmbeddedStrings.TextAt23348Len2()));
+                                        this.AddUnique(XmlHelpers.NodeAccess.JoinFour77(this.filePath, (string)EmbeddedStrings.cyo(), XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), slotIndex)), slotAttrIndex)), (string)EmbeddedStrings.TextAt23348Len2()));
                                     }
                                 }
                             }
@@ -531,49 +531,49 @@ namespace App.Import
                         // Attachment groups are checked only at the attribute level of the group
                         // element itself. Unlike entries and slots, their nested elements are not
                         // checked by name here.
-                        if (XmlHelpers.Τ.zaq(XmlHelpers.Τ.gvy(XmlHelpers.Τ.rbe(XmlHelpers.Τ.gvx(XmlHelpers.Τ.rbd(nodes, nodeIndex)), childIndex)), (string)EmbeddedStrings.TextAt344Len14(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), (string)EmbeddedStrings.TextAt344Len14(), true) == 0)
                         {
-                            for (int attachmentAttrIndex = 0; attachmentAttrIndex < XmlHelpers.Τ.gxc(XmlHelpers.Τ.gxb(XmlHelpers.Τ.rch(XmlHelpers.Τ.gxa(XmlHelpers.Τ.rcg(nodes, nodeIndex)), childIndex))); attachmentAttrIndex++)
+                            for (int attachmentAttrIndex = 0; attachmentAttrIndex < XmlHelpers.NodeAccess.AttributeCount84(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex))); attachmentAttrIndex++)
                             {
                                 // The eight names below must match the ones read into Attachment.
                                 // Any other name is reported.
                                 isUnknownChild = true;
-                                if (XmlHelpers.Τ.zar(XmlHelpers.Τ.gwb(XmlHelpers.Τ.rbh(XmlHelpers.Τ.gwa(XmlHelpers.Τ.rbg(XmlHelpers.Τ.gvz(XmlHelpers.Τ.rbf(nodes, nodeIndex)), childIndex)), attachmentAttrIndex)), (string)EmbeddedStrings.cge(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), attachmentAttrIndex)), (string)EmbeddedStrings.cge(), true) == 0)
                                 {
                                     isUnknownChild = false;
                                 }
-                                if (XmlHelpers.Τ.zas(XmlHelpers.Τ.gwe(XmlHelpers.Τ.rbk(XmlHelpers.Τ.gwd(XmlHelpers.Τ.rbj(XmlHelpers.Τ.gwc(XmlHelpers.Τ.rbi(nodes, nodeIndex)), childIndex)), attachmentAttrIndex)), (string)EmbeddedStrings.cgx(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), attachmentAttrIndex)), (string)EmbeddedStrings.cgx(), true) == 0)
                                 {
                                     isUnknownChild = false;
                                 }
-                                if (XmlHelpers.Τ.zat(XmlHelpers.Τ.gwh(XmlHelpers.Τ.rbn(XmlHelpers.Τ.gwg(XmlHelpers.Τ.rbm(XmlHelpers.Τ.gwf(XmlHelpers.Τ.rbl(nodes, nodeIndex)), childIndex)), attachmentAttrIndex)), (string)EmbeddedStrings.TextAt13416Len20(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), attachmentAttrIndex)), (string)EmbeddedStrings.TextAt13416Len20(), true) == 0)
                                 {
                                     isUnknownChild = false;
                                 }
-                                if (XmlHelpers.Τ.zau(XmlHelpers.Τ.gwk(XmlHelpers.Τ.rbq(XmlHelpers.Τ.gwj(XmlHelpers.Τ.rbp(XmlHelpers.Τ.gwi(XmlHelpers.Τ.rbo(nodes, nodeIndex)), childIndex)), attachmentAttrIndex)), (string)EmbeddedStrings.TextAt16560Len20(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), attachmentAttrIndex)), (string)EmbeddedStrings.TextAt16560Len20(), true) == 0)
                                 {
                                     isUnknownChild = false;
                                 }
-                                if (XmlHelpers.Τ.zav(XmlHelpers.Τ.gwn(XmlHelpers.Τ.rbt(XmlHelpers.Τ.gwm(XmlHelpers.Τ.rbs(XmlHelpers.Τ.gwl(XmlHelpers.Τ.rbr(nodes, nodeIndex)), childIndex)), attachmentAttrIndex)), (string)EmbeddedStrings.TextAt16450Len20(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), attachmentAttrIndex)), (string)EmbeddedStrings.TextAt16450Len20(), true) == 0)
                                 {
                                     isUnknownChild = false;
                                 }
-                                if (XmlHelpers.Τ.zaw(XmlHelpers.Τ.gwq(XmlHelpers.Τ.rbw(XmlHelpers.Τ.gwp(XmlHelpers.Τ.rbv(XmlHelpers.Τ.gwo(XmlHelpers.Τ.rbu(nodes, nodeIndex)), childIndex)), attachmentAttrIndex)), (string)EmbeddedStrings.TextAt12034Len16(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), attachmentAttrIndex)), (string)EmbeddedStrings.TextAt12034Len16(), true) == 0)
                                 {
                                     isUnknownChild = false;
                                 }
-                                if (XmlHelpers.Τ.zax(XmlHelpers.Τ.gwt(XmlHelpers.Τ.rbz(XmlHelpers.Τ.gws(XmlHelpers.Τ.rby(XmlHelpers.Τ.gwr(XmlHelpers.Τ.rbx(nodes, nodeIndex)), childIndex)), attachmentAttrIndex)), (string)EmbeddedStrings.TextAt16014Len16(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), attachmentAttrIndex)), (string)EmbeddedStrings.TextAt16014Len16(), true) == 0)
                                 {
                                     isUnknownChild = false;
                                 }
-                                if (XmlHelpers.Τ.zay(XmlHelpers.Τ.gww(XmlHelpers.Τ.rcc(XmlHelpers.Τ.gwv(XmlHelpers.Τ.rcb(XmlHelpers.Τ.gwu(XmlHelpers.Τ.rca(nodes, nodeIndex)), childIndex)), attachmentAttrIndex)), (string)EmbeddedStrings.TextAt13568Len12(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), attachmentAttrIndex)), (string)EmbeddedStrings.TextAt13568Len12(), true) == 0)
                                 {
                                     isUnknownChild = false;
                                 }
                                 // Reached only when the attribute matched none of the eight names.
                                 if (isUnknownChild)
                                 {
-                                    this.AddUnique(XmlHelpers.Τ.prd(this.filePath, (string)EmbeddedStrings.cyo(), XmlHelpers.Τ.gwz(XmlHelpers.Τ.rcf(XmlHelpers.Τ.gwy(XmlHelpers.Τ.rce(XmlHelpers.Τ.gwx(XmlHelpers.Τ.rcd(nodes, nodeIndex)), childIndex)), attachmentAttrIndex)), (string)EmbeddedStrings.TextAt23348Len2()));
+                                    this.AddUnique(XmlHelpers.NodeAccess.JoinFour77(this.filePath, (string)EmbeddedStrings.cyo(), XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), attachmentAttrIndex)), (string)EmbeddedStrings.TextAt23348Len2()));
                                 }
                             }
                         }
@@ -581,7 +581,7 @@ namespace App.Import
                 }
                 // Reached only when at least one table node was found. It comes after the
                 // recognition pass, so 100 means both passes are finished.
-                this.ReportProgress(XmlHelpers.Τ.eim(this.filePath, (string)EmbeddedStrings.cyg()), 100);
+                this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, (string)EmbeddedStrings.cyg()), 100);
             }
         }
     }

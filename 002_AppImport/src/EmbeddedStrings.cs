@@ -1661,7 +1661,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23640, 2);
         }
 
-        internal static object ConfigTitle()
+        internal static string ConfigTitle()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23642, 2);
         }
@@ -2296,7 +2296,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23894, 2);
         }
 
-        internal static object ProgressControlName()
+        internal static string ProgressControlName()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23896, 2);
         }
@@ -2801,7 +2801,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 11678, 30);
         }
 
-        internal static object TextAt116Len4()
+        internal static string TextAt116Len4()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 116, 4);
         }
@@ -2961,7 +2961,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 14180, 56);
         }
 
-        internal static object TextAt14270Len48()
+        internal static string TextAt14270Len48()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 14270, 48);
         }
@@ -3016,7 +3016,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 15116, 32);
         }
 
-        internal static object TextAt1516Len16()
+        internal static string TextAt1516Len16()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 1516, 16);
         }
@@ -3041,7 +3041,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 15552, 32);
         }
 
-        internal static object TextAt15726Len26()
+        internal static string TextAt15726Len26()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 15726, 26);
         }
@@ -3091,7 +3091,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 16474, 28);
         }
 
-        internal static object TextAt16536Len10()
+        internal static string TextAt16536Len10()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 16536, 10);
         }
@@ -3121,7 +3121,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 16698, 42);
         }
 
-        internal static object TextAt16848Len14()
+        internal static string TextAt16848Len14()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 16848, 14);
         }
@@ -3131,7 +3131,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 16862, 14);
         }
 
-        internal static object TextAt16936Len14()
+        internal static string TextAt16936Len14()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 16936, 14);
         }
@@ -3141,7 +3141,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 1714, 28);
         }
 
-        internal static object TextAt1714Len8()
+        internal static string TextAt1714Len8()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 1714, 8);
         }
@@ -3161,7 +3161,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 1724, 18);
         }
 
-        internal static object TextAt17464Len12()
+        internal static string TextAt17464Len12()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 17464, 12);
         }
@@ -3186,7 +3186,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 1790, 6);
         }
 
-        internal static object TextAt17934Len24()
+        internal static string TextAt17934Len24()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 17934, 24);
         }
@@ -3211,7 +3211,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 18246, 14);
         }
 
-        internal static object TextAt18246Len18()
+        internal static string TextAt18246Len18()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 18246, 18);
         }
@@ -3251,7 +3251,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 19012, 18);
         }
 
-        internal static object TextAt19030Len28()
+        internal static string TextAt19030Len28()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 19030, 28);
         }
@@ -3281,7 +3281,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 1972, 24);
         }
 
-        internal static object TextAt19766Len16()
+        internal static string TextAt19766Len16()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 19766, 16);
         }
@@ -3336,7 +3336,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 21322, 32);
         }
 
-        internal static object TextAt2160Len16()
+        internal static string TextAt2160Len16()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 2160, 16);
         }
@@ -3356,7 +3356,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 22010, 24);
         }
 
-        internal static object TextAt22084Len10()
+        internal static string TextAt22084Len10()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 22084, 10);
         }
@@ -3376,7 +3376,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 22522, 60);
         }
 
-        internal static object TextAt2292Len20()
+        internal static string TextAt2292Len20()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 2292, 20);
         }
@@ -3406,7 +3406,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 2320, 18);
         }
 
-        internal static object TextAt23348Len2()
+        internal static string TextAt23348Len2()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23348, 2);
         }
@@ -3461,7 +3461,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 282, 52);
         }
 
-        internal static object TextAt2832Len34()
+        internal static string TextAt2832Len34()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 2832, 34);
         }
@@ -3491,12 +3491,12 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 3474, 40);
         }
 
-        internal static object TextAt3580Len6()
+        internal static string TextAt3580Len6()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 3580, 6);
         }
 
-        internal static object TextAt3668Len30()
+        internal static string TextAt3668Len30()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 3668, 30);
         }
@@ -3506,7 +3506,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 3784, 18);
         }
 
-        internal static object TextAt394Len12()
+        internal static string TextAt394Len12()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 394, 12);
         }
@@ -3591,7 +3591,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 5484, 24);
         }
 
-        internal static object TextAt5830Len44()
+        internal static string TextAt5830Len44()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 5830, 44);
         }
@@ -3631,12 +3631,12 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 6638, 20);
         }
 
-        internal static object TextAt664Len38()
+        internal static string TextAt664Len38()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 664, 38);
         }
 
-        internal static object TextAt6736Len14()
+        internal static string TextAt6736Len14()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 6736, 14);
         }
@@ -3696,7 +3696,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 7840, 18);
         }
 
-        internal static object TextAt7840Len36()
+        internal static string TextAt7840Len36()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 7840, 36);
         }
@@ -3741,12 +3741,12 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 8616, 24);
         }
 
-        internal static object TextAt8644Len36()
+        internal static string TextAt8644Len36()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 8644, 36);
         }
 
-        internal static object TextAt8680Len50()
+        internal static string TextAt8680Len50()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 8680, 50);
         }
@@ -3796,7 +3796,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 9518, 26);
         }
 
-        internal static object TextAt9676Len26()
+        internal static string TextAt9676Len26()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 9676, 26);
         }
@@ -4171,7 +4171,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24200, 2);
         }
 
-        internal static object cgu()
+        internal static string cgu()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24202, 2);
         }
@@ -4356,7 +4356,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24274, 2);
         }
 
-        internal static object cir()
+        internal static string cir()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24276, 2);
         }
@@ -4576,7 +4576,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24362, 2);
         }
 
-        internal static object cly()
+        internal static string cly()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24364, 2);
         }
@@ -4591,12 +4591,12 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24368, 2);
         }
 
-        internal static object cmb()
+        internal static string cmb()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24370, 2);
         }
 
-        internal static object cmc()
+        internal static string cmc()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24372, 2);
         }
@@ -4866,17 +4866,17 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24478, 2);
         }
 
-        internal static object cyg()
+        internal static string cyg()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24480, 2);
         }
 
-        internal static object cyn()
+        internal static string cyn()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24482, 2);
         }
 
-        internal static object cyo()
+        internal static string cyo()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24484, 2);
         }
@@ -5231,7 +5231,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24624, 2);
         }
 
-        internal static object dcb()
+        internal static string dcb()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24626, 2);
         }
@@ -5281,27 +5281,27 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24644, 2);
         }
 
-        internal static object ddg()
+        internal static string ddg()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24646, 2);
         }
 
-        internal static object ddh()
+        internal static string ddh()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24648, 2);
         }
 
-        internal static object ddi()
+        internal static string ddi()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24650, 2);
         }
 
-        internal static object ddj()
+        internal static string ddj()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24652, 2);
         }
 
-        internal static object ddk()
+        internal static string ddk()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24654, 2);
         }

@@ -8,7 +8,7 @@ namespace App.Import
         /// <summary>
         /// Reads every definition element into Context.Body.aod, one ItemDefinition per element and
         /// in document order, then walks the same elements again to record a warning for each
-        /// unrecognised attribute or child. Progress goes through acy from 0 up to 100. When no
+        /// unrecognised attribute or child. Progress goes through ReportProgress from 0 up to 100. When no
         /// definition elements exist, the method reports 0 and returns without creating the list or
         /// reporting 100.
         /// </summary>
@@ -17,7 +17,7 @@ namespace App.Import
             // filePath is a field, so the prefix set here also reaches any other method of this
             // class that reads filePath after this call.
             filePath = (string)EmbeddedStrings.cks();
-            this.acy(filePath + (string)EmbeddedStrings.cyg(), 0);
+            this.ReportProgress(filePath + (string)EmbeddedStrings.cyg(), 0);
             // When this list is empty, nothing below runs. An existing Context.Body.aod is left as
             // it was, and no warnings are recorded.
             XmlNodeList elementsByTagName = this.FindNodeList(document, (string)EmbeddedStrings.ckt());
@@ -34,7 +34,7 @@ namespace App.Import
                     // Progress is the share of definitions reached so far, counted from 1. With 4
                     // elements the values are 25, 50, 75 and 100. The casts to double keep the
                     // division from truncating to 0 before the multiply.
-                    this.acy(filePath + (string)EmbeddedStrings.cyg(), (int)((double)(i + 1) / (double)elementsByTagName.Count * 100d));
+                    this.ReportProgress(filePath + (string)EmbeddedStrings.cyg(), (int)((double)(i + 1) / (double)elementsByTagName.Count * 100d));
                     ImportContext.Section.ItemDefinition item = new ImportContext.Section.ItemDefinition();
                     item.biq = ReadInteger(elementsByTagName[i], (string)EmbeddedStrings.cge());
                     item.bir = ReadText(elementsByTagName[i], (string)EmbeddedStrings.cgx());
@@ -649,7 +649,7 @@ namespace App.Import
                 }
                 // Sent after validation, so the bar reaches 100 only once the warning checks are
                 // finished, even though the last read step already reported 100.
-                this.acy(filePath + (string)EmbeddedStrings.cyg(), 100);
+                this.ReportProgress(filePath + (string)EmbeddedStrings.cyg(), 100);
             }
         }
     }

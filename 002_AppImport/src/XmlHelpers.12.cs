@@ -15,7 +15,7 @@ namespace App.Import
             // filePath holds the section title used both as the progress label and as the prefix
             // of every warning message added below.
             filePath = EmbeddedStrings.ConfigTitle();
-            SetProgress(filePath + EmbeddedStrings.ProgressSuffix(), 0);
+            ReportProgress(filePath + EmbeddedStrings.ProgressSuffix(), 0);
 
             XmlNodeList itemNodes = FindNodeList(document, EmbeddedStrings.ConfigItemPath());
             // When no record nodes are found, nothing is created and no final 100 progress is
@@ -34,7 +34,7 @@ namespace App.Import
                     // Progress counts records, not child elements, so the bar moves once per
                     // record. With 4 records it reports 25, 50, 75 and 100. The (i + 1d) keeps the
                     // division in floating point, so it does not truncate to 0 before the scaling.
-                    SetProgress(filePath + EmbeddedStrings.ProgressSuffix(), (int)((i + 1d) / itemNodes.Count * 100d));
+                    ReportProgress(filePath + EmbeddedStrings.ProgressSuffix(), (int)((i + 1d) / itemNodes.Count * 100d));
                     XmlNode itemNode = itemNodes[i];
                     var item = new ImportContext.Section.ConfigItem();
                     // Missing attributes are left to the Read helpers. This method does not check
@@ -582,7 +582,7 @@ namespace App.Import
 
                 // Final progress is set to 100 after the validation pass, so the bar only
                 // completes once the warnings have been collected as well.
-                SetProgress(filePath + EmbeddedStrings.ProgressSuffix(), 100);
+                ReportProgress(filePath + EmbeddedStrings.ProgressSuffix(), 100);
             }
         }
 

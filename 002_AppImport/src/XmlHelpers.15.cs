@@ -19,7 +19,7 @@ namespace App.Import
             // This caption, not an actual path, is the prefix for every progress message and
             // warning text built below.
             filePath = (string)EmbeddedStrings.ImportCaption();
-            ShowProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), 0);
+            ReportProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), 0);
 
             XmlNodeList entries = FindNodeList(document, (string)EmbeddedStrings.EntryListPath());
             // An empty entry list leaves the state untouched. No list is created, no warnings are
@@ -38,7 +38,7 @@ namespace App.Import
                     // Percentage after this entry has been read. With 3 entries the values are 33,
                     // 66 and 100. The double division avoids integer truncation, which would give
                     // 0 until the last entry.
-                    ShowProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), (int)((double)(entryIndex + 1) / (double)entries.Count * 100d));
+                    ReportProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), (int)((double)(entryIndex + 1) / (double)entries.Count * 100d));
 
                     XmlNode entryNode = entries[entryIndex];
                     SectionEntry entry = new SectionEntry();
@@ -688,7 +688,7 @@ namespace App.Import
 
                 // Reached only when at least one entry was found. It confirms completion even when
                 // rounding in the loop has already reported the full percentage.
-                ShowProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), 100);
+                ReportProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), 100);
             }
         }
     }

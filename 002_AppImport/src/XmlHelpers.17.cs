@@ -500,6 +500,87 @@ namespace App.Import
         }
 
         /// <summary>
+        /// Puts the progress display on the owner form: a picture box named ProgressControlName,
+        /// placed and sized by the page margins, or, without custom margins, 300 by 38 in the
+        /// middle of the form. A display that is already there is kept. Does nothing without an
+        /// owner form.
+        /// </summary>
+        private void PrepareForm()
+        {
+            if (OwnerForm == null)
+            {
+                return;
+            }
+            Wrappers.SuspendControlLayout(OwnerForm);
+            if (Wrappers.FindControls(Wrappers.GetControlCollection(OwnerForm), EmbeddedStrings.ProgressControlName(), false).Length == 0)
+            {
+                if (!UseCustomMargins)
+                {
+                    SetPageMargins(false, 0, 0, 0, 0);
+                    PageLeft = (Wrappers.GetFormClientSize(OwnerForm).Width - PageWidth) / 2;
+                    PageTop = (Wrappers.GetDialogClientSize(OwnerForm).Height - PageHeight) / 2;
+                }
+                System.Windows.Forms.PictureBox display = new System.Windows.Forms.PictureBox();
+                Wrappers.SetControlName(display, EmbeddedStrings.ProgressControlName());
+                Wrappers.SetControlWidth(display, PageWidth);
+                Wrappers.SetControlHeight(display, PageHeight);
+                Wrappers.AddControl(Wrappers.GetPanelControls(OwnerForm), display);
+                Wrappers.SetVisibleState(display, true);
+                Wrappers.BringControlToFront(display);
+                Wrappers.SetControlLeft(display, PageLeft);
+                Wrappers.SetControlTop(display, PageTop);
+                Wrappers.SetBorderStyle(display, System.Windows.Forms.BorderStyle.FixedSingle);
+                Wrappers.SetBackColor(display, Wrappers.GetDefaultWhite());
+            }
+            Wrappers.ResumeControlLayout(OwnerForm, false);
+            Wrappers.ProcessMessages();
+        }
+
+        /// <summary>
+        /// Draws a step's text and a bar for its percent on the progress display, then lets the
+        /// form repaint. Does nothing without an owner form or a display on it.
+        /// </summary>
+        private void ReportProgress(string text, int percent)
+        {
+            if (OwnerForm == null)
+            {
+                return;
+            }
+            System.Windows.Forms.Control[] found = Wrappers.FindChildControlsDeep(Wrappers.GetToolbarControls(OwnerForm), EmbeddedStrings.ProgressControlName(), false);
+            if (found.Length == 0)
+            {
+                return;
+            }
+            System.Drawing.Rectangle area = Wrappers.GetClientRectangle(found[0]);
+            if (area.Width <= 0 || area.Height <= 0)
+            {
+                return;
+            }
+            if (Wrappers.GetImage(found[0]) == null)
+            {
+                Wrappers.SetImage(found[0], new System.Drawing.Bitmap(area.Width, area.Height));
+            }
+            System.Drawing.Graphics graphics = Wrappers.CreateGraphicsFromImage(Wrappers.GetImage(found[0]));
+            Wrappers.FillRectangle(graphics, Wrappers.GetWhiteBrush(), 0, 0, area.Width, area.Height);
+            Wrappers.FillRectangleAt(graphics, Wrappers.GetSkyBlueBrush(), 0, 0, area.Width * System.Math.Max(0, System.Math.Min(percent, 100)) / 100, area.Height);
+            Wrappers.DrawText(graphics, text, Wrappers.GetMenuFont(), Wrappers.GetOliveBrush(), 2f, 2f);
+            Wrappers.RefreshControl(found[0]);
+            Wrappers.ProcessMessagesOnce();
+            Wrappers.DisposeGraphics(graphics);
+        }
+
+        /// <summary>
+        /// Collects a warning once: a text already in PendingKeys is not added again.
+        /// </summary>
+        private void AddUnique(string text)
+        {
+            if (!PendingKeys.Contains(text))
+            {
+                PendingKeys.Add(text);
+            }
+        }
+
+        /// <summary>
         /// A child reference holding one index, which starts at zero.
         /// </summary>
         internal class ChildEntry

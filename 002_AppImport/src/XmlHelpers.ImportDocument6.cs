@@ -14,7 +14,7 @@ namespace App.Import
         {
             filePath = (string)EmbeddedStrings.cmg();
             // Progress starts at 0 before the record list is searched.
-            acy(filePath + (string)EmbeddedStrings.cyg(), 0);
+            ReportProgress(filePath + (string)EmbeddedStrings.cyg(), 0);
             XmlNodeList records = FindNodeList(document, (string)EmbeddedStrings.cmh());
             // With no records nothing is added, the list is left as it is, and no final 100 is
             // reported.
@@ -32,7 +32,7 @@ namespace App.Import
                     // Progress goes from 1 to 100 over the records. For example, record 1 of 3
                     // gives 1/3*100 = 33.3, which truncates to 33, and the last record gives
                     // exactly 100. Division is done in double so it does not truncate to 0.
-                    acy(filePath + (string)EmbeddedStrings.cyg(), (int)((double)(i + 1) / (double)records.Count * 100d));
+                    ReportProgress(filePath + (string)EmbeddedStrings.cyg(), (int)((double)(i + 1) / (double)records.Count * 100d));
                     XmlNode recordNode = records[i];
                     ImportContext.Section.Record3 record = new ImportContext.Section.Record3();
                     // Each attribute name is read with its own typed reader. The same names appear
@@ -524,7 +524,7 @@ namespace App.Import
                 }
                 // The final report is always 100, after the warnings are collected, so the bar
                 // does not show complete while reporting is still running.
-                acy(filePath + (string)EmbeddedStrings.cyg(), 100);
+                ReportProgress(filePath + (string)EmbeddedStrings.cyg(), 100);
             }
         }
 

@@ -77,8 +77,8 @@ namespace App.Import
                 {
                     this.OwnerForm = owner;
                     stopwatch.Start();
-                    this.adh();
-                    this.acy(string.Concat(Path.GetFileName(path), (string)EmbeddedStrings.ddr()), 0);
+                    this.PrepareForm();
+                    this.ReportProgress(string.Concat(Path.GetFileName(path), (string)EmbeddedStrings.ddr()), 0);
                 }
                 XmlDocument document = new XmlDocument();
                 // With no resolver, external DTDs and entities referenced by the file are not
@@ -411,7 +411,7 @@ namespace App.Import
         private void ReadHeaderAndEntries(XmlDocument document)
         {
             this.filePath = (string)EmbeddedStrings.TextAt3668Len30();
-            this.acy(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 0);
+            this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 0);
             XmlNodeList objects = this.FindNodeList(document, (string)EmbeddedStrings.TextAt3148Len18());
             XmlNodeList dates = this.FindNodeList(document, (string)EmbeddedStrings.TextAt2534Len50());
             if (objects.Count > 0)
@@ -486,7 +486,7 @@ namespace App.Import
                         }
                     }
                 }
-                this.acy(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 100);
+                this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 100);
             }
         }
 
@@ -497,7 +497,7 @@ namespace App.Import
         private void ReadEntries(XmlDocument document)
         {
             this.filePath = (string)EmbeddedStrings.TextAt22010Len24();
-            this.acy(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 0);
+            this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 0);
             XmlNodeList nodes = this.FindNodeList(document, (string)EmbeddedStrings.TextAt18246Len14());
             if (this.Context.Sheets == null) this.Context.Sheets = new List<ImportContext.ItemRecord>();
             if (nodes.Count > 0)
@@ -507,7 +507,7 @@ namespace App.Import
                     // Progress is reported as a whole percent of the nodes done. For example, with
                     // 4 nodes the values are 25, 50, 75 and 100. The cast truncates, so with 3
                     // nodes the first value is 33.
-                    this.acy(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)nodes.Count * 100.0));
+                    this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)nodes.Count * 100.0));
                     ImportContext.ItemRecord record = new ImportContext.ItemRecord();
                     record.Index = this.ReadInteger(nodes[i], (string)EmbeddedStrings.cge());
                     record.X = this.ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt1666Len2());
@@ -534,7 +534,7 @@ namespace App.Import
                         if (unknown) this.AddUnique(string.Concat(this.filePath, (string)EmbeddedStrings.cyo(), attributeName, (string)EmbeddedStrings.TextAt23348Len2()));
                     }
                 }
-                this.acy(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 100);
+                this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 100);
             }
         }
     }
