@@ -42,26 +42,26 @@ namespace App.Import
                     // Each field is read under one attribute name. The same names are listed again
                     // in the recognition pass below, so adding or renaming a field means changing
                     // it in both places, or the attribute is read and still reported as unknown.
-                    item.aji = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.cge());
-                    item.ajj = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.cgx());
-                    item.ajk = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt6600Len24());
-                    item.ajl = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt6324Len20());
-                    item.ajm = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt13568Len12());
-                    item.ajn = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt13416Len20());
-                    item.ajo = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt12992Len28());
-                    item.ajp = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt4870Len28());
-                    item.ajq = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt4430Len28());
-                    item.ajr = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt3976Len28());
-                    item.ajs = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt768Len24());
-                    item.ajt = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt16580Len24());
-                    item.aju = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt2808Len24());
-                    item.ajv = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt1378Len30());
-                    item.ajw = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt928Len26());
-                    item.ajx = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt19718Len24());
-                    item.ajy = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt7720Len22());
-                    item.ajz = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt1724Len18());
-                    item.aka = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt21322Len32());
-                    item.akb = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt1714Len28());
+                    item.Index = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.cge());
+                    item.Name = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.cgx());
+                    item.StartIndex = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt6600Len24());
+                    item.EndIndex = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt6324Len20());
+                    item.Thickness = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt13568Len12());
+                    item.Style = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt13416Len20());
+                    item.Color = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt12992Len28());
+                    item.StartX = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt4870Len28());
+                    item.StartY = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt4430Len28());
+                    item.EndX = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt3976Len28());
+                    item.EndY = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt768Len24());
+                    item.Width = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt16580Len24());
+                    item.Height = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt2808Len24());
+                    item.Material = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt1378Len30());
+                    item.Category = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt928Len26());
+                    item.Label = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt19718Len24());
+                    item.OffsetX = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt7720Len22());
+                    item.OffsetY = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt1724Len18());
+                    item.Layer = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt21322Len32());
+                    item.Tag = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt1714Len28());
                     this.Context.Header.Shapes.Add(item);
                 }
                 // Recognition pass: each attribute of each node is checked against the names the
@@ -188,20 +188,20 @@ namespace App.Import
                     // truncated.
                     this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, (string)EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)XmlHelpers.NodeAccess.ChildCount89(nodes) * 100.0));
                     XmlHelpers.ImportContext.CatalogBody.TableStyle table = new XmlHelpers.ImportContext.CatalogBody.TableStyle();
-                    table.akc = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.cge());
-                    table.akd = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.cgx());
-                    table.ake = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt13416Len20());
-                    table.akf = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt12992Len28());
-                    table.akg = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt19012Len18());
-                    table.akh = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.cna());
-                    table.aki = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt10462Len36());
-                    table.akj = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt2430Len38());
-                    table.akk = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt18504Len16());
-                    table.akl = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt20266Len20());
+                    table.Index = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.cge());
+                    table.Name = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.cgx());
+                    table.Kind = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt13416Len20());
+                    table.Material = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt12992Len28());
+                    table.Category = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt19012Len18());
+                    table.Width = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.cna());
+                    table.Height = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt10462Len36());
+                    table.Depth = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt2430Len38());
+                    table.Label = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt18504Len16());
+                    table.Angle = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt20266Len20());
                     // akm is the only field here read through ReadFlag, and its name is listed in
                     // the recognition pass like the others.
-                    table.akm = this.ReadFlag(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.clp());
-                    table.akn = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt18144Len22());
+                    table.IsClosed = this.ReadFlag(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.clp());
+                    table.Tag = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt18144Len22());
                     // The three flags are declared inside the node loop, so each table starts with
                     // none set. A child group found on one table never creates a list on the next.
                     bool hasEntries = false;
@@ -257,15 +257,15 @@ namespace App.Import
                     // this scan alone.
                     if (hasEntries)
                     {
-                        table.ako = new List<XmlHelpers.ChildEntry>();
+                        table.Children = new List<XmlHelpers.ChildEntry>();
                     }
                     if (hasSlots)
                     {
-                        table.akp = new List<XmlHelpers.ImportContext.CatalogBody.TableStyle.SlotRef>();
+                        table.Slots = new List<XmlHelpers.ImportContext.CatalogBody.TableStyle.SlotRef>();
                     }
                     if (hasAttachments)
                     {
-                        table.akq = new List<XmlHelpers.Attachment>();
+                        table.Attachments = new List<XmlHelpers.Attachment>();
                     }
                     // Second scan over the same children. It matches with the same names and the
                     // same IgnoreUnknown rule as the first scan, so isEntries, isSlots and
@@ -328,7 +328,7 @@ namespace App.Import
                                 // An entry reads a single attribute, the one recognised at the
                                 // entry-attribute check in the pass below.
                                 entry.Index = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(groupNodes, entryIndex), (string)EmbeddedStrings.cge());
-                                table.ako.Add(entry);
+                                table.Children.Add(entry);
                             }
                         }
                         if (isSlots)
@@ -338,9 +338,9 @@ namespace App.Import
                                 XmlHelpers.ImportContext.CatalogBody.TableStyle.SlotRef slot = new XmlHelpers.ImportContext.CatalogBody.TableStyle.SlotRef();
                                 // A slot reads two numbers. Their names are the two accepted in
                                 // the slot-attribute check below.
-                                slot.akr = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(groupNodes, slotIndex), (string)EmbeddedStrings.TextAt2320Len16());
-                                slot.aks = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(groupNodes, slotIndex), (string)EmbeddedStrings.TextAt10666Len16());
-                                table.akp.Add(slot);
+                                slot.X = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(groupNodes, slotIndex), (string)EmbeddedStrings.TextAt2320Len16());
+                                slot.Y = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(groupNodes, slotIndex), (string)EmbeddedStrings.TextAt10666Len16());
+                                table.Slots.Add(slot);
                             }
                         }
                         if (isAttachments)
@@ -358,7 +358,7 @@ namespace App.Import
                                 attachment.Right = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(groupNodes, attachmentIndex), (string)EmbeddedStrings.TextAt12034Len16());
                                 attachment.Bottom = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(groupNodes, attachmentIndex), (string)EmbeddedStrings.TextAt16014Len16());
                                 attachment.Scale = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(groupNodes, attachmentIndex), (string)EmbeddedStrings.TextAt13568Len12());
-                                table.akq.Add(attachment);
+                                table.Attachments.Add(attachment);
                             }
                         }
                     }

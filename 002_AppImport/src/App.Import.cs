@@ -25,21 +25,21 @@ namespace App.Import {
                     // follows the warning pass.
                     ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), (int)((double)(i + 1) / (double)nodes.Count * 100));
                     ImportContext.CatalogBody.ChartStyle chart = new ImportContext.CatalogBody.ChartStyle();
-                    chart.Id = ReadInteger(nodes[i], (string)EmbeddedStrings.IdKey());
-                    chart.Label = ReadText(nodes[i], (string)EmbeddedStrings.NameKey());
-                    chart.Rows = ReadInteger(nodes[i], (string)EmbeddedStrings.TextAt13416Len20());
-                    chart.Title = ReadText(nodes[i], (string)EmbeddedStrings.TextAt12992Len28());
-                    chart.Caption = ReadText(nodes[i], (string)EmbeddedStrings.TextAt14754Len22());
+                    chart.Index = ReadInteger(nodes[i], (string)EmbeddedStrings.IdKey());
+                    chart.Name = ReadText(nodes[i], (string)EmbeddedStrings.NameKey());
+                    chart.Kind = ReadInteger(nodes[i], (string)EmbeddedStrings.TextAt13416Len20());
+                    chart.Material = ReadText(nodes[i], (string)EmbeddedStrings.TextAt12992Len28());
+                    chart.Category = ReadText(nodes[i], (string)EmbeddedStrings.TextAt14754Len22());
                     chart.Width = ReadNumber(nodes[i], (string)EmbeddedStrings.WidthKey());
                     chart.Height = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt2394Len36());
                     chart.Depth = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt1906Len34());
-                    chart.Style = ReadText(nodes[i], (string)EmbeddedStrings.TextAt14510Len18());
+                    chart.Label = ReadText(nodes[i], (string)EmbeddedStrings.TextAt14510Len18());
                     chart.OffsetX = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt14356Len20());
                     chart.OffsetY = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt13982Len22());
-                    chart.OffsetZ = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt13756Len20());
-                    chart.Rotation = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt13436Len18());
-                    chart.Format = ReadText(nodes[i], (string)EmbeddedStrings.TextAt13028Len24());
-                    chart.Visible = ReadFlag(nodes[i], (string)EmbeddedStrings.TextAt12568Len14());
+                    chart.Angle = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt13756Len20());
+                    chart.Scale = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt13436Len18());
+                    chart.Tag = ReadText(nodes[i], (string)EmbeddedStrings.TextAt13028Len24());
+                    chart.IsClosed = ReadFlag(nodes[i], (string)EmbeddedStrings.TextAt12568Len14());
                     // The first pass over the children only decides which lists to create. A chart
                     // with neither kind of child keeps Entries and Attachments unset instead of
                     // getting empty lists, so readers of ChartStyle must allow for null.
@@ -66,7 +66,7 @@ namespace App.Import {
                         }
                     }
                     if (hasEntries) {
-                        chart.Entries = new List<ChildEntry>();
+                        chart.Children = new List<ChildEntry>();
                     }
                     if (hasAttachments) {
                         chart.Attachments = new List<Attachment>();
@@ -99,7 +99,7 @@ namespace App.Import {
                             for (int e = 0; e < entryNodes.Count; e++) {
                                 ChildEntry entry = new ChildEntry();
                                 entry.Index = ReadInteger(entryNodes[e], (string)EmbeddedStrings.IdKey());
-                                chart.Entries.Add(entry);
+                                chart.Children.Add(entry);
                             }
                         }
                         if (isAttachment) {
@@ -288,20 +288,20 @@ namespace App.Import {
                     // and then 100, because the cast truncates 33.3 and 66.6.
                     ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), (int)((double)(i + 1) / (double)nodes.Count * 100));
                     ImportContext.CatalogBody.AxisStyle axis = new ImportContext.CatalogBody.AxisStyle();
-                    axis.Id = ReadInteger(nodes[i], (string)EmbeddedStrings.IdKey());
-                    axis.Label = ReadText(nodes[i], (string)EmbeddedStrings.NameKey());
+                    axis.Index = ReadInteger(nodes[i], (string)EmbeddedStrings.IdKey());
+                    axis.Name = ReadText(nodes[i], (string)EmbeddedStrings.NameKey());
                     axis.Kind = ReadInteger(nodes[i], (string)EmbeddedStrings.KindKey());
-                    axis.Scale = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt13568Len12());
-                    axis.Rows = ReadInteger(nodes[i], (string)EmbeddedStrings.TextAt13416Len20());
-                    axis.Start = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt2320Len16());
-                    axis.End = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt10666Len16());
-                    axis.Step = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt5484Len24());
-                    axis.LowerLimit = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt4142Len40());
-                    axis.UpperLimit = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt5254Len36());
-                    axis.LowerMargin = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt3474Len40());
-                    axis.UpperMargin = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt4618Len36());
-                    axis.Offset = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt2954Len32());
-                    axis.Spacing = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt2430Len38());
+                    axis.Thickness = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt13568Len12());
+                    axis.Style = ReadInteger(nodes[i], (string)EmbeddedStrings.TextAt13416Len20());
+                    axis.StartX = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt2320Len16());
+                    axis.StartY = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt10666Len16());
+                    axis.EndX = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt5484Len24());
+                    axis.EndY = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt4142Len40());
+                    axis.Width = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt5254Len36());
+                    axis.Height = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt3474Len40());
+                    axis.OffsetX = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt4618Len36());
+                    axis.OffsetY = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt2954Len32());
+                    axis.Angle = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt2430Len38());
                     Context.Header.Axes.Add(axis);
                 }
                 // Every key read for an axis must also appear in this list. Otherwise it is
@@ -376,16 +376,16 @@ namespace App.Import {
                 for (int i = 0; i < nodes.Count; i++) {
                     ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), (int)((double)(i + 1) / (double)nodes.Count * 100));
                     ImportContext.CatalogBody.DetailRecord detail = new ImportContext.CatalogBody.DetailRecord();
-                    detail.Id = ReadInteger(nodes[i], (string)EmbeddedStrings.IdKey());
-                    detail.Label = ReadText(nodes[i], (string)EmbeddedStrings.NameKey());
-                    detail.Column = ReadInteger(nodes[i], (string)EmbeddedStrings.TextAt6600Len24());
-                    detail.Span = ReadInteger(nodes[i], (string)EmbeddedStrings.TextAt6324Len20());
-                    detail.Rows = ReadInteger(nodes[i], (string)EmbeddedStrings.TextAt13416Len20());
-                    detail.Title = ReadText(nodes[i], (string)EmbeddedStrings.TextAt12992Len28());
+                    detail.Index = ReadInteger(nodes[i], (string)EmbeddedStrings.IdKey());
+                    detail.Name = ReadText(nodes[i], (string)EmbeddedStrings.NameKey());
+                    detail.StartIndex = ReadInteger(nodes[i], (string)EmbeddedStrings.TextAt6600Len24());
+                    detail.EndIndex = ReadInteger(nodes[i], (string)EmbeddedStrings.TextAt6324Len20());
+                    detail.Kind = ReadInteger(nodes[i], (string)EmbeddedStrings.TextAt13416Len20());
+                    detail.Label = ReadText(nodes[i], (string)EmbeddedStrings.TextAt12992Len28());
                     detail.Height = ReadNumber(nodes[i], (string)EmbeddedStrings.HeightKey());
                     detail.Width = ReadNumber(nodes[i], (string)EmbeddedStrings.WidthKey());
-                    detail.X = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt10400Len30());
-                    detail.Y = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt9996Len26());
+                    detail.OffsetX = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt10400Len30());
+                    detail.OffsetY = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt9996Len26());
                     Context.Header.Legends.Add(detail);
                 }
                 // The known-attribute list below mirrors the ten reads in the import loop.

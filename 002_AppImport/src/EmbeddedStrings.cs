@@ -1651,7 +1651,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23636, 2);
         }
 
-        internal static object CompletedKey()
+        internal static string CompletedKey()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23638, 2);
         }

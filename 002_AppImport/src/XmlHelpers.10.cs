@@ -20,21 +20,21 @@ namespace App.Import
         return;
       // The list is created only if it is missing. Rows from earlier imports stay in place and new
       // rows are appended.
-      if (Context.Body.aob == null)
-        Context.Body.aob = new List<ImportContext.Section.ConfigRow>();
+      if (Context.Body.ConfigRows == null)
+        Context.Body.ConfigRows = new List<ImportContext.Section.ConfigRow>();
       for (int i = 0; i < NodeAccess.ChildCount89(nodes); ++i)
       {
         // Progress is computed as a double so the integer division does not truncate to 0. For
         // example, entry 3 of 4 reports (3 / 4) * 100 = 75, and the last entry reports 100.
         this.ReportProgress(NodeAccess.ConcatPair139(filePath, (string) EmbeddedStrings.cyg()), (int) ((double) (i + 1) / (double) NodeAccess.ChildCount89(nodes) * 100.0));
         ImportContext.Section.ConfigRow row = new ImportContext.Section.ConfigRow();
-        row.bgm = this.ReadInteger(NodeAccess.NodeAt117(nodes, i), (string) EmbeddedStrings.cge());
-        row.bgn = this.ReadText(NodeAccess.NodeAt117(nodes, i), (string) EmbeddedStrings.cgx());
-        row.bgo = this.ReadText(NodeAccess.NodeAt117(nodes, i), (string) EmbeddedStrings.cle());
-        row.bgp = this.ReadText(NodeAccess.NodeAt117(nodes, i), (string) EmbeddedStrings.cif());
-        row.bgq = this.ReadNumber(NodeAccess.NodeAt117(nodes, i), (string) EmbeddedStrings.clf());
-        row.bgr = this.ReadNumber(NodeAccess.NodeAt117(nodes, i), (string) EmbeddedStrings.ciz());
-        row.bgs = this.ReadNumber(NodeAccess.NodeAt117(nodes, i), (string) EmbeddedStrings.cjw());
+        row.Id = this.ReadInteger(NodeAccess.NodeAt117(nodes, i), (string) EmbeddedStrings.cge());
+        row.Name = this.ReadText(NodeAccess.NodeAt117(nodes, i), (string) EmbeddedStrings.cgx());
+        row.Type = this.ReadText(NodeAccess.NodeAt117(nodes, i), (string) EmbeddedStrings.cle());
+        row.Unit = this.ReadText(NodeAccess.NodeAt117(nodes, i), (string) EmbeddedStrings.cif());
+        row.Value = this.ReadNumber(NodeAccess.NodeAt117(nodes, i), (string) EmbeddedStrings.clf());
+        row.Minimum = this.ReadNumber(NodeAccess.NodeAt117(nodes, i), (string) EmbeddedStrings.ciz());
+        row.Maximum = this.ReadNumber(NodeAccess.NodeAt117(nodes, i), (string) EmbeddedStrings.cjw());
         // The first pass over the child elements only creates the ModeOptions and ExtraInfo
         // objects. The second pass writes through row.bgt and row.bgu, so those objects must exist
         // before it starts.
@@ -67,9 +67,9 @@ namespace App.Import
           // The objects are created only when a matching child is present. If no such child
           // exists, bgt or bgu keeps its default value for this row.
           if (hasOptions)
-            row.bgt = new ImportContext.Section.ConfigRow.ModeOptions();
+            row.Options = new ImportContext.Section.ConfigRow.ModeOptions();
           if (hasExtra)
-            row.bgu = new ImportContext.Section.ConfigRow.ExtraInfo();
+            row.Extra = new ImportContext.Section.ConfigRow.ExtraInfo();
         }
         // This pass reads the values, relying on the objects created in the pass above.
         for (int childIndex = 0; childIndex < NodeAccess.ChildCount89(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(nodes, i))); ++childIndex)
@@ -139,22 +139,22 @@ namespace App.Import
               // last one. Each mode keeps its own array, so more than one array can be allocated.
               if (isPrimary)
               {
-                row.bgt.bgv = 1;
+                row.Options.Kind = 1;
                 // The array lengths must match the slot numbers assigned in the second pass: 12
                 // primary slots (0 to 11), 4 secondary (0 to 3) and 5 tertiary (0 to 4). Changing
                 // either side alone can throw an IndexOutOfRangeException or leave slots that are
                 // never filled.
-                row.bgt.bgw = new ImportContext.Section.ConfigRow.ModeOptions.PrimaryOption[12];
+                row.Options.PrimaryOptions = new ImportContext.Section.ConfigRow.ModeOptions.PrimaryOption[12];
               }
               if (isSecondary)
               {
-                row.bgt.bgv = 2;
-                row.bgt.bgx = new ImportContext.Section.ConfigRow.ModeOptions.SecondaryOption[4];
+                row.Options.Kind = 2;
+                row.Options.SecondaryOptions = new ImportContext.Section.ConfigRow.ModeOptions.SecondaryOption[4];
               }
               if (isTertiary)
               {
-                row.bgt.bgv = 3;
-                row.bgt.bgy = new ImportContext.Section.ConfigRow.ModeOptions.TertiaryOption[5];
+                row.Options.Kind = 3;
+                row.Options.TertiaryOptions = new ImportContext.Section.ConfigRow.ModeOptions.TertiaryOption[5];
               }
             }
             for (int optionIndex = 0; optionIndex < NodeAccess.ChildCount89(optionNodes); ++optionIndex)
@@ -222,11 +222,11 @@ namespace App.Import
                   slot = 11;
                 // Each matching node creates a new option object in its slot. A later node with
                 // the same kind replaces the earlier one.
-                row.bgt.bgw[slot] = new ImportContext.Section.ConfigRow.ModeOptions.PrimaryOption();
-                row.bgt.bgw[slot].bgz = kind;
-                row.bgt.bgw[slot].bha = this.ReadText(NodeAccess.NodeAt117(optionNodes, optionIndex), (string) EmbeddedStrings.cik());
-                row.bgt.bgw[slot].bhb = this.ReadText(NodeAccess.NodeAt117(optionNodes, optionIndex), (string) EmbeddedStrings.chj());
-                row.bgt.bgw[slot].bhc = this.ReadNumber(NodeAccess.NodeAt117(optionNodes, optionIndex), (string) EmbeddedStrings.cil());
+                row.Options.PrimaryOptions[slot] = new ImportContext.Section.ConfigRow.ModeOptions.PrimaryOption();
+                row.Options.PrimaryOptions[slot].Name = kind;
+                row.Options.PrimaryOptions[slot].Label = this.ReadText(NodeAccess.NodeAt117(optionNodes, optionIndex), (string) EmbeddedStrings.cik());
+                row.Options.PrimaryOptions[slot].Unit = this.ReadText(NodeAccess.NodeAt117(optionNodes, optionIndex), (string) EmbeddedStrings.chj());
+                row.Options.PrimaryOptions[slot].Value = this.ReadNumber(NodeAccess.NodeAt117(optionNodes, optionIndex), (string) EmbeddedStrings.cil());
               }
               if (isSecondary)
               {
@@ -238,11 +238,11 @@ namespace App.Import
                   slot = 2;
                 if (NodeAccess.TextEquals1522(kind, (string) EmbeddedStrings.dbr()))
                   slot = 3;
-                row.bgt.bgx[slot] = new ImportContext.Section.ConfigRow.ModeOptions.SecondaryOption();
-                row.bgt.bgx[slot].bhd = kind;
-                row.bgt.bgx[slot].bhe = this.ReadText(NodeAccess.NodeAt117(optionNodes, optionIndex), (string) EmbeddedStrings.cik());
-                row.bgt.bgx[slot].bhf = this.ReadText(NodeAccess.NodeAt117(optionNodes, optionIndex), (string) EmbeddedStrings.chj());
-                row.bgt.bgx[slot].bhg = this.ReadNumber(NodeAccess.NodeAt117(optionNodes, optionIndex), (string) EmbeddedStrings.cil());
+                row.Options.SecondaryOptions[slot] = new ImportContext.Section.ConfigRow.ModeOptions.SecondaryOption();
+                row.Options.SecondaryOptions[slot].Name = kind;
+                row.Options.SecondaryOptions[slot].Label = this.ReadText(NodeAccess.NodeAt117(optionNodes, optionIndex), (string) EmbeddedStrings.cik());
+                row.Options.SecondaryOptions[slot].Unit = this.ReadText(NodeAccess.NodeAt117(optionNodes, optionIndex), (string) EmbeddedStrings.chj());
+                row.Options.SecondaryOptions[slot].Value = this.ReadNumber(NodeAccess.NodeAt117(optionNodes, optionIndex), (string) EmbeddedStrings.cil());
               }
               if (isTertiary)
               {
@@ -256,11 +256,11 @@ namespace App.Import
                   slot = 3;
                 if (NodeAccess.TextEquals1522(kind, (string) EmbeddedStrings.dbs()))
                   slot = 4;
-                row.bgt.bgy[slot] = new ImportContext.Section.ConfigRow.ModeOptions.TertiaryOption();
-                row.bgt.bgy[slot].bhh = kind;
-                row.bgt.bgy[slot].bhi = this.ReadText(NodeAccess.NodeAt117(optionNodes, optionIndex), (string) EmbeddedStrings.cik());
-                row.bgt.bgy[slot].bhj = this.ReadText(NodeAccess.NodeAt117(optionNodes, optionIndex), (string) EmbeddedStrings.chj());
-                row.bgt.bgy[slot].bhk = this.ReadNumber(NodeAccess.NodeAt117(optionNodes, optionIndex), (string) EmbeddedStrings.cil());
+                row.Options.TertiaryOptions[slot] = new ImportContext.Section.ConfigRow.ModeOptions.TertiaryOption();
+                row.Options.TertiaryOptions[slot].Name = kind;
+                row.Options.TertiaryOptions[slot].Label = this.ReadText(NodeAccess.NodeAt117(optionNodes, optionIndex), (string) EmbeddedStrings.cik());
+                row.Options.TertiaryOptions[slot].Unit = this.ReadText(NodeAccess.NodeAt117(optionNodes, optionIndex), (string) EmbeddedStrings.chj());
+                row.Options.TertiaryOptions[slot].Value = this.ReadNumber(NodeAccess.NodeAt117(optionNodes, optionIndex), (string) EmbeddedStrings.cil());
               }
             }
           }
@@ -269,14 +269,14 @@ namespace App.Import
           if (hasExtra)
           {
             extraNode = NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(nodes, i)), childIndex);
-            row.bgu.bhl = this.ReadText(extraNode, (string) EmbeddedStrings.clk());
-            row.bgu.bhm = this.ReadText(extraNode, (string) EmbeddedStrings.cll());
-            row.bgu.bhn = this.ReadNumber(extraNode, (string) EmbeddedStrings.clm());
+            row.Extra.Name = this.ReadText(extraNode, (string) EmbeddedStrings.clk());
+            row.Extra.Label = this.ReadText(extraNode, (string) EmbeddedStrings.cll());
+            row.Extra.Value = this.ReadNumber(extraNode, (string) EmbeddedStrings.clm());
           }
         }
         // The row is added only after all its child elements have been processed, so it goes into
         // the list fully built.
-        this.Context.Body.aob.Add(row);
+        this.Context.Body.ConfigRows.Add(row);
       }
       // This separate pass only produces warnings and does not change any rows. Every attribute or
       // element name not in the known set for its level is reported.

@@ -25,9 +25,9 @@ namespace App.Import
             {
                 // Created only when absent, so definitions from an earlier import stay in the list
                 // and these are appended after them.
-                if (Context.Body.aod == null)
+                if (Context.Body.ItemDefinitions == null)
                 {
-                    Context.Body.aod = new List<ImportContext.Section.ItemDefinition>();
+                    Context.Body.ItemDefinitions = new List<ImportContext.Section.ItemDefinition>();
                 }
                 for (int i = 0; i < elementsByTagName.Count; i++)
                 {
@@ -36,12 +36,12 @@ namespace App.Import
                     // division from truncating to 0 before the multiply.
                     this.ReportProgress(filePath + (string)EmbeddedStrings.cyg(), (int)((double)(i + 1) / (double)elementsByTagName.Count * 100d));
                     ImportContext.Section.ItemDefinition item = new ImportContext.Section.ItemDefinition();
-                    item.biq = ReadInteger(elementsByTagName[i], (string)EmbeddedStrings.cge());
-                    item.bir = ReadText(elementsByTagName[i], (string)EmbeddedStrings.cgx());
-                    item.bis = ReadNumber(elementsByTagName[i], (string)EmbeddedStrings.ckb());
-                    item.bit = ReadText(elementsByTagName[i], (string)EmbeddedStrings.cif());
-                    item.biu = ReadNumber(elementsByTagName[i], (string)EmbeddedStrings.cig());
-                    item.biv = ReadNumber(elementsByTagName[i], (string)EmbeddedStrings.cih());
+                    item.Id = ReadInteger(elementsByTagName[i], (string)EmbeddedStrings.cge());
+                    item.Name = ReadText(elementsByTagName[i], (string)EmbeddedStrings.cgx());
+                    item.Width = ReadNumber(elementsByTagName[i], (string)EmbeddedStrings.ckb());
+                    item.Type = ReadText(elementsByTagName[i], (string)EmbeddedStrings.cif());
+                    item.Height = ReadNumber(elementsByTagName[i], (string)EmbeddedStrings.cig());
+                    item.Depth = ReadNumber(elementsByTagName[i], (string)EmbeddedStrings.cih());
                     // First pass over the children: it only decides whether biw exists. It must
                     // finish before the second pass, which writes into biw and the arrays it
                     // holds. A definition with no matching child keeps biw unset.
@@ -67,7 +67,7 @@ namespace App.Import
                             // several matching children biw ends as the object made for the last
                             // one. The second pass still writes into whichever object biw holds
                             // when each layer is read.
-                            item.biw = new ImportContext.Section.ItemDefinition.ItemOptions();
+                            item.Options = new ImportContext.Section.ItemDefinition.ItemOptions();
                         }
                     }
                     // Second pass: for each matching child it first sizes the arrays from the
@@ -167,34 +167,34 @@ namespace App.Import
                                 }
                                 if (isSingle)
                                 {
-                                    item.biw.bix = 1;
+                                    item.Options.Kind = 1;
                                     // Single, list and range arrays have two slots, chosen later
                                     // by the two type values. Matrix has 12, quad has 4 and triple
                                     // has 3.
-                                    item.biw.biy = new ImportContext.Section.ItemDefinition.ItemOptions.SingleArgument[2];
+                                    item.Options.SingleArguments = new ImportContext.Section.ItemDefinition.ItemOptions.SingleArgument[2];
                                 }
                                 if (isList)
                                 {
-                                    item.biw.bix = 2;
-                                    item.biw.biz = new ImportContext.Section.ItemDefinition.ItemOptions.ListArgument[2];
+                                    item.Options.Kind = 2;
+                                    item.Options.ListArguments = new ImportContext.Section.ItemDefinition.ItemOptions.ListArgument[2];
                                 }
                                 if (isRange)
                                 {
-                                    item.biw.bix = 3;
-                                    item.biw.bja = new ImportContext.Section.ItemDefinition.ItemOptions.RangeArgument[2];
+                                    item.Options.Kind = 3;
+                                    item.Options.RangeArguments = new ImportContext.Section.ItemDefinition.ItemOptions.RangeArgument[2];
                                 }
                                 if (isMatrix)
                                 {
-                                    item.biw.bix = 4;
-                                    item.biw.bjb = new ImportContext.Section.ItemDefinition.ItemOptions.MatrixArgument[12];
+                                    item.Options.Kind = 4;
+                                    item.Options.MatrixArguments = new ImportContext.Section.ItemDefinition.ItemOptions.MatrixArgument[12];
                                 }
                                 if (isQuad)
                                 {
-                                    item.biw.bjc = new ImportContext.Section.ItemDefinition.ItemOptions.QuadArgument[4];
+                                    item.Options.QuadArguments = new ImportContext.Section.ItemDefinition.ItemOptions.QuadArgument[4];
                                 }
                                 if (isTriple)
                                 {
-                                    item.biw.bjd = new ImportContext.Section.ItemDefinition.ItemOptions.TripleArgument[3];
+                                    item.Options.TripleArguments = new ImportContext.Section.ItemDefinition.ItemOptions.TripleArgument[3];
                                 }
                             }
                             // Filling loop. index starts at 0 for every layer, so a type value
@@ -280,11 +280,11 @@ namespace App.Import
                                     {
                                         index = 1;
                                     }
-                                    item.biw.biy[index] = new ImportContext.Section.ItemDefinition.ItemOptions.SingleArgument();
-                                    item.biw.biy[index].bje = type;
-                                    item.biw.biy[index].bjf = ReadText(layers[m], (string)EmbeddedStrings.cik());
-                                    item.biw.biy[index].bjg = ReadText(layers[m], (string)EmbeddedStrings.chj());
-                                    item.biw.biy[index].bjh = ReadNumber(layers[m], (string)EmbeddedStrings.cil());
+                                    item.Options.SingleArguments[index] = new ImportContext.Section.ItemDefinition.ItemOptions.SingleArgument();
+                                    item.Options.SingleArguments[index].Name = type;
+                                    item.Options.SingleArguments[index].Label = ReadText(layers[m], (string)EmbeddedStrings.cik());
+                                    item.Options.SingleArguments[index].Unit = ReadText(layers[m], (string)EmbeddedStrings.chj());
+                                    item.Options.SingleArguments[index].Value = ReadNumber(layers[m], (string)EmbeddedStrings.cil());
                                 }
                                 if (isList)
                                 {
@@ -296,11 +296,11 @@ namespace App.Import
                                     {
                                         index = 1;
                                     }
-                                    item.biw.biz[index] = new ImportContext.Section.ItemDefinition.ItemOptions.ListArgument();
-                                    item.biw.biz[index].bji = type;
-                                    item.biw.biz[index].bjj = ReadText(layers[m], (string)EmbeddedStrings.cik());
-                                    item.biw.biz[index].bjk = ReadText(layers[m], (string)EmbeddedStrings.chj());
-                                    item.biw.biz[index].bjl = ReadNumber(layers[m], (string)EmbeddedStrings.cil());
+                                    item.Options.ListArguments[index] = new ImportContext.Section.ItemDefinition.ItemOptions.ListArgument();
+                                    item.Options.ListArguments[index].Name = type;
+                                    item.Options.ListArguments[index].Label = ReadText(layers[m], (string)EmbeddedStrings.cik());
+                                    item.Options.ListArguments[index].Unit = ReadText(layers[m], (string)EmbeddedStrings.chj());
+                                    item.Options.ListArguments[index].Value = ReadNumber(layers[m], (string)EmbeddedStrings.cil());
                                 }
                                 if (isRange)
                                 {
@@ -312,11 +312,11 @@ namespace App.Import
                                     {
                                         index = 1;
                                     }
-                                    item.biw.bja[index] = new ImportContext.Section.ItemDefinition.ItemOptions.RangeArgument();
-                                    item.biw.bja[index].bjm = type;
-                                    item.biw.bja[index].bjn = ReadText(layers[m], (string)EmbeddedStrings.cik());
-                                    item.biw.bja[index].bjo = ReadText(layers[m], (string)EmbeddedStrings.chj());
-                                    item.biw.bja[index].bjp = ReadNumber(layers[m], (string)EmbeddedStrings.cil());
+                                    item.Options.RangeArguments[index] = new ImportContext.Section.ItemDefinition.ItemOptions.RangeArgument();
+                                    item.Options.RangeArguments[index].Name = type;
+                                    item.Options.RangeArguments[index].Label = ReadText(layers[m], (string)EmbeddedStrings.cik());
+                                    item.Options.RangeArguments[index].Unit = ReadText(layers[m], (string)EmbeddedStrings.chj());
+                                    item.Options.RangeArguments[index].Value = ReadNumber(layers[m], (string)EmbeddedStrings.cil());
                                 }
                                 if (isMatrix)
                                 {
@@ -430,12 +430,12 @@ namespace App.Import
                                     // layer.
                                     for (index = first; index <= last; index++)
                                     {
-                                        item.biw.bjb[index] = new ImportContext.Section.ItemDefinition.ItemOptions.MatrixArgument();
-                                        item.biw.bjb[index].bjq = type;
-                                        item.biw.bjb[index].bjr = use;
-                                        item.biw.bjb[index].bjs = ReadText(layers[m], (string)EmbeddedStrings.cik());
-                                        item.biw.bjb[index].bjt = ReadText(layers[m], (string)EmbeddedStrings.chj());
-                                        item.biw.bjb[index].bju = ReadNumber(layers[m], (string)EmbeddedStrings.cil());
+                                        item.Options.MatrixArguments[index] = new ImportContext.Section.ItemDefinition.ItemOptions.MatrixArgument();
+                                        item.Options.MatrixArguments[index].Name = type;
+                                        item.Options.MatrixArguments[index].Group = use;
+                                        item.Options.MatrixArguments[index].Label = ReadText(layers[m], (string)EmbeddedStrings.cik());
+                                        item.Options.MatrixArguments[index].Unit = ReadText(layers[m], (string)EmbeddedStrings.chj());
+                                        item.Options.MatrixArguments[index].Value = ReadNumber(layers[m], (string)EmbeddedStrings.cil());
                                     }
                                 }
                                 if (isQuad)
@@ -460,11 +460,11 @@ namespace App.Import
                                     {
                                         index = 3;
                                     }
-                                    item.biw.bjc[index] = new ImportContext.Section.ItemDefinition.ItemOptions.QuadArgument();
-                                    item.biw.bjc[index].bjv = type;
-                                    item.biw.bjc[index].bjw = ReadText(layers[m], (string)EmbeddedStrings.cik());
-                                    item.biw.bjc[index].bjx = ReadText(layers[m], (string)EmbeddedStrings.chj());
-                                    item.biw.bjc[index].bjy = ReadInteger(layers[m], (string)EmbeddedStrings.cip());
+                                    item.Options.QuadArguments[index] = new ImportContext.Section.ItemDefinition.ItemOptions.QuadArgument();
+                                    item.Options.QuadArguments[index].Name = type;
+                                    item.Options.QuadArguments[index].Label = ReadText(layers[m], (string)EmbeddedStrings.cik());
+                                    item.Options.QuadArguments[index].Unit = ReadText(layers[m], (string)EmbeddedStrings.chj());
+                                    item.Options.QuadArguments[index].Value = ReadInteger(layers[m], (string)EmbeddedStrings.cip());
                                 }
                                 if (isTriple)
                                 {
@@ -482,19 +482,19 @@ namespace App.Import
                                     {
                                         index = 2;
                                     }
-                                    item.biw.bjd[index] = new ImportContext.Section.ItemDefinition.ItemOptions.TripleArgument();
-                                    item.biw.bjd[index].bjz = type;
-                                    item.biw.bjd[index].bka = ReadText(layers[m], (string)EmbeddedStrings.cik());
-                                    item.biw.bjd[index].bkb = ReadText(layers[m], (string)EmbeddedStrings.chj());
-                                    item.biw.bjd[index].bkd = ReadInteger(layers[m], (string)EmbeddedStrings.cip());
-                                    item.biw.bjd[index].bke = ReadNumber(layers[m], (string)EmbeddedStrings.ciu());
+                                    item.Options.TripleArguments[index] = new ImportContext.Section.ItemDefinition.ItemOptions.TripleArgument();
+                                    item.Options.TripleArguments[index].Name = type;
+                                    item.Options.TripleArguments[index].Label = ReadText(layers[m], (string)EmbeddedStrings.cik());
+                                    item.Options.TripleArguments[index].Unit = ReadText(layers[m], (string)EmbeddedStrings.chj());
+                                    item.Options.TripleArguments[index].Count = ReadInteger(layers[m], (string)EmbeddedStrings.cip());
+                                    item.Options.TripleArguments[index].Step = ReadNumber(layers[m], (string)EmbeddedStrings.ciu());
                                 }
                             }
                         }
                     }
                     // The item is added even when it has no options or only some of its slots are
                     // filled, so readers of aod must allow null biw and null array entries.
-                    Context.Body.aod.Add(item);
+                    Context.Body.ItemDefinitions.Add(item);
                 }
                 // The validation pass runs only after every definition has been read. Its
                 // comparisons ignore case no matter what IgnoreUnknown is set to, so names

@@ -41,10 +41,10 @@ namespace App.Import
                     // for presence itself.
                     item.Id = ReadInteger(itemNode, EmbeddedStrings.IdAttribute());
                     item.Name = ReadText(itemNode, EmbeddedStrings.NameAttribute());
-                    item.Text = ReadText(itemNode, EmbeddedStrings.TextAttribute());
-                    item.Value1 = ReadNumber(itemNode, EmbeddedStrings.Value1Attribute());
-                    item.Value2 = ReadNumber(itemNode, EmbeddedStrings.Value2Attribute());
-                    item.Value3 = ReadNumber(itemNode, EmbeddedStrings.Value3Attribute());
+                    item.Type = ReadText(itemNode, EmbeddedStrings.TextAttribute());
+                    item.Width = ReadNumber(itemNode, EmbeddedStrings.Value1Attribute());
+                    item.Height = ReadNumber(itemNode, EmbeddedStrings.Value2Attribute());
+                    item.Depth = ReadNumber(itemNode, EmbeddedStrings.Value3Attribute());
 
                     // This first pass over the children only creates the Variant and Listing
                     // containers. The second pass below fills them, so each container exists
@@ -143,60 +143,60 @@ namespace App.Import
                                     // of the model are expected to look only at the sub-object
                                     // matching Kind.
                                     item.Variant.Kind = 1;
-                                    item.Variant.Value = new ImportContext.Section.ConfigItem.ItemVariant.ValueVariant();
-                                    item.Variant.Value.ValueA = ReadNumber(part, EmbeddedStrings.AttributeA());
-                                    item.Variant.Value.ValueB = ReadNumber(part, EmbeddedStrings.AttributeB());
-                                    item.Variant.Value.ValueC = ReadNumber(part, EmbeddedStrings.AttributeC());
+                                    item.Variant.ValueData = new ImportContext.Section.ConfigItem.ItemVariant.ValueVariant();
+                                    item.Variant.ValueData.X = ReadNumber(part, EmbeddedStrings.AttributeA());
+                                    item.Variant.ValueData.Y = ReadNumber(part, EmbeddedStrings.AttributeB());
+                                    item.Variant.ValueData.Z = ReadNumber(part, EmbeddedStrings.AttributeC());
                                 }
                                 else if (partName == EmbeddedStrings.ElementB())
                                 {
                                     item.Variant.Kind = 2;
-                                    item.Variant.Pair = new ImportContext.Section.ConfigItem.ItemVariant.PairVariant();
-                                    item.Variant.Pair.ValueA = ReadNumber(part, EmbeddedStrings.AttributeA());
-                                    item.Variant.Pair.ValueB = ReadNumber(part, EmbeddedStrings.AttributeB());
-                                    item.Variant.Pair.ValueD = ReadNumber(part, EmbeddedStrings.AttributeD());
-                                    item.Variant.Pair.ValueE = ReadNumber(part, EmbeddedStrings.AttributeE());
+                                    item.Variant.PairData = new ImportContext.Section.ConfigItem.ItemVariant.PairVariant();
+                                    item.Variant.PairData.X1 = ReadNumber(part, EmbeddedStrings.AttributeA());
+                                    item.Variant.PairData.Y1 = ReadNumber(part, EmbeddedStrings.AttributeB());
+                                    item.Variant.PairData.X2 = ReadNumber(part, EmbeddedStrings.AttributeD());
+                                    item.Variant.PairData.Y2 = ReadNumber(part, EmbeddedStrings.AttributeE());
                                 }
                                 else if (partName == EmbeddedStrings.ElementC())
                                 {
                                     item.Variant.Kind = 3;
-                                    item.Variant.Triple = new ImportContext.Section.ConfigItem.ItemVariant.TripleVariant();
-                                    item.Variant.Triple.ValueA = ReadNumber(part, EmbeddedStrings.AttributeA());
-                                    item.Variant.Triple.ValueB = ReadNumber(part, EmbeddedStrings.AttributeB());
-                                    item.Variant.Triple.ValueC = ReadNumber(part, EmbeddedStrings.AttributeC());
+                                    item.Variant.TripleData = new ImportContext.Section.ConfigItem.ItemVariant.TripleVariant();
+                                    item.Variant.TripleData.X = ReadNumber(part, EmbeddedStrings.AttributeA());
+                                    item.Variant.TripleData.Y = ReadNumber(part, EmbeddedStrings.AttributeB());
+                                    item.Variant.TripleData.Z = ReadNumber(part, EmbeddedStrings.AttributeC());
                                 }
                                 else if (partName == EmbeddedStrings.ElementD())
                                 {
                                     item.Variant.Kind = 4;
-                                    item.Variant.Quad = new ImportContext.Section.ConfigItem.ItemVariant.QuadVariant();
-                                    item.Variant.Quad.ValueF = ReadNumber(part, EmbeddedStrings.AttributeF());
-                                    item.Variant.Quad.ValueG = ReadNumber(part, EmbeddedStrings.AttributeG());
-                                    item.Variant.Quad.ValueC = ReadNumber(part, EmbeddedStrings.AttributeC());
+                                    item.Variant.QuadData = new ImportContext.Section.ConfigItem.ItemVariant.QuadVariant();
+                                    item.Variant.QuadData.X = ReadNumber(part, EmbeddedStrings.AttributeF());
+                                    item.Variant.QuadData.Y = ReadNumber(part, EmbeddedStrings.AttributeG());
+                                    item.Variant.QuadData.Z = ReadNumber(part, EmbeddedStrings.AttributeC());
                                 }
                                 else if (partName == EmbeddedStrings.ElementE())
                                 {
                                     item.Variant.Kind = 5;
-                                    item.Variant.Profile = new ImportContext.Section.ConfigItem.ItemVariant.ProfileVariant();
-                                    item.Variant.Profile.ValueA = ReadNumber(part, EmbeddedStrings.AttributeA());
-                                    item.Variant.Profile.ValueB = ReadNumber(part, EmbeddedStrings.AttributeB());
-                                    item.Variant.Profile.ValueH = ReadNumber(part, EmbeddedStrings.AttributeH());
-                                    item.Variant.Profile.ValueI = ReadNumber(part, EmbeddedStrings.AttributeI());
-                                    item.Variant.Profile.ValueJ = ReadNumber(part, EmbeddedStrings.AttributeJ());
-                                    item.Variant.Profile.ValueK = ReadNumber(part, EmbeddedStrings.AttributeK());
-                                    item.Variant.Profile.ValueL = ReadNumber(part, EmbeddedStrings.AttributeL());
-                                    item.Variant.Profile.ValueM = ReadNumber(part, EmbeddedStrings.AttributeM());
-                                    item.Variant.Profile.ValueN = ReadNumber(part, EmbeddedStrings.AttributeN());
-                                    item.Variant.Profile.ValueO = ReadNumber(part, EmbeddedStrings.AttributeO());
-                                    item.Variant.Profile.ValueC = ReadNumber(part, EmbeddedStrings.AttributeC());
+                                    item.Variant.ProfileData = new ImportContext.Section.ConfigItem.ItemVariant.ProfileVariant();
+                                    item.Variant.ProfileData.Value1 = ReadNumber(part, EmbeddedStrings.AttributeA());
+                                    item.Variant.ProfileData.Value2 = ReadNumber(part, EmbeddedStrings.AttributeB());
+                                    item.Variant.ProfileData.Value3 = ReadNumber(part, EmbeddedStrings.AttributeH());
+                                    item.Variant.ProfileData.Value4 = ReadNumber(part, EmbeddedStrings.AttributeI());
+                                    item.Variant.ProfileData.Value5 = ReadNumber(part, EmbeddedStrings.AttributeJ());
+                                    item.Variant.ProfileData.Value6 = ReadNumber(part, EmbeddedStrings.AttributeK());
+                                    item.Variant.ProfileData.Value7 = ReadNumber(part, EmbeddedStrings.AttributeL());
+                                    item.Variant.ProfileData.Value8 = ReadNumber(part, EmbeddedStrings.AttributeM());
+                                    item.Variant.ProfileData.Value9 = ReadNumber(part, EmbeddedStrings.AttributeN());
+                                    item.Variant.ProfileData.Value10 = ReadNumber(part, EmbeddedStrings.AttributeO());
+                                    item.Variant.ProfileData.Value11 = ReadNumber(part, EmbeddedStrings.AttributeC());
                                 }
                                 else if (partName == EmbeddedStrings.ElementF())
                                 {
                                     item.Variant.Kind = 6;
-                                    item.Variant.Limit = new ImportContext.Section.ConfigItem.ItemVariant.LimitVariant();
-                                    item.Variant.Limit.ValueF = ReadNumber(part, EmbeddedStrings.AttributeF());
-                                    item.Variant.Limit.ValueD = ReadNumber(part, EmbeddedStrings.AttributeD());
-                                    item.Variant.Limit.ValueE = ReadNumber(part, EmbeddedStrings.AttributeE());
-                                    item.Variant.Limit.TextP = ReadText(part, EmbeddedStrings.AttributeP());
+                                    item.Variant.LimitData = new ImportContext.Section.ConfigItem.ItemVariant.LimitVariant();
+                                    item.Variant.LimitData.Minimum = ReadNumber(part, EmbeddedStrings.AttributeF());
+                                    item.Variant.LimitData.Maximum = ReadNumber(part, EmbeddedStrings.AttributeD());
+                                    item.Variant.LimitData.Step = ReadNumber(part, EmbeddedStrings.AttributeE());
+                                    item.Variant.LimitData.Unit = ReadText(part, EmbeddedStrings.AttributeP());
                                 }
                             }
                         }
@@ -349,10 +349,10 @@ namespace App.Import
                                     // past the four named slots, for every listing kind.
                                     if (slot == EmbeddedStrings.SlotAll()) slotIndex = 4;
                                     item.Listing.EntriesOne[slotIndex] = new ImportContext.Section.ConfigItem.ListingSet.ListingEntryOne();
-                                    item.Listing.EntriesOne[slotIndex].Slot = slot;
-                                    item.Listing.EntriesOne[slotIndex].TextQ = ReadText(entry, EmbeddedStrings.AttributeQ());
-                                    item.Listing.EntriesOne[slotIndex].TextR = ReadText(entry, EmbeddedStrings.AttributeR());
-                                    item.Listing.EntriesOne[slotIndex].CountS = ReadInteger(entry, EmbeddedStrings.AttributeS());
+                                    item.Listing.EntriesOne[slotIndex].Name = slot;
+                                    item.Listing.EntriesOne[slotIndex].Label = ReadText(entry, EmbeddedStrings.AttributeQ());
+                                    item.Listing.EntriesOne[slotIndex].Unit = ReadText(entry, EmbeddedStrings.AttributeR());
+                                    item.Listing.EntriesOne[slotIndex].Index = ReadInteger(entry, EmbeddedStrings.AttributeS());
                                 }
 
                                 if (isTwo)
@@ -363,10 +363,10 @@ namespace App.Import
                                     if (slot == EmbeddedStrings.Slot3()) slotIndex = 3;
                                     if (slot == EmbeddedStrings.SlotAll()) slotIndex = 4;
                                     item.Listing.EntriesTwo[slotIndex] = new ImportContext.Section.ConfigItem.ListingSet.ListingEntryTwo();
-                                    item.Listing.EntriesTwo[slotIndex].Slot = slot;
-                                    item.Listing.EntriesTwo[slotIndex].TextQ = ReadText(entry, EmbeddedStrings.AttributeQ());
-                                    item.Listing.EntriesTwo[slotIndex].TextR = ReadText(entry, EmbeddedStrings.AttributeR());
-                                    item.Listing.EntriesTwo[slotIndex].CountS = ReadInteger(entry, EmbeddedStrings.AttributeS());
+                                    item.Listing.EntriesTwo[slotIndex].Name = slot;
+                                    item.Listing.EntriesTwo[slotIndex].Label = ReadText(entry, EmbeddedStrings.AttributeQ());
+                                    item.Listing.EntriesTwo[slotIndex].Unit = ReadText(entry, EmbeddedStrings.AttributeR());
+                                    item.Listing.EntriesTwo[slotIndex].Index = ReadInteger(entry, EmbeddedStrings.AttributeS());
                                 }
 
                                 // This kind matches its third and fourth slots against their own
@@ -380,10 +380,10 @@ namespace App.Import
                                     if (slot == EmbeddedStrings.Slot3Alt()) slotIndex = 3;
                                     if (slot == EmbeddedStrings.SlotAll()) slotIndex = 4;
                                     item.Listing.EntriesThree[slotIndex] = new ImportContext.Section.ConfigItem.ListingSet.ListingEntryThree();
-                                    item.Listing.EntriesThree[slotIndex].Slot = slot;
-                                    item.Listing.EntriesThree[slotIndex].TextQ = ReadText(entry, EmbeddedStrings.AttributeQ());
-                                    item.Listing.EntriesThree[slotIndex].TextR = ReadText(entry, EmbeddedStrings.AttributeR());
-                                    item.Listing.EntriesThree[slotIndex].CountS = ReadInteger(entry, EmbeddedStrings.AttributeS());
+                                    item.Listing.EntriesThree[slotIndex].Name = slot;
+                                    item.Listing.EntriesThree[slotIndex].Label = ReadText(entry, EmbeddedStrings.AttributeQ());
+                                    item.Listing.EntriesThree[slotIndex].Unit = ReadText(entry, EmbeddedStrings.AttributeR());
+                                    item.Listing.EntriesThree[slotIndex].Index = ReadInteger(entry, EmbeddedStrings.AttributeS());
                                 }
 
                                 // Only this kind carries the extra numeric value T alongside the
@@ -396,11 +396,11 @@ namespace App.Import
                                     if (slot == EmbeddedStrings.Slot3()) slotIndex = 3;
                                     if (slot == EmbeddedStrings.SlotAll()) slotIndex = 4;
                                     item.Listing.EntriesFour[slotIndex] = new ImportContext.Section.ConfigItem.ListingSet.ListingEntryFour();
-                                    item.Listing.EntriesFour[slotIndex].Slot = slot;
-                                    item.Listing.EntriesFour[slotIndex].TextQ = ReadText(entry, EmbeddedStrings.AttributeQ());
-                                    item.Listing.EntriesFour[slotIndex].TextR = ReadText(entry, EmbeddedStrings.AttributeR());
-                                    item.Listing.EntriesFour[slotIndex].CountS = ReadInteger(entry, EmbeddedStrings.AttributeS());
-                                    item.Listing.EntriesFour[slotIndex].ValueT = ReadNumber(entry, EmbeddedStrings.AttributeT());
+                                    item.Listing.EntriesFour[slotIndex].Name = slot;
+                                    item.Listing.EntriesFour[slotIndex].Label = ReadText(entry, EmbeddedStrings.AttributeQ());
+                                    item.Listing.EntriesFour[slotIndex].Unit = ReadText(entry, EmbeddedStrings.AttributeR());
+                                    item.Listing.EntriesFour[slotIndex].Index = ReadInteger(entry, EmbeddedStrings.AttributeS());
+                                    item.Listing.EntriesFour[slotIndex].Value = ReadNumber(entry, EmbeddedStrings.AttributeT());
                                 }
                             }
                         }

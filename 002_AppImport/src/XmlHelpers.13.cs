@@ -27,9 +27,9 @@ namespace App.Import
             {
                 // An existing list is kept and appended to, so records from earlier calls stay in
                 // place. The list is created only when it is still null.
-                if (AppState.ConfigState.Records == null)
+                if (Context.Body.RecordList == null)
                 {
-                    AppState.ConfigState.Records = new List<ImportContext.Section.Record>();
+                    Context.Body.RecordList = new List<ImportContext.Section.Record>();
                 }
 
                 // Records are added in document order, one per record node, whether or not they
@@ -47,11 +47,11 @@ namespace App.Import
                     // Key is read as an integer, Label and Description as text, and the two values
                     // as numbers. The check pass below lists these five attribute names as the
                     // only expected record attributes.
-                    record.Key = ReadInteger(recordNodes[recordIndex], (string)EmbeddedStrings.RecordKeyAttribute());
-                    record.Label = ReadText(recordNodes[recordIndex], (string)EmbeddedStrings.RecordLabelAttribute());
-                    record.Description = ReadText(recordNodes[recordIndex], (string)EmbeddedStrings.RecordDescriptionAttribute());
-                    record.FirstValue = ReadNumber(recordNodes[recordIndex], (string)EmbeddedStrings.RecordFirstValueAttribute());
-                    record.SecondValue = ReadNumber(recordNodes[recordIndex], (string)EmbeddedStrings.RecordSecondValueAttribute());
+                    record.Id = ReadInteger(recordNodes[recordIndex], (string)EmbeddedStrings.RecordKeyAttribute());
+                    record.Name = ReadText(recordNodes[recordIndex], (string)EmbeddedStrings.RecordLabelAttribute());
+                    record.Type = ReadText(recordNodes[recordIndex], (string)EmbeddedStrings.RecordDescriptionAttribute());
+                    record.Width = ReadNumber(recordNodes[recordIndex], (string)EmbeddedStrings.RecordFirstValueAttribute());
+                    record.Height = ReadNumber(recordNodes[recordIndex], (string)EmbeddedStrings.RecordSecondValueAttribute());
 
                     // First pass over the children. It only creates the containers that the second
                     // pass fills. The second pass writes into ChoiceData and AlternateData without
@@ -75,11 +75,11 @@ namespace App.Import
                             hasAlternate = true;
                         }
                         // When IgnoreUnknown is false, a child can also be recognised by the kind
-                        // text from NodeAccessors, in addition to its element name. Either match
-                        // sets the flag.
+                        // text (its element name in lower case), in addition to its element name.
+                        // Either match sets the flag.
                         if (!IgnoreUnknown)
                         {
-                            string childKind = NodeAccessors.GetKindText1(NodeAccessors.GetKindSource1(recordNodes[recordIndex].ChildNodes[childIndex]));
+                            string childKind = Wrappers.ToLower(NodeAccessors.GetNodeName110(recordNodes[recordIndex].ChildNodes[childIndex]));
                             if (childKind == (string)EmbeddedStrings.ChoiceKind())
                             {
                                 hasChoice = true;
@@ -94,11 +94,11 @@ namespace App.Import
                         {
                             // A second matching child replaces the container with a new empty one,
                             // so only the last one created is filled below.
-                            record.ChoiceData = new ImportContext.Section.Record.Choice();
+                            record.Selection = new ImportContext.Section.Record.Choice();
                         }
                         if (hasAlternate)
                         {
-                            record.AlternateData = new ImportContext.Section.Record.Alternate();
+                            record.Alternative = new ImportContext.Section.Record.Alternate();
                         }
                     }
 
@@ -129,7 +129,7 @@ namespace App.Import
                         // NodeAccessors calls.
                         if (!IgnoreUnknown)
                         {
-                            string partKind = NodeAccessors.GetKindText2(NodeAccessors.GetKindSource2(recordNodes[recordIndex].ChildNodes[partIndex]));
+                            string partKind = Wrappers.ToLower(NodeAccessors.GetNodeName110(recordNodes[recordIndex].ChildNodes[partIndex]));
                             if (partKind == (string)EmbeddedStrings.ChoiceKind())
                             {
                                 isFirst = true;
@@ -176,7 +176,7 @@ namespace App.Import
                                 }
                                 if (!IgnoreUnknown)
                                 {
-                                    string choiceKind = NodeAccessors.GetKindText3(NodeAccessors.GetKindSource3(partNodes[choiceIndex]));
+                                    string choiceKind = Wrappers.ToLower(NodeAccessors.GetNodeName110(partNodes[choiceIndex]));
                                     if (choiceKind == (string)EmbeddedStrings.SimpleChoiceKind())
                                     {
                                         isFirst = true;
@@ -197,35 +197,35 @@ namespace App.Import
                                 // Kind 1 stores one value from the value attribute.
                                 if (isFirst)
                                 {
-                                    record.ChoiceData.Kind = 1;
-                                    record.ChoiceData.Simple = new ImportContext.Section.Record.Choice.SimpleChoice();
-                                    record.ChoiceData.Simple.Value = ReadNumber(partNodes[choiceIndex], (string)EmbeddedStrings.ChoiceValueAttribute());
+                                    record.Selection.Kind = 1;
+                                    record.Selection.Simple = new ImportContext.Section.Record.Choice.SimpleChoice();
+                                    record.Selection.Simple.Value = ReadNumber(partNodes[choiceIndex], (string)EmbeddedStrings.ChoiceValueAttribute());
                                 }
                                 // Kind 2 reads MeasureA and MeasureB.
                                 if (isSecond)
                                 {
-                                    record.ChoiceData.Kind = 2;
-                                    record.ChoiceData.Pair = new ImportContext.Section.Record.Choice.PairChoice();
-                                    record.ChoiceData.Pair.MeasureA = ReadNumber(partNodes[choiceIndex], (string)EmbeddedStrings.MeasureAAttribute());
-                                    record.ChoiceData.Pair.MeasureB = ReadNumber(partNodes[choiceIndex], (string)EmbeddedStrings.MeasureBAttribute());
+                                    record.Selection.Kind = 2;
+                                    record.Selection.Pair = new ImportContext.Section.Record.Choice.PairChoice();
+                                    record.Selection.Pair.First = ReadNumber(partNodes[choiceIndex], (string)EmbeddedStrings.MeasureAAttribute());
+                                    record.Selection.Pair.Second = ReadNumber(partNodes[choiceIndex], (string)EmbeddedStrings.MeasureBAttribute());
                                 }
                                 // Kind 3 reads MeasureC and MeasureA, with no MeasureB. This
                                 // matches the attribute list in the check pass.
                                 if (isThird)
                                 {
-                                    record.ChoiceData.Kind = 3;
-                                    record.ChoiceData.Triple = new ImportContext.Section.Record.Choice.TripleChoice();
-                                    record.ChoiceData.Triple.MeasureC = ReadNumber(partNodes[choiceIndex], (string)EmbeddedStrings.MeasureCAttribute());
-                                    record.ChoiceData.Triple.MeasureA = ReadNumber(partNodes[choiceIndex], (string)EmbeddedStrings.MeasureAAttribute());
+                                    record.Selection.Kind = 3;
+                                    record.Selection.Triple = new ImportContext.Section.Record.Choice.TripleChoice();
+                                    record.Selection.Triple.First = ReadNumber(partNodes[choiceIndex], (string)EmbeddedStrings.MeasureCAttribute());
+                                    record.Selection.Triple.Second = ReadNumber(partNodes[choiceIndex], (string)EmbeddedStrings.MeasureAAttribute());
                                 }
                                 // Kind 4 reads all three measures: C, A and B.
                                 if (isFourth)
                                 {
-                                    record.ChoiceData.Kind = 4;
-                                    record.ChoiceData.Quad = new ImportContext.Section.Record.Choice.QuadChoice();
-                                    record.ChoiceData.Quad.MeasureC = ReadNumber(partNodes[choiceIndex], (string)EmbeddedStrings.MeasureCAttribute());
-                                    record.ChoiceData.Quad.MeasureA = ReadNumber(partNodes[choiceIndex], (string)EmbeddedStrings.MeasureAAttribute());
-                                    record.ChoiceData.Quad.MeasureB = ReadNumber(partNodes[choiceIndex], (string)EmbeddedStrings.MeasureBAttribute());
+                                    record.Selection.Kind = 4;
+                                    record.Selection.Quad = new ImportContext.Section.Record.Choice.QuadChoice();
+                                    record.Selection.Quad.First = ReadNumber(partNodes[choiceIndex], (string)EmbeddedStrings.MeasureCAttribute());
+                                    record.Selection.Quad.Second = ReadNumber(partNodes[choiceIndex], (string)EmbeddedStrings.MeasureAAttribute());
+                                    record.Selection.Quad.Third = ReadNumber(partNodes[choiceIndex], (string)EmbeddedStrings.MeasureBAttribute());
                                 }
                             }
                         }
@@ -262,7 +262,7 @@ namespace App.Import
                                 }
                                 if (!IgnoreUnknown)
                                 {
-                                    string alternateKind = NodeAccessors.GetKindText4(NodeAccessors.GetKindSource4(partNodes[alternateIndex]));
+                                    string alternateKind = Wrappers.ToLower(NodeAccessors.GetNodeName110(partNodes[alternateIndex]));
                                     if (alternateKind == (string)EmbeddedStrings.SingleAlternateKind())
                                     {
                                         isFirst = true;
@@ -280,25 +280,25 @@ namespace App.Import
                                 // with a fully read instance.
                                 if (isFirst)
                                 {
-                                    record.AlternateData.Kind = 1;
-                                    record.AlternateData.Single = new ImportContext.Section.Record.Alternate.SingleAlternate();
+                                    record.Alternative.Kind = 1;
+                                    record.Alternative.Single = new ImportContext.Section.Record.Alternate.SingleAlternate();
                                 }
                                 // Pairs always has exactly two slots, 0 and 1. The detail loop
                                 // chooses the slot from the side value.
                                 if (isSecond)
                                 {
-                                    record.AlternateData.Kind = 2;
+                                    record.Alternative.Kind = 2;
                                     // Allocating the array again for a later pair child throws
                                     // away entries already filled for this record. The order
                                     // matters only within this alternate, since the arrays are
                                     // filled in the next loop.
-                                    record.AlternateData.Pairs = new ImportContext.Section.Record.Alternate.PairAlternate[2];
+                                    record.Alternative.Pairs = new ImportContext.Section.Record.Alternate.PairAlternate[2];
                                 }
                                 // Triples always has exactly three slots, 0, 1 and 2.
                                 if (isThird)
                                 {
-                                    record.AlternateData.Kind = 3;
-                                    record.AlternateData.Triples = new ImportContext.Section.Record.Alternate.TripleAlternate[3];
+                                    record.Alternative.Kind = 3;
+                                    record.Alternative.Triples = new ImportContext.Section.Record.Alternate.TripleAlternate[3];
                                 }
                             }
                             // Second alternate loop. It reads the attributes of each detail into
@@ -309,14 +309,13 @@ namespace App.Import
                                 // slot starts at 0. A side that matches none of the compared texts
                                 // writes into slot 0.
                                 int slot = 0;
-                                // The side is read and passed through NormalizeSide for every
-                                // detail, including single ones, which do not use it.
-                                side = NodeAccessors.NormalizeSide(ReadText(partNodes[detailIndex], (string)EmbeddedStrings.SideAttribute()));
+                                // The side is read and put in lower case for every detail, including
+                                // single ones, which do not use it.
+                                side = Wrappers.ToLower(ReadText(partNodes[detailIndex], (string)EmbeddedStrings.SideAttribute()));
                                 isFirst = false;
                                 isSecond = false;
                                 isThird = false;
-                                // Variants are matched again with the same name-or-kind rule,
-                                // using the fifth set of NodeAccessors calls.
+                                // Variants are matched again with the same name-or-kind rule.
                                 string detailName = partNodes[detailIndex].Name;
                                 if (detailName == (string)EmbeddedStrings.SingleAlternateElement())
                                 {
@@ -332,7 +331,7 @@ namespace App.Import
                                 }
                                 if (!IgnoreUnknown)
                                 {
-                                    string detailKind = NodeAccessors.GetKindText5(NodeAccessors.GetKindSource5(partNodes[detailIndex]));
+                                    string detailKind = Wrappers.ToLower(NodeAccessors.GetNodeName110(partNodes[detailIndex]));
                                     if (detailKind == (string)EmbeddedStrings.SingleAlternateKind())
                                     {
                                         isFirst = true;
@@ -350,19 +349,19 @@ namespace App.Import
                                 {
                                     // This replaces the placeholder from the first alternate loop,
                                     // so only the last single detail's values remain.
-                                    record.AlternateData.Single = new ImportContext.Section.Record.Alternate.SingleAlternate();
+                                    record.Alternative.Single = new ImportContext.Section.Record.Alternate.SingleAlternate();
                                     // Fields 3 and 6 are read as integers, field 9 as a number,
                                     // and the others as text. Pair and triple details use the same
                                     // layout.
-                                    record.AlternateData.Single.Field1 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField1Attribute());
-                                    record.AlternateData.Single.Field2 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField2Attribute());
-                                    record.AlternateData.Single.Field3 = ReadInteger(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField3Attribute());
-                                    record.AlternateData.Single.Field4 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField4Attribute());
-                                    record.AlternateData.Single.Field5 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField5Attribute());
-                                    record.AlternateData.Single.Field6 = ReadInteger(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField6Attribute());
-                                    record.AlternateData.Single.Field7 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField7Attribute());
-                                    record.AlternateData.Single.Field8 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField8Attribute());
-                                    record.AlternateData.Single.Field9 = ReadNumber(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField9Attribute());
+                                    record.Alternative.Single.StartName = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField1Attribute());
+                                    record.Alternative.Single.StartLabel = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField2Attribute());
+                                    record.Alternative.Single.StartIndex = ReadInteger(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField3Attribute());
+                                    record.Alternative.Single.EndName = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField4Attribute());
+                                    record.Alternative.Single.EndLabel = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField5Attribute());
+                                    record.Alternative.Single.EndIndex = ReadInteger(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField6Attribute());
+                                    record.Alternative.Single.Layer = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField7Attribute());
+                                    record.Alternative.Single.Note = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField8Attribute());
+                                    record.Alternative.Single.Value = ReadNumber(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField9Attribute());
                                 }
                                 // Pair details go into slot 0 or slot 1 depending on the
                                 // normalized side. Two details with the same side both write to
@@ -381,18 +380,18 @@ namespace App.Import
                                     }
                                     // Each detail creates a new entry in its slot, replacing
                                     // anything earlier in that slot.
-                                    record.AlternateData.Pairs[slot] = new ImportContext.Section.Record.Alternate.PairAlternate();
+                                    record.Alternative.Pairs[slot] = new ImportContext.Section.Record.Alternate.PairAlternate();
                                     // The normalized side is stored, not the raw attribute text.
-                                    record.AlternateData.Pairs[slot].Side = side;
-                                    record.AlternateData.Pairs[slot].Field1 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField1Attribute());
-                                    record.AlternateData.Pairs[slot].Field2 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField2Attribute());
-                                    record.AlternateData.Pairs[slot].Field3 = ReadInteger(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField3Attribute());
-                                    record.AlternateData.Pairs[slot].Field4 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField4Attribute());
-                                    record.AlternateData.Pairs[slot].Field5 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField5Attribute());
-                                    record.AlternateData.Pairs[slot].Field6 = ReadInteger(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField6Attribute());
-                                    record.AlternateData.Pairs[slot].Field7 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField7Attribute());
-                                    record.AlternateData.Pairs[slot].Field8 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField8Attribute());
-                                    record.AlternateData.Pairs[slot].Field9 = ReadNumber(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField9Attribute());
+                                    record.Alternative.Pairs[slot].StartUnit = side;
+                                    record.Alternative.Pairs[slot].StartName = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField1Attribute());
+                                    record.Alternative.Pairs[slot].StartLabel = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField2Attribute());
+                                    record.Alternative.Pairs[slot].StartIndex = ReadInteger(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField3Attribute());
+                                    record.Alternative.Pairs[slot].EndName = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField4Attribute());
+                                    record.Alternative.Pairs[slot].EndLabel = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField5Attribute());
+                                    record.Alternative.Pairs[slot].EndIndex = ReadInteger(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField6Attribute());
+                                    record.Alternative.Pairs[slot].Layer = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField7Attribute());
+                                    record.Alternative.Pairs[slot].Note = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField8Attribute());
+                                    record.Alternative.Pairs[slot].Value = ReadNumber(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField9Attribute());
                                 }
                                 // Triple details map three side texts to slots 0, 1 and 2. Any
                                 // other side falls back to slot 0.
@@ -412,24 +411,24 @@ namespace App.Import
                                     }
                                     // The same replace-on-write rule as for pairs applies to each
                                     // slot.
-                                    record.AlternateData.Triples[slot] = new ImportContext.Section.Record.Alternate.TripleAlternate();
-                                    record.AlternateData.Triples[slot].Side = side;
-                                    record.AlternateData.Triples[slot].Field1 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField1Attribute());
-                                    record.AlternateData.Triples[slot].Field2 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField2Attribute());
-                                    record.AlternateData.Triples[slot].Field3 = ReadInteger(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField3Attribute());
-                                    record.AlternateData.Triples[slot].Field4 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField4Attribute());
-                                    record.AlternateData.Triples[slot].Field5 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField5Attribute());
-                                    record.AlternateData.Triples[slot].Field6 = ReadInteger(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField6Attribute());
-                                    record.AlternateData.Triples[slot].Field7 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField7Attribute());
-                                    record.AlternateData.Triples[slot].Field8 = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField8Attribute());
-                                    record.AlternateData.Triples[slot].Field9 = ReadNumber(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField9Attribute());
+                                    record.Alternative.Triples[slot] = new ImportContext.Section.Record.Alternate.TripleAlternate();
+                                    record.Alternative.Triples[slot].StartUnit = side;
+                                    record.Alternative.Triples[slot].StartName = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField1Attribute());
+                                    record.Alternative.Triples[slot].StartLabel = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField2Attribute());
+                                    record.Alternative.Triples[slot].StartIndex = ReadInteger(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField3Attribute());
+                                    record.Alternative.Triples[slot].EndName = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField4Attribute());
+                                    record.Alternative.Triples[slot].EndLabel = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField5Attribute());
+                                    record.Alternative.Triples[slot].EndIndex = ReadInteger(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField6Attribute());
+                                    record.Alternative.Triples[slot].Layer = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField7Attribute());
+                                    record.Alternative.Triples[slot].Note = ReadText(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField8Attribute());
+                                    record.Alternative.Triples[slot].Value = ReadNumber(partNodes[detailIndex], (string)EmbeddedStrings.AlternateField9Attribute());
                                 }
                             }
                         }
                     }
                     // The record is added even when a part matched nothing, with its containers
                     // left as built.
-                    AppState.ConfigState.Records.Add(record);
+                    Context.Body.RecordList.Add(record);
                 }
 
                 // Check pass. It runs only after every record has been added, so warnings never

@@ -34,7 +34,7 @@ namespace App.Import
                     ReportProgress(filePath + EmbeddedStrings.cyg(), (int)((double)(i + 1) / (double)entries.Count * 100));
                     ImportContext.Section.UrlEntry entry = new ImportContext.Section.UrlEntry();
                     entry.Id = ReadInteger(entries[i], EmbeddedStrings.cge());
-                    entry.Url = ReadText(entries[i], EmbeddedStrings.cgx());
+                    entry.Name = ReadText(entries[i], EmbeddedStrings.cgx());
 
                     // First pass over the children only decides whether a media block exists.
                     // Media must be created before the slot loops below write into it, and a fresh
@@ -182,7 +182,7 @@ namespace App.Import
                                 entry.Media.Images[slot].Name = itemName;
                                 entry.Media.Images[slot].Source = ReadText(mediaNodes[m], EmbeddedStrings.cik());
                                 entry.Media.Images[slot].Label = ReadText(mediaNodes[m], EmbeddedStrings.chj());
-                                entry.Media.Images[slot].Size = ReadInteger(mediaNodes[m], EmbeddedStrings.cip());
+                                entry.Media.Images[slot].Index = ReadInteger(mediaNodes[m], EmbeddedStrings.cip());
                                 entry.Media.Images[slot].Value = ReadNumber(mediaNodes[m], EmbeddedStrings.ciu());
                             }
                             // There are three video slots, 0 to 2, matching the array of three
@@ -196,7 +196,7 @@ namespace App.Import
                                 entry.Media.Videos[slot].Name = itemName;
                                 entry.Media.Videos[slot].Source = ReadText(mediaNodes[m], EmbeddedStrings.cik());
                                 entry.Media.Videos[slot].Label = ReadText(mediaNodes[m], EmbeddedStrings.chj());
-                                entry.Media.Videos[slot].Size = ReadInteger(mediaNodes[m], EmbeddedStrings.cip());
+                                entry.Media.Videos[slot].Index = ReadInteger(mediaNodes[m], EmbeddedStrings.cip());
                                 entry.Media.Videos[slot].Value = ReadNumber(mediaNodes[m], EmbeddedStrings.ciu());
                             }
                         }

@@ -28,9 +28,9 @@ namespace App.Import
             {
                 // The list is created only when none exists yet. Entries from an earlier import
                 // are kept, so importing the same document twice appends every entry twice.
-                if (AppState.ConfigState.Entries == null)
+                if (Context.Body.EntryList == null)
                 {
-                    AppState.ConfigState.Entries = new List<SectionEntry>();
+                    Context.Body.EntryList = new List<SectionEntry>();
                 }
 
                 for (int entryIndex = 0; entryIndex < entries.Count; entryIndex++)
@@ -47,17 +47,17 @@ namespace App.Import
                     // unknown.
                     entry.Id = ReadInteger(entryNode, (string)EmbeddedStrings.IdAttribute());
                     entry.Name = ReadText(entryNode, (string)EmbeddedStrings.NameAttribute());
-                    entry.Caption = ReadText(entryNode, (string)EmbeddedStrings.CaptionAttribute());
+                    entry.Type = ReadText(entryNode, (string)EmbeddedStrings.CaptionAttribute());
                     entry.Enabled = ReadFlag(entryNode, (string)EmbeddedStrings.FlagAttribute());
-                    entry.Value1 = ReadNumber(entryNode, (string)EmbeddedStrings.ValueAttribute1());
-                    entry.Value2 = ReadNumber(entryNode, (string)EmbeddedStrings.ValueAttribute2());
-                    entry.Value3 = ReadNumber(entryNode, (string)EmbeddedStrings.ValueAttribute3());
-                    entry.Value4 = ReadNumber(entryNode, (string)EmbeddedStrings.ValueAttribute4());
-                    entry.Value5 = ReadNumber(entryNode, (string)EmbeddedStrings.ValueAttribute5());
-                    entry.Value6 = ReadNumber(entryNode, (string)EmbeddedStrings.ValueAttribute6());
-                    entry.Label = ReadText(entryNode, (string)EmbeddedStrings.LabelAttribute());
-                    entry.Value7 = ReadNumber(entryNode, (string)EmbeddedStrings.ValueAttribute7());
-                    entry.Value8 = ReadNumber(entryNode, (string)EmbeddedStrings.ValueAttribute8());
+                    entry.X = ReadNumber(entryNode, (string)EmbeddedStrings.ValueAttribute1());
+                    entry.Y = ReadNumber(entryNode, (string)EmbeddedStrings.ValueAttribute2());
+                    entry.Z = ReadNumber(entryNode, (string)EmbeddedStrings.ValueAttribute3());
+                    entry.Width = ReadNumber(entryNode, (string)EmbeddedStrings.ValueAttribute4());
+                    entry.Height = ReadNumber(entryNode, (string)EmbeddedStrings.ValueAttribute5());
+                    entry.Depth = ReadNumber(entryNode, (string)EmbeddedStrings.ValueAttribute6());
+                    entry.Unit = ReadText(entryNode, (string)EmbeddedStrings.LabelAttribute());
+                    entry.Angle = ReadNumber(entryNode, (string)EmbeddedStrings.ValueAttribute7());
+                    entry.Offset = ReadNumber(entryNode, (string)EmbeddedStrings.ValueAttribute8());
 
                     // Allocates the action set before any action node is read, because the fill
                     // loops below dereference entry.Actions without a null check. With more than
@@ -191,30 +191,30 @@ namespace App.Import
                                 // nodes leave Mode unchanged.
                                 if (primary)
                                 {
-                                    entry.Actions.Mode = 1;
-                                    entry.Actions.Primary = new SectionEntry.ActionSet.PrimaryAction[2];
+                                    entry.Actions.Kind = 1;
+                                    entry.Actions.PrimaryActions = new SectionEntry.ActionSet.PrimaryAction[2];
                                 }
 
                                 if (secondary)
                                 {
-                                    entry.Actions.Mode = 2;
-                                    entry.Actions.Secondary = new SectionEntry.ActionSet.SecondaryAction[2];
+                                    entry.Actions.Kind = 2;
+                                    entry.Actions.SecondaryActions = new SectionEntry.ActionSet.SecondaryAction[2];
                                 }
 
                                 if (tertiary)
                                 {
-                                    entry.Actions.Mode = 3;
-                                    entry.Actions.Tertiary = new SectionEntry.ActionSet.TertiaryAction[2];
+                                    entry.Actions.Kind = 3;
+                                    entry.Actions.TertiaryActions = new SectionEntry.ActionSet.TertiaryAction[2];
                                 }
 
                                 if (quaternary)
                                 {
-                                    entry.Actions.Quaternary = new SectionEntry.ActionSet.QuaternaryAction[2];
+                                    entry.Actions.QuaternaryActions = new SectionEntry.ActionSet.QuaternaryAction[2];
                                 }
 
                                 if (quinary)
                                 {
-                                    entry.Actions.Quinary = new SectionEntry.ActionSet.QuinaryAction[4];
+                                    entry.Actions.QuinaryActions = new SectionEntry.ActionSet.QuinaryAction[4];
                                 }
                             }
 
@@ -308,11 +308,11 @@ namespace App.Import
                                     {
                                         slot = 1;
                                     }
-                                    entry.Actions.Primary[slot] = new SectionEntry.ActionSet.PrimaryAction();
-                                    entry.Actions.Primary[slot].Side = side;
-                                    entry.Actions.Primary[slot].Text = ReadText(actionNode, (string)EmbeddedStrings.TextAttribute());
-                                    entry.Actions.Primary[slot].Detail = ReadText(actionNode, (string)EmbeddedStrings.DetailAttribute());
-                                    entry.Actions.Primary[slot].Amount = ReadNumber(actionNode, (string)EmbeddedStrings.AmountAttribute());
+                                    entry.Actions.PrimaryActions[slot] = new SectionEntry.ActionSet.PrimaryAction();
+                                    entry.Actions.PrimaryActions[slot].Name = side;
+                                    entry.Actions.PrimaryActions[slot].Label = ReadText(actionNode, (string)EmbeddedStrings.TextAttribute());
+                                    entry.Actions.PrimaryActions[slot].Unit = ReadText(actionNode, (string)EmbeddedStrings.DetailAttribute());
+                                    entry.Actions.PrimaryActions[slot].Value = ReadNumber(actionNode, (string)EmbeddedStrings.AmountAttribute());
                                 }
 
                                 if (secondary)
@@ -325,11 +325,11 @@ namespace App.Import
                                     {
                                         slot = 1;
                                     }
-                                    entry.Actions.Secondary[slot] = new SectionEntry.ActionSet.SecondaryAction();
-                                    entry.Actions.Secondary[slot].Side = side;
-                                    entry.Actions.Secondary[slot].Text = ReadText(actionNode, (string)EmbeddedStrings.TextAttribute());
-                                    entry.Actions.Secondary[slot].Detail = ReadText(actionNode, (string)EmbeddedStrings.DetailAttribute());
-                                    entry.Actions.Secondary[slot].Amount = ReadNumber(actionNode, (string)EmbeddedStrings.AmountAttribute());
+                                    entry.Actions.SecondaryActions[slot] = new SectionEntry.ActionSet.SecondaryAction();
+                                    entry.Actions.SecondaryActions[slot].Name = side;
+                                    entry.Actions.SecondaryActions[slot].Label = ReadText(actionNode, (string)EmbeddedStrings.TextAttribute());
+                                    entry.Actions.SecondaryActions[slot].Unit = ReadText(actionNode, (string)EmbeddedStrings.DetailAttribute());
+                                    entry.Actions.SecondaryActions[slot].Value = ReadNumber(actionNode, (string)EmbeddedStrings.AmountAttribute());
                                 }
 
                                 if (tertiary)
@@ -342,11 +342,11 @@ namespace App.Import
                                     {
                                         slot = 1;
                                     }
-                                    entry.Actions.Tertiary[slot] = new SectionEntry.ActionSet.TertiaryAction();
-                                    entry.Actions.Tertiary[slot].Side = side;
-                                    entry.Actions.Tertiary[slot].Text = ReadText(actionNode, (string)EmbeddedStrings.TextAttribute());
-                                    entry.Actions.Tertiary[slot].Detail = ReadText(actionNode, (string)EmbeddedStrings.DetailAttribute());
-                                    entry.Actions.Tertiary[slot].Amount = ReadNumber(actionNode, (string)EmbeddedStrings.AmountAttribute());
+                                    entry.Actions.TertiaryActions[slot] = new SectionEntry.ActionSet.TertiaryAction();
+                                    entry.Actions.TertiaryActions[slot].Name = side;
+                                    entry.Actions.TertiaryActions[slot].Label = ReadText(actionNode, (string)EmbeddedStrings.TextAttribute());
+                                    entry.Actions.TertiaryActions[slot].Unit = ReadText(actionNode, (string)EmbeddedStrings.DetailAttribute());
+                                    entry.Actions.TertiaryActions[slot].Value = ReadNumber(actionNode, (string)EmbeddedStrings.AmountAttribute());
                                 }
 
                                 // Quaternary actions use the end values rather than the side
@@ -362,12 +362,12 @@ namespace App.Import
                                     {
                                         slot = 1;
                                     }
-                                    entry.Actions.Quaternary[slot] = new SectionEntry.ActionSet.QuaternaryAction();
-                                    entry.Actions.Quaternary[slot].Side = side;
-                                    entry.Actions.Quaternary[slot].Text = ReadText(actionNode, (string)EmbeddedStrings.TextAttribute());
-                                    entry.Actions.Quaternary[slot].Detail = ReadText(actionNode, (string)EmbeddedStrings.DetailAttribute());
-                                    entry.Actions.Quaternary[slot].Amount = ReadNumber(actionNode, (string)EmbeddedStrings.AmountAttribute());
-                                    entry.Actions.Quaternary[slot].Count = ReadInteger(actionNode, (string)EmbeddedStrings.CountAttribute());
+                                    entry.Actions.QuaternaryActions[slot] = new SectionEntry.ActionSet.QuaternaryAction();
+                                    entry.Actions.QuaternaryActions[slot].Name = side;
+                                    entry.Actions.QuaternaryActions[slot].Label = ReadText(actionNode, (string)EmbeddedStrings.TextAttribute());
+                                    entry.Actions.QuaternaryActions[slot].Unit = ReadText(actionNode, (string)EmbeddedStrings.DetailAttribute());
+                                    entry.Actions.QuaternaryActions[slot].Value = ReadNumber(actionNode, (string)EmbeddedStrings.AmountAttribute());
+                                    entry.Actions.QuaternaryActions[slot].Count = ReadInteger(actionNode, (string)EmbeddedStrings.CountAttribute());
                                 }
 
                                 // Quinary actions map the four corner values to slots 0 to 3,
@@ -391,17 +391,17 @@ namespace App.Import
                                     {
                                         slot = 3;
                                     }
-                                    entry.Actions.Quinary[slot] = new SectionEntry.ActionSet.QuinaryAction();
-                                    entry.Actions.Quinary[slot].Side = side;
-                                    entry.Actions.Quinary[slot].Text = ReadText(actionNode, (string)EmbeddedStrings.TextAttribute());
-                                    entry.Actions.Quinary[slot].Detail = ReadText(actionNode, (string)EmbeddedStrings.DetailAttribute());
-                                    entry.Actions.Quinary[slot].Count = ReadInteger(actionNode, (string)EmbeddedStrings.CountAttribute());
+                                    entry.Actions.QuinaryActions[slot] = new SectionEntry.ActionSet.QuinaryAction();
+                                    entry.Actions.QuinaryActions[slot].Name = side;
+                                    entry.Actions.QuinaryActions[slot].Label = ReadText(actionNode, (string)EmbeddedStrings.TextAttribute());
+                                    entry.Actions.QuinaryActions[slot].Unit = ReadText(actionNode, (string)EmbeddedStrings.DetailAttribute());
+                                    entry.Actions.QuinaryActions[slot].Value = ReadInteger(actionNode, (string)EmbeddedStrings.CountAttribute());
                                 }
                             }
                         }
                     }
 
-                    AppState.ConfigState.Entries.Add(entry);
+                    Context.Body.EntryList.Add(entry);
                 }
 
                 // Validation pass. All comparisons ignore case and do not depend on IgnoreUnknown.

@@ -33,7 +33,7 @@ namespace App.Import
             {
                 // The settings object is created only when absent. A second load therefore appends
                 // to the lists already there instead of replacing them.
-                if (AppState.ConfigState.Syntax == null) AppState.ConfigState.Syntax = new ImportContext.Section.SyntaxDefinitions();
+                if (Context.Body.Footnotes == null) Context.Body.Footnotes = new ImportContext.Section.SyntaxDefinitions();
                 for (int i = 0; i < groups.Count; i++)
                 {
                     for (int c = 0; c < groups[i].ChildNodes.Count; c++)
@@ -110,17 +110,17 @@ namespace App.Import
                         // calls Add without checking for null. A list is created only for a kind
                         // that actually occurs, so kinds absent from the file stay null in the
                         // settings.
-                        if (blockStart && AppState.ConfigState.Syntax.BlockStartRules == null) AppState.ConfigState.Syntax.BlockStartRules = new List<ImportContext.Section.SyntaxDefinitions.BlockStartRule>();
-                        if (scope && AppState.ConfigState.Syntax.ScopeRules == null) AppState.ConfigState.Syntax.ScopeRules = new List<ImportContext.Section.SyntaxDefinitions.ScopeRule>();
-                        if (bracket && AppState.ConfigState.Syntax.BracketRules == null) AppState.ConfigState.Syntax.BracketRules = new List<ImportContext.Section.SyntaxDefinitions.BracketRule>();
-                        if (list && AppState.ConfigState.Syntax.ListRules == null) AppState.ConfigState.Syntax.ListRules = new List<ImportContext.Section.SyntaxDefinitions.ListRule>();
-                        if (toggle && AppState.ConfigState.Syntax.ToggleRules == null) AppState.ConfigState.Syntax.ToggleRules = new List<ImportContext.Section.SyntaxDefinitions.ToggleRule>();
-                        if (markup && AppState.ConfigState.Syntax.MarkupRules == null) AppState.ConfigState.Syntax.MarkupRules = new List<ImportContext.Section.SyntaxDefinitions.MarkupRule>();
-                        if (tag && AppState.ConfigState.Syntax.TagRules == null) AppState.ConfigState.Syntax.TagRules = new List<ImportContext.Section.SyntaxDefinitions.TagRule>();
-                        if (element && AppState.ConfigState.Syntax.ElementRules == null) AppState.ConfigState.Syntax.ElementRules = new List<ImportContext.Section.SyntaxDefinitions.ElementRule>();
-                        if (attribute && AppState.ConfigState.Syntax.AttributeRules == null) AppState.ConfigState.Syntax.AttributeRules = new List<ImportContext.Section.SyntaxDefinitions.AttributeRule>();
-                        if (processing && AppState.ConfigState.Syntax.ProcessingRules == null) AppState.ConfigState.Syntax.ProcessingRules = new List<ImportContext.Section.SyntaxDefinitions.ProcessingRule>();
-                        if (entity && AppState.ConfigState.Syntax.EntityRules == null) AppState.ConfigState.Syntax.EntityRules = new List<ImportContext.Section.SyntaxDefinitions.EntityRule>();
+                        if (blockStart && Context.Body.Footnotes.BlockStartRules == null) Context.Body.Footnotes.BlockStartRules = new List<ImportContext.Section.SyntaxDefinitions.BlockStartRule>();
+                        if (scope && Context.Body.Footnotes.ScopeRules == null) Context.Body.Footnotes.ScopeRules = new List<ImportContext.Section.SyntaxDefinitions.ScopeRule>();
+                        if (bracket && Context.Body.Footnotes.BracketRules == null) Context.Body.Footnotes.BracketRules = new List<ImportContext.Section.SyntaxDefinitions.BracketRule>();
+                        if (list && Context.Body.Footnotes.ListRules == null) Context.Body.Footnotes.ListRules = new List<ImportContext.Section.SyntaxDefinitions.ListRule>();
+                        if (toggle && Context.Body.Footnotes.ToggleRules == null) Context.Body.Footnotes.ToggleRules = new List<ImportContext.Section.SyntaxDefinitions.ToggleRule>();
+                        if (markup && Context.Body.Footnotes.MarkupRules == null) Context.Body.Footnotes.MarkupRules = new List<ImportContext.Section.SyntaxDefinitions.MarkupRule>();
+                        if (tag && Context.Body.Footnotes.TagRules == null) Context.Body.Footnotes.TagRules = new List<ImportContext.Section.SyntaxDefinitions.TagRule>();
+                        if (element && Context.Body.Footnotes.ElementRules == null) Context.Body.Footnotes.ElementRules = new List<ImportContext.Section.SyntaxDefinitions.ElementRule>();
+                        if (attribute && Context.Body.Footnotes.AttributeRules == null) Context.Body.Footnotes.AttributeRules = new List<ImportContext.Section.SyntaxDefinitions.AttributeRule>();
+                        if (processing && Context.Body.Footnotes.ProcessingRules == null) Context.Body.Footnotes.ProcessingRules = new List<ImportContext.Section.SyntaxDefinitions.ProcessingRule>();
+                        if (entity && Context.Body.Footnotes.EntityRules == null) Context.Body.Footnotes.EntityRules = new List<ImportContext.Section.SyntaxDefinitions.EntityRule>();
                     }
                     // The fill pass must repeat exactly the kind detection of the create pass,
                     // including the IgnoreUnknown branch. A child classified here but not there
@@ -193,123 +193,123 @@ namespace App.Import
                             // text and number attributes differ from kind to kind, and each kind's
                             // set must match the attributes that kind accepts in the warning pass.
                             rule.Name = ReadText(node, EmbeddedStrings.cgx());
-                            rule.Text = ReadText(node, EmbeddedStrings.cfz());
-                            rule.Value1 = ReadNumber(node, EmbeddedStrings.cgy());
-                            rule.Value2 = ReadNumber(node, EmbeddedStrings.cgz());
-                            rule.Value3 = ReadNumber(node, EmbeddedStrings.cha());
-                            rule.Value4 = ReadNumber(node, EmbeddedStrings.chb());
-                            rule.Value5 = ReadNumber(node, EmbeddedStrings.chc());
+                            rule.Label = ReadText(node, EmbeddedStrings.cfz());
+                            rule.X = ReadNumber(node, EmbeddedStrings.cgy());
+                            rule.Y = ReadNumber(node, EmbeddedStrings.cgz());
+                            rule.Z = ReadNumber(node, EmbeddedStrings.cha());
+                            rule.Width = ReadNumber(node, EmbeddedStrings.chb());
+                            rule.Height = ReadNumber(node, EmbeddedStrings.chc());
                             // The list is guaranteed to be non-null at this point only because the
                             // create pass saw the same kind for this child.
-                            AppState.ConfigState.Syntax.BlockStartRules.Add(rule);
+                            Context.Body.Footnotes.BlockStartRules.Add(rule);
                         }
                         if (scope)
                         {
                             ImportContext.Section.SyntaxDefinitions.ScopeRule rule = new ImportContext.Section.SyntaxDefinitions.ScopeRule();
                             rule.Name = ReadText(node, EmbeddedStrings.cgx());
-                            rule.Value1 = ReadNumber(node, EmbeddedStrings.cgy());
-                            rule.Value2 = ReadNumber(node, EmbeddedStrings.cgz());
-                            rule.Value3 = ReadNumber(node, EmbeddedStrings.cha());
-                            rule.Value4 = ReadNumber(node, EmbeddedStrings.chb());
-                            AppState.ConfigState.Syntax.ScopeRules.Add(rule);
+                            rule.X1 = ReadNumber(node, EmbeddedStrings.cgy());
+                            rule.Y1 = ReadNumber(node, EmbeddedStrings.cgz());
+                            rule.X2 = ReadNumber(node, EmbeddedStrings.cha());
+                            rule.Y2 = ReadNumber(node, EmbeddedStrings.chb());
+                            Context.Body.Footnotes.ScopeRules.Add(rule);
                         }
                         if (bracket)
                         {
                             ImportContext.Section.SyntaxDefinitions.BracketRule rule = new ImportContext.Section.SyntaxDefinitions.BracketRule();
                             rule.Name = ReadText(node, EmbeddedStrings.cgx());
-                            rule.Text = ReadText(node, EmbeddedStrings.cfz());
-                            rule.Value1 = ReadNumber(node, EmbeddedStrings.cgy());
-                            rule.Value2 = ReadNumber(node, EmbeddedStrings.cgz());
-                            rule.Value3 = ReadNumber(node, EmbeddedStrings.chf());
-                            rule.Value4 = ReadNumber(node, EmbeddedStrings.chg());
-                            AppState.ConfigState.Syntax.BracketRules.Add(rule);
+                            rule.Label = ReadText(node, EmbeddedStrings.cfz());
+                            rule.X1 = ReadNumber(node, EmbeddedStrings.cgy());
+                            rule.Y1 = ReadNumber(node, EmbeddedStrings.cgz());
+                            rule.X2 = ReadNumber(node, EmbeddedStrings.chf());
+                            rule.Y2 = ReadNumber(node, EmbeddedStrings.chg());
+                            Context.Body.Footnotes.BracketRules.Add(rule);
                         }
                         if (list)
                         {
                             ImportContext.Section.SyntaxDefinitions.ListRule rule = new ImportContext.Section.SyntaxDefinitions.ListRule();
                             rule.Name = ReadText(node, EmbeddedStrings.cgx());
-                            rule.Value1 = ReadNumber(node, EmbeddedStrings.cgy());
-                            rule.Value2 = ReadNumber(node, EmbeddedStrings.cgz());
-                            rule.Value3 = ReadNumber(node, EmbeddedStrings.cha());
-                            rule.Value4 = ReadNumber(node, EmbeddedStrings.chb());
-                            AppState.ConfigState.Syntax.ListRules.Add(rule);
+                            rule.X1 = ReadNumber(node, EmbeddedStrings.cgy());
+                            rule.Y1 = ReadNumber(node, EmbeddedStrings.cgz());
+                            rule.X2 = ReadNumber(node, EmbeddedStrings.cha());
+                            rule.Y2 = ReadNumber(node, EmbeddedStrings.chb());
+                            Context.Body.Footnotes.ListRules.Add(rule);
                         }
                         if (toggle)
                         {
                             ImportContext.Section.SyntaxDefinitions.ToggleRule rule = new ImportContext.Section.SyntaxDefinitions.ToggleRule();
                             rule.Name = ReadText(node, EmbeddedStrings.cgx());
-                            rule.Value1 = ReadNumber(node, EmbeddedStrings.chj());
-                            rule.Value2 = ReadNumber(node, EmbeddedStrings.chf());
-                            AppState.ConfigState.Syntax.ToggleRules.Add(rule);
+                            rule.X = ReadNumber(node, EmbeddedStrings.chj());
+                            rule.Y = ReadNumber(node, EmbeddedStrings.chf());
+                            Context.Body.Footnotes.ToggleRules.Add(rule);
                         }
                         if (markup)
                         {
                             ImportContext.Section.SyntaxDefinitions.MarkupRule rule = new ImportContext.Section.SyntaxDefinitions.MarkupRule();
                             rule.Name = ReadText(node, EmbeddedStrings.cgx());
-                            rule.Text = ReadText(node, EmbeddedStrings.cfz());
-                            rule.Value1 = ReadNumber(node, EmbeddedStrings.cgy());
-                            rule.Value2 = ReadNumber(node, EmbeddedStrings.cgz());
-                            rule.Value3 = ReadNumber(node, EmbeddedStrings.cha());
-                            rule.Value4 = ReadNumber(node, EmbeddedStrings.chb());
-                            rule.Value5 = ReadNumber(node, EmbeddedStrings.chc());
-                            AppState.ConfigState.Syntax.MarkupRules.Add(rule);
+                            rule.Label = ReadText(node, EmbeddedStrings.cfz());
+                            rule.X = ReadNumber(node, EmbeddedStrings.cgy());
+                            rule.Y = ReadNumber(node, EmbeddedStrings.cgz());
+                            rule.Z = ReadNumber(node, EmbeddedStrings.cha());
+                            rule.Width = ReadNumber(node, EmbeddedStrings.chb());
+                            rule.Height = ReadNumber(node, EmbeddedStrings.chc());
+                            Context.Body.Footnotes.MarkupRules.Add(rule);
                         }
                         if (tag)
                         {
                             ImportContext.Section.SyntaxDefinitions.TagRule rule = new ImportContext.Section.SyntaxDefinitions.TagRule();
                             rule.Name = ReadText(node, EmbeddedStrings.cgx());
-                            rule.Text = ReadText(node, EmbeddedStrings.cfz());
-                            rule.Value1 = ReadNumber(node, EmbeddedStrings.cgy());
-                            rule.Value2 = ReadNumber(node, EmbeddedStrings.cgz());
-                            rule.Value3 = ReadNumber(node, EmbeddedStrings.cha());
-                            rule.Value4 = ReadNumber(node, EmbeddedStrings.chb());
-                            rule.Value5 = ReadNumber(node, EmbeddedStrings.chm());
-                            rule.Value6 = ReadNumber(node, EmbeddedStrings.chn());
+                            rule.Label = ReadText(node, EmbeddedStrings.cfz());
+                            rule.X1 = ReadNumber(node, EmbeddedStrings.cgy());
+                            rule.Y1 = ReadNumber(node, EmbeddedStrings.cgz());
+                            rule.Z1 = ReadNumber(node, EmbeddedStrings.cha());
+                            rule.X2 = ReadNumber(node, EmbeddedStrings.chb());
+                            rule.Y2 = ReadNumber(node, EmbeddedStrings.chm());
+                            rule.Z2 = ReadNumber(node, EmbeddedStrings.chn());
                             // The tag, element and attribute kinds are the only ones that read a
                             // flag, and all three read it from the same attribute string.
-                            rule.Flag = ReadFlag(node, EmbeddedStrings.cho());
-                            AppState.ConfigState.Syntax.TagRules.Add(rule);
+                            rule.Enabled = ReadFlag(node, EmbeddedStrings.cho());
+                            Context.Body.Footnotes.TagRules.Add(rule);
                         }
                         if (element)
                         {
                             ImportContext.Section.SyntaxDefinitions.ElementRule rule = new ImportContext.Section.SyntaxDefinitions.ElementRule();
                             rule.Name = ReadText(node, EmbeddedStrings.cgx());
-                            rule.Text = ReadText(node, EmbeddedStrings.cfz());
-                            rule.Value1 = ReadNumber(node, EmbeddedStrings.cgy());
-                            rule.Value2 = ReadNumber(node, EmbeddedStrings.cgz());
-                            rule.Value3 = ReadNumber(node, EmbeddedStrings.cha());
-                            rule.Value4 = ReadNumber(node, EmbeddedStrings.chb());
-                            rule.Value5 = ReadNumber(node, EmbeddedStrings.chm());
-                            rule.Value6 = ReadNumber(node, EmbeddedStrings.chn());
-                            rule.Flag = ReadFlag(node, EmbeddedStrings.cho());
-                            AppState.ConfigState.Syntax.ElementRules.Add(rule);
+                            rule.Label = ReadText(node, EmbeddedStrings.cfz());
+                            rule.X1 = ReadNumber(node, EmbeddedStrings.cgy());
+                            rule.Y1 = ReadNumber(node, EmbeddedStrings.cgz());
+                            rule.Z1 = ReadNumber(node, EmbeddedStrings.cha());
+                            rule.X2 = ReadNumber(node, EmbeddedStrings.chb());
+                            rule.Y2 = ReadNumber(node, EmbeddedStrings.chm());
+                            rule.Z2 = ReadNumber(node, EmbeddedStrings.chn());
+                            rule.Enabled = ReadFlag(node, EmbeddedStrings.cho());
+                            Context.Body.Footnotes.ElementRules.Add(rule);
                         }
                         if (attribute)
                         {
                             ImportContext.Section.SyntaxDefinitions.AttributeRule rule = new ImportContext.Section.SyntaxDefinitions.AttributeRule();
                             rule.Name = ReadText(node, EmbeddedStrings.cgx());
-                            rule.Text = ReadText(node, EmbeddedStrings.cfz());
-                            rule.Value1 = ReadNumber(node, EmbeddedStrings.chr());
-                            rule.Value2 = ReadNumber(node, EmbeddedStrings.cgy());
-                            rule.Value3 = ReadNumber(node, EmbeddedStrings.chs());
-                            rule.Value4 = ReadNumber(node, EmbeddedStrings.chf());
-                            rule.Flag = ReadFlag(node, EmbeddedStrings.cho());
-                            AppState.ConfigState.Syntax.AttributeRules.Add(rule);
+                            rule.Label = ReadText(node, EmbeddedStrings.cfz());
+                            rule.X1 = ReadNumber(node, EmbeddedStrings.chr());
+                            rule.Y1 = ReadNumber(node, EmbeddedStrings.cgy());
+                            rule.X2 = ReadNumber(node, EmbeddedStrings.chs());
+                            rule.Y2 = ReadNumber(node, EmbeddedStrings.chf());
+                            rule.Enabled = ReadFlag(node, EmbeddedStrings.cho());
+                            Context.Body.Footnotes.AttributeRules.Add(rule);
                         }
                         if (processing)
                         {
                             ImportContext.Section.SyntaxDefinitions.ProcessingRule rule = new ImportContext.Section.SyntaxDefinitions.ProcessingRule();
                             rule.Name = ReadText(node, EmbeddedStrings.cgx());
-                            rule.Value1 = ReadNumber(node, EmbeddedStrings.cgz());
-                            rule.Value2 = ReadNumber(node, EmbeddedStrings.chf());
-                            AppState.ConfigState.Syntax.ProcessingRules.Add(rule);
+                            rule.X = ReadNumber(node, EmbeddedStrings.cgz());
+                            rule.Y = ReadNumber(node, EmbeddedStrings.chf());
+                            Context.Body.Footnotes.ProcessingRules.Add(rule);
                         }
                         if (entity)
                         {
                             ImportContext.Section.SyntaxDefinitions.EntityRule rule = new ImportContext.Section.SyntaxDefinitions.EntityRule();
                             rule.Name = ReadText(node, EmbeddedStrings.cgx());
-                            rule.Value1 = ReadNumber(node, EmbeddedStrings.chg());
-                            AppState.ConfigState.Syntax.EntityRules.Add(rule);
+                            rule.Value = ReadNumber(node, EmbeddedStrings.chg());
+                            Context.Body.Footnotes.EntityRules.Add(rule);
                         }
                     }
                 }

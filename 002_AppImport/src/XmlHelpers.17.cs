@@ -47,7 +47,7 @@ namespace App.Import
 
                         // Once any choice has the completed key, no filling happens for this
                         // entry.
-                        done = MatchText(choice.Key, EmbeddedStrings.CompletedKey());
+                        done = MatchText(choice.Name, EmbeddedStrings.CompletedKey());
                     }
                 }
 
@@ -78,7 +78,7 @@ namespace App.Import
 
                         // The clone carries the key of the choice it was copied from, so the key
                         // is reset to mark this slot as the first choice.
-                        entry.Choices[0].Key = EmbeddedStrings.TextAt1764Len10();
+                        entry.Choices[0].Name = EmbeddedStrings.TextAt1764Len10();
                     }
 
                     if (first != null && last == null)
@@ -96,7 +96,7 @@ namespace App.Import
 
                         // As with slot 0, the copy's key is replaced so this slot is marked as the
                         // last choice.
-                        entry.Choices[2].Key = EmbeddedStrings.TextAt1790Len6();
+                        entry.Choices[2].Name = EmbeddedStrings.TextAt1790Len6();
                     }
                 }
             }
@@ -141,7 +141,7 @@ namespace App.Import
 
                         // Scanning stops after the mode that carries the completed key, and
                         // filling is skipped for this record.
-                        done = MatchText(mode.Key, EmbeddedStrings.CompletedKey());
+                        done = MatchText(mode.Name, EmbeddedStrings.CompletedKey());
                     }
                 }
 
@@ -164,7 +164,7 @@ namespace App.Import
 
                         // The key is reset on the clone so the slot is marked as the first mode
                         // rather than keeping its source's key.
-                        record.Modes[0].Key = EmbeddedStrings.TextAt1764Len10();
+                        record.Modes[0].Name = EmbeddedStrings.TextAt1764Len10();
                     }
 
                     if (first != null && last == null)
@@ -181,7 +181,7 @@ namespace App.Import
                         }
 
                         // The key is reset on the clone so the slot is marked as the last mode.
-                        record.Modes[2].Key = EmbeddedStrings.TextAt1790Len6();
+                        record.Modes[2].Name = EmbeddedStrings.TextAt1790Len6();
                     }
                 }
             }
@@ -225,7 +225,7 @@ namespace App.Import
         /// </summary>
         private XmlHelpers.ImportContext.Section.Entry2.Choice MatchDataEntry(XmlHelpers.ImportContext.Section.Entry2.Choice choice, string value)
         {
-            if (choice.Key == value)
+            if (choice.Name == value)
             {
                 return choice;
             }
@@ -235,7 +235,7 @@ namespace App.Import
 
         private XmlHelpers.ImportContext.Section.Record3.ModeMap MatchDataLine(XmlHelpers.ImportContext.Section.Record3.ModeMap mode, string value)
         {
-            if (mode.Key == value)
+            if (mode.Name == value)
             {
                 return mode;
             }

@@ -40,17 +40,17 @@ namespace App.Import
                     ImportContext.CatalogBody.ItemRecord2 record = new ImportContext.CatalogBody.ItemRecord2();
                     // Every record is added whatever its values hold. This step does no validation
                     // and no duplicate-Id check.
-                    record.Id = ReadInteger(nodes[index], EmbeddedStrings.IdKey());
+                    record.Index = ReadInteger(nodes[index], EmbeddedStrings.IdKey());
                     record.Name = ReadText(nodes[index], EmbeddedStrings.NameKey());
-                    record.ParentId = ReadInteger(nodes[index], EmbeddedStrings.ParentIdKey());
-                    record.OwnerId = ReadInteger(nodes[index], EmbeddedStrings.TextAt13416Len20());
-                    record.OwnerName = ReadText(nodes[index], EmbeddedStrings.TextAt12992Len28());
-                    record.Value1 = ReadNumber(nodes[index], EmbeddedStrings.TextAt2320Len16());
-                    record.Value2 = ReadNumber(nodes[index], EmbeddedStrings.TextAt10666Len16());
-                    record.Value3 = ReadNumber(nodes[index], EmbeddedStrings.TextAt2064Len18());
-                    record.Value4 = ReadNumber(nodes[index], EmbeddedStrings.TextAt9054Len20());
-                    record.Value5 = ReadNumber(nodes[index], EmbeddedStrings.TextAt5932Len22());
-                    record.Value6 = ReadNumber(nodes[index], EmbeddedStrings.TextAt7492Len22());
+                    record.StartIndex = ReadInteger(nodes[index], EmbeddedStrings.ParentIdKey());
+                    record.EndIndex = ReadInteger(nodes[index], EmbeddedStrings.TextAt13416Len20());
+                    record.Label = ReadText(nodes[index], EmbeddedStrings.TextAt12992Len28());
+                    record.Width = ReadNumber(nodes[index], EmbeddedStrings.TextAt2320Len16());
+                    record.Height = ReadNumber(nodes[index], EmbeddedStrings.TextAt10666Len16());
+                    record.Depth = ReadNumber(nodes[index], EmbeddedStrings.TextAt2064Len18());
+                    record.OffsetX = ReadNumber(nodes[index], EmbeddedStrings.TextAt9054Len20());
+                    record.OffsetY = ReadNumber(nodes[index], EmbeddedStrings.TextAt5932Len22());
+                    record.Angle = ReadNumber(nodes[index], EmbeddedStrings.TextAt7492Len22());
                     Context.Header.Titles.Add(record);
                 }
 
@@ -158,20 +158,20 @@ namespace App.Import
                     // it reports 25, 50, 75, 100.
                     ReportProgress(filePath + EmbeddedStrings.ProgressSuffix(), (int)((double)(index + 1) / nodes.Count * 100d));
                     ImportContext.CatalogBody.LinkRecord record = new ImportContext.CatalogBody.LinkRecord();
-                    record.Id = ReadInteger(nodes[index], EmbeddedStrings.IdKey());
+                    record.Index = ReadInteger(nodes[index], EmbeddedStrings.IdKey());
                     record.Name = ReadText(nodes[index], EmbeddedStrings.NameKey());
-                    record.ParentId = ReadInteger(nodes[index], EmbeddedStrings.ParentIdKey());
-                    record.Ratio = ReadNumber(nodes[index], EmbeddedStrings.TextAt13568Len12());
-                    record.OwnerId = ReadInteger(nodes[index], EmbeddedStrings.TextAt13416Len20());
-                    record.OwnerName = ReadText(nodes[index], EmbeddedStrings.TextAt12992Len28());
-                    record.Value = ReadNumber(nodes[index], EmbeddedStrings.ValueKey());
-                    record.Value1 = ReadNumber(nodes[index], EmbeddedStrings.TextAt2320Len16());
-                    record.Value2 = ReadNumber(nodes[index], EmbeddedStrings.TextAt10666Len16());
-                    record.Value3 = ReadNumber(nodes[index], EmbeddedStrings.TextAt7340Len16());
-                    record.Value4 = ReadNumber(nodes[index], EmbeddedStrings.TextAt4142Len40());
-                    record.Value5 = ReadNumber(nodes[index], EmbeddedStrings.TextAt5254Len36());
-                    record.Value6 = ReadNumber(nodes[index], EmbeddedStrings.TextAt3474Len40());
-                    record.Value7 = ReadNumber(nodes[index], EmbeddedStrings.TextAt4618Len36());
+                    record.Kind = ReadInteger(nodes[index], EmbeddedStrings.ParentIdKey());
+                    record.Thickness = ReadNumber(nodes[index], EmbeddedStrings.TextAt13568Len12());
+                    record.Style = ReadInteger(nodes[index], EmbeddedStrings.TextAt13416Len20());
+                    record.Color = ReadText(nodes[index], EmbeddedStrings.TextAt12992Len28());
+                    record.StartX = ReadNumber(nodes[index], EmbeddedStrings.ValueKey());
+                    record.StartY = ReadNumber(nodes[index], EmbeddedStrings.TextAt2320Len16());
+                    record.EndX = ReadNumber(nodes[index], EmbeddedStrings.TextAt10666Len16());
+                    record.EndY = ReadNumber(nodes[index], EmbeddedStrings.TextAt7340Len16());
+                    record.Width = ReadNumber(nodes[index], EmbeddedStrings.TextAt4142Len40());
+                    record.Height = ReadNumber(nodes[index], EmbeddedStrings.TextAt5254Len36());
+                    record.OffsetX = ReadNumber(nodes[index], EmbeddedStrings.TextAt3474Len40());
+                    record.OffsetY = ReadNumber(nodes[index], EmbeddedStrings.TextAt4618Len36());
                     Context.Header.Notes.Add(record);
                 }
 
@@ -294,18 +294,18 @@ namespace App.Import
                     // in-loop report is 100.
                     ReportProgress(filePath + EmbeddedStrings.ProgressSuffix(), (int)((double)(index + 1) / nodes.Count * 100d));
                     ImportContext.CatalogBody.FooterStyle record = new ImportContext.CatalogBody.FooterStyle();
-                    record.Id = ReadInteger(nodes[index], EmbeddedStrings.IdKey());
+                    record.Index = ReadInteger(nodes[index], EmbeddedStrings.IdKey());
                     record.Name = ReadText(nodes[index], EmbeddedStrings.NameKey());
-                    record.FirstId = ReadInteger(nodes[index], EmbeddedStrings.TextAt6600Len24());
-                    record.SecondId = ReadInteger(nodes[index], EmbeddedStrings.TextAt6324Len20());
-                    record.OwnerId = ReadInteger(nodes[index], EmbeddedStrings.TextAt13416Len20());
-                    record.OwnerName = ReadText(nodes[index], EmbeddedStrings.TextAt12992Len28());
-                    record.Label = ReadText(nodes[index], EmbeddedStrings.TextAt14754Len22());
-                    record.Kind = ReadText(nodes[index], EmbeddedStrings.KindKey());
+                    record.StartIndex = ReadInteger(nodes[index], EmbeddedStrings.TextAt6600Len24());
+                    record.EndIndex = ReadInteger(nodes[index], EmbeddedStrings.TextAt6324Len20());
+                    record.Kind = ReadInteger(nodes[index], EmbeddedStrings.TextAt13416Len20());
+                    record.Label = ReadText(nodes[index], EmbeddedStrings.TextAt12992Len28());
+                    record.Category = ReadText(nodes[index], EmbeddedStrings.TextAt14754Len22());
+                    record.Tag = ReadText(nodes[index], EmbeddedStrings.KindKey());
                     // Start and End are read as given. Nothing here checks that Start is not
                     // greater than End.
-                    record.Start = ReadNumber(nodes[index], EmbeddedStrings.StartKey());
-                    record.End = ReadNumber(nodes[index], EmbeddedStrings.EndKey());
+                    record.Width = ReadNumber(nodes[index], EmbeddedStrings.StartKey());
+                    record.Height = ReadNumber(nodes[index], EmbeddedStrings.EndKey());
                     Context.Header.Footers.Add(record);
                 }
 

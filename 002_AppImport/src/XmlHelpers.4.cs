@@ -30,20 +30,20 @@ namespace App.Import {
                     record.Index = ReadInteger(node, EmbeddedStrings.IndexKey());
                     record.Text = ReadText(node, EmbeddedStrings.TextKey());
                     record.Label = ReadText(node, EmbeddedStrings.LabelKey());
-                    record.Caption = ReadText(node, EmbeddedStrings.TextAt4588Len22());
+                    record.Name = ReadText(node, EmbeddedStrings.TextAt4588Len22());
                     record.Category = ReadText(node, EmbeddedStrings.CategoryKey());
-                    record.StyleName = ReadText(node, EmbeddedStrings.StyleKey());
-                    record.FontName = ReadText(node, EmbeddedStrings.TextAt16698Len42());
-                    record.ColorName = ReadText(node, EmbeddedStrings.TextAt8208Len40());
-                    record.Alignment = ReadText(node, EmbeddedStrings.AlignmentKey());
-                    record.FormatName = ReadText(node, EmbeddedStrings.FormatKey());
-                    record.Prefix = ReadText(node, EmbeddedStrings.PrefixKey());
-                    record.Suffix = ReadText(node, EmbeddedStrings.SuffixKey());
-                    record.LinkName = ReadText(node, EmbeddedStrings.TextAt17226Len56());
-                    record.TagName = ReadText(node, EmbeddedStrings.TextAt7586Len54());
-                    record.Note = ReadText(node, EmbeddedStrings.NoteKey());
-                    record.PositionX = ReadNumber(node, EmbeddedStrings.TextAt12256Len38());
-                    record.PositionY = ReadNumber(node, EmbeddedStrings.TextAt13502Len34());
+                    record.Style = ReadText(node, EmbeddedStrings.StyleKey());
+                    record.Kind = ReadText(node, EmbeddedStrings.TextAt16698Len42());
+                    record.Material = ReadText(node, EmbeddedStrings.TextAt8208Len40());
+                    record.Comment = ReadText(node, EmbeddedStrings.AlignmentKey());
+                    record.Group = ReadText(node, EmbeddedStrings.FormatKey());
+                    record.Extra1 = ReadText(node, EmbeddedStrings.PrefixKey());
+                    record.Extra2 = ReadText(node, EmbeddedStrings.SuffixKey());
+                    record.Extra3 = ReadText(node, EmbeddedStrings.TextAt17226Len56());
+                    record.Extra4 = ReadText(node, EmbeddedStrings.TextAt7586Len54());
+                    record.Extra5 = ReadText(node, EmbeddedStrings.NoteKey());
+                    record.Depth = ReadNumber(node, EmbeddedStrings.TextAt12256Len38());
+                    record.OffsetZ = ReadNumber(node, EmbeddedStrings.TextAt13502Len34());
                     record.Width = ReadNumber(node, EmbeddedStrings.TextAt11860Len38());
                     record.Height = ReadNumber(node, EmbeddedStrings.TextAt12874Len34());
                     record.Layer = ReadText(node, EmbeddedStrings.TextAt18376Len50());
@@ -51,7 +51,7 @@ namespace App.Import {
                     record.OffsetX = ReadNumber(node, EmbeddedStrings.TextAt14890Len56());
                     record.OffsetY = ReadNumber(node, EmbeddedStrings.TextAt16298Len52());
                     record.Scale = ReadNumber(node, EmbeddedStrings.TextAt14180Len56());
-                    record.Size = ReadNumber(node, EmbeddedStrings.TextAt15752Len52());
+                    record.Thickness = ReadNumber(node, EmbeddedStrings.TextAt15752Len52());
 
                     // First pass over the children: it only creates the Bullet and Table
                     // containers. The second pass writes into record.Bullet and record.Table
@@ -125,8 +125,8 @@ namespace App.Import {
                                 if (isFont) {
                                     record.Bullet.Kind = 1;
                                     record.Bullet.Font = new ImportContext.Section.ImportRecord.Bullet2.BulletFont();
-                                    record.Bullet.Font.Height = ReadNumber(items[k], EmbeddedStrings.FontHeightKey());
-                                    record.Bullet.Font.Width = ReadNumber(items[k], EmbeddedStrings.FontWidthKey());
+                                    record.Bullet.Font.Size = ReadNumber(items[k], EmbeddedStrings.FontHeightKey());
+                                    record.Bullet.Font.Spacing = ReadNumber(items[k], EmbeddedStrings.FontWidthKey());
                                 }
                                 if (isIndent) {
                                     record.Bullet.Kind = 2;
@@ -184,7 +184,7 @@ namespace App.Import {
                                     // the next loop. Every rows element in this pass allocates a
                                     // new array, so only one array survives, no matter how many
                                     // rows elements there are.
-                                    record.Table.Rows = new ImportContext.Section.ImportRecord.Table2.TableRow[2];
+                                    record.Table.RowList = new ImportContext.Section.ImportRecord.Table2.TableRow[2];
                                 }
                                 if (isColumns) {
                                     record.Table.Kind = 3;
@@ -239,22 +239,22 @@ namespace App.Import {
                                 }
                                 if (isSettings) {
                                     ImportContext.Section.ImportRecord.Table2.TableSettings settings = record.Table.Settings;
-                                    settings.Top = ReadInteger(item, EmbeddedStrings.TextAt11142Len32());
-                                    settings.Bottom = ReadInteger(item, EmbeddedStrings.TextAt11924Len32());
-                                    settings.Left = ReadInteger(item, EmbeddedStrings.TextAt15552Len32());
-                                    settings.Right = ReadInteger(item, EmbeddedStrings.TextAt10506Len32());
-                                    settings.InnerTop = ReadInteger(item, EmbeddedStrings.TextAt5352Len40());
-                                    settings.InnerBottom = ReadInteger(item, EmbeddedStrings.TextAt4042Len40());
-                                    settings.InnerLeft = ReadInteger(item, EmbeddedStrings.TextAt2768Len40());
-                                    settings.InnerRight = ReadInteger(item, EmbeddedStrings.TextAt13462Len40());
-                                    settings.Thickness = ReadInteger(item, EmbeddedStrings.TextAt15116Len32());
-                                    settings.Spacing = ReadInteger(item, EmbeddedStrings.TextAt14776Len22());
-                                    settings.LineWeight = ReadNumber(item, EmbeddedStrings.LineWeightKey());
-                                    settings.ColorIndex = ReadInteger(item, EmbeddedStrings.TextAt14528Len32());
-                                    settings.PatternIndex = ReadInteger(item, EmbeddedStrings.TextAt14058Len32());
-                                    settings.Opacity = ReadNumber(item, EmbeddedStrings.OpacityKey());
-                                    settings.StartOffset = ReadInteger(item, EmbeddedStrings.TextAt13142Len38());
-                                    settings.EndOffset = ReadInteger(item, EmbeddedStrings.TextAt12422Len38());
+                                    settings.RowCount = ReadInteger(item, EmbeddedStrings.TextAt11142Len32());
+                                    settings.ColumnCount = ReadInteger(item, EmbeddedStrings.TextAt11924Len32());
+                                    settings.Param1 = ReadInteger(item, EmbeddedStrings.TextAt15552Len32());
+                                    settings.Param2 = ReadInteger(item, EmbeddedStrings.TextAt10506Len32());
+                                    settings.Param3 = ReadInteger(item, EmbeddedStrings.TextAt5352Len40());
+                                    settings.Param4 = ReadInteger(item, EmbeddedStrings.TextAt4042Len40());
+                                    settings.HeaderRows = ReadInteger(item, EmbeddedStrings.TextAt2768Len40());
+                                    settings.FooterRows = ReadInteger(item, EmbeddedStrings.TextAt13462Len40());
+                                    settings.FirstColumn = ReadInteger(item, EmbeddedStrings.TextAt15116Len32());
+                                    settings.LastColumn = ReadInteger(item, EmbeddedStrings.TextAt14776Len22());
+                                    settings.CellWidth = ReadNumber(item, EmbeddedStrings.LineWeightKey());
+                                    settings.BorderStyle = ReadInteger(item, EmbeddedStrings.TextAt14528Len32());
+                                    settings.BorderColor = ReadInteger(item, EmbeddedStrings.TextAt14058Len32());
+                                    settings.CellHeight = ReadNumber(item, EmbeddedStrings.OpacityKey());
+                                    settings.FillColor = ReadInteger(item, EmbeddedStrings.TextAt13142Len38());
+                                    settings.Alignment = ReadInteger(item, EmbeddedStrings.TextAt12422Len38());
                                 }
                                 if (isRows) {
                                     slotName = ReadText(item, EmbeddedStrings.NameKey());
@@ -276,34 +276,34 @@ namespace App.Import {
                                     // The row is stored in the array before its fields are read,
                                     // so the stored entry and the local variable are the same
                                     // object.
-                                    record.Table.Rows[slot] = row;
+                                    record.Table.RowList[slot] = row;
                                     row.Name = slotName;
-                                    row.Top = ReadInteger(item, EmbeddedStrings.TextAt11142Len32());
-                                    row.Bottom = ReadInteger(item, EmbeddedStrings.TextAt11924Len32());
-                                    row.Left = ReadInteger(item, EmbeddedStrings.TextAt15552Len32());
-                                    row.Right = ReadInteger(item, EmbeddedStrings.TextAt10506Len32());
-                                    row.InnerTop = ReadInteger(item, EmbeddedStrings.TextAt5352Len40());
-                                    row.InnerBottom = ReadInteger(item, EmbeddedStrings.TextAt4042Len40());
-                                    row.InnerLeft = ReadInteger(item, EmbeddedStrings.TextAt2768Len40());
-                                    row.InnerRight = ReadInteger(item, EmbeddedStrings.TextAt13462Len40());
-                                    row.Thickness = ReadInteger(item, EmbeddedStrings.TextAt15116Len32());
-                                    row.Spacing = ReadInteger(item, EmbeddedStrings.TextAt14776Len22());
-                                    row.LineWeight = ReadNumber(item, EmbeddedStrings.LineWeightKey());
-                                    row.ColorIndex = ReadInteger(item, EmbeddedStrings.TextAt14528Len32());
-                                    row.PatternIndex = ReadInteger(item, EmbeddedStrings.TextAt14058Len32());
-                                    row.Opacity = ReadNumber(item, EmbeddedStrings.OpacityKey());
-                                    row.StartOffset = ReadInteger(item, EmbeddedStrings.TextAt13142Len38());
-                                    row.EndOffset = ReadInteger(item, EmbeddedStrings.TextAt12422Len38());
+                                    row.Index = ReadInteger(item, EmbeddedStrings.TextAt11142Len32());
+                                    row.Param1 = ReadInteger(item, EmbeddedStrings.TextAt11924Len32());
+                                    row.Param2 = ReadInteger(item, EmbeddedStrings.TextAt15552Len32());
+                                    row.Param3 = ReadInteger(item, EmbeddedStrings.TextAt10506Len32());
+                                    row.Param4 = ReadInteger(item, EmbeddedStrings.TextAt5352Len40());
+                                    row.Start = ReadInteger(item, EmbeddedStrings.TextAt4042Len40());
+                                    row.End = ReadInteger(item, EmbeddedStrings.TextAt2768Len40());
+                                    row.Span = ReadInteger(item, EmbeddedStrings.TextAt13462Len40());
+                                    row.Kind = ReadInteger(item, EmbeddedStrings.TextAt15116Len32());
+                                    row.Style = ReadInteger(item, EmbeddedStrings.TextAt14776Len22());
+                                    row.Height = ReadNumber(item, EmbeddedStrings.LineWeightKey());
+                                    row.BorderColor = ReadInteger(item, EmbeddedStrings.TextAt14528Len32());
+                                    row.FillColor = ReadInteger(item, EmbeddedStrings.TextAt14058Len32());
+                                    row.Offset = ReadNumber(item, EmbeddedStrings.OpacityKey());
+                                    row.Alignment = ReadInteger(item, EmbeddedStrings.TextAt13142Len38());
+                                    row.Flags = ReadInteger(item, EmbeddedStrings.TextAt12422Len38());
                                 }
                                 if (isColumns) {
                                     ImportContext.Section.ImportRecord.Table2.ColumnSet columns = record.Table.Columns;
                                     columns.Count = ReadInteger(item, EmbeddedStrings.TextAt2468Len20());
-                                    columns.Spacing = ReadInteger(item, EmbeddedStrings.TextAt14776Len22());
-                                    columns.Divisions = ReadInteger(item, EmbeddedStrings.TextAt11578Len20());
-                                    columns.LineWeight = ReadNumber(item, EmbeddedStrings.LineWeightKey());
-                                    columns.Opacity = ReadNumber(item, EmbeddedStrings.OpacityKey());
-                                    columns.StartOffset = ReadInteger(item, EmbeddedStrings.TextAt13142Len38());
-                                    columns.EndOffset = ReadInteger(item, EmbeddedStrings.TextAt12422Len38());
+                                    columns.Start = ReadInteger(item, EmbeddedStrings.TextAt14776Len22());
+                                    columns.End = ReadInteger(item, EmbeddedStrings.TextAt11578Len20());
+                                    columns.Width = ReadNumber(item, EmbeddedStrings.LineWeightKey());
+                                    columns.Spacing = ReadNumber(item, EmbeddedStrings.OpacityKey());
+                                    columns.Style = ReadInteger(item, EmbeddedStrings.TextAt13142Len38());
+                                    columns.Alignment = ReadInteger(item, EmbeddedStrings.TextAt12422Len38());
                                 }
                                 if (isRanges) {
                                     slotName = ReadText(item, EmbeddedStrings.NameKey());
@@ -318,19 +318,19 @@ namespace App.Import {
                                     }
                                     ImportContext.Section.ImportRecord.Table2.CellRange range = new ImportContext.Section.ImportRecord.Table2.CellRange();
                                     record.Table.Ranges[slot] = range;
-                                    range.Name = slotName;
-                                    range.Count = ReadInteger(item, EmbeddedStrings.TextAt2468Len20());
-                                    range.Spacing = ReadInteger(item, EmbeddedStrings.TextAt14776Len22());
-                                    range.Divisions = ReadInteger(item, EmbeddedStrings.TextAt11578Len20());
-                                    range.LineWeight = ReadNumber(item, EmbeddedStrings.LineWeightKey());
-                                    range.Opacity = ReadNumber(item, EmbeddedStrings.OpacityKey());
-                                    range.StartOffset = ReadInteger(item, EmbeddedStrings.TextAt13142Len38());
-                                    range.EndOffset = ReadInteger(item, EmbeddedStrings.TextAt12422Len38());
+                                    range.Text = slotName;
+                                    range.Row = ReadInteger(item, EmbeddedStrings.TextAt2468Len20());
+                                    range.Column = ReadInteger(item, EmbeddedStrings.TextAt14776Len22());
+                                    range.Span = ReadInteger(item, EmbeddedStrings.TextAt11578Len20());
+                                    range.Width = ReadNumber(item, EmbeddedStrings.LineWeightKey());
+                                    range.Height = ReadNumber(item, EmbeddedStrings.OpacityKey());
+                                    range.Style = ReadInteger(item, EmbeddedStrings.TextAt13142Len38());
+                                    range.Alignment = ReadInteger(item, EmbeddedStrings.TextAt12422Len38());
                                 }
                                 if (isFootnote) {
-                                    record.Table.Note.OffsetX = ReadInteger(item, EmbeddedStrings.TextAt11142Len24());
-                                    record.Table.Note.OffsetY = ReadInteger(item, EmbeddedStrings.TextAt10506Len24());
-                                    record.Table.Note.Thickness = ReadInteger(item, EmbeddedStrings.TextAt15116Len32());
+                                    record.Table.Note.Index = ReadInteger(item, EmbeddedStrings.TextAt11142Len24());
+                                    record.Table.Note.Row = ReadInteger(item, EmbeddedStrings.TextAt10506Len24());
+                                    record.Table.Note.Column = ReadInteger(item, EmbeddedStrings.TextAt15116Len32());
                                 }
                             }
                         }

@@ -17,9 +17,9 @@ namespace App.Import
             XmlNodeList items = this.FindNodeList(n, EmbeddedStrings.TextAt13580Len32());
             if ((items.Count > 0))
             {
-                if ((this.Context.Body.Entries == null))
+                if ((this.Context.Body.ImportEntries == null))
                 {
-                    this.Context.Body.Entries = new List<ImportContext.Section.ImportEntry>();
+                    this.Context.Body.ImportEntries = new List<ImportContext.Section.ImportEntry>();
                 }
 
                 for (int itemIndex = 0; (itemIndex < items.Count); itemIndex = (itemIndex + 1))
@@ -31,12 +31,12 @@ namespace App.Import
                     ImportContext.Section.ImportEntry entry = new ImportContext.Section.ImportEntry();
                     entry.Id = this.ReadInteger(items[itemIndex], EmbeddedStrings.FirstAttributeName());
                     entry.Name = this.ReadText(items[itemIndex], EmbeddedStrings.SecondAttributeName());
-                    entry.Label = this.ReadText(items[itemIndex], EmbeddedStrings.ThirdAttributeName());
-                    entry.Description = this.ReadText(items[itemIndex], EmbeddedStrings.TextAt4588Len22());
-                    entry.Category = this.ReadText(items[itemIndex], EmbeddedStrings.FifthAttributeName());
+                    entry.Type = this.ReadText(items[itemIndex], EmbeddedStrings.ThirdAttributeName());
+                    entry.Value = this.ReadText(items[itemIndex], EmbeddedStrings.TextAt4588Len22());
+                    entry.Unit = this.ReadText(items[itemIndex], EmbeddedStrings.FifthAttributeName());
                     entry.Enabled = this.ReadFlag(items[itemIndex], EmbeddedStrings.SixthAttributeName());
-                    entry.Comment = this.ReadText(items[itemIndex], EmbeddedStrings.TextAt18572Len18());
-                    entry.Order = this.ReadInteger(items[itemIndex], EmbeddedStrings.TextAt13052Len30());
+                    entry.Description = this.ReadText(items[itemIndex], EmbeddedStrings.TextAt18572Len18());
+                    entry.Index = this.ReadInteger(items[itemIndex], EmbeddedStrings.TextAt13052Len30());
                     for (int childIndex = 0; (childIndex
                                 < items[itemIndex].ChildNodes.Count); childIndex = (childIndex + 1))
                     {
@@ -205,9 +205,9 @@ namespace App.Import
                             for (int slot = first; (slot <= last); slot = (slot + 1))
                             {
                                 entry.Variants[slot] = new ImportContext.Section.ImportEntry.EntryVariant();
-                                entry.Variants[slot].Mode = mode;
-                                entry.Variants[slot].FirstValue = this.ReadText(child, EmbeddedStrings.FirstValueAttributeName());
-                                entry.Variants[slot].SecondValue = this.ReadText(child, EmbeddedStrings.SecondValueAttributeName());
+                                entry.Variants[slot].Name = mode;
+                                entry.Variants[slot].Value = this.ReadText(child, EmbeddedStrings.FirstValueAttributeName());
+                                entry.Variants[slot].Unit = this.ReadText(child, EmbeddedStrings.SecondValueAttributeName());
                             }
 
                         }
@@ -217,15 +217,15 @@ namespace App.Import
                             // This assumes Fallback was created by the first pass for this same
                             // child name. When several fallback children exist, the last one's
                             // values win.
-                            entry.Fallback.FirstValue = this.ReadText(child, EmbeddedStrings.FallbackFirstAttributeName());
-                            entry.Fallback.SecondValue = this.ReadText(child, EmbeddedStrings.FallbackSecondAttributeName());
+                            entry.Fallback.Name = this.ReadText(child, EmbeddedStrings.FallbackFirstAttributeName());
+                            entry.Fallback.Value = this.ReadText(child, EmbeddedStrings.FallbackSecondAttributeName());
                         }
 
                     }
 
                     // Each entry is added even when no child element matched, leaving Variants and
                     // Fallback null.
-                    this.Context.Body.Entries.Add(entry);
+                    this.Context.Body.ImportEntries.Add(entry);
                 }
 
                 // The warning pass compares names case-insensitively, while the reading pass

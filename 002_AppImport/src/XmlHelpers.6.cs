@@ -17,9 +17,9 @@ namespace App.Import
             {
                 // The list is kept if it already exists, so calling this again appends more
                 // records instead of replacing the earlier ones.
-                if (Context.Body.Records2 == null)
+                if (Context.Body.SecondRecords == null)
                 {
-                    Context.Body.Records2 = new List<ImportContext.Section.Record2>();
+                    Context.Body.SecondRecords = new List<ImportContext.Section.Record2>();
                 }
 
                 // Each name array has a lower-case twin at the same index. MatchElementKinds
@@ -44,30 +44,30 @@ namespace App.Import
                     // of its attributes are missing.
                     ImportContext.Section.Record2 record = new ImportContext.Section.Record2();
                     record.Id = ReadInteger(node, (string)EmbeddedStrings.IdAttribute());
-                    record.Text1 = ReadText(node, (string)EmbeddedStrings.Text1Attribute());
-                    record.Text2 = ReadText(node, (string)EmbeddedStrings.Text2Attribute());
-                    record.Text3 = ReadText(node, (string)EmbeddedStrings.Text3Attribute());
-                    record.Flag1 = this.ReadFlag(node, (string)EmbeddedStrings.Flag1Attribute());
-                    record.Flag2 = this.ReadFlag(node, (string)EmbeddedStrings.Flag2Attribute());
-                    record.Flag3 = this.ReadFlag(node, (string)EmbeddedStrings.Flag3Attribute());
-                    record.Text4 = ReadText(node, (string)EmbeddedStrings.Text4Attribute());
-                    record.Text5 = ReadText(node, (string)EmbeddedStrings.Text5Attribute());
-                    record.Text6 = ReadText(node, (string)EmbeddedStrings.Text6Attribute());
-                    record.Text7 = ReadText(node, (string)EmbeddedStrings.Text7Attribute());
-                    record.Text8 = ReadText(node, (string)EmbeddedStrings.Text8Attribute());
-                    record.Text9 = ReadText(node, (string)EmbeddedStrings.Text9Attribute());
-                    record.Text10 = ReadText(node, (string)EmbeddedStrings.Text10Attribute());
-                    record.Text11 = ReadText(node, (string)EmbeddedStrings.Text11Attribute());
-                    record.Text12 = ReadText(node, (string)EmbeddedStrings.Text12Attribute());
-                    record.Text13 = ReadText(node, (string)EmbeddedStrings.Text13Attribute());
-                    record.Text14 = ReadText(node, (string)EmbeddedStrings.Text14Attribute());
-                    record.Value1 = ReadNumber(node, (string)EmbeddedStrings.Value1Attribute());
-                    record.Value2 = ReadNumber(node, (string)EmbeddedStrings.Value2Attribute());
-                    record.Value3 = ReadNumber(node, (string)EmbeddedStrings.Value3Attribute());
-                    record.Value4 = ReadNumber(node, (string)EmbeddedStrings.Value4Attribute());
-                    record.Value5 = ReadNumber(node, (string)EmbeddedStrings.Value5Attribute());
-                    record.Value6 = ReadNumber(node, (string)EmbeddedStrings.Value6Attribute());
-                    record.Value7 = ReadNumber(node, (string)EmbeddedStrings.Value7Attribute());
+                    record.Name = ReadText(node, (string)EmbeddedStrings.Text1Attribute());
+                    record.Type = ReadText(node, (string)EmbeddedStrings.Text2Attribute());
+                    record.Layer = ReadText(node, (string)EmbeddedStrings.Text3Attribute());
+                    record.IsVisible = this.ReadFlag(node, (string)EmbeddedStrings.Flag1Attribute());
+                    record.IsLocked = this.ReadFlag(node, (string)EmbeddedStrings.Flag2Attribute());
+                    record.IsSelected = this.ReadFlag(node, (string)EmbeddedStrings.Flag3Attribute());
+                    record.Code = ReadText(node, (string)EmbeddedStrings.Text4Attribute());
+                    record.Material = ReadText(node, (string)EmbeddedStrings.Text5Attribute());
+                    record.Story = ReadText(node, (string)EmbeddedStrings.Text6Attribute());
+                    record.Zone = ReadText(node, (string)EmbeddedStrings.Text7Attribute());
+                    record.Category = ReadText(node, (string)EmbeddedStrings.Text8Attribute());
+                    record.Label = ReadText(node, (string)EmbeddedStrings.Text9Attribute());
+                    record.Note = ReadText(node, (string)EmbeddedStrings.Text10Attribute());
+                    record.ExtraText1 = ReadText(node, (string)EmbeddedStrings.Text11Attribute());
+                    record.ExtraText2 = ReadText(node, (string)EmbeddedStrings.Text12Attribute());
+                    record.ExtraText3 = ReadText(node, (string)EmbeddedStrings.Text13Attribute());
+                    record.ExtraText4 = ReadText(node, (string)EmbeddedStrings.Text14Attribute());
+                    record.X = ReadNumber(node, (string)EmbeddedStrings.Value1Attribute());
+                    record.Y = ReadNumber(node, (string)EmbeddedStrings.Value2Attribute());
+                    record.Z = ReadNumber(node, (string)EmbeddedStrings.Value3Attribute());
+                    record.Width = ReadNumber(node, (string)EmbeddedStrings.Value4Attribute());
+                    record.Height = ReadNumber(node, (string)EmbeddedStrings.Value5Attribute());
+                    record.Depth = ReadNumber(node, (string)EmbeddedStrings.Value6Attribute());
+                    record.Angle = ReadNumber(node, (string)EmbeddedStrings.Value7Attribute());
 
                     // This first pass only creates the choice and group objects, so the second
                     // pass can write into them. If a record has two choice children, each one
@@ -80,11 +80,11 @@ namespace App.Import
                         bool[] kinds = MatchElementKinds(node.ChildNodes[child].Name, childNames, childLowerNames);
                         if (kinds[0])
                         {
-                            record.Option = new ImportContext.Section.Record2.Choice();
+                            record.Handle = new ImportContext.Section.Record2.Choice();
                         }
                         if (kinds[1])
                         {
-                            record.Grouping = new ImportContext.Section.Record2.Group();
+                            record.Geometry = new ImportContext.Section.Record2.Group();
                         }
                     }
 
@@ -107,33 +107,33 @@ namespace App.Import
                                 // were.
                                 if (optionKinds[0])
                                 {
-                                    record.Option.Kind = 1;
-                                    record.Option.First = new ImportContext.Section.Record2.Choice.FirstOption();
-                                    record.Option.First.Value1 = ReadNumber(optionNode, (string)EmbeddedStrings.FirstOptionValue1Attribute());
-                                    record.Option.First.Value2 = ReadNumber(optionNode, (string)EmbeddedStrings.FirstOptionValue2Attribute());
+                                    record.Handle.Kind = 1;
+                                    record.Handle.First = new ImportContext.Section.Record2.Choice.FirstOption();
+                                    record.Handle.First.X = ReadNumber(optionNode, (string)EmbeddedStrings.FirstOptionValue1Attribute());
+                                    record.Handle.First.Y = ReadNumber(optionNode, (string)EmbeddedStrings.FirstOptionValue2Attribute());
                                 }
                                 if (optionKinds[1])
                                 {
-                                    record.Option.Kind = 2;
-                                    record.Option.Second = new ImportContext.Section.Record2.Choice.SecondOption();
-                                    record.Option.Second.Value1 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue1Attribute());
-                                    record.Option.Second.Value2 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue2Attribute());
+                                    record.Handle.Kind = 2;
+                                    record.Handle.Second = new ImportContext.Section.Record2.Choice.SecondOption();
+                                    record.Handle.Second.X1 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue1Attribute());
+                                    record.Handle.Second.Y1 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue2Attribute());
                                     // The second option reads the fifth and sixth option
                                     // attributes into its Value3 and Value4, so the field numbers
                                     // and attribute numbers do not line up.
-                                    record.Option.Second.Value3 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue5Attribute());
-                                    record.Option.Second.Value4 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue6Attribute());
+                                    record.Handle.Second.X2 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue5Attribute());
+                                    record.Handle.Second.Y2 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue6Attribute());
                                 }
                                 if (optionKinds[2])
                                 {
-                                    record.Option.Kind = 3;
-                                    record.Option.Third = new ImportContext.Section.Record2.Choice.ThirdOption();
-                                    record.Option.Third.Value1 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue1Attribute());
-                                    record.Option.Third.Value2 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue2Attribute());
-                                    record.Option.Third.Value3 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue3Attribute());
-                                    record.Option.Third.Value4 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue4Attribute());
-                                    record.Option.Third.Value5 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue5Attribute());
-                                    record.Option.Third.Value6 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue6Attribute());
+                                    record.Handle.Kind = 3;
+                                    record.Handle.Third = new ImportContext.Section.Record2.Choice.ThirdOption();
+                                    record.Handle.Third.X1 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue1Attribute());
+                                    record.Handle.Third.Y1 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue2Attribute());
+                                    record.Handle.Third.X2 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue3Attribute());
+                                    record.Handle.Third.Y2 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue4Attribute());
+                                    record.Handle.Third.X3 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue5Attribute());
+                                    record.Handle.Third.Y3 = ReadNumber(optionNode, (string)EmbeddedStrings.OptionValue6Attribute());
                                 }
                             }
                         }
@@ -149,24 +149,24 @@ namespace App.Import
                                 bool[] itemKinds = MatchElementKinds(items[item].Name, groupNames, groupLowerNames);
                                 if (itemKinds[0])
                                 {
-                                    record.Grouping.Kind = 1;
-                                    record.Grouping.Header = new ImportContext.Section.Record2.Group.GroupHeader();
+                                    record.Geometry.Kind = 1;
+                                    record.Geometry.Header = new ImportContext.Section.Record2.Group.GroupHeader();
                                 }
                                 if (itemKinds[1])
                                 {
-                                    record.Grouping.Kind = 2;
-                                    record.Grouping.ItemsA = new ImportContext.Section.Record2.Group.GroupItemA[3];
+                                    record.Geometry.Kind = 2;
+                                    record.Geometry.Items = new ImportContext.Section.Record2.Group.GroupItemA[3];
                                 }
                                 if (itemKinds[2])
                                 {
-                                    record.Grouping.Kind = 3;
-                                    record.Grouping.ItemsB = new ImportContext.Section.Record2.Group.GroupItemB[2];
+                                    record.Geometry.Kind = 3;
+                                    record.Geometry.AltItems = new ImportContext.Section.Record2.Group.GroupItemB[2];
                                 }
                                 // The footer is created here, and the second pass writes its two
                                 // values into this object.
                                 if (itemKinds[3])
                                 {
-                                    record.Grouping.Footer = new ImportContext.Section.Record2.Group.GroupFooter();
+                                    record.Geometry.Footer = new ImportContext.Section.Record2.Group.GroupFooter();
                                 }
                             }
                             // This pass fills the header, the footer and the arrays made in the
@@ -181,24 +181,24 @@ namespace App.Import
                                 {
                                     // The header object comes from the first pass, which created
                                     // it when it saw the same element.
-                                    ImportContext.Section.Record2.Group.GroupHeader header = record.Grouping.Header;
-                                    header.Int1 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt1Attribute());
-                                    header.Int2 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt2Attribute());
-                                    header.Int3 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt3Attribute());
-                                    header.Int4 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt4Attribute());
-                                    header.Int5 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt5Attribute());
-                                    header.Int6 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt6Attribute());
-                                    header.Int7 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt7Attribute());
-                                    header.Int8 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt8Attribute());
-                                    header.Int9 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt9Attribute());
-                                    header.Int10 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt10Attribute());
-                                    header.Int11 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt11Attribute());
-                                    header.Int12 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt12Attribute());
-                                    header.Int13 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt13Attribute());
-                                    header.Number1 = ReadNumber(itemNode, (string)EmbeddedStrings.GroupNumber1Attribute());
-                                    header.Int14 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt14Attribute());
-                                    header.Int15 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt15Attribute());
-                                    header.Number2 = ReadNumber(itemNode, (string)EmbeddedStrings.GroupNumber2Attribute());
+                                    ImportContext.Section.Record2.Group.GroupHeader header = record.Geometry.Header;
+                                    header.Value1 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt1Attribute());
+                                    header.Value2 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt2Attribute());
+                                    header.Value3 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt3Attribute());
+                                    header.Value4 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt4Attribute());
+                                    header.Value5 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt5Attribute());
+                                    header.Value6 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt6Attribute());
+                                    header.Value7 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt7Attribute());
+                                    header.Value8 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt8Attribute());
+                                    header.Value9 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt9Attribute());
+                                    header.Value10 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt10Attribute());
+                                    header.Value11 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt11Attribute());
+                                    header.Value12 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt12Attribute());
+                                    header.Value13 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt13Attribute());
+                                    header.Factor1 = ReadNumber(itemNode, (string)EmbeddedStrings.GroupNumber1Attribute());
+                                    header.Value14 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt14Attribute());
+                                    header.Value15 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt15Attribute());
+                                    header.Factor2 = ReadNumber(itemNode, (string)EmbeddedStrings.GroupNumber2Attribute());
                                 }
                                 if (itemKinds[1])
                                 {
@@ -242,25 +242,25 @@ namespace App.Import
                                     // The entry is stored in the array before its fields are
                                     // filled. It is the same object, so the reads below still end
                                     // up in the array.
-                                    record.Grouping.ItemsA[slot] = entry;
-                                    entry.Position = position;
-                                    entry.Int1 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt1Attribute());
-                                    entry.Int2 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt2Attribute());
-                                    entry.Int3 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt3Attribute());
-                                    entry.Int4 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt4Attribute());
-                                    entry.Int5 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt5Attribute());
-                                    entry.Int6 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt6Attribute());
-                                    entry.Int7 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt7Attribute());
-                                    entry.Int8 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt8Attribute());
-                                    entry.Int9 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt9Attribute());
-                                    entry.Int10 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt10Attribute());
-                                    entry.Int11 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt11Attribute());
-                                    entry.Int12 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt12Attribute());
-                                    entry.Int13 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt13Attribute());
-                                    entry.Number1 = ReadNumber(itemNode, (string)EmbeddedStrings.GroupNumber1Attribute());
-                                    entry.Int14 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt14Attribute());
-                                    entry.Int15 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt15Attribute());
-                                    entry.Number2 = ReadNumber(itemNode, (string)EmbeddedStrings.GroupNumber2Attribute());
+                                    record.Geometry.Items[slot] = entry;
+                                    entry.Name = position;
+                                    entry.Value1 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt1Attribute());
+                                    entry.Value2 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt2Attribute());
+                                    entry.Value3 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt3Attribute());
+                                    entry.Value4 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt4Attribute());
+                                    entry.Value5 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt5Attribute());
+                                    entry.Value6 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt6Attribute());
+                                    entry.Value7 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt7Attribute());
+                                    entry.Value8 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt8Attribute());
+                                    entry.Value9 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt9Attribute());
+                                    entry.Value10 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt10Attribute());
+                                    entry.Value11 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt11Attribute());
+                                    entry.Value12 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt12Attribute());
+                                    entry.Value13 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt13Attribute());
+                                    entry.Factor1 = ReadNumber(itemNode, (string)EmbeddedStrings.GroupNumber1Attribute());
+                                    entry.Value14 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt14Attribute());
+                                    entry.Value15 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt15Attribute());
+                                    entry.Factor2 = ReadNumber(itemNode, (string)EmbeddedStrings.GroupNumber2Attribute());
                                 }
                                 if (itemKinds[2])
                                 {
@@ -289,39 +289,39 @@ namespace App.Import
                                         }
                                     }
                                     ImportContext.Section.Record2.Group.GroupItemB entry = new ImportContext.Section.Record2.Group.GroupItemB();
-                                    record.Grouping.ItemsB[slot] = entry;
-                                    entry.Position = position;
-                                    entry.Int1 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt1Attribute());
-                                    entry.Int2 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt2Attribute());
-                                    entry.Int3 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt3Attribute());
-                                    entry.Int4 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt4Attribute());
-                                    entry.Int5 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt5Attribute());
-                                    entry.Int6 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt6Attribute());
-                                    entry.Int7 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt7Attribute());
-                                    entry.Int8 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt8Attribute());
-                                    entry.Int9 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt9Attribute());
-                                    entry.Int10 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt10Attribute());
-                                    entry.Int11 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt11Attribute());
-                                    entry.Int12 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt12Attribute());
-                                    entry.Int13 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt13Attribute());
-                                    entry.Number1 = ReadNumber(itemNode, (string)EmbeddedStrings.GroupNumber1Attribute());
-                                    entry.Int14 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt14Attribute());
-                                    entry.Int15 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt15Attribute());
-                                    entry.Number2 = ReadNumber(itemNode, (string)EmbeddedStrings.GroupNumber2Attribute());
+                                    record.Geometry.AltItems[slot] = entry;
+                                    entry.Name = position;
+                                    entry.Value1 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt1Attribute());
+                                    entry.Value2 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt2Attribute());
+                                    entry.Value3 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt3Attribute());
+                                    entry.Value4 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt4Attribute());
+                                    entry.Value5 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt5Attribute());
+                                    entry.Value6 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt6Attribute());
+                                    entry.Value7 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt7Attribute());
+                                    entry.Value8 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt8Attribute());
+                                    entry.Value9 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt9Attribute());
+                                    entry.Value10 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt10Attribute());
+                                    entry.Value11 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt11Attribute());
+                                    entry.Value12 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt12Attribute());
+                                    entry.Value13 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt13Attribute());
+                                    entry.Factor1 = ReadNumber(itemNode, (string)EmbeddedStrings.GroupNumber1Attribute());
+                                    entry.Value14 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt14Attribute());
+                                    entry.Value15 = ReadInteger(itemNode, (string)EmbeddedStrings.GroupInt15Attribute());
+                                    entry.Factor2 = ReadNumber(itemNode, (string)EmbeddedStrings.GroupNumber2Attribute());
                                 }
                                 // The footer reads two attributes that belong to it alone.
                                 // footerAttributes below must list the same two names.
                                 if (itemKinds[3])
                                 {
-                                    record.Grouping.Footer.Int1 = ReadInteger(itemNode, (string)EmbeddedStrings.TextAt7672Len28());
-                                    record.Grouping.Footer.Int2 = ReadInteger(itemNode, (string)EmbeddedStrings.TextAt2658Len34());
+                                    record.Geometry.Footer.Start = ReadInteger(itemNode, (string)EmbeddedStrings.TextAt7672Len28());
+                                    record.Geometry.Footer.End = ReadInteger(itemNode, (string)EmbeddedStrings.TextAt2658Len34());
                                 }
                             }
                         }
                     }
                     // A record is added only after both passes, so the list never holds a record
                     // that is partly filled.
-                    Context.Body.Records2.Add(record);
+                    Context.Body.SecondRecords.Add(record);
                 }
 
                 // This list must match the attributes read for each record above. Any attribute

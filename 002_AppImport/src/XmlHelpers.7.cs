@@ -23,7 +23,7 @@ namespace App.Import
             {
                 // The list is created lazily and appended to, so earlier imports into the same
                 // context keep their entries.
-                if (this.Context.Body.anx == null) { this.Context.Body.anx = new List<ImportContext.Section.Entry2>(); }
+                if (this.Context.Body.DataEntries == null) { this.Context.Body.DataEntries = new List<ImportContext.Section.Entry2>(); }
 
                 XmlNode node;
                 for (int i = 0; i < nodes.Count; i++)
@@ -34,12 +34,12 @@ namespace App.Import
 
                     node = nodes[i];
                     ImportContext.Section.Entry2 entry = new ImportContext.Section.Entry2();
-                    entry.bar = this.ReadInteger(node, EmbeddedStrings.cge());
-                    entry.bas = this.ReadText(node, EmbeddedStrings.cgx());
-                    entry.bat = this.ReadText(node, EmbeddedStrings.cma());
-                    entry.bau = this.ReadText(node, EmbeddedStrings.cmi());
-                    entry.bav = this.ReadFlag(node, EmbeddedStrings.clr());
-                    entry.baw = this.ReadFlag(node, EmbeddedStrings.cmj());
+                    entry.Id = this.ReadInteger(node, EmbeddedStrings.cge());
+                    entry.Name = this.ReadText(node, EmbeddedStrings.cgx());
+                    entry.Command = this.ReadText(node, EmbeddedStrings.cma());
+                    entry.Target = this.ReadText(node, EmbeddedStrings.cmi());
+                    entry.Enabled = this.ReadFlag(node, EmbeddedStrings.clr());
+                    entry.Confirm = this.ReadFlag(node, EmbeddedStrings.cmj());
 
                     // First pass only decides whether the option array exists. It is allocated
                     // when any child matches, so entries without option children keep bax null. A
@@ -65,7 +65,7 @@ namespace App.Import
                         }
                         if (flag)
                         {
-                            entry.bax = new ImportContext.Section.Entry2.Choice[5];
+                            entry.Choices = new ImportContext.Section.Entry2.Choice[5];
                         }
                     }
                     // Second pass fills the slots. It relies on the first pass having used the
@@ -168,11 +168,11 @@ namespace App.Import
                             // A later child with an overlapping range overwrites earlier slots.
                             for (int k2 = first; k2 <= last; k2++)
                             {
-                                entry.bax[k2] = new ImportContext.Section.Entry2.Choice();
-                                entry.bax[k2].bay = kind;
-                                entry.bax[k2].baz = this.ReadText(xmlNode, EmbeddedStrings.cmd());
-                                entry.bax[k2].bba = this.ReadText(xmlNode, EmbeddedStrings.cme());
-                                entry.bax[k2].bbb = this.ReadText(xmlNode, EmbeddedStrings.cmf());
+                                entry.Choices[k2] = new ImportContext.Section.Entry2.Choice();
+                                entry.Choices[k2].Name = kind;
+                                entry.Choices[k2].Value = this.ReadText(xmlNode, EmbeddedStrings.cmd());
+                                entry.Choices[k2].Label = this.ReadText(xmlNode, EmbeddedStrings.cme());
+                                entry.Choices[k2].Description = this.ReadText(xmlNode, EmbeddedStrings.cmf());
                             }
                         }
                     }
@@ -180,7 +180,7 @@ namespace App.Import
                     // Normalisation runs before the entry is added, so the list only ever holds
                     // normalised entries.
                     this.NormalizeDataEntries(entry);
-                    this.Context.Body.anx.Add(entry);
+                    this.Context.Body.DataEntries.Add(entry);
                 }
 
                 // Reporting pass. Names are matched case-insensitively here, unlike the

@@ -16,9 +16,9 @@ namespace App.Import
 			{
 				// The list is only created when missing, so records from this document are
 				// appended after entries already present.
-				if (Context.Body.anz == null)
+				if (Context.Body.ImportRecords == null)
 				{
-					Context.Body.anz = new List<ImportContext.Section.ImportRecord2>();
+					Context.Body.ImportRecords = new List<ImportContext.Section.ImportRecord2>();
 				}
 				for (int itemIndex = 0; itemIndex < XmlHelpers.NodeAccess.ChildCount89(nodes); itemIndex++)
 				{
@@ -27,10 +27,10 @@ namespace App.Import
 					// 3rd of 4 nodes reports 75.
 					this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), (int)((double)(itemIndex + 1) / (double)XmlHelpers.NodeAccess.ChildCount89(nodes) * 100d));
 					ImportContext.Section.ImportRecord2 record = new ImportContext.Section.ImportRecord2();
-					record.beo = ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, itemIndex), EmbeddedStrings.cge());
-					record.bep = ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, itemIndex), EmbeddedStrings.cgx());
-					record.beq = ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, itemIndex), EmbeddedStrings.cma());
-					record.ber = ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, itemIndex), EmbeddedStrings.cmb());
+					record.Id = ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, itemIndex), EmbeddedStrings.cge());
+					record.Name = ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, itemIndex), EmbeddedStrings.cgx());
+					record.Type = ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, itemIndex), EmbeddedStrings.cma());
+					record.Description = ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, itemIndex), EmbeddedStrings.cmb());
 					for (int childIndex = 0; childIndex < XmlHelpers.NodeAccess.ChildCount89(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, itemIndex))); childIndex++)
 					{
 						bool isKnownChild = true;
@@ -54,7 +54,7 @@ namespace App.Import
 							// The part loop below writes into this three-slot array, so it has to
 							// exist before that loop runs. Creating it again for each child
 							// discards any slots that were set before.
-							record.bes = new ImportContext.Section.ImportRecord2.ImportItem[3];
+							record.Items = new ImportContext.Section.ImportRecord2.ImportItem[3];
 						}
 					}
 					for (int partIndex = 0; partIndex < XmlHelpers.NodeAccess.ChildCount89(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, itemIndex))); partIndex++)
@@ -137,15 +137,15 @@ namespace App.Import
 							// the same slot replaces the earlier entry.
 							for (int slot = firstSlot; slot <= lastSlot; slot++)
 							{
-								record.bes[slot] = new ImportContext.Section.ImportRecord2.ImportItem();
-								record.bes[slot].bet = slotKey;
-								record.bes[slot].beu = ReadText(partNode, EmbeddedStrings.cmd());
-								record.bes[slot].bev = ReadText(partNode, EmbeddedStrings.cme());
-								record.bes[slot].bew = ReadText(partNode, EmbeddedStrings.cmf());
+								record.Items[slot] = new ImportContext.Section.ImportRecord2.ImportItem();
+								record.Items[slot].Name = slotKey;
+								record.Items[slot].Value = ReadText(partNode, EmbeddedStrings.cmd());
+								record.Items[slot].Unit = ReadText(partNode, EmbeddedStrings.cme());
+								record.Items[slot].Description = ReadText(partNode, EmbeddedStrings.cmf());
 							}
 						}
 					}
-					Context.Body.anz.Add(record);
+					Context.Body.ImportRecords.Add(record);
 				}
 				// Warnings are checked in a separate pass, after every record has been added, so
 				// they never affect the data that was read.

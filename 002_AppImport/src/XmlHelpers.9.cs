@@ -5,7 +5,7 @@ using System.Xml;
 namespace App.Import{
 	internal partial class XmlHelpers{
 		/// <summary>
-		/// Reads every matching item node into AppState.ConfigState.SectionItems, then walks the
+		/// Reads every matching item node into Context.Body.SectionItems, then walks the
 		/// same nodes again to note unrecognised attributes and elements through AddUnique. Items
 		/// are appended, so importing twice adds the records twice.
 		/// </summary>
@@ -17,9 +17,9 @@ if (nodes.Count > 0)
 {
 // The list is created only when absent, so items from earlier imports stay in place and new ones
 // are added after them.
-if (AppState.ConfigState.SectionItems == null)
+if (Context.Body.SectionItems == null)
 {
-AppState.ConfigState.SectionItems = new List<ImportContext.Section.SectionItem>();
+Context.Body.SectionItems = new List<ImportContext.Section.SectionItem>();
 }
 int index;
 ImportContext.Section.SectionItem item;
@@ -45,12 +45,12 @@ this.ReportProgress(filePath + (string)EmbeddedStrings.cyg(), (int)((double)(ind
 item = new ImportContext.Section.SectionItem();
 item.Id = ReadInteger(nodes[index], (string)EmbeddedStrings.cge());
 item.Name = ReadText(nodes[index], (string)EmbeddedStrings.cgx());
-item.FlagA = this.ReadFlag(nodes[index], (string)EmbeddedStrings.clp());
-item.FlagB = this.ReadFlag(nodes[index], (string)EmbeddedStrings.clq());
-item.FlagC = this.ReadFlag(nodes[index], (string)EmbeddedStrings.clr());
-item.Description = ReadText(nodes[index], (string)EmbeddedStrings.cif());
-item.ValueA = ReadNumber(nodes[index], (string)EmbeddedStrings.ciz());
-item.ValueB = ReadNumber(nodes[index], (string)EmbeddedStrings.cjw());
+item.IsVisible = this.ReadFlag(nodes[index], (string)EmbeddedStrings.clp());
+item.IsLocked = this.ReadFlag(nodes[index], (string)EmbeddedStrings.clq());
+item.IsSelected = this.ReadFlag(nodes[index], (string)EmbeddedStrings.clr());
+item.Type = ReadText(nodes[index], (string)EmbeddedStrings.cif());
+item.Width = ReadNumber(nodes[index], (string)EmbeddedStrings.ciz());
+item.Height = ReadNumber(nodes[index], (string)EmbeddedStrings.cjw());
 // This first pass over the children only creates the binding and schedule holders. The second pass
 // fills them in, so it can rely on them existing whichever order the children appear in.
 for (childIndex = 0; childIndex < nodes[index].ChildNodes.Count; childIndex++)
@@ -364,7 +364,7 @@ slot = 11;
 // Months is non-null here only if the allocation loop saw a month child, and it always does for
 // this same list.
 item.Schedule.Months[slot] = new ImportContext.Section.SectionItem.ScheduleData.MonthRule();
-item.Schedule.Months[slot].Key = key;
+item.Schedule.Months[slot].Name = key;
 item.Schedule.Months[slot].Start = ReadText(children[entryIndex], (string)EmbeddedStrings.cik());
 item.Schedule.Months[slot].End = ReadText(children[entryIndex], (string)EmbeddedStrings.chj());
 item.Schedule.Months[slot].Value = ReadNumber(children[entryIndex], (string)EmbeddedStrings.cil());
@@ -388,7 +388,7 @@ if (key == (string)EmbeddedStrings.dbr())
 slot = 3;
 }
 item.Schedule.Seasons[slot] = new ImportContext.Section.SectionItem.ScheduleData.SeasonRule();
-item.Schedule.Seasons[slot].Key = key;
+item.Schedule.Seasons[slot].Name = key;
 item.Schedule.Seasons[slot].Start = ReadText(children[entryIndex], (string)EmbeddedStrings.cik());
 item.Schedule.Seasons[slot].End = ReadText(children[entryIndex], (string)EmbeddedStrings.chj());
 item.Schedule.Seasons[slot].Value = ReadNumber(children[entryIndex], (string)EmbeddedStrings.cil());
@@ -412,7 +412,7 @@ if (key == (string)EmbeddedStrings.dap())
 slot = 3;
 }
 item.Schedule.Quarters[slot] = new ImportContext.Section.SectionItem.ScheduleData.QuarterRule();
-item.Schedule.Quarters[slot].Key = key;
+item.Schedule.Quarters[slot].Name = key;
 item.Schedule.Quarters[slot].Start = ReadText(children[entryIndex], (string)EmbeddedStrings.cik());
 item.Schedule.Quarters[slot].End = ReadText(children[entryIndex], (string)EmbeddedStrings.chj());
 item.Schedule.Quarters[slot].Value = ReadNumber(children[entryIndex], (string)EmbeddedStrings.cil());
@@ -445,7 +445,7 @@ if (key == (string)EmbeddedStrings.dap())
 slot = 5;
 }
 item.Schedule.Periods[slot] = new ImportContext.Section.SectionItem.ScheduleData.PeriodRule();
-item.Schedule.Periods[slot].Key = key;
+item.Schedule.Periods[slot].Name = key;
 item.Schedule.Periods[slot].Start = ReadText(children[entryIndex], (string)EmbeddedStrings.cik());
 item.Schedule.Periods[slot].End = ReadText(children[entryIndex], (string)EmbeddedStrings.chj());
 item.Schedule.Periods[slot].Value = ReadNumber(children[entryIndex], (string)EmbeddedStrings.cil());
@@ -453,7 +453,7 @@ item.Schedule.Periods[slot].Value = ReadNumber(children[entryIndex], (string)Emb
 }
 }
 }
-AppState.ConfigState.SectionItems.Add(item);
+Context.Body.SectionItems.Add(item);
 }
 // This second pass makes no change to the items. It only records names that the reader does not
 // handle.

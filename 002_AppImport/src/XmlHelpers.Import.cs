@@ -34,25 +34,25 @@ namespace App.Import {
                     XmlNode node = nodes[rowIndex];
                     AltRowData row = new AltRowData();
                     row.Index = ReadInteger(node, (string)EmbeddedStrings.IndexAttribute());
-                    row.Text1 = ReadText(node, (string)EmbeddedStrings.RowAttribute1());
-                    row.Text2 = ReadText(node, (string)EmbeddedStrings.RowAttribute2());
-                    row.Text3 = ReadText(node, (string)EmbeddedStrings.TextAt4588Len22());
-                    row.Text4 = ReadText(node, (string)EmbeddedStrings.RowAttribute3());
-                    row.Text5 = ReadText(node, (string)EmbeddedStrings.RowAttribute4());
-                    row.Text6 = ReadText(node, (string)EmbeddedStrings.TextAt8208Len40());
-                    row.Text7 = ReadText(node, (string)EmbeddedStrings.RowAttribute5());
-                    row.Text8 = ReadText(node, (string)EmbeddedStrings.RowAttribute6());
-                    row.Text9 = ReadText(node, (string)EmbeddedStrings.RowAttribute7());
-                    row.Text10 = ReadText(node, (string)EmbeddedStrings.RowAttribute8());
-                    row.Text11 = ReadText(node, (string)EmbeddedStrings.TextAt7586Len54());
-                    row.Text12 = ReadText(node, (string)EmbeddedStrings.RowAttribute9());
-                    row.Number1 = ReadNumber(node, (string)EmbeddedStrings.TextAt12256Len38());
-                    row.Number2 = ReadNumber(node, (string)EmbeddedStrings.TextAt13502Len34());
-                    row.Number3 = ReadNumber(node, (string)EmbeddedStrings.TextAt11860Len38());
-                    row.Number4 = ReadNumber(node, (string)EmbeddedStrings.TextAt12874Len34());
-                    row.Text13 = ReadText(node, (string)EmbeddedStrings.TextAt18376Len50());
-                    row.Number5 = ReadNumber(node, (string)EmbeddedStrings.RowAttribute10());
-                    row.Text14 = ReadText(node, (string)EmbeddedStrings.TextAt18572Len18());
+                    row.Name = ReadText(node, (string)EmbeddedStrings.RowAttribute1());
+                    row.Kind = ReadText(node, (string)EmbeddedStrings.RowAttribute2());
+                    row.Material = ReadText(node, (string)EmbeddedStrings.TextAt4588Len22());
+                    row.Category = ReadText(node, (string)EmbeddedStrings.RowAttribute3());
+                    row.Label = ReadText(node, (string)EmbeddedStrings.RowAttribute4());
+                    row.Comment = ReadText(node, (string)EmbeddedStrings.TextAt8208Len40());
+                    row.Layer = ReadText(node, (string)EmbeddedStrings.RowAttribute5());
+                    row.Group = ReadText(node, (string)EmbeddedStrings.RowAttribute6());
+                    row.Style = ReadText(node, (string)EmbeddedStrings.RowAttribute7());
+                    row.Color = ReadText(node, (string)EmbeddedStrings.RowAttribute8());
+                    row.Extra1 = ReadText(node, (string)EmbeddedStrings.TextAt7586Len54());
+                    row.Extra2 = ReadText(node, (string)EmbeddedStrings.RowAttribute9());
+                    row.Width = ReadNumber(node, (string)EmbeddedStrings.TextAt12256Len38());
+                    row.Height = ReadNumber(node, (string)EmbeddedStrings.TextAt13502Len34());
+                    row.Depth = ReadNumber(node, (string)EmbeddedStrings.TextAt11860Len38());
+                    row.OffsetX = ReadNumber(node, (string)EmbeddedStrings.TextAt12874Len34());
+                    row.Extra3 = ReadText(node, (string)EmbeddedStrings.TextAt18376Len50());
+                    row.OffsetY = ReadNumber(node, (string)EmbeddedStrings.RowAttribute10());
+                    row.Extra4 = ReadText(node, (string)EmbeddedStrings.TextAt18572Len18());
 
                     // Every array of element names has a matching alternates array. Position i in
                     // both stands for the same section, because MatchShapeNames sets flag i for a
@@ -113,14 +113,14 @@ namespace App.Import {
                                     // Elsewhere in this method Kind stays at its default when the
                                     // fill element has neither part.
                                     row.Fill.Kind = 1;
-                                    row.Fill.GradientInfo = new AltRowData.ReferenceInfo.Gradient();
-                                    row.Fill.GradientInfo.Start = ReadNumber(part, (string)EmbeddedStrings.GradientStartAttribute());
-                                    row.Fill.GradientInfo.End = ReadNumber(part, (string)EmbeddedStrings.GradientEndAttribute());
+                                    row.Fill.GradientFill = new AltRowData.ReferenceInfo.Gradient();
+                                    row.Fill.GradientFill.Start = ReadNumber(part, (string)EmbeddedStrings.GradientStartAttribute());
+                                    row.Fill.GradientFill.End = ReadNumber(part, (string)EmbeddedStrings.GradientEndAttribute());
                                 }
                                 if (kind[1]) {
                                     row.Fill.Kind = 2;
-                                    row.Fill.PatternInfo = new AltRowData.ReferenceInfo.PatternFill();
-                                    row.Fill.PatternInfo.Value = ReadNumber(part, (string)EmbeddedStrings.PatternValueAttribute());
+                                    row.Fill.Pattern = new AltRowData.ReferenceInfo.PatternFill();
+                                    row.Fill.Pattern.Scale = ReadNumber(part, (string)EmbeddedStrings.PatternValueAttribute());
                                 }
                             }
                         } else if (section[1]) {
@@ -145,14 +145,14 @@ namespace App.Import {
                                 bool[] kind = MatchShapeNames(parts[partIndex].Name, chartNames, chartAlternates);
                                 if (kind[0]) {
                                     row.Chart.Kind = 1;
-                                    row.Chart.LayoutInfo = new AltRowData.Chart2.ChartLayout();
+                                    row.Chart.Layout = new AltRowData.Chart2.ChartLayout();
                                 }
                                 if (kind[1]) {
                                     row.Chart.Kind = 2;
                                     // The array has exactly two slots. Slot 0 is the primary item
                                     // and slot 1 holds every other item, so a later non-primary
                                     // item overwrites an earlier one.
-                                    row.Chart.CollectionItems = new AltRowData.Chart2.CollectionItem[2];
+                                    row.Chart.Items = new AltRowData.Chart2.CollectionItem[2];
                                 }
                                 if (kind[2]) {
                                     row.Chart.Kind = 3;
@@ -172,23 +172,23 @@ namespace App.Import {
                                 if (kind[0]) {
                                     // layout is a reference to the object already stored in the
                                     // row, so writes through it change the row directly.
-                                    AltRowData.Chart2.ChartLayout layout = row.Chart.LayoutInfo;
-                                    layout.Value1 = ReadInteger(part, (string)EmbeddedStrings.TextAt11142Len32());
-                                    layout.Value2 = ReadInteger(part, (string)EmbeddedStrings.TextAt11924Len32());
-                                    layout.Value3 = ReadInteger(part, (string)EmbeddedStrings.TextAt15552Len32());
-                                    layout.Value4 = ReadInteger(part, (string)EmbeddedStrings.TextAt10506Len32());
-                                    layout.Value5 = ReadInteger(part, (string)EmbeddedStrings.TextAt5352Len40());
-                                    layout.Value6 = ReadInteger(part, (string)EmbeddedStrings.TextAt4042Len40());
-                                    layout.Value7 = ReadInteger(part, (string)EmbeddedStrings.TextAt2768Len40());
-                                    layout.Value8 = ReadInteger(part, (string)EmbeddedStrings.TextAt13462Len40());
-                                    layout.Value9 = ReadInteger(part, (string)EmbeddedStrings.TextAt15116Len32());
-                                    layout.Value10 = ReadInteger(part, (string)EmbeddedStrings.TextAt14776Len22());
-                                    layout.Value11 = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute1());
-                                    layout.Value12 = ReadInteger(part, (string)EmbeddedStrings.TextAt14528Len32());
-                                    layout.Value13 = ReadInteger(part, (string)EmbeddedStrings.TextAt14058Len32());
-                                    layout.Value14 = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute2());
-                                    layout.Value15 = ReadInteger(part, (string)EmbeddedStrings.TextAt13142Len38());
-                                    layout.Value16 = ReadInteger(part, (string)EmbeddedStrings.TextAt12422Len38());
+                                    AltRowData.Chart2.ChartLayout layout = row.Chart.Layout;
+                                    layout.RowCount = ReadInteger(part, (string)EmbeddedStrings.TextAt11142Len32());
+                                    layout.Param1 = ReadInteger(part, (string)EmbeddedStrings.TextAt11924Len32());
+                                    layout.Param2 = ReadInteger(part, (string)EmbeddedStrings.TextAt15552Len32());
+                                    layout.Param3 = ReadInteger(part, (string)EmbeddedStrings.TextAt10506Len32());
+                                    layout.Param4 = ReadInteger(part, (string)EmbeddedStrings.TextAt5352Len40());
+                                    layout.ColumnCount = ReadInteger(part, (string)EmbeddedStrings.TextAt4042Len40());
+                                    layout.HeaderRows = ReadInteger(part, (string)EmbeddedStrings.TextAt2768Len40());
+                                    layout.FooterRows = ReadInteger(part, (string)EmbeddedStrings.TextAt13462Len40());
+                                    layout.FirstColumn = ReadInteger(part, (string)EmbeddedStrings.TextAt15116Len32());
+                                    layout.LastColumn = ReadInteger(part, (string)EmbeddedStrings.TextAt14776Len22());
+                                    layout.CellWidth = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute1());
+                                    layout.BorderStyle = ReadInteger(part, (string)EmbeddedStrings.TextAt14528Len32());
+                                    layout.BorderColor = ReadInteger(part, (string)EmbeddedStrings.TextAt14058Len32());
+                                    layout.CellHeight = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute2());
+                                    layout.FillColor = ReadInteger(part, (string)EmbeddedStrings.TextAt13142Len38());
+                                    layout.Alignment = ReadInteger(part, (string)EmbeddedStrings.TextAt12422Len38());
                                 }
                                 if (kind[1]) {
                                     string itemName = ReadText(part, (string)EmbeddedStrings.NameAttribute());
@@ -210,36 +210,36 @@ namespace App.Import {
                                     // The item goes into its slot before its values are read, so
                                     // it is already in place even if a read below throws partway
                                     // through.
-                                    row.Chart.CollectionItems[slot] = item;
-                                    item.Name = itemName;
-                                    item.Value1 = ReadInteger(part, (string)EmbeddedStrings.TextAt11142Len32());
-                                    item.Value2 = ReadInteger(part, (string)EmbeddedStrings.TextAt11924Len32());
-                                    item.Value3 = ReadInteger(part, (string)EmbeddedStrings.TextAt15552Len32());
-                                    item.Value4 = ReadInteger(part, (string)EmbeddedStrings.TextAt10506Len32());
-                                    item.Value5 = ReadInteger(part, (string)EmbeddedStrings.TextAt5352Len40());
-                                    item.Value6 = ReadInteger(part, (string)EmbeddedStrings.TextAt4042Len40());
-                                    item.Value7 = ReadInteger(part, (string)EmbeddedStrings.TextAt2768Len40());
-                                    item.Value8 = ReadInteger(part, (string)EmbeddedStrings.TextAt13462Len40());
-                                    item.Value9 = ReadInteger(part, (string)EmbeddedStrings.TextAt15116Len32());
-                                    item.Value10 = ReadInteger(part, (string)EmbeddedStrings.TextAt14776Len22());
-                                    item.Value11 = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute1());
-                                    item.Value12 = ReadInteger(part, (string)EmbeddedStrings.TextAt14528Len32());
-                                    item.Value13 = ReadInteger(part, (string)EmbeddedStrings.TextAt14058Len32());
-                                    item.Value14 = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute2());
-                                    item.Value15 = ReadInteger(part, (string)EmbeddedStrings.TextAt13142Len38());
-                                    item.Value16 = ReadInteger(part, (string)EmbeddedStrings.TextAt12422Len38());
+                                    row.Chart.Items[slot] = item;
+                                    item.Text = itemName;
+                                    item.Row = ReadInteger(part, (string)EmbeddedStrings.TextAt11142Len32());
+                                    item.Column = ReadInteger(part, (string)EmbeddedStrings.TextAt11924Len32());
+                                    item.Span = ReadInteger(part, (string)EmbeddedStrings.TextAt15552Len32());
+                                    item.Start = ReadInteger(part, (string)EmbeddedStrings.TextAt10506Len32());
+                                    item.End = ReadInteger(part, (string)EmbeddedStrings.TextAt5352Len40());
+                                    item.Kind = ReadInteger(part, (string)EmbeddedStrings.TextAt4042Len40());
+                                    item.Style = ReadInteger(part, (string)EmbeddedStrings.TextAt2768Len40());
+                                    item.BorderColor = ReadInteger(part, (string)EmbeddedStrings.TextAt13462Len40());
+                                    item.FillColor = ReadInteger(part, (string)EmbeddedStrings.TextAt15116Len32());
+                                    item.Alignment = ReadInteger(part, (string)EmbeddedStrings.TextAt14776Len22());
+                                    item.Height = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute1());
+                                    item.Param1 = ReadInteger(part, (string)EmbeddedStrings.TextAt14528Len32());
+                                    item.Param2 = ReadInteger(part, (string)EmbeddedStrings.TextAt14058Len32());
+                                    item.Offset = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute2());
+                                    item.Param3 = ReadInteger(part, (string)EmbeddedStrings.TextAt13142Len38());
+                                    item.Param4 = ReadInteger(part, (string)EmbeddedStrings.TextAt12422Len38());
                                 }
                                 // Axis and label read the same attribute set. The layout and item
                                 // branches share their own larger set.
                                 if (kind[2]) {
                                     AltRowData.Chart2.Axis axis = row.Chart.AxisInfo;
-                                    axis.Value1 = ReadInteger(part, (string)EmbeddedStrings.TextAt2468Len20());
-                                    axis.Value2 = ReadInteger(part, (string)EmbeddedStrings.TextAt14776Len22());
-                                    axis.Value3 = ReadInteger(part, (string)EmbeddedStrings.TextAt11578Len20());
-                                    axis.Value4 = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute1());
-                                    axis.Value5 = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute2());
-                                    axis.Value6 = ReadInteger(part, (string)EmbeddedStrings.TextAt13142Len38());
-                                    axis.Value7 = ReadInteger(part, (string)EmbeddedStrings.TextAt12422Len38());
+                                    axis.Count = ReadInteger(part, (string)EmbeddedStrings.TextAt2468Len20());
+                                    axis.Start = ReadInteger(part, (string)EmbeddedStrings.TextAt14776Len22());
+                                    axis.End = ReadInteger(part, (string)EmbeddedStrings.TextAt11578Len20());
+                                    axis.Width = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute1());
+                                    axis.Spacing = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute2());
+                                    axis.Style = ReadInteger(part, (string)EmbeddedStrings.TextAt13142Len38());
+                                    axis.Alignment = ReadInteger(part, (string)EmbeddedStrings.TextAt12422Len38());
                                 }
                                 if (kind[3]) {
                                     // Label names are trimmed before being compared and stored,
@@ -257,14 +257,14 @@ namespace App.Import {
                                     // Same two-slot rule as items. Slot 0 is the primary label and
                                     // slot 1 takes the last of any others.
                                     row.Chart.Labels[slot] = label;
-                                    label.Name = labelName;
-                                    label.Value1 = ReadInteger(part, (string)EmbeddedStrings.TextAt2468Len20());
-                                    label.Value2 = ReadInteger(part, (string)EmbeddedStrings.TextAt14776Len22());
-                                    label.Value3 = ReadInteger(part, (string)EmbeddedStrings.TextAt11578Len20());
-                                    label.Value4 = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute1());
-                                    label.Value5 = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute2());
-                                    label.Value6 = ReadInteger(part, (string)EmbeddedStrings.TextAt13142Len38());
-                                    label.Value7 = ReadInteger(part, (string)EmbeddedStrings.TextAt12422Len38());
+                                    label.Text = labelName;
+                                    label.Row = ReadInteger(part, (string)EmbeddedStrings.TextAt2468Len20());
+                                    label.Column = ReadInteger(part, (string)EmbeddedStrings.TextAt14776Len22());
+                                    label.Span = ReadInteger(part, (string)EmbeddedStrings.TextAt11578Len20());
+                                    label.Width = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute1());
+                                    label.Height = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute2());
+                                    label.Style = ReadInteger(part, (string)EmbeddedStrings.TextAt13142Len38());
+                                    label.Alignment = ReadInteger(part, (string)EmbeddedStrings.TextAt12422Len38());
                                 }
                                 if (kind[4]) {
                                     // The legend was not created in the first chart loop. Creating
@@ -273,9 +273,9 @@ namespace App.Import {
                                     if (row.Chart.LegendInfo == null) {
                                         row.Chart.LegendInfo = new AltRowData.Chart2.Legend();
                                     }
-                                    row.Chart.LegendInfo.Value1 = ReadInteger(part, (string)EmbeddedStrings.TextAt11142Len24());
-                                    row.Chart.LegendInfo.Value2 = ReadInteger(part, (string)EmbeddedStrings.TextAt10506Len24());
-                                    row.Chart.LegendInfo.Value3 = ReadInteger(part, (string)EmbeddedStrings.TextAt15116Len32());
+                                    row.Chart.LegendInfo.Index = ReadInteger(part, (string)EmbeddedStrings.TextAt11142Len24());
+                                    row.Chart.LegendInfo.Row = ReadInteger(part, (string)EmbeddedStrings.TextAt10506Len24());
+                                    row.Chart.LegendInfo.Column = ReadInteger(part, (string)EmbeddedStrings.TextAt15116Len32());
                                 }
                             }
                         } else if (section[2]) {
@@ -358,12 +358,12 @@ namespace App.Import {
                                     bool[] kind = MatchShapeNames(effect.Name, effectNames, effectAlternates);
                                     if (kind[0]) {
                                         transform.Shadow = new AltRowData.AltCellData.ShadowEffect();
-                                        transform.Shadow.Text1 = ReadText(effect, (string)EmbeddedStrings.EffectAttribute1());
-                                        transform.Shadow.Text2 = ReadText(effect, (string)EmbeddedStrings.EffectAttribute2());
-                                        transform.Shadow.Text3 = ReadText(effect, (string)EmbeddedStrings.EffectAttribute3());
-                                        transform.Shadow.Text4 = ReadText(effect, (string)EmbeddedStrings.EffectAttribute4());
-                                        transform.Shadow.Number1 = ReadNumber(effect, (string)EmbeddedStrings.TextAt2320Len16());
-                                        transform.Shadow.Number2 = ReadNumber(effect, (string)EmbeddedStrings.TextAt10666Len16());
+                                        transform.Shadow.Color = ReadText(effect, (string)EmbeddedStrings.EffectAttribute1());
+                                        transform.Shadow.Offset = ReadText(effect, (string)EmbeddedStrings.EffectAttribute2());
+                                        transform.Shadow.Angle = ReadText(effect, (string)EmbeddedStrings.EffectAttribute3());
+                                        transform.Shadow.Alignment = ReadText(effect, (string)EmbeddedStrings.EffectAttribute4());
+                                        transform.Shadow.Distance = ReadNumber(effect, (string)EmbeddedStrings.TextAt2320Len16());
+                                        transform.Shadow.Transparency = ReadNumber(effect, (string)EmbeddedStrings.TextAt10666Len16());
                                     }
                                     if (kind[1]) {
                                         transform.Glow = new AltRowData.AltCellData.GlowEffect();
@@ -371,46 +371,46 @@ namespace App.Import {
                                         // but start from the second shadow attribute, so Text1
                                         // here does not hold the same attribute as the shadow's
                                         // Text1.
-                                        transform.Glow.Text1 = ReadText(effect, (string)EmbeddedStrings.EffectAttribute2());
-                                        transform.Glow.Text2 = ReadText(effect, (string)EmbeddedStrings.TextAt17886Len22());
-                                        transform.Glow.Text3 = ReadText(effect, (string)EmbeddedStrings.EffectAttribute3());
-                                        transform.Glow.Text4 = ReadText(effect, (string)EmbeddedStrings.EffectAttribute4());
-                                        transform.Glow.Number1 = ReadNumber(effect, (string)EmbeddedStrings.TextAt2320Len16());
-                                        transform.Glow.Number2 = ReadNumber(effect, (string)EmbeddedStrings.TextAt10666Len16());
+                                        transform.Glow.Color = ReadText(effect, (string)EmbeddedStrings.EffectAttribute2());
+                                        transform.Glow.Size = ReadText(effect, (string)EmbeddedStrings.TextAt17886Len22());
+                                        transform.Glow.Mode = ReadText(effect, (string)EmbeddedStrings.EffectAttribute3());
+                                        transform.Glow.Alignment = ReadText(effect, (string)EmbeddedStrings.EffectAttribute4());
+                                        transform.Glow.Radius = ReadNumber(effect, (string)EmbeddedStrings.TextAt2320Len16());
+                                        transform.Glow.Transparency = ReadNumber(effect, (string)EmbeddedStrings.TextAt10666Len16());
                                     }
                                     if (kind[2]) {
                                         transform.Reflection = new AltRowData.AltCellData.ReflectionEffect();
-                                        transform.Reflection.Text1 = ReadText(effect, (string)EmbeddedStrings.EffectAttribute2());
-                                        transform.Reflection.Text2 = ReadText(effect, (string)EmbeddedStrings.TextAt17886Len22());
-                                        transform.Reflection.Text3 = ReadText(effect, (string)EmbeddedStrings.EffectAttribute3());
-                                        transform.Reflection.Number1 = ReadNumber(effect, (string)EmbeddedStrings.TextAt2320Len16());
-                                        transform.Reflection.Number2 = ReadNumber(effect, (string)EmbeddedStrings.TextAt10666Len16());
+                                        transform.Reflection.Kind = ReadText(effect, (string)EmbeddedStrings.EffectAttribute2());
+                                        transform.Reflection.Alignment = ReadText(effect, (string)EmbeddedStrings.TextAt17886Len22());
+                                        transform.Reflection.Direction = ReadText(effect, (string)EmbeddedStrings.EffectAttribute3());
+                                        transform.Reflection.Distance = ReadNumber(effect, (string)EmbeddedStrings.TextAt2320Len16());
+                                        transform.Reflection.Transparency = ReadNumber(effect, (string)EmbeddedStrings.TextAt10666Len16());
                                     }
                                     if (kind[3]) {
                                         transform.SoftEdge = new AltRowData.AltCellData.SoftEdgeEffect();
-                                        transform.SoftEdge.Text1 = ReadText(effect, (string)EmbeddedStrings.TextAt18998Len14());
-                                        transform.SoftEdge.Text2 = ReadText(effect, (string)EmbeddedStrings.TextAt18806Len14());
-                                        transform.SoftEdge.Text3 = ReadText(effect, (string)EmbeddedStrings.TextAt11678Len30());
-                                        transform.SoftEdge.Text4 = ReadText(effect, (string)EmbeddedStrings.TextAt14098Len28());
-                                        transform.SoftEdge.Text5 = ReadText(effect, (string)EmbeddedStrings.TextAt5172Len30());
-                                        transform.SoftEdge.Text6 = ReadText(effect, (string)EmbeddedStrings.TextAt12190Len28());
-                                        transform.SoftEdge.Number1 = ReadNumber(effect, (string)EmbeddedStrings.TextAt9260Len18());
-                                        transform.SoftEdge.Number2 = ReadNumber(effect, (string)EmbeddedStrings.TextAt2320Len18());
-                                        transform.SoftEdge.Number3 = ReadNumber(effect, (string)EmbeddedStrings.TextAt17192Len18());
-                                        transform.SoftEdge.Number4 = ReadNumber(effect, (string)EmbeddedStrings.TextAt11334Len18());
+                                        transform.SoftEdge.Kind = ReadText(effect, (string)EmbeddedStrings.TextAt18998Len14());
+                                        transform.SoftEdge.Preset = ReadText(effect, (string)EmbeddedStrings.TextAt18806Len14());
+                                        transform.SoftEdge.TopColor = ReadText(effect, (string)EmbeddedStrings.TextAt11678Len30());
+                                        transform.SoftEdge.BottomColor = ReadText(effect, (string)EmbeddedStrings.TextAt14098Len28());
+                                        transform.SoftEdge.Material = ReadText(effect, (string)EmbeddedStrings.TextAt5172Len30());
+                                        transform.SoftEdge.Lighting = ReadText(effect, (string)EmbeddedStrings.TextAt12190Len28());
+                                        transform.SoftEdge.Radius = ReadNumber(effect, (string)EmbeddedStrings.TextAt9260Len18());
+                                        transform.SoftEdge.Width = ReadNumber(effect, (string)EmbeddedStrings.TextAt2320Len18());
+                                        transform.SoftEdge.Height = ReadNumber(effect, (string)EmbeddedStrings.TextAt17192Len18());
+                                        transform.SoftEdge.Depth = ReadNumber(effect, (string)EmbeddedStrings.TextAt11334Len18());
                                     }
                                     if (kind[4]) {
                                         transform.ThreeD = new AltRowData.AltCellData.ThreeDEffect();
-                                        transform.ThreeD.Text1 = ReadText(effect, (string)EmbeddedStrings.EffectAttribute1());
-                                        transform.ThreeD.Text2 = ReadText(effect, (string)EmbeddedStrings.TextAt16862Len14());
-                                        transform.ThreeD.Text3 = ReadText(effect, (string)EmbeddedStrings.TextAt16630Len14());
-                                        transform.ThreeD.Text4 = ReadText(effect, (string)EmbeddedStrings.TextAt8748Len30());
-                                        transform.ThreeD.Text5 = ReadText(effect, (string)EmbeddedStrings.TextAt16202Len28());
-                                        transform.ThreeD.Text6 = ReadText(effect, (string)EmbeddedStrings.TextAt9892Len30());
-                                        transform.ThreeD.Text7 = ReadText(effect, (string)EmbeddedStrings.TextAt15480Len28());
-                                        transform.ThreeD.Number1 = ReadNumber(effect, (string)EmbeddedStrings.TextAt3784Len18());
-                                        transform.ThreeD.Number2 = ReadNumber(effect, (string)EmbeddedStrings.TextAt7382Len18());
-                                        transform.ThreeD.Number3 = ReadNumber(effect, (string)EmbeddedStrings.TextAt9082Len16());
+                                        transform.ThreeD.Kind = ReadText(effect, (string)EmbeddedStrings.EffectAttribute1());
+                                        transform.ThreeD.Preset = ReadText(effect, (string)EmbeddedStrings.TextAt16862Len14());
+                                        transform.ThreeD.Material = ReadText(effect, (string)EmbeddedStrings.TextAt16630Len14());
+                                        transform.ThreeD.Lighting = ReadText(effect, (string)EmbeddedStrings.TextAt8748Len30());
+                                        transform.ThreeD.Camera = ReadText(effect, (string)EmbeddedStrings.TextAt16202Len28());
+                                        transform.ThreeD.TopBevel = ReadText(effect, (string)EmbeddedStrings.TextAt9892Len30());
+                                        transform.ThreeD.BottomBevel = ReadText(effect, (string)EmbeddedStrings.TextAt15480Len28());
+                                        transform.ThreeD.Depth = ReadNumber(effect, (string)EmbeddedStrings.TextAt3784Len18());
+                                        transform.ThreeD.Contour = ReadNumber(effect, (string)EmbeddedStrings.TextAt7382Len18());
+                                        transform.ThreeD.Angle = ReadNumber(effect, (string)EmbeddedStrings.TextAt9082Len16());
                                     }
                                 }
                             }

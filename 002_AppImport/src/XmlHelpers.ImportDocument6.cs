@@ -22,9 +22,9 @@ namespace App.Import
             {
                 // The list is created only when missing and is only appended to, so records from
                 // an earlier import in the same context are kept.
-                if (Context.Body.any == null)
+                if (Context.Body.DataCollections == null)
                 {
-                    Context.Body.any = new List<ImportContext.Section.Record3>();
+                    Context.Body.DataCollections = new List<ImportContext.Section.Record3>();
                 }
 
                 for (int i = 0; i < records.Count; i++)
@@ -37,33 +37,33 @@ namespace App.Import
                     ImportContext.Section.Record3 record = new ImportContext.Section.Record3();
                     // Each attribute name is read with its own typed reader. The same names appear
                     // again in the unknown-attribute list below, and the two lists must match.
-                    record.bbd = ReadInteger(recordNode, (string)EmbeddedStrings.cge());
-                    record.bbe = ReadText(recordNode, (string)EmbeddedStrings.cgx());
-                    record.bbf = ReadText(recordNode, (string)EmbeddedStrings.cma());
-                    record.bbg = ReadText(recordNode, (string)EmbeddedStrings.cmi());
-                    record.bbh = ReadFlag(recordNode, (string)EmbeddedStrings.clp());
-                    record.bbi = ReadFlag(recordNode, (string)EmbeddedStrings.clr());
-                    record.bbj = ReadFlag(recordNode, (string)EmbeddedStrings.cmj());
-                    record.bbk = ReadText(recordNode, (string)EmbeddedStrings.cmk());
-                    record.bbl = ReadText(recordNode, (string)EmbeddedStrings.cml());
-                    record.bbm = ReadText(recordNode, (string)EmbeddedStrings.cmm());
-                    record.bbn = ReadText(recordNode, (string)EmbeddedStrings.cmn());
-                    record.bbo = ReadText(recordNode, (string)EmbeddedStrings.cmo());
-                    record.bbp = ReadText(recordNode, (string)EmbeddedStrings.cif());
-                    record.bbq = ReadText(recordNode, (string)EmbeddedStrings.cmp());
-                    record.a = ReadText(recordNode, (string)EmbeddedStrings.cmq());
-                    record.A = ReadText(recordNode, (string)EmbeddedStrings.cmr());
-                    record.b = ReadText(recordNode, (string)EmbeddedStrings.cms());
-                    record.B = ReadText(recordNode, (string)EmbeddedStrings.cmt());
-                    record.bbr = ReadNumber(recordNode, (string)EmbeddedStrings.cmu());
-                    record.bbs = ReadNumber(recordNode, (string)EmbeddedStrings.cmv());
-                    record.bbt = ReadNumber(recordNode, (string)EmbeddedStrings.ciz());
-                    record.bbu = ReadNumber(recordNode, (string)EmbeddedStrings.cjw());
-                    record.bbv = ReadNumber(recordNode, (string)EmbeddedStrings.cmw());
-                    record.bbw = ReadNumber(recordNode, (string)EmbeddedStrings.cmx());
-                    record.bbx = ReadNumber(recordNode, (string)EmbeddedStrings.cmy());
-                    record.bby = ReadNumber(recordNode, (string)EmbeddedStrings.cmz());
-                    record.bbz = ReadNumber(recordNode, (string)EmbeddedStrings.cna());
+                    record.Id = ReadInteger(recordNode, (string)EmbeddedStrings.cge());
+                    record.Name = ReadText(recordNode, (string)EmbeddedStrings.cgx());
+                    record.Type = ReadText(recordNode, (string)EmbeddedStrings.cma());
+                    record.Layer = ReadText(recordNode, (string)EmbeddedStrings.cmi());
+                    record.IsVisible = ReadFlag(recordNode, (string)EmbeddedStrings.clp());
+                    record.IsLocked = ReadFlag(recordNode, (string)EmbeddedStrings.clr());
+                    record.IsSelected = ReadFlag(recordNode, (string)EmbeddedStrings.cmj());
+                    record.Code = ReadText(recordNode, (string)EmbeddedStrings.cmk());
+                    record.Material = ReadText(recordNode, (string)EmbeddedStrings.cml());
+                    record.Story = ReadText(recordNode, (string)EmbeddedStrings.cmm());
+                    record.Zone = ReadText(recordNode, (string)EmbeddedStrings.cmn());
+                    record.Category = ReadText(recordNode, (string)EmbeddedStrings.cmo());
+                    record.Label = ReadText(recordNode, (string)EmbeddedStrings.cif());
+                    record.Note = ReadText(recordNode, (string)EmbeddedStrings.cmp());
+                    record.ExtraText1 = ReadText(recordNode, (string)EmbeddedStrings.cmq());
+                    record.ExtraText2 = ReadText(recordNode, (string)EmbeddedStrings.cmr());
+                    record.ExtraText3 = ReadText(recordNode, (string)EmbeddedStrings.cms());
+                    record.ExtraText4 = ReadText(recordNode, (string)EmbeddedStrings.cmt());
+                    record.X = ReadNumber(recordNode, (string)EmbeddedStrings.cmu());
+                    record.Y = ReadNumber(recordNode, (string)EmbeddedStrings.cmv());
+                    record.Z = ReadNumber(recordNode, (string)EmbeddedStrings.ciz());
+                    record.Width = ReadNumber(recordNode, (string)EmbeddedStrings.cjw());
+                    record.Height = ReadNumber(recordNode, (string)EmbeddedStrings.cmw());
+                    record.Depth = ReadNumber(recordNode, (string)EmbeddedStrings.cmx());
+                    record.Angle = ReadNumber(recordNode, (string)EmbeddedStrings.cmy());
+                    record.Elevation = ReadNumber(recordNode, (string)EmbeddedStrings.cmz());
+                    record.Offset = ReadNumber(recordNode, (string)EmbeddedStrings.cna());
 
                     // First pass: create the blocks that the entry's children ask for.
                     for (int childIndex = 0; childIndex < recordNode.ChildNodes.Count; childIndex++)
@@ -83,17 +83,17 @@ namespace App.Import
 
                         if (isRefBlock)
                         {
-                            record.bca = new ImportContext.Section.Record3.RefBlock();
+                            record.Coordinates = new ImportContext.Section.Record3.RefBlock();
                         }
                         if (isConstBlock)
                         {
-                            record.bcb = new ImportContext.Section.Record3.ConstBlock();
+                            record.Handle = new ImportContext.Section.Record3.ConstBlock();
                         }
                         if (isModeMap)
                         {
                             // The array has one entry per mode slot, 0..4, and matches the largest
                             // range used when filling the mode map below.
-                            record.bcc = new ImportContext.Section.Record3.ModeMap[5];
+                            record.Modes = new ImportContext.Section.Record3.ModeMap[5];
                         }
                     }
 
@@ -128,30 +128,30 @@ namespace App.Import
                                 // one, but earlier sub-objects stay attached.
                                 if (isLeft)
                                 {
-                                    record.bca.bcd = 1;
-                                    record.bca.bce = new ImportContext.Section.Record3.RefBlock.RefLeft();
-                                    record.bca.bce.bch = ReadNumber(part, (string)EmbeddedStrings.cnb());
-                                    record.bca.bce.bci = ReadNumber(part, (string)EmbeddedStrings.ckb());
+                                    record.Coordinates.Kind = 1;
+                                    record.Coordinates.First = new ImportContext.Section.Record3.RefBlock.RefLeft();
+                                    record.Coordinates.First.X = ReadNumber(part, (string)EmbeddedStrings.cnb());
+                                    record.Coordinates.First.Y = ReadNumber(part, (string)EmbeddedStrings.ckb());
                                 }
                                 if (isRight)
                                 {
-                                    record.bca.bcd = 2;
-                                    record.bca.bcf = new ImportContext.Section.Record3.RefBlock.RefRight();
-                                    record.bca.bcf.bcj = ReadNumber(part, (string)EmbeddedStrings.cnc());
-                                    record.bca.bcf.bck = ReadNumber(part, (string)EmbeddedStrings.cnd());
-                                    record.bca.bcf.bcl = ReadNumber(part, (string)EmbeddedStrings.cne());
-                                    record.bca.bcf.bcm = ReadNumber(part, (string)EmbeddedStrings.cnf());
+                                    record.Coordinates.Kind = 2;
+                                    record.Coordinates.Second = new ImportContext.Section.Record3.RefBlock.RefRight();
+                                    record.Coordinates.Second.X1 = ReadNumber(part, (string)EmbeddedStrings.cnc());
+                                    record.Coordinates.Second.Y1 = ReadNumber(part, (string)EmbeddedStrings.cnd());
+                                    record.Coordinates.Second.X2 = ReadNumber(part, (string)EmbeddedStrings.cne());
+                                    record.Coordinates.Second.Y2 = ReadNumber(part, (string)EmbeddedStrings.cnf());
                                 }
                                 if (isTriple)
                                 {
-                                    record.bca.bcd = 3;
-                                    record.bca.bcg = new ImportContext.Section.Record3.RefBlock.RefTriple();
-                                    record.bca.bcg.bcn = ReadNumber(part, (string)EmbeddedStrings.cnc());
-                                    record.bca.bcg.bco = ReadNumber(part, (string)EmbeddedStrings.cnd());
-                                    record.bca.bcg.bcp = ReadNumber(part, (string)EmbeddedStrings.cng());
-                                    record.bca.bcg.bcq = ReadNumber(part, (string)EmbeddedStrings.clu());
-                                    record.bca.bcg.bcr = ReadNumber(part, (string)EmbeddedStrings.cne());
-                                    record.bca.bcg.bcs = ReadNumber(part, (string)EmbeddedStrings.cnf());
+                                    record.Coordinates.Kind = 3;
+                                    record.Coordinates.Third = new ImportContext.Section.Record3.RefBlock.RefTriple();
+                                    record.Coordinates.Third.X1 = ReadNumber(part, (string)EmbeddedStrings.cnc());
+                                    record.Coordinates.Third.Y1 = ReadNumber(part, (string)EmbeddedStrings.cnd());
+                                    record.Coordinates.Third.X2 = ReadNumber(part, (string)EmbeddedStrings.cng());
+                                    record.Coordinates.Third.Y2 = ReadNumber(part, (string)EmbeddedStrings.clu());
+                                    record.Coordinates.Third.X3 = ReadNumber(part, (string)EmbeddedStrings.cne());
+                                    record.Coordinates.Third.Y3 = ReadNumber(part, (string)EmbeddedStrings.cnf());
                                 }
                             }
                         }
@@ -177,18 +177,18 @@ namespace App.Import
                                 // same kind are dropped when the array is rebuilt here.
                                 if (isValue)
                                 {
-                                    record.bcb.bct = 1;
-                                    record.bcb.bcu = new ImportContext.Section.Record3.ConstBlock.ConstValue();
+                                    record.Handle.Kind = 1;
+                                    record.Handle.Header = new ImportContext.Section.Record3.ConstBlock.ConstValue();
                                 }
                                 if (isSlot)
                                 {
-                                    record.bcb.bct = 2;
-                                    record.bcb.bcv = new ImportContext.Section.Record3.ConstBlock.ConstSlot[3];
+                                    record.Handle.Kind = 2;
+                                    record.Handle.Slots = new ImportContext.Section.Record3.ConstBlock.ConstSlot[3];
                                 }
                                 if (isSlotAlt)
                                 {
-                                    record.bcb.bct = 3;
-                                    record.bcb.bcw = new ImportContext.Section.Record3.ConstBlock.ConstSlotAlt[2];
+                                    record.Handle.Kind = 3;
+                                    record.Handle.AltSlots = new ImportContext.Section.Record3.ConstBlock.ConstSlotAlt[2];
                                 }
                             }
 
@@ -208,23 +208,23 @@ namespace App.Import
 
                                 if (isValue)
                                 {
-                                    record.bcb.bcu.bcx = ReadInteger(part, (string)EmbeddedStrings.cni());
-                                    record.bcb.bcu.bcy = ReadInteger(part, (string)EmbeddedStrings.cnj());
-                                    record.bcb.bcu.bcz = ReadInteger(part, (string)EmbeddedStrings.cnk());
-                                    record.bcb.bcu.bda = ReadInteger(part, (string)EmbeddedStrings.cnl());
-                                    record.bcb.bcu.bdb = ReadInteger(part, (string)EmbeddedStrings.cnm());
-                                    record.bcb.bcu.bdc = ReadInteger(part, (string)EmbeddedStrings.cnn());
-                                    record.bcb.bcu.bdd = ReadInteger(part, (string)EmbeddedStrings.cno());
-                                    record.bcb.bcu.bde = ReadInteger(part, (string)EmbeddedStrings.cnp());
-                                    record.bcb.bcu.bdf = ReadInteger(part, (string)EmbeddedStrings.cnq());
-                                    record.bcb.bcu.bdg = ReadInteger(part, (string)EmbeddedStrings.cnr());
-                                    record.bcb.bcu.a = ReadInteger(part, (string)EmbeddedStrings.cns());
-                                    record.bcb.bcu.A = ReadInteger(part, (string)EmbeddedStrings.cnt());
-                                    record.bcb.bcu.b = ReadInteger(part, (string)EmbeddedStrings.cnu());
-                                    record.bcb.bcu.bdh = ReadNumber(part, (string)EmbeddedStrings.cnv());
-                                    record.bcb.bcu.B = ReadInteger(part, (string)EmbeddedStrings.cnw());
-                                    record.bcb.bcu.c = ReadInteger(part, (string)EmbeddedStrings.cnx());
-                                    record.bcb.bcu.bdi = ReadNumber(part, (string)EmbeddedStrings.cny());
+                                    record.Handle.Header.Value1 = ReadInteger(part, (string)EmbeddedStrings.cni());
+                                    record.Handle.Header.Value2 = ReadInteger(part, (string)EmbeddedStrings.cnj());
+                                    record.Handle.Header.Value3 = ReadInteger(part, (string)EmbeddedStrings.cnk());
+                                    record.Handle.Header.Value4 = ReadInteger(part, (string)EmbeddedStrings.cnl());
+                                    record.Handle.Header.Value5 = ReadInteger(part, (string)EmbeddedStrings.cnm());
+                                    record.Handle.Header.Value6 = ReadInteger(part, (string)EmbeddedStrings.cnn());
+                                    record.Handle.Header.Value7 = ReadInteger(part, (string)EmbeddedStrings.cno());
+                                    record.Handle.Header.Value8 = ReadInteger(part, (string)EmbeddedStrings.cnp());
+                                    record.Handle.Header.Value9 = ReadInteger(part, (string)EmbeddedStrings.cnq());
+                                    record.Handle.Header.Value10 = ReadInteger(part, (string)EmbeddedStrings.cnr());
+                                    record.Handle.Header.Value11 = ReadInteger(part, (string)EmbeddedStrings.cns());
+                                    record.Handle.Header.Value12 = ReadInteger(part, (string)EmbeddedStrings.cnt());
+                                    record.Handle.Header.Value13 = ReadInteger(part, (string)EmbeddedStrings.cnu());
+                                    record.Handle.Header.Factor1 = ReadNumber(part, (string)EmbeddedStrings.cnv());
+                                    record.Handle.Header.Value14 = ReadInteger(part, (string)EmbeddedStrings.cnw());
+                                    record.Handle.Header.Value15 = ReadInteger(part, (string)EmbeddedStrings.cnx());
+                                    record.Handle.Header.Factor2 = ReadNumber(part, (string)EmbeddedStrings.cny());
                                 }
                                 if (isSlot)
                                 {
@@ -265,25 +265,25 @@ namespace App.Import
                                     }
                                     // The slot object is replaced on each part, so two parts that
                                     // resolve to the same slot leave only the later one's values.
-                                    record.bcb.bcv[slot] = new ImportContext.Section.Record3.ConstBlock.ConstSlot();
-                                    record.bcb.bcv[slot].bdj = mode;
-                                    record.bcb.bcv[slot].bdk = ReadInteger(part, (string)EmbeddedStrings.cni());
-                                    record.bcb.bcv[slot].bdl = ReadInteger(part, (string)EmbeddedStrings.cnj());
-                                    record.bcb.bcv[slot].bdm = ReadInteger(part, (string)EmbeddedStrings.cnk());
-                                    record.bcb.bcv[slot].bdn = ReadInteger(part, (string)EmbeddedStrings.cnl());
-                                    record.bcb.bcv[slot].bdo = ReadInteger(part, (string)EmbeddedStrings.cnm());
-                                    record.bcb.bcv[slot].bdp = ReadInteger(part, (string)EmbeddedStrings.cnn());
-                                    record.bcb.bcv[slot].bdq = ReadInteger(part, (string)EmbeddedStrings.cno());
-                                    record.bcb.bcv[slot].bdr = ReadInteger(part, (string)EmbeddedStrings.cnp());
-                                    record.bcb.bcv[slot].bds = ReadInteger(part, (string)EmbeddedStrings.cnq());
-                                    record.bcb.bcv[slot].bdt = ReadInteger(part, (string)EmbeddedStrings.cnr());
-                                    record.bcb.bcv[slot].a = ReadInteger(part, (string)EmbeddedStrings.cns());
-                                    record.bcb.bcv[slot].A = ReadInteger(part, (string)EmbeddedStrings.cnt());
-                                    record.bcb.bcv[slot].b = ReadInteger(part, (string)EmbeddedStrings.cnu());
-                                    record.bcb.bcv[slot].bdu = ReadNumber(part, (string)EmbeddedStrings.cnv());
-                                    record.bcb.bcv[slot].B = ReadInteger(part, (string)EmbeddedStrings.cnw());
-                                    record.bcb.bcv[slot].c = ReadInteger(part, (string)EmbeddedStrings.cnx());
-                                    record.bcb.bcv[slot].bdv = ReadNumber(part, (string)EmbeddedStrings.cny());
+                                    record.Handle.Slots[slot] = new ImportContext.Section.Record3.ConstBlock.ConstSlot();
+                                    record.Handle.Slots[slot].Name = mode;
+                                    record.Handle.Slots[slot].Value1 = ReadInteger(part, (string)EmbeddedStrings.cni());
+                                    record.Handle.Slots[slot].Value2 = ReadInteger(part, (string)EmbeddedStrings.cnj());
+                                    record.Handle.Slots[slot].Value3 = ReadInteger(part, (string)EmbeddedStrings.cnk());
+                                    record.Handle.Slots[slot].Value4 = ReadInteger(part, (string)EmbeddedStrings.cnl());
+                                    record.Handle.Slots[slot].Value5 = ReadInteger(part, (string)EmbeddedStrings.cnm());
+                                    record.Handle.Slots[slot].Value6 = ReadInteger(part, (string)EmbeddedStrings.cnn());
+                                    record.Handle.Slots[slot].Value7 = ReadInteger(part, (string)EmbeddedStrings.cno());
+                                    record.Handle.Slots[slot].Value8 = ReadInteger(part, (string)EmbeddedStrings.cnp());
+                                    record.Handle.Slots[slot].Value9 = ReadInteger(part, (string)EmbeddedStrings.cnq());
+                                    record.Handle.Slots[slot].Value10 = ReadInteger(part, (string)EmbeddedStrings.cnr());
+                                    record.Handle.Slots[slot].Value11 = ReadInteger(part, (string)EmbeddedStrings.cns());
+                                    record.Handle.Slots[slot].Value12 = ReadInteger(part, (string)EmbeddedStrings.cnt());
+                                    record.Handle.Slots[slot].Value13 = ReadInteger(part, (string)EmbeddedStrings.cnu());
+                                    record.Handle.Slots[slot].Factor1 = ReadNumber(part, (string)EmbeddedStrings.cnv());
+                                    record.Handle.Slots[slot].Value14 = ReadInteger(part, (string)EmbeddedStrings.cnw());
+                                    record.Handle.Slots[slot].Value15 = ReadInteger(part, (string)EmbeddedStrings.cnx());
+                                    record.Handle.Slots[slot].Factor2 = ReadNumber(part, (string)EmbeddedStrings.cny());
                                 }
                                 if (isSlotAlt)
                                 {
@@ -312,25 +312,25 @@ namespace App.Import
                                             slot = 1;
                                         }
                                     }
-                                    record.bcb.bcw[slot] = new ImportContext.Section.Record3.ConstBlock.ConstSlotAlt();
-                                    record.bcb.bcw[slot].bdw = mode;
-                                    record.bcb.bcw[slot].bdx = ReadInteger(part, (string)EmbeddedStrings.cni());
-                                    record.bcb.bcw[slot].bdy = ReadInteger(part, (string)EmbeddedStrings.cnj());
-                                    record.bcb.bcw[slot].bdz = ReadInteger(part, (string)EmbeddedStrings.cnk());
-                                    record.bcb.bcw[slot].bea = ReadInteger(part, (string)EmbeddedStrings.cnl());
-                                    record.bcb.bcw[slot].beb = ReadInteger(part, (string)EmbeddedStrings.cnm());
-                                    record.bcb.bcw[slot].bec = ReadInteger(part, (string)EmbeddedStrings.cnn());
-                                    record.bcb.bcw[slot].bed = ReadInteger(part, (string)EmbeddedStrings.cno());
-                                    record.bcb.bcw[slot].bee = ReadInteger(part, (string)EmbeddedStrings.cnp());
-                                    record.bcb.bcw[slot].bef = ReadInteger(part, (string)EmbeddedStrings.cnq());
-                                    record.bcb.bcw[slot].beg = ReadInteger(part, (string)EmbeddedStrings.cnr());
-                                    record.bcb.bcw[slot].a = ReadInteger(part, (string)EmbeddedStrings.cns());
-                                    record.bcb.bcw[slot].A = ReadInteger(part, (string)EmbeddedStrings.cnt());
-                                    record.bcb.bcw[slot].b = ReadInteger(part, (string)EmbeddedStrings.cnu());
-                                    record.bcb.bcw[slot].beh = ReadNumber(part, (string)EmbeddedStrings.cnv());
-                                    record.bcb.bcw[slot].B = ReadInteger(part, (string)EmbeddedStrings.cnw());
-                                    record.bcb.bcw[slot].c = ReadInteger(part, (string)EmbeddedStrings.cnx());
-                                    record.bcb.bcw[slot].bei = ReadNumber(part, (string)EmbeddedStrings.cny());
+                                    record.Handle.AltSlots[slot] = new ImportContext.Section.Record3.ConstBlock.ConstSlotAlt();
+                                    record.Handle.AltSlots[slot].Name = mode;
+                                    record.Handle.AltSlots[slot].Value1 = ReadInteger(part, (string)EmbeddedStrings.cni());
+                                    record.Handle.AltSlots[slot].Value2 = ReadInteger(part, (string)EmbeddedStrings.cnj());
+                                    record.Handle.AltSlots[slot].Value3 = ReadInteger(part, (string)EmbeddedStrings.cnk());
+                                    record.Handle.AltSlots[slot].Value4 = ReadInteger(part, (string)EmbeddedStrings.cnl());
+                                    record.Handle.AltSlots[slot].Value5 = ReadInteger(part, (string)EmbeddedStrings.cnm());
+                                    record.Handle.AltSlots[slot].Value6 = ReadInteger(part, (string)EmbeddedStrings.cnn());
+                                    record.Handle.AltSlots[slot].Value7 = ReadInteger(part, (string)EmbeddedStrings.cno());
+                                    record.Handle.AltSlots[slot].Value8 = ReadInteger(part, (string)EmbeddedStrings.cnp());
+                                    record.Handle.AltSlots[slot].Value9 = ReadInteger(part, (string)EmbeddedStrings.cnq());
+                                    record.Handle.AltSlots[slot].Value10 = ReadInteger(part, (string)EmbeddedStrings.cnr());
+                                    record.Handle.AltSlots[slot].Value11 = ReadInteger(part, (string)EmbeddedStrings.cns());
+                                    record.Handle.AltSlots[slot].Value12 = ReadInteger(part, (string)EmbeddedStrings.cnt());
+                                    record.Handle.AltSlots[slot].Value13 = ReadInteger(part, (string)EmbeddedStrings.cnu());
+                                    record.Handle.AltSlots[slot].Factor1 = ReadNumber(part, (string)EmbeddedStrings.cnv());
+                                    record.Handle.AltSlots[slot].Value14 = ReadInteger(part, (string)EmbeddedStrings.cnw());
+                                    record.Handle.AltSlots[slot].Value15 = ReadInteger(part, (string)EmbeddedStrings.cnx());
+                                    record.Handle.AltSlots[slot].Factor2 = ReadNumber(part, (string)EmbeddedStrings.cny());
                                 }
                             }
                         }
@@ -414,17 +414,17 @@ namespace App.Import
                             // values.
                             for (int slot = firstSlot; slot <= lastSlot; slot++)
                             {
-                                record.bcc[slot] = new ImportContext.Section.Record3.ModeMap();
-                                record.bcc[slot].bej = mode;
-                                record.bcc[slot].bek = ReadText(child, (string)EmbeddedStrings.cmd());
-                                record.bcc[slot].bel = ReadText(child, (string)EmbeddedStrings.cme());
-                                record.bcc[slot].bem = ReadText(child, (string)EmbeddedStrings.cmf());
+                                record.Modes[slot] = new ImportContext.Section.Record3.ModeMap();
+                                record.Modes[slot].Name = mode;
+                                record.Modes[slot].Value = ReadText(child, (string)EmbeddedStrings.cmd());
+                                record.Modes[slot].Label = ReadText(child, (string)EmbeddedStrings.cme());
+                                record.Modes[slot].Description = ReadText(child, (string)EmbeddedStrings.cmf());
                             }
                         }
                     }
                     // The record is added only after both passes, so it is complete when it joins
                     // the list.
-                    Context.Body.any.Add(record);
+                    Context.Body.DataCollections.Add(record);
                 }
 
                 // Report every attribute and element that is not recognised.

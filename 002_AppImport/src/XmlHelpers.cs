@@ -537,5 +537,32 @@ namespace App.Import
                 this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 100);
             }
         }
+
+        /// <summary>
+        /// Writes Context.Sheets under the parent as the elements that ReadEntries reads, one per
+        /// record, with the same attributes. Nothing is appended when there are no records.
+        /// </summary>
+        private void ReadEntries(XmlDocument document, XmlElement parent)
+        {
+            this.filePath = (string)EmbeddedStrings.TextAt22010Len24();
+            this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 0);
+            if (this.Context.Sheets != null && this.Context.Sheets.Count > 0)
+            {
+                for (int i = 0; i < this.Context.Sheets.Count; i++)
+                {
+                    this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)this.Context.Sheets.Count * 100.0));
+                    ImportContext.ItemRecord record = this.Context.Sheets[i];
+                    XmlElement node = document.CreateElement((string)EmbeddedStrings.TextAt18246Len14());
+                    node.SetAttribute((string)EmbeddedStrings.cge(), record.Index.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt1666Len2(), record.X.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt198Len2(), record.Y.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt14174Len2(), record.Width.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt1714Len8(), record.Text);
+                    node.SetAttribute((string)EmbeddedStrings.TextAt21096Len18(), record.Row.ToString());
+                    parent.AppendChild(node);
+                }
+                this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 100);
+            }
+        }
     }
 }
