@@ -21,6 +21,11 @@ namespace STBExporterARCHICAD_Dialog
         /// for the concrete-filled pipe.
         /// </summary>
         internal System.Collections.Generic.List<string> ProfileStringPipe_CFT { get; set; }
+        /// <summary>
+        /// The channel section of a column or beam. The channel brace (Roll_C) and the double
+        /// channel brace (Roll_C2) have their own lists.
+        /// </summary>
+        internal System.Collections.Generic.List<string> ProfileStringChannel { get; set; }
         internal System.Collections.Generic.List<string> ProfileStringRoll_LipC { get; set; }
         internal System.Collections.Generic.List<string> ProfileStringRoll_Bar { get; set; }
         internal System.Collections.Generic.List<string> ProfileStringRoll_C2 { get; set; }
@@ -46,6 +51,7 @@ namespace STBExporterARCHICAD_Dialog
             ProfileStringBox_CFT = new System.Collections.Generic.List<string>();
             ProfileStringPipe = new System.Collections.Generic.List<string>();
             ProfileStringPipe_CFT = new System.Collections.Generic.List<string>();
+            ProfileStringChannel = new System.Collections.Generic.List<string>();
             ProfileStringRoll_LipC = new System.Collections.Generic.List<string>();
             ProfileStringRoll_Bar = new System.Collections.Generic.List<string>();
             ProfileStringRoll_C2 = new System.Collections.Generic.List<string>();

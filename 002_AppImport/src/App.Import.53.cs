@@ -162,6 +162,48 @@ namespace App.Import
         }
 
         /// <summary>
+        /// Writes Context.Header.Shapes under the parent as the elements that ReadItems reads, one
+        /// per record with the same attributes in the same order. Nothing is appended when the list
+        /// is missing or empty.
+        /// </summary>
+        private void ReadItems(XmlDocument document, XmlElement parent)
+        {
+            this.filePath = (string)EmbeddedStrings.TextAt20286Len30();
+            this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, (string)EmbeddedStrings.cyg()), 0);
+            if (this.Context.Header != null && this.Context.Header.Shapes != null && this.Context.Header.Shapes.Count > 0)
+            {
+                for (int i = 0; i < this.Context.Header.Shapes.Count; i++)
+                {
+                    this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, (string)EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)this.Context.Header.Shapes.Count * 100.0));
+                    XmlHelpers.ImportContext.CatalogBody.ItemRecord item = this.Context.Header.Shapes[i];
+                    XmlElement node = document.CreateElement((string)EmbeddedStrings.TextAt18198Len16());
+                    node.SetAttribute((string)EmbeddedStrings.cge(), item.Index.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.cgx(), item.Name);
+                    node.SetAttribute((string)EmbeddedStrings.TextAt6600Len24(), item.StartIndex.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt6324Len20(), item.EndIndex.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt13568Len12(), item.Thickness.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt13416Len20(), item.Style.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt12992Len28(), item.Color);
+                    node.SetAttribute((string)EmbeddedStrings.TextAt4870Len28(), item.StartX.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt4430Len28(), item.StartY.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt3976Len28(), item.EndX.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt768Len24(), item.EndY.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt16580Len24(), item.Width.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt2808Len24(), item.Height.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt1378Len30(), item.Material);
+                    node.SetAttribute((string)EmbeddedStrings.TextAt928Len26(), item.Category);
+                    node.SetAttribute((string)EmbeddedStrings.TextAt19718Len24(), item.Label);
+                    node.SetAttribute((string)EmbeddedStrings.TextAt7720Len22(), item.OffsetX.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt1724Len18(), item.OffsetY.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt21322Len32(), item.Layer);
+                    node.SetAttribute((string)EmbeddedStrings.TextAt1714Len28(), item.Tag);
+                    parent.AppendChild(node);
+                }
+                this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, (string)EmbeddedStrings.cyg()), 100);
+            }
+        }
+
+        /// <summary>
         /// Reads TableStyle records into Context.Header.Tables, each with optional lists of
         /// entries, slots and attachments. A second pass then reports unrecognised attributes and
         /// child elements at every nesting level.
@@ -581,6 +623,91 @@ namespace App.Import
                 }
                 // Reached only when at least one table node was found. It comes after the
                 // recognition pass, so 100 means both passes are finished.
+                this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, (string)EmbeddedStrings.cyg()), 100);
+            }
+        }
+
+        /// <summary>
+        /// Writes Context.Header.Tables under the parent as the elements that ReadUnits reads, one
+        /// per table with the same attributes; IsClosed is written only when true. Each list that
+        /// is set becomes one group child under the name the reader checks first (entries, slots,
+        /// attachments, in that order), holding one element per item; a null list writes no group.
+        /// Nothing is appended when there are no tables.
+        /// </summary>
+        private void ReadUnits(XmlDocument document, XmlElement parent)
+        {
+            this.filePath = (string)EmbeddedStrings.TextAt19400Len26();
+            this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, (string)EmbeddedStrings.cyg()), 0);
+            if (this.Context.Header != null && this.Context.Header.Tables != null && this.Context.Header.Tables.Count > 0)
+            {
+                for (int i = 0; i < this.Context.Header.Tables.Count; i++)
+                {
+                    this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, (string)EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)this.Context.Header.Tables.Count * 100.0));
+                    XmlHelpers.ImportContext.CatalogBody.TableStyle table = this.Context.Header.Tables[i];
+                    XmlElement node = document.CreateElement((string)EmbeddedStrings.TextAt10732Len14());
+                    node.SetAttribute((string)EmbeddedStrings.cge(), table.Index.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.cgx(), table.Name);
+                    node.SetAttribute((string)EmbeddedStrings.TextAt13416Len20(), table.Kind.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt12992Len28(), table.Material);
+                    node.SetAttribute((string)EmbeddedStrings.TextAt19012Len18(), table.Category);
+                    node.SetAttribute((string)EmbeddedStrings.cna(), table.Width.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt10462Len36(), table.Height.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt2430Len38(), table.Depth.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt18504Len16(), table.Label);
+                    node.SetAttribute((string)EmbeddedStrings.TextAt20266Len20(), table.Angle.ToString());
+                    // ReadFlag is true only for the flag text, so a false flag is left out.
+                    if (table.IsClosed)
+                    {
+                        node.SetAttribute((string)EmbeddedStrings.clp(), (string)EmbeddedStrings.ddl());
+                    }
+                    node.SetAttribute((string)EmbeddedStrings.TextAt18144Len22(), table.Tag);
+                    if (table.Children != null)
+                    {
+                        XmlElement entries = document.CreateElement((string)EmbeddedStrings.TextAt19030Len28());
+                        for (int entryIndex = 0; entryIndex < table.Children.Count; entryIndex++)
+                        {
+                            XmlElement entry = document.CreateElement((string)EmbeddedStrings.TextAt18246Len18());
+                            entry.SetAttribute((string)EmbeddedStrings.cge(), table.Children[entryIndex].Index.ToString());
+                            entries.AppendChild(entry);
+                        }
+                        node.AppendChild(entries);
+                    }
+                    if (table.Slots != null)
+                    {
+                        XmlElement slots = document.CreateElement((string)EmbeddedStrings.TextAt17842Len36());
+                        for (int slotIndex = 0; slotIndex < table.Slots.Count; slotIndex++)
+                        {
+                            XmlElement slot = document.CreateElement((string)EmbeddedStrings.TextAt15804Len26());
+                            slot.SetAttribute((string)EmbeddedStrings.TextAt2320Len16(), table.Slots[slotIndex].X.ToString());
+                            slot.SetAttribute((string)EmbeddedStrings.TextAt10666Len16(), table.Slots[slotIndex].Y.ToString());
+                            slots.AppendChild(slot);
+                        }
+                        node.AppendChild(slots);
+                    }
+                    if (table.Attachments != null)
+                    {
+                        // The reader takes every element nested in the attachment group as one
+                        // attachment and checks no name there; each is written under the
+                        // attachment name itself.
+                        XmlElement attachments = document.CreateElement((string)EmbeddedStrings.TextAt344Len14());
+                        for (int attachmentIndex = 0; attachmentIndex < table.Attachments.Count; attachmentIndex++)
+                        {
+                            XmlHelpers.Attachment attachment = table.Attachments[attachmentIndex];
+                            XmlElement attachmentNode = document.CreateElement((string)EmbeddedStrings.TextAt344Len14());
+                            attachmentNode.SetAttribute((string)EmbeddedStrings.cge(), attachment.Columns.ToString());
+                            attachmentNode.SetAttribute((string)EmbeddedStrings.cgx(), attachment.Label);
+                            attachmentNode.SetAttribute((string)EmbeddedStrings.TextAt13416Len20(), attachment.Rows.ToString());
+                            attachmentNode.SetAttribute((string)EmbeddedStrings.TextAt16560Len20(), attachment.Left.ToString());
+                            attachmentNode.SetAttribute((string)EmbeddedStrings.TextAt16450Len20(), attachment.Top.ToString());
+                            attachmentNode.SetAttribute((string)EmbeddedStrings.TextAt12034Len16(), attachment.Right.ToString());
+                            attachmentNode.SetAttribute((string)EmbeddedStrings.TextAt16014Len16(), attachment.Bottom.ToString());
+                            attachmentNode.SetAttribute((string)EmbeddedStrings.TextAt13568Len12(), attachment.Scale.ToString());
+                            attachments.AppendChild(attachmentNode);
+                        }
+                        node.AppendChild(attachments);
+                    }
+                    parent.AppendChild(node);
+                }
                 this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, (string)EmbeddedStrings.cyg()), 100);
             }
         }

@@ -271,6 +271,70 @@ namespace App.Import {
         }
 
         /// <summary>
+        /// Writes Context.Header.Charts under the parent as the elements that ImportFirstRecords
+        /// reads, one per chart, with the same attributes. A chart's Children go into one entries
+        /// element, one child per entry, and each attachment becomes one attachment element.
+        /// Nothing is appended when there are no charts.
+        /// </summary>
+        private void ImportFirstRecords(XmlDocument document, XmlElement parent) {
+            filePath = (string)EmbeddedStrings.TextAt15458Len22();
+            ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), 0);
+            if (Context.Header.Charts != null && Context.Header.Charts.Count > 0) {
+                for (int i = 0; i < Context.Header.Charts.Count; i++) {
+                    ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), (int)((double)(i + 1) / (double)Context.Header.Charts.Count * 100));
+                    ImportContext.CatalogBody.ChartStyle chart = Context.Header.Charts[i];
+                    XmlElement node = document.CreateElement((string)EmbeddedStrings.TextAt15094Len14());
+                    node.SetAttribute((string)EmbeddedStrings.IdKey(), chart.Index.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.NameKey(), chart.Name ?? "");
+                    node.SetAttribute((string)EmbeddedStrings.TextAt13416Len20(), chart.Kind.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt12992Len28(), chart.Material ?? "");
+                    node.SetAttribute((string)EmbeddedStrings.TextAt14754Len22(), chart.Category ?? "");
+                    node.SetAttribute((string)EmbeddedStrings.WidthKey(), chart.Width.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt2394Len36(), chart.Height.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt1906Len34(), chart.Depth.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt14510Len18(), chart.Label ?? "");
+                    node.SetAttribute((string)EmbeddedStrings.TextAt14356Len20(), chart.OffsetX.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt13982Len22(), chart.OffsetY.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt13756Len20(), chart.Angle.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt13436Len18(), chart.Scale.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt13028Len24(), chart.Tag ?? "");
+                    // ReadFlag is true only for this text, so a false flag leaves the attribute out.
+                    if (chart.IsClosed) {
+                        node.SetAttribute((string)EmbeddedStrings.TextAt12568Len14(), (string)EmbeddedStrings.ddl());
+                    }
+                    // The reader creates Children whenever an entries element is present, so an
+                    // empty list is still written as an empty entries element.
+                    if (chart.Children != null) {
+                        XmlElement entries = document.CreateElement((string)EmbeddedStrings.TextAt19030Len28());
+                        for (int e = 0; e < chart.Children.Count; e++) {
+                            XmlElement entry = document.CreateElement((string)EmbeddedStrings.TextAt18246Len18());
+                            entry.SetAttribute((string)EmbeddedStrings.IdKey(), chart.Children[e].Index.ToString());
+                            entries.AppendChild(entry);
+                        }
+                        node.AppendChild(entries);
+                    }
+                    if (chart.Attachments != null) {
+                        for (int a = 0; a < chart.Attachments.Count; a++) {
+                            Attachment attachment = chart.Attachments[a];
+                            XmlElement attachmentNode = document.CreateElement((string)EmbeddedStrings.TextAt344Len14());
+                            attachmentNode.SetAttribute((string)EmbeddedStrings.IdKey(), attachment.Columns.ToString());
+                            attachmentNode.SetAttribute((string)EmbeddedStrings.NameKey(), attachment.Label ?? "");
+                            attachmentNode.SetAttribute((string)EmbeddedStrings.TextAt13416Len20(), attachment.Rows.ToString());
+                            attachmentNode.SetAttribute((string)EmbeddedStrings.TextAt16560Len20(), attachment.Left.ToString());
+                            attachmentNode.SetAttribute((string)EmbeddedStrings.TextAt16450Len20(), attachment.Top.ToString());
+                            attachmentNode.SetAttribute((string)EmbeddedStrings.TextAt12034Len16(), attachment.Right.ToString());
+                            attachmentNode.SetAttribute((string)EmbeddedStrings.TextAt16014Len16(), attachment.Bottom.ToString());
+                            attachmentNode.SetAttribute((string)EmbeddedStrings.TextAt13568Len12(), attachment.Scale.ToString());
+                            node.AppendChild(attachmentNode);
+                        }
+                    }
+                    parent.AppendChild(node);
+                }
+                ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), 100);
+            }
+        }
+
+        /// <summary>
         /// This follows the same two-pass pattern as ImportFirstRecords for axis styles, with no
         /// child elements. It appends to Context.Header.Axes, creating the list only when nodes
         /// exist and it is still null.
@@ -362,6 +426,39 @@ namespace App.Import {
         }
 
         /// <summary>
+        /// Writes Context.Header.Axes under the parent as the elements that ImportSecondRecords
+        /// reads, one per axis, with the same attributes. Nothing is appended when there are no
+        /// axes.
+        /// </summary>
+        private void ImportSecondRecords(XmlDocument document, XmlElement parent) {
+            filePath = (string)EmbeddedStrings.TextAt12360Len36();
+            ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), 0);
+            if (Context.Header.Axes != null && Context.Header.Axes.Count > 0) {
+                for (int i = 0; i < Context.Header.Axes.Count; i++) {
+                    ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), (int)((double)(i + 1) / (double)Context.Header.Axes.Count * 100));
+                    ImportContext.CatalogBody.AxisStyle axis = Context.Header.Axes[i];
+                    XmlElement node = document.CreateElement((string)EmbeddedStrings.TextAt11956Len20());
+                    node.SetAttribute((string)EmbeddedStrings.IdKey(), axis.Index.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.NameKey(), axis.Name ?? "");
+                    node.SetAttribute((string)EmbeddedStrings.KindKey(), axis.Kind.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt13568Len12(), axis.Thickness.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt13416Len20(), axis.Style.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt2320Len16(), axis.StartX.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt10666Len16(), axis.StartY.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt5484Len24(), axis.EndX.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt4142Len40(), axis.EndY.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt5254Len36(), axis.Width.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt3474Len40(), axis.Height.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt4618Len36(), axis.OffsetX.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt2954Len32(), axis.OffsetY.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt2430Len38(), axis.Angle.ToString());
+                    parent.AppendChild(node);
+                }
+                ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), 100);
+            }
+        }
+
+        /// <summary>
         /// This follows the same pattern for detail records, stored in Context.Header.Legends.
         /// Child elements of these nodes are neither imported nor reported.
         /// </summary>
@@ -427,6 +524,35 @@ namespace App.Import {
                             AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeText() + attributeName + (string)EmbeddedStrings.TextAt23348Len2());
                         }
                     }
+                }
+                ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), 100);
+            }
+        }
+
+        /// <summary>
+        /// Writes Context.Header.Legends under the parent as the elements that ImportThirdRecords
+        /// reads, one per detail record, with the same attributes. Nothing is appended when there
+        /// are no records.
+        /// </summary>
+        private void ImportThirdRecords(XmlDocument document, XmlElement parent) {
+            filePath = (string)EmbeddedStrings.TextAt11392Len44();
+            ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), 0);
+            if (Context.Header.Legends != null && Context.Header.Legends.Count > 0) {
+                for (int i = 0; i < Context.Header.Legends.Count; i++) {
+                    ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), (int)((double)(i + 1) / (double)Context.Header.Legends.Count * 100));
+                    ImportContext.CatalogBody.DetailRecord detail = Context.Header.Legends[i];
+                    XmlElement node = document.CreateElement((string)EmbeddedStrings.TextAt10824Len32());
+                    node.SetAttribute((string)EmbeddedStrings.IdKey(), detail.Index.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.NameKey(), detail.Name ?? "");
+                    node.SetAttribute((string)EmbeddedStrings.TextAt6600Len24(), detail.StartIndex.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt6324Len20(), detail.EndIndex.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt13416Len20(), detail.Kind.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt12992Len28(), detail.Label ?? "");
+                    node.SetAttribute((string)EmbeddedStrings.HeightKey(), detail.Height.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.WidthKey(), detail.Width.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt10400Len30(), detail.OffsetX.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt9996Len26(), detail.OffsetY.ToString());
+                    parent.AppendChild(node);
                 }
                 ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), 100);
             }

@@ -14,7 +14,7 @@ namespace App.Import
 
         static EmbeddedStrings()
         {
-            encodedData = new byte[24830];
+            encodedData = new byte[24926];
             encoding = Encoding.Unicode;
         }
 
@@ -1376,12 +1376,12 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23526, 2);
         }
 
-        internal static object AltFirstChildName()
+        internal static string AltFirstChildName()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23528, 2);
         }
 
-        internal static object AltSecondChildName()
+        internal static string AltSecondChildName()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23530, 2);
         }
@@ -1566,12 +1566,12 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23602, 2);
         }
 
-        internal static object BulletFontTagLower()
+        internal static string BulletFontTagLower()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23604, 2);
         }
 
-        internal static object BulletIndentTagLower()
+        internal static string BulletIndentTagLower()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23606, 2);
         }
@@ -1581,7 +1581,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23608, 2);
         }
 
-        internal static object BulletTagLower()
+        internal static string BulletTagLower()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23610, 2);
         }
@@ -1646,7 +1646,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23634, 2);
         }
 
-        internal static object ColumnsTagLower()
+        internal static string ColumnsTagLower()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23636, 2);
         }
@@ -1721,7 +1721,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23664, 2);
         }
 
-        internal static object ElementAAlt()
+        internal static string ElementAAlt()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23666, 2);
         }
@@ -1736,20 +1736,16 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23670, 2);
         }
 
-        internal static object ElementCAlt()
+        internal static string ElementCAlt()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23672, 2);
         }
 
-        internal static object ElementD()
+        internal static string ElementD()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23674, 2);
         }
 
-        internal static string ElementD2()
-        {
-            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23676, 2);
-        }
 
         internal static string ElementE()
         {
@@ -1761,7 +1757,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23680, 2);
         }
 
-        internal static object ElementFAlt()
+        internal static string ElementFAlt()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23682, 2);
         }
@@ -1771,7 +1767,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23684, 2);
         }
 
-        internal static object ElementGAlt()
+        internal static string ElementGAlt()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23686, 2);
         }
@@ -1851,7 +1847,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23716, 2);
         }
 
-        internal static object FirstSlotName()
+        internal static string FirstSlotName()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23718, 2);
         }
@@ -1891,7 +1887,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23732, 2);
         }
 
-        internal static object FootnoteTagLower()
+        internal static string FootnoteTagLower()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23734, 2);
         }
@@ -2146,7 +2142,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23834, 2);
         }
 
-        internal static object ListingElementAlt()
+        internal static string ListingElementAlt()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23836, 2);
         }
@@ -2166,7 +2162,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23842, 2);
         }
 
-        internal static object ModeAll()
+        internal static string ModeAll()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23844, 2);
         }
@@ -2346,7 +2342,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23914, 2);
         }
 
-        internal static object RangesTagLower()
+        internal static string RangesTagLower()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23916, 2);
         }
@@ -2441,7 +2437,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23952, 2);
         }
 
-        internal static object RowsTagLower()
+        internal static string RowsTagLower()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23954, 2);
         }
@@ -2481,7 +2477,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23968, 2);
         }
 
-        internal static object SettingsTagLower()
+        internal static string SettingsTagLower()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23970, 2);
         }
@@ -2531,37 +2527,37 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23988, 2);
         }
 
-        internal static object Slot0()
+        internal static string Slot0()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23990, 2);
         }
 
-        internal static object Slot1()
+        internal static string Slot1()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23992, 2);
         }
 
-        internal static object Slot2()
+        internal static string Slot2()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23994, 2);
         }
 
-        internal static object Slot2Alt()
+        internal static string Slot2Alt()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23996, 2);
         }
 
-        internal static object Slot3()
+        internal static string Slot3()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 23998, 2);
         }
 
-        internal static object Slot3Alt()
+        internal static string Slot3Alt()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24000, 2);
         }
 
-        internal static object SlotAll()
+        internal static string SlotAll()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24002, 2);
         }
@@ -2571,22 +2567,22 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24004, 2);
         }
 
-        internal static object SlotOne0()
+        internal static string SlotOne0()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24006, 2);
         }
 
-        internal static object SlotOne1()
+        internal static string SlotOne1()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24008, 2);
         }
 
-        internal static object SlotOne2()
+        internal static string SlotOne2()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24010, 2);
         }
 
-        internal static object SlotOne3()
+        internal static string SlotOne3()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24012, 2);
         }
@@ -2596,10 +2592,6 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24014, 2);
         }
 
-        internal static string StartCheckKey()
-        {
-            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24016, 2);
-        }
 
         internal static string StartKey()
         {
@@ -2621,7 +2613,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24024, 2);
         }
 
-        internal static object TableTagLower()
+        internal static string TableTagLower()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24026, 2);
         }
@@ -4001,7 +3993,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24132, 2);
         }
 
-        internal static object VariantElementAlt()
+        internal static string VariantElementAlt()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24134, 2);
         }
@@ -4936,7 +4928,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24506, 2);
         }
 
-        internal static object czc()
+        internal static string czc()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24508, 2);
         }
@@ -4956,12 +4948,12 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24514, 2);
         }
 
-        internal static object czi()
+        internal static string czi()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24516, 2);
         }
 
-        internal static object czj()
+        internal static string czj()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24518, 2);
         }
@@ -4986,47 +4978,47 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24526, 2);
         }
 
-        internal static object czq()
+        internal static string czq()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24528, 2);
         }
 
-        internal static object czr()
+        internal static string czr()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24530, 2);
         }
 
-        internal static object czs()
+        internal static string czs()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24532, 2);
         }
 
-        internal static object czt()
+        internal static string czt()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24534, 2);
         }
 
-        internal static object czu()
+        internal static string czu()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24536, 2);
         }
 
-        internal static object czv()
+        internal static string czv()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24538, 2);
         }
 
-        internal static object czw()
+        internal static string czw()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24540, 2);
         }
 
-        internal static object czx()
+        internal static string czx()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24542, 2);
         }
 
-        internal static object czy()
+        internal static string czy()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24544, 2);
         }
@@ -5236,7 +5228,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24626, 2);
         }
 
-        internal static object dcc()
+        internal static string dcc()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24628, 2);
         }
@@ -5739,6 +5731,247 @@ namespace App.Import
         internal static object з()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24828, 2);
+        }
+    
+
+        internal static object BorderStyleElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24830, 2);
+        }
+
+        internal static object BorderStylesStep()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24832, 2);
+        }
+
+        internal static object ComponentCommentKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24834, 2);
+        }
+
+        internal static object ComponentDepthKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24836, 2);
+        }
+
+        internal static object ComponentFillColorKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24838, 2);
+        }
+
+        internal static object ComponentFilledKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24840, 2);
+        }
+
+        internal static object ComponentGroupKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24842, 2);
+        }
+
+        internal static object ComponentParam1Key()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24844, 2);
+        }
+
+        internal static object ComponentParam2Key()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24846, 2);
+        }
+
+        internal static object ComponentParam3Key()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24848, 2);
+        }
+
+        internal static object ComponentParam4Key()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24850, 2);
+        }
+
+        internal static object ComponentParam5Key()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24852, 2);
+        }
+
+        internal static object ComponentParam6Key()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24854, 2);
+        }
+
+        internal static object ComponentParam7Key()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24856, 2);
+        }
+
+        internal static object ComponentPatternKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24858, 2);
+        }
+
+        internal static object ComponentTextureKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24860, 2);
+        }
+
+        internal static object FillRecordElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24862, 2);
+        }
+
+        internal static object FillRecordsStep()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24864, 2);
+        }
+
+        internal static object FooterColumnKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24866, 2);
+        }
+
+        internal static object FooterRowKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24868, 2);
+        }
+
+        internal static object HyperlinkElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24870, 2);
+        }
+
+        internal static object HyperlinkExternalKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24872, 2);
+        }
+
+        internal static object HyperlinkTooltipKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24874, 2);
+        }
+
+        internal static object HyperlinksStep()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24876, 2);
+        }
+
+        internal static object LinkPartElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24878, 2);
+        }
+
+        internal static object LinkPartElementAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24880, 2);
+        }
+
+        internal static object LinkPartFrameKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24882, 2);
+        }
+
+        internal static object LinkPartTooltipKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24884, 2);
+        }
+
+        internal static object LinkPartValueKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24886, 2);
+        }
+
+        internal static object LinkTargetAnchorKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24888, 2);
+        }
+
+        internal static object LinkTargetElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24890, 2);
+        }
+
+        internal static object LinkTargetElementAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24892, 2);
+        }
+
+        internal static object LinkTargetPathKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24894, 2);
+        }
+
+        internal static object ListCountKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24896, 2);
+        }
+
+        internal static object ListEntryElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24898, 2);
+        }
+
+        internal static object ListIndexStep()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24900, 2);
+        }
+
+        internal static object ListItemElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24902, 2);
+        }
+
+        internal static object ListItemElementAlt()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24904, 2);
+        }
+
+        internal static object ListUnitKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24906, 2);
+        }
+
+        internal static object ReportElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24908, 2);
+        }
+
+        internal static object ReportGroupElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24910, 2);
+        }
+
+        internal static object ReportItemElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24912, 2);
+        }
+
+        internal static object ReportOrderKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24914, 2);
+        }
+
+        internal static object ReportSectionElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24916, 2);
+        }
+
+        internal static object ReportStep()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24918, 2);
+        }
+
+        internal static object ReportUnitKey()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24920, 2);
+        }
+
+        internal static object TableEntryElement()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24922, 2);
+        }
+
+        internal static object TableIndexStep()
+        {
+            return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24924, 2);
         }
     }
 

@@ -2,6 +2,7 @@ namespace App.Import
 {
     using System;
     using System.Collections.Generic;
+    using t = App.Import.Definitions;
 
     internal partial class PolygonOps
     {
@@ -170,7 +171,7 @@ namespace App.Import
             for (int i = 0; i < paths.Count; i++)
             {
                 item.Add(paths[i][0]);
-                if (paths[i][0].ri != t.VertexKind.Q)
+                if (paths[i][0].ri != t.Side.Q)
                 {
                     hasOtherKind = true;
                 }
@@ -668,6 +669,252 @@ namespace App.Import
                 }
                 index++;
             }
+        }
+
+        /// <summary>
+        /// The geometry that these checks work on is the segments of the exchange files
+        /// (ExporterSettings.Configs). True when every segment is longer than Tolerance.
+        /// </summary>
+        private bool hn()
+        {
+            foreach (ConfigRecord record in ExporterSettings.Configs)
+            {
+                if (cdc(new Point2D(record.StartX, record.StartY, 0.0), new Point2D(record.EndX, record.EndY, 0.0)) <= 0.0001)
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// True when every segment lies on a level of the stories file (ExporterSettings.LabelRows).
+        /// </summary>
+        private bool ho()
+        {
+            foreach (ConfigRecord record in ExporterSettings.Configs)
+            {
+                if (!ExporterSettings.LabelRows.ContainsKey(record.Level))
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// True when the stories file gave at least one level, so there is a model to process.
+        /// </summary>
+        private bool hr()
+        {
+            return ExporterSettings.LabelRows.Count > 0;
+        }
+
+        /// <summary>
+        /// The side of a segment: I when it runs within 45 degrees of the x axis, in either
+        /// direction, Q otherwise (IsDiagonalAngle).
+        /// </summary>
+        private t.Side GetSide(ConfigRecord record)
+        {
+            double angle = NormalizeAngle(Math.Atan2(record.EndY - record.StartY, record.EndX - record.StartX), 1);
+            if (angle < 0.0)
+            {
+                angle += 360.0;
+            }
+            return this.IsDiagonalAngle(angle) ? t.Side.Q : t.Side.I;
+        }
+
+        /// <summary>
+        /// Narrows lowA..highA (x) and lowB..highB (y) to the extent of the segments of side. A
+        /// side without segments leaves them as they are. ProcessSides starts from the widest
+        /// range, so after both sides they hold the overlap of the two extents.
+        /// </summary>
+        private void hm(ref double lowA, ref double lowB, ref double highA, ref double highB, t.Side side)
+        {
+            bool found = false;
+            double minX = double.MaxValue;
+            double minY = double.MaxValue;
+            double maxX = double.MinValue;
+            double maxY = double.MinValue;
+            foreach (ConfigRecord record in ExporterSettings.Configs)
+            {
+                if (this.GetSide(record) != side)
+                {
+                    continue;
+                }
+                found = true;
+                minX = MathProxy.MinDouble(minX, MathProxy.MinDouble2(record.StartX, record.EndX));
+                minY = MathProxy.MinDouble3(minY, MathProxy.MinDouble4(record.StartY, record.EndY));
+                maxX = MathProxy.MaxDouble2(maxX, MathProxy.MaxDouble3(record.StartX, record.EndX));
+                maxY = MathProxy.MaxDouble4(maxY, MathProxy.MaxDouble5(record.StartY, record.EndY));
+            }
+            if (!found)
+            {
+                return;
+            }
+            lowA = MathProxy.MaxDouble6(lowA, minX);
+            lowB = MathProxy.MaxDouble7(lowB, minY);
+            highA = MathProxy.MinDouble5(highA, maxX);
+            highB = MathProxy.MinDouble6(highB, maxY);
+        }
+
+        /// <summary>
+        /// Turns each segment of side so that it runs towards larger x (side I) or larger y (side
+        /// Q), as SegmentIntersect orders its segments.
+        /// </summary>
+        private void hn(t.Side side)
+        {
+            foreach (ConfigRecord record in ExporterSettings.Configs)
+            {
+                if (this.GetSide(record) != side)
+                {
+                    continue;
+                }
+                bool reversed = (side == t.Side.I) ? (record.StartX > record.EndX) : (record.StartY > record.EndY);
+                if (reversed)
+                {
+                    double x = record.StartX;
+                    double y = record.StartY;
+                    record.StartX = record.EndX;
+                    record.StartY = record.EndY;
+                    record.EndX = x;
+                    record.EndY = y;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Drops the repeated segments of side: a segment within Tolerance of an earlier one of the
+        /// same level, in either direction, leaves Configs and its level's list in ConfigGroups
+        /// (AddUnique). The first one is kept and the order does not change.
+        /// </summary>
+        private void hm(t.Side side)
+        {
+            Dictionary<int, List<ConfigRecord>> unique = new Dictionary<int, List<ConfigRecord>>();
+            HashSet<ConfigRecord> dropped = new HashSet<ConfigRecord>();
+            foreach (ConfigRecord record in ExporterSettings.Configs)
+            {
+                if (this.GetSide(record) != side)
+                {
+                    continue;
+                }
+                if (!unique.ContainsKey(record.Level))
+                {
+                    unique.Add(record.Level, new List<ConfigRecord>());
+                }
+                int count = unique[record.Level].Count;
+                this.AddUnique(unique[record.Level], record);
+                if (unique[record.Level].Count == count)
+                {
+                    dropped.Add(record);
+                }
+            }
+            ExporterSettings.Configs.RemoveAll(record => dropped.Contains(record));
+            foreach (List<ConfigRecord> list in ExporterSettings.ConfigGroups.Values)
+            {
+                list.RemoveAll(record => dropped.Contains(record));
+            }
+        }
+
+        /// <summary>
+        /// The turn of the closed path through the start points of the vertices: 1 when it runs
+        /// counter-clockwise, -1 when it runs clockwise, 0 when it has fewer than three points or
+        /// encloses no area (within Tolerance).
+        /// </summary>
+        private int hm(List<Vertex> vertices)
+        {
+            if (vertices.Count < 3)
+            {
+                return 0;
+            }
+            double area = 0.0;
+            for (int i = 1; i < vertices.Count - 1; i++)
+            {
+                area += hm(vertices[0].rf, vertices[i].rf, vertices[i + 1].rf);
+            }
+            if (area > 0.0001)
+            {
+                return 1;
+            }
+            if (area < -0.0001)
+            {
+                return -1;
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// Fills points with the ends of the segments, each point once (within Tolerance). False
+        /// when there is none.
+        /// </summary>
+        private bool hm(ref List<Point2D> points)
+        {
+            foreach (ConfigRecord record in ExporterSettings.Configs)
+            {
+                Point2D[] ends = new Point2D[] { new Point2D(record.StartX, record.StartY, 0.0), new Point2D(record.EndX, record.EndY, 0.0) };
+                foreach (Point2D end in ends)
+                {
+                    if (!points.Exists(point => point.rr(end) <= 0.0001))
+                    {
+                        points.Add(end);
+                    }
+                }
+            }
+            return points.Count > 0;
+        }
+
+        /// <summary>
+        /// Sorts the points by x (CompareByCoordinate) and tells whether they span an area: true
+        /// when some point lies off the line through the first and the last by more than
+        /// Tolerance.
+        /// </summary>
+        private bool hm(List<Point2D> points)
+        {
+            points.Sort(CompareByCoordinate);
+            for (int i = 1; i < points.Count - 1; i++)
+            {
+                if (MathProxy.AbsDouble12(hm(points[0], points[points.Count - 1], points[i])) > 0.0001)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// The signed area of the triangle a, b, c: positive when the three run
+        /// counter-clockwise, 0 when they lie on one line.
+        /// </summary>
+        internal static double hm(Point2D a, Point2D b, Point2D c)
+        {
+            return (((b.bya - a.bya) * (c.byb - a.byb)) - ((c.bya - a.bya) * (b.byb - a.byb))) / 2.0;
+        }
+
+        /// <summary>
+        /// The distance from point to the segment from start to end. A segment shorter than
+        /// Epsilon counts as the point start.
+        /// </summary>
+        internal static double cde(Point2D start, Point2D end, Point2D point)
+        {
+            double dx = end.bya - start.bya;
+            double dy = end.byb - start.byb;
+            double lengthSquared = (dx * dx) + (dy * dy);
+            if (lengthSquared <= 1E-06 * 1E-06)
+            {
+                return cdc(start, point);
+            }
+            double ratio = (((point.bya - start.bya) * dx) + ((point.byb - start.byb) * dy)) / lengthSquared;
+            ratio = MathProxy.MaxDouble10(0.0, MathProxy.MinDouble9(1.0, ratio));
+            return cdc(new Point2D(start.bya + (ratio * dx), start.byb + (ratio * dy), 0.0), point);
+        }
+
+        /// <summary>
+        /// The distance between two points in the plane. IsInsidePolygon uses it, through
+        /// SignedCross, for segment lengths and the ray length.
+        /// </summary>
+        internal static double cdc(Point2D first, Point2D second)
+        {
+            return MathProxy.SqrtDouble(((second.bya - first.bya) * (second.bya - first.bya)) + ((second.byb - first.byb) * (second.byb - first.byb)));
         }
 
         /// <summary>

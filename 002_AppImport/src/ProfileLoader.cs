@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using t;
+using App.Import.Definitions;
 
 namespace App.Import
 {
@@ -28,7 +28,7 @@ namespace App.Import
             }
             // The first registration for an id wins and later rows with the same id never
             // overwrite it, unlike iu in ParseProfileRecord, which keeps the last row.
-            if (!ExporterSettings.iy.ContainsKey(id))
+            if (!ExporterSettings.ItemDetails.ContainsKey(id))
             {
                 // The point lists are copied only when kq exists, so a row without them registers
                 // an entry with bxv and bxw left at their defaults.
@@ -42,7 +42,7 @@ namespace App.Import
                 // cdi runs after all four fields are assigned and before the entry is added, so
                 // the stored entry has already been through it.
                 detail.cdi();
-                ExporterSettings.iy.Add(id, detail);
+                ExporterSettings.ItemDetails.Add(id, detail);
             }
             return id;
         }
@@ -56,24 +56,24 @@ namespace App.Import
         {
             FlagType result = 0;
             string text = "";
-            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringRC, FlagType.RC, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringH, FlagType.H, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringBox, FlagType.Box, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringBox_CFT, FlagType.BoxCft, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringPipe, FlagType.Pipe, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringPipe_CFT, FlagType.PipeCft, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringChannel, FlagType.Channel, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringLipC, FlagType.LipC, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringBrace_R, FlagType.BraceR, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringBrace_M, FlagType.BraceM, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringBrace_2M, FlagType.Brace2M, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringBrace_L, FlagType.BraceL, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringBrace_2L, FlagType.Brace2L, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringCross, FlagType.Cross, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringXHUT, FlagType.XHUT, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringXHDT, FlagType.XHDT, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringYHRT, FlagType.YHRT, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.iq.ProfileStringYHLT, FlagType.YHLT, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringRC, FlagType.RC, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringH, FlagType.H, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringBox, FlagType.Box, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringBox_CFT, FlagType.BoxCft, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringPipe, FlagType.Pipe, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringPipe_CFT, FlagType.PipeCft, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringChannel, FlagType.Channel, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringRoll_LipC, FlagType.LipC, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringRoll_Bar, FlagType.BraceR, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringRoll_C, FlagType.BraceM, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringRoll_C2, FlagType.Brace2M, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringRoll_L, FlagType.BraceL, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringRoll_L2, FlagType.Brace2L, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringCrossH, FlagType.Cross, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringXH_UT, FlagType.XHUT, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringXH_DT, FlagType.XHDT, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringYH_RT, FlagType.YHRT, ref result, ref text);
+            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringYH_LT, FlagType.YHLT, ref result, ref text);
             return result;
         }
 
@@ -197,13 +197,13 @@ namespace App.Import
                 row.kv(value2, value3, value4, value5);
                 // A later record with the same id replaces the earlier one in iu, while
                 // RegisterEntry keeps the first dimension entry.
-                if (ExporterSettings.iu.ContainsKey(row.kk))
+                if (ExporterSettings.TertiaryRows.ContainsKey(row.kk))
                 {
-                    ExporterSettings.iu[row.kk] = row;
+                    ExporterSettings.TertiaryRows[row.kk] = row;
                 }
                 else
                 {
-                    ExporterSettings.iu.Add(row.kk, row);
+                    ExporterSettings.TertiaryRows.Add(row.kk, row);
                 }
                 FlagType kind = ProfileLoader.DetectProfileKind(row.ki);
                 switch (kind)
@@ -248,6 +248,165 @@ namespace App.Import
                 // names, because resolveExisting is false.
                 ProfileLoader.aad(kind, row.ki, row.kk, row, false);
             }
+        }
+
+        /// <summary>
+        /// Looks a section name up among the profile rows of the stories file (TertiaryRows). A
+        /// row with that name gives (true, its id). Otherwise the result is (false, an unused id):
+        /// one more than the highest id in TertiaryRows and ItemDetails.
+        /// </summary>
+        internal static Tuple<bool, int> zy(string name)
+        {
+            int maxId = 0;
+            foreach (KeyValuePair<int, ConfigRow> pair in ExporterSettings.TertiaryRows)
+            {
+                if (ProfileLoader.StringOps.AreEqual(pair.Value.ki, name))
+                {
+                    return new Tuple<bool, int>(true, pair.Key);
+                }
+                maxId = ProfileLoader.StringOps.Max(maxId, pair.Key);
+            }
+            foreach (int id in ExporterSettings.ItemDetails.Keys)
+            {
+                maxId = Math.Max(maxId, id);
+            }
+            return new Tuple<bool, int>(false, maxId + 1);
+        }
+
+        /// <summary>
+        /// Matches a section name against the patterns of one shape: when the name contains one
+        /// of them, result becomes kind and text that pattern. Empty patterns match nothing. A
+        /// match overwrites what an earlier call found, so DetectProfileKind's later shapes win.
+        /// </summary>
+        internal static void zy(string name, List<string> patterns, FlagType kind, ref FlagType result, ref string text)
+        {
+            foreach (string pattern in patterns)
+            {
+                if (ProfileLoader.StringOps.GetLength27(pattern) > 0 && ProfileLoader.StringOps.ContainsText3(name, pattern))
+                {
+                    result = kind;
+                    text = pattern;
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
+        /// H section: height, width, web thickness and flange thickness. The dimensions read from
+        /// the name become the row's first group, and the row is registered through RegisterEntry,
+        /// whose id is returned.
+        /// </summary>
+        internal static int zy(FlagType kind, string name, int id, ConfigRow row, bool resolveExisting)
+        {
+            double[] values = new double[4];
+            if (ProfileLoader.ReadDimensions(name, values))
+            {
+                row.ku(values[0], values[1], values[2], values[3]);
+            }
+            return ProfileLoader.RegisterEntry(name, id, row, resolveExisting);
+        }
+
+        /// <summary>
+        /// Box section, plain or concrete-filled (kind): height, width, thickness and corner
+        /// radius, registered as for the H section.
+        /// </summary>
+        internal static int zz(FlagType kind, string name, int id, ConfigRow row, bool resolveExisting)
+        {
+            double[] values = new double[4];
+            if (ProfileLoader.ReadDimensions(name, values))
+            {
+                row.ku(values[0], values[1], values[2], values[3]);
+            }
+            return ProfileLoader.RegisterEntry(name, id, row, resolveExisting);
+        }
+
+        /// <summary>
+        /// Pipe section, plain or concrete-filled (kind): diameter and thickness, the first two
+        /// values of the first group.
+        /// </summary>
+        internal static int aaa(FlagType kind, string name, int id, ConfigRow row, bool resolveExisting)
+        {
+            double[] values = new double[2];
+            if (ProfileLoader.ReadDimensions(name, values))
+            {
+                row.ku(values[0], values[1], 0.0, 0.0);
+            }
+            return ProfileLoader.RegisterEntry(name, id, row, resolveExisting);
+        }
+
+        /// <summary>
+        /// Channel section: height, width, web thickness and flange thickness.
+        /// </summary>
+        internal static int aab(FlagType kind, string name, int id, ConfigRow row, bool resolveExisting)
+        {
+            double[] values = new double[4];
+            if (ProfileLoader.ReadDimensions(name, values))
+            {
+                row.ku(values[0], values[1], values[2], values[3]);
+            }
+            return ProfileLoader.RegisterEntry(name, id, row, resolveExisting);
+        }
+
+        /// <summary>
+        /// Lipped channel section: height, width, lip length and thickness.
+        /// </summary>
+        internal static int aac(FlagType kind, string name, int id, ConfigRow row, bool resolveExisting)
+        {
+            double[] values = new double[4];
+            if (ProfileLoader.ReadDimensions(name, values))
+            {
+                row.ku(values[0], values[1], values[2], values[3]);
+            }
+            return ProfileLoader.RegisterEntry(name, id, row, resolveExisting);
+        }
+
+        /// <summary>
+        /// Cross and T sections (kind), made of two H sections: the first four dimensions are the
+        /// first H (the first group), the next four the second H (the second group).
+        /// </summary>
+        internal static int aad(FlagType kind, string name, int id, ConfigRow row, bool resolveExisting)
+        {
+            double[] values = new double[8];
+            if (ProfileLoader.ReadDimensions(name, values))
+            {
+                row.ku(values[0], values[1], values[2], values[3]);
+                row.kv(values[4], values[5], values[6], values[7]);
+            }
+            return ProfileLoader.RegisterEntry(name, id, row, resolveExisting);
+        }
+
+        /// <summary>
+        /// Reads the dimensions of a section name into values, in order. The name is cut at the
+        /// SplitChar characters, and each piece that holds a number gives the next dimension: the
+        /// first run of digits and points in it, so "H-300" gives 300 and "9mm" gives 9. Pieces
+        /// without a number are skipped. Returns false, leaving the rest of values 0, when the
+        /// name gives fewer numbers than values holds.
+        /// </summary>
+        private static bool ReadDimensions(string name, double[] values)
+        {
+            string[] parts = ProfileLoader.StringOps.Split2(name, ExporterSettings.Profile.SplitChar.ToArray());
+            int found = 0;
+            for (int i = 0; i < parts.Length && found < values.Length; i++)
+            {
+                int length = ProfileLoader.StringOps.GetLength01(parts[i]);
+                int start = 0;
+                while (start < length && !char.IsDigit(parts[i], start))
+                {
+                    start++;
+                }
+                int end = start;
+                while (end < length && (char.IsDigit(parts[i], end) || parts[i][end] == '.'))
+                {
+                    end++;
+                }
+                double value;
+                if (end > start && ProfileLoader.StringOps.TryParseDouble(ProfileLoader.StringOps.SubstringRange(parts[i], start, end - start), out value))
+                {
+                    values[found] = value;
+                    found++;
+                }
+            }
+            return found == values.Length;
         }
 
         internal class StringOps

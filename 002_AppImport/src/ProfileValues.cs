@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using t;
+using App.Import.Definitions;
 
 namespace App.Import
 {

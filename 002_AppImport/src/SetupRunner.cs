@@ -4,6 +4,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.IO;
 using Microsoft.Win32;
+using STBExporterARCHICAD_Dialog;
 
 namespace App.Import
 {
@@ -21,37 +22,37 @@ namespace App.Import
 
 		private void InitializeCollections()
 		{
-			ExporterSettings.b = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<ConfigRecord>>();
-			ExporterSettings.jh = new System.Collections.Generic.List<ConfigRecord>();
-			ExporterSettings.iz = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<ItemRecord>>();
-			ExporterSettings.ja = new System.Collections.Generic.List<ItemRecord>();
-			ExporterSettings.jb = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<ItemRecord>>();
-			ExporterSettings.jc = new System.Collections.Generic.List<ItemRecord>();
-			ExporterSettings.jd = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<ItemRecord>>();
-			ExporterSettings.je = new System.Collections.Generic.List<ItemRecord>();
-			ExporterSettings.a = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<ItemRecord>>();
-			ExporterSettings.jf = new System.Collections.Generic.List<ItemRecord>();
-			ExporterSettings.A = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<ValueRecord>>();
-			ExporterSettings.jg = new System.Collections.Generic.List<ValueRecord>();
-			ExporterSettings.B = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<SectionRecord>>();
-			ExporterSettings.ji = new System.Collections.Generic.List<SectionRecord>();
-			ExporterSettings.c = new System.Collections.Generic.Dictionary<string, SectionRecord>();
-			ExporterSettings.C = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<TableRecord>>();
-			ExporterSettings.jj = new System.Collections.Generic.List<TableRecord>();
-			ExporterSettings.d = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<NameRecord>>();
-			ExporterSettings.jk = new System.Collections.Generic.List<NameRecord>();
-			ExporterSettings.D = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<NamedRecord>>();
-			ExporterSettings.jl = new System.Collections.Generic.List<NamedRecord>();
-			ExporterSettings.e = new System.Collections.Generic.Dictionary<string, NamedRecord>();
-			ExporterSettings.E = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<ValueRecord>>();
-			ExporterSettings.jm = new System.Collections.Generic.List<ValueRecord>();
-			ExporterSettings.f = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<LinkRecord>>();
-			ExporterSettings.F = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<LinkRecord>>();
-			ExporterSettings.g = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<IndexRecord>>();
-			ExporterSettings.G = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<IndexRecord>>();
-			ExporterSettings.h = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<int>>();
-			ExporterSettings.H = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<int>>();
-			ExporterSettings.js = new System.Collections.Generic.List<string>();
+			ExporterSettings.ConfigGroups = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<ConfigRecord>>();
+			ExporterSettings.Configs = new System.Collections.Generic.List<ConfigRecord>();
+			ExporterSettings.ItemGroupsA = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<ItemRecord>>();
+			ExporterSettings.ItemsA = new System.Collections.Generic.List<ItemRecord>();
+			ExporterSettings.ItemGroupsB = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<ItemRecord>>();
+			ExporterSettings.ItemsB = new System.Collections.Generic.List<ItemRecord>();
+			ExporterSettings.ItemGroupsC = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<ItemRecord>>();
+			ExporterSettings.ItemsC = new System.Collections.Generic.List<ItemRecord>();
+			ExporterSettings.ItemGroupsD = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<ItemRecord>>();
+			ExporterSettings.ItemsD = new System.Collections.Generic.List<ItemRecord>();
+			ExporterSettings.ValueGroups = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<ValueRecord>>();
+			ExporterSettings.Values = new System.Collections.Generic.List<ValueRecord>();
+			ExporterSettings.SectionGroups = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<SectionRecord>>();
+			ExporterSettings.Sections = new System.Collections.Generic.List<SectionRecord>();
+			ExporterSettings.SectionsByName = new System.Collections.Generic.Dictionary<string, SectionRecord>();
+			ExporterSettings.TableGroups = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<TableRecord>>();
+			ExporterSettings.Tables = new System.Collections.Generic.List<TableRecord>();
+			ExporterSettings.NameGroups = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<NameRecord>>();
+			ExporterSettings.Names = new System.Collections.Generic.List<NameRecord>();
+			ExporterSettings.NamedGroups = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<NamedRecord>>();
+			ExporterSettings.NamedRecords = new System.Collections.Generic.List<NamedRecord>();
+			ExporterSettings.NamedByKey = new System.Collections.Generic.Dictionary<string, NamedRecord>();
+			ExporterSettings.ExtraValueGroups = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<ValueRecord>>();
+			ExporterSettings.ExtraValues = new System.Collections.Generic.List<ValueRecord>();
+			ExporterSettings.LinkGroupsA = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<LinkRecord>>();
+			ExporterSettings.LinkGroupsB = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<LinkRecord>>();
+			ExporterSettings.IndexGroupsA = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<IndexRecord>>();
+			ExporterSettings.IndexGroupsB = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<IndexRecord>>();
+			ExporterSettings.IdGroupsA = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<int>>();
+			ExporterSettings.IdGroupsB = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<int>>();
+			ExporterSettings.MessageLines = new System.Collections.Generic.List<string>();
 		}
 		/// <summary>
 		/// Adds an empty list for one level to each per-level dictionary. Dictionary.Add throws
@@ -60,34 +61,34 @@ namespace App.Import
 		/// </summary>
 		private void InitializeLevel(int level)
 		{
-			ExporterSettings.b.Add(level, new System.Collections.Generic.List<ConfigRecord>());
-			ExporterSettings.iz.Add(level, new System.Collections.Generic.List<ItemRecord>());
-			ExporterSettings.B.Add(level, new System.Collections.Generic.List<SectionRecord>());
-			ExporterSettings.C.Add(level, new System.Collections.Generic.List<TableRecord>());
-			ExporterSettings.d.Add(level, new System.Collections.Generic.List<NameRecord>());
-			ExporterSettings.f.Add(level, new System.Collections.Generic.List<LinkRecord>());
-			ExporterSettings.F.Add(level, new System.Collections.Generic.List<LinkRecord>());
-			ExporterSettings.g.Add(level, new System.Collections.Generic.List<IndexRecord>());
-			ExporterSettings.G.Add(level, new System.Collections.Generic.List<IndexRecord>());
-			ExporterSettings.h.Add(level, new System.Collections.Generic.List<int>());
-			ExporterSettings.H.Add(level, new System.Collections.Generic.List<int>());
+			ExporterSettings.ConfigGroups.Add(level, new System.Collections.Generic.List<ConfigRecord>());
+			ExporterSettings.ItemGroupsA.Add(level, new System.Collections.Generic.List<ItemRecord>());
+			ExporterSettings.SectionGroups.Add(level, new System.Collections.Generic.List<SectionRecord>());
+			ExporterSettings.TableGroups.Add(level, new System.Collections.Generic.List<TableRecord>());
+			ExporterSettings.NameGroups.Add(level, new System.Collections.Generic.List<NameRecord>());
+			ExporterSettings.LinkGroupsA.Add(level, new System.Collections.Generic.List<LinkRecord>());
+			ExporterSettings.LinkGroupsB.Add(level, new System.Collections.Generic.List<LinkRecord>());
+			ExporterSettings.IndexGroupsA.Add(level, new System.Collections.Generic.List<IndexRecord>());
+			ExporterSettings.IndexGroupsB.Add(level, new System.Collections.Generic.List<IndexRecord>());
+			ExporterSettings.IdGroupsA.Add(level, new System.Collections.Generic.List<int>());
+			ExporterSettings.IdGroupsB.Add(level, new System.Collections.Generic.List<int>());
 		}
 		private void InitializeSyntaxDefinitions()
 		{
 			// Replaces the footnote syntax definitions with new, empty rule lists, so rules left
 			// from an earlier run are not reused.
-			ExporterSettings.ip.Context.Body.Footnotes = new XmlHelpers.ImportContext.Section.SyntaxDefinitions();
-			ExporterSettings.ip.Context.Body.Footnotes.bra = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.ListRule>();
-			ExporterSettings.ip.Context.Body.Footnotes.bqy = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.ScopeRule>();
-			ExporterSettings.ip.Context.Body.Footnotes.brb = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.ToggleRule>();
-			ExporterSettings.ip.Context.Body.Footnotes.brh = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.EntityRule>();
-			ExporterSettings.ip.Context.Body.Footnotes.bqz = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.BracketRule>();
-			ExporterSettings.ip.Context.Body.Footnotes.brd = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.TagRule>();
-			ExporterSettings.ip.Context.Body.Footnotes.brg = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.ProcessingRule>();
-			ExporterSettings.ip.Context.Body.Footnotes.bqx = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.BlockStartRule>();
-			ExporterSettings.ip.Context.Body.Footnotes.bre = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.ElementRule>();
-			ExporterSettings.ip.Context.Body.Footnotes.brf = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.AttributeRule>();
-			ExporterSettings.ip.Context.Body.Footnotes.brc = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.MarkupRule>();
+			ExporterSettings.XmlTools.Context.Body.Footnotes = new XmlHelpers.ImportContext.Section.SyntaxDefinitions();
+			ExporterSettings.XmlTools.Context.Body.Footnotes.ListRules = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.ListRule>();
+			ExporterSettings.XmlTools.Context.Body.Footnotes.ScopeRules = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.ScopeRule>();
+			ExporterSettings.XmlTools.Context.Body.Footnotes.ToggleRules = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.ToggleRule>();
+			ExporterSettings.XmlTools.Context.Body.Footnotes.EntityRules = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.EntityRule>();
+			ExporterSettings.XmlTools.Context.Body.Footnotes.BracketRules = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.BracketRule>();
+			ExporterSettings.XmlTools.Context.Body.Footnotes.TagRules = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.TagRule>();
+			ExporterSettings.XmlTools.Context.Body.Footnotes.ProcessingRules = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.ProcessingRule>();
+			ExporterSettings.XmlTools.Context.Body.Footnotes.BlockStartRules = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.BlockStartRule>();
+			ExporterSettings.XmlTools.Context.Body.Footnotes.ElementRules = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.ElementRule>();
+			ExporterSettings.XmlTools.Context.Body.Footnotes.AttributeRules = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.AttributeRule>();
+			ExporterSettings.XmlTools.Context.Body.Footnotes.MarkupRules = new System.Collections.Generic.List<XmlHelpers.ImportContext.Section.SyntaxDefinitions.MarkupRule>();
 		}
 		/// <summary>
 		/// Runs the whole setup and returns false on the first failure. Any exception, including
@@ -349,13 +350,13 @@ namespace App.Import
 			try
 			{
 				streamReader = new StreamReader(this.terrainFile, Encoding.GetEncoding((string)EmbeddedStrings.dgy()));
-				ExporterSettings.ir = new Dictionary<int, Definitions.ConfigRow>();
-				ExporterSettings.it = new Dictionary<int, Definitions.ConfigRow>();
-				ExporterSettings.iu = new Dictionary<int, Definitions.ConfigRow>();
-				ExporterSettings.iv = new Dictionary<int, Definitions.ConfigRow>();
-				ExporterSettings.iw = new Dictionary<int, Definitions.ConfigRow>();
-				ExporterSettings.ix = new Dictionary<int, Definitions.ConfigRow>();
-				ExporterSettings.iy = new Dictionary<int, ItemDetail>();
+				ExporterSettings.PrimaryRows = new Dictionary<int, Definitions.ConfigRow>();
+				ExporterSettings.SecondaryRows = new Dictionary<int, Definitions.ConfigRow>();
+				ExporterSettings.TertiaryRows = new Dictionary<int, Definitions.ConfigRow>();
+				ExporterSettings.LabelRows = new Dictionary<int, Definitions.ConfigRow>();
+				ExporterSettings.ExtraRows = new Dictionary<int, Definitions.ConfigRow>();
+				ExporterSettings.SpareRows = new Dictionary<int, Definitions.ConfigRow>();
+				ExporterSettings.ItemDetails = new Dictionary<int, ItemDetail>();
 				// One struct is reused for every row. Fields that a row does not set keep the
 				// previous row's values until ku is called, and ku is called before each section.
 				Definitions.ConfigRow value = default(Definitions.ConfigRow);
@@ -378,13 +379,13 @@ namespace App.Import
 					{
 						int.TryParse(array[0], out value.kk);
 						value.ki = array[1];
-						if (ExporterSettings.ir.ContainsKey(value.kk))
+						if (ExporterSettings.PrimaryRows.ContainsKey(value.kk))
 						{
-							ExporterSettings.ir[value.kk] = value;
+							ExporterSettings.PrimaryRows[value.kk] = value;
 						}
 						else
 						{
-							ExporterSettings.ir.Add(value.kk, value);
+							ExporterSettings.PrimaryRows.Add(value.kk, value);
 						}
 					}
 				}
@@ -407,13 +408,13 @@ namespace App.Import
 					{
 						int.TryParse(array2[0], out value.kk);
 						value.ki = array2[1];
-						if (ExporterSettings.it.ContainsKey(value.kk))
+						if (ExporterSettings.SecondaryRows.ContainsKey(value.kk))
 						{
-							ExporterSettings.it[value.kk] = value;
+							ExporterSettings.SecondaryRows[value.kk] = value;
 						}
 						else
 						{
-							ExporterSettings.it.Add(value.kk, value);
+							ExporterSettings.SecondaryRows.Add(value.kk, value);
 						}
 					}
 				}
@@ -449,13 +450,13 @@ namespace App.Import
 						int.TryParse(array3[0], out value.kk);
 						value.ki = array3[1];
 						double.TryParse(array3[2], out value.kj);
-						if (ExporterSettings.iv.ContainsKey(value.kk))
+						if (ExporterSettings.LabelRows.ContainsKey(value.kk))
 						{
-							ExporterSettings.iv[value.kk] = value;
+							ExporterSettings.LabelRows[value.kk] = value;
 						}
 						else
 						{
-							ExporterSettings.iv.Add(value.kk, value);
+							ExporterSettings.LabelRows.Add(value.kk, value);
 							this.InitializeLevel(value.kk);
 						}
 					}
@@ -464,12 +465,12 @@ namespace App.Import
 				// name plus a suffix, and kj raised by 3000. For example, level 5 with kj 0
 				// becomes level 6 with kj 3000. value still holds the last row read, because ku
 				// has not yet been called again.
-				if (ExporterSettings.iv.Count == 1)
+				if (ExporterSettings.LabelRows.Count == 1)
 				{
 					value.kk = value.kk + 1;
 					value.ki = value.ki + (string)EmbeddedStrings.dht();
 					value.kj += 3000.0;
-					ExporterSettings.iv.Add(value.kk, value);
+					ExporterSettings.LabelRows.Add(value.kk, value);
 					this.InitializeLevel(value.kk);
 				}
 				value.ku();
@@ -489,13 +490,13 @@ namespace App.Import
 					{
 						int.TryParse(array4[0], out value.kk);
 						value.ki = array4[1];
-						if (ExporterSettings.iw.ContainsKey(value.kk))
+						if (ExporterSettings.ExtraRows.ContainsKey(value.kk))
 						{
-							ExporterSettings.iw[value.kk] = value;
+							ExporterSettings.ExtraRows[value.kk] = value;
 						}
 						else
 						{
-							ExporterSettings.iw.Add(value.kk, value);
+							ExporterSettings.ExtraRows.Add(value.kk, value);
 						}
 					}
 				}
@@ -522,13 +523,13 @@ namespace App.Import
 						int.TryParse(array5[4], out value.kn);
 						int.TryParse(array5[5], out value.ko);
 						int.TryParse(array5[6], out value.kp);
-						if (ExporterSettings.ix.ContainsKey(value.kk))
+						if (ExporterSettings.SpareRows.ContainsKey(value.kk))
 						{
-							ExporterSettings.ix[value.kk] = value;
+							ExporterSettings.SpareRows[value.kk] = value;
 						}
 						else
 						{
-							ExporterSettings.ix.Add(value.kk, value);
+							ExporterSettings.SpareRows.Add(value.kk, value);
 						}
 					}
 				}
@@ -559,7 +560,7 @@ namespace App.Import
 			maxX = 0.0;
 			maxY = 0.0;
 			flagType = Definitions.FlagType.d;
-			if (!ExporterSettings.iu.ContainsKey(levelId))
+			if (!ExporterSettings.TertiaryRows.ContainsKey(levelId))
 			{
 				return false;
 			}
@@ -571,87 +572,353 @@ namespace App.Import
 		/// </summary>
 		private void AddConfigRecord(ConfigRecord record, int level, string name)
 		{
-			if (ExporterSettings.b.ContainsKey(level))
+			if (ExporterSettings.ConfigGroups.ContainsKey(level))
 			{
-				ExporterSettings.b[level].Add(record);
+				ExporterSettings.ConfigGroups[level].Add(record);
 			}
 			else
 			{
 				List<ConfigRecord> list = new System.Collections.Generic.List<ConfigRecord>();
 				list.Add(record);
-				ExporterSettings.b.Add(level, list);
+				ExporterSettings.ConfigGroups.Add(level, list);
 			}
-			ExporterSettings.jh.Add(record);
+			ExporterSettings.Configs.Add(record);
 		}
 		private void AddItemRecord(ItemRecord record, int level, string name)
 		{
-			if (ExporterSettings.iz.ContainsKey(level))
+			if (ExporterSettings.ItemGroupsA.ContainsKey(level))
 			{
-				ExporterSettings.iz[level].Add(record);
+				ExporterSettings.ItemGroupsA[level].Add(record);
 			}
 			else
 			{
 				List<ItemRecord> list = new List<ItemRecord>();
 				list.Add(record);
-				ExporterSettings.iz.Add(level, list);
+				ExporterSettings.ItemGroupsA.Add(level, list);
 			}
-			ExporterSettings.ja.Add(record);
+			ExporterSettings.ItemsA.Add(record);
 		}
 		private void AddSecondaryItemRecord(ItemRecord record, int level, string name)
 		{
-			if (ExporterSettings.jb.ContainsKey(level))
+			if (ExporterSettings.ItemGroupsB.ContainsKey(level))
 			{
-				ExporterSettings.jb[level].Add(record);
+				ExporterSettings.ItemGroupsB[level].Add(record);
 			}
 			else
 			{
 				List<ItemRecord> list = new List<ItemRecord>();
 				list.Add(record);
-				ExporterSettings.jb.Add(level, list);
+				ExporterSettings.ItemGroupsB.Add(level, list);
 			}
-			ExporterSettings.jc.Add(record);
+			ExporterSettings.ItemsB.Add(record);
 		}
 		private void AddTertiaryItemRecord(ItemRecord record, int level, string name)
 		{
-			if (ExporterSettings.jd.ContainsKey(level))
+			if (ExporterSettings.ItemGroupsC.ContainsKey(level))
 			{
-				ExporterSettings.jd[level].Add(record);
+				ExporterSettings.ItemGroupsC[level].Add(record);
 			}
 			else
 			{
 				List<ItemRecord> list = new System.Collections.Generic.List<ItemRecord>();
 				list.Add(record);
-				ExporterSettings.jd.Add(level, list);
+				ExporterSettings.ItemGroupsC.Add(level, list);
 			}
-			ExporterSettings.je.Add(record);
+			ExporterSettings.ItemsC.Add(record);
 		}
 		private void AddQuaternaryItemRecord(ItemRecord record, int level, string name)
 		{
-			if (ExporterSettings.a.ContainsKey(level))
+			if (ExporterSettings.ItemGroupsD.ContainsKey(level))
 			{
-				ExporterSettings.a[level].Add(record);
+				ExporterSettings.ItemGroupsD[level].Add(record);
 			}
 			else
 			{
 				List<ItemRecord> list = new System.Collections.Generic.List<ItemRecord>();
 				list.Add(record);
-				ExporterSettings.a.Add(level, list);
+				ExporterSettings.ItemGroupsD.Add(level, list);
 			}
-			ExporterSettings.jf.Add(record);
+			ExporterSettings.ItemsD.Add(record);
 		}
 		private void AddValueRecord(ValueRecord record, int level, string name)
 		{
-			if (ExporterSettings.A.ContainsKey(level))
+			if (ExporterSettings.ValueGroups.ContainsKey(level))
 			{
-				ExporterSettings.A[level].Add(record);
+				ExporterSettings.ValueGroups[level].Add(record);
 			}
 			else
 			{
 				List<ValueRecord> list = new System.Collections.Generic.List<ValueRecord>();
 				list.Add(record);
-				ExporterSettings.A.Add(level, list);
+				ExporterSettings.ValueGroups.Add(level, list);
 			}
-			ExporterSettings.jg.Add(record);
+			ExporterSettings.Values.Add(record);
+		}
+		/// <summary>
+		/// Reads the rows of one exchange file, laid out like a section of the stories file
+		/// (LoadTerrainFile): a header line, a count line, one skipped line, then count
+		/// comma-separated rows, in the stories file's encoding. A file that ends early leaves
+		/// null rows, and the loader that splits them fails.
+		/// </summary>
+		private List<string> ReadExchangeRows(string path)
+		{
+			List<string> rows = new List<string>();
+			StreamReader streamReader = null;
+			try
+			{
+				streamReader = new StreamReader(path, Encoding.GetEncoding((string)EmbeddedStrings.dgy()));
+				string text = streamReader.ReadLine();
+				text = streamReader.ReadLine();
+				int num;
+				int.TryParse(text, out num);
+				text = streamReader.ReadLine();
+				for (int i = 0; i < num; i++)
+				{
+					rows.Add(streamReader.ReadLine());
+				}
+			}
+			finally
+			{
+				if (streamReader != null)
+				{
+					streamReader.Close();
+					streamReader.Dispose();
+				}
+			}
+			return rows;
+		}
+		/// <summary>
+		/// The segment file (cityFile): per row the id, the level, the name and the two ends (x and
+		/// y of the start, x and y of the end), one ConfigRecord each. Rows with fewer than seven
+		/// fields are skipped but still count. A read failure gives false, as in LoadTerrainFile.
+		/// </summary>
+		private bool f()
+		{
+			try
+			{
+				foreach (string text in this.ReadExchangeRows(this.cityFile))
+				{
+					string[] array = text.Split(new char[]
+					{
+						','
+					});
+					if (array.Length > 6)
+					{
+						ConfigRecord record = new ConfigRecord();
+						int.TryParse(array[0], out record.Id);
+						int.TryParse(array[1], out record.Level);
+						record.Name = array[2];
+						double.TryParse(array[3], out record.StartX);
+						double.TryParse(array[4], out record.StartY);
+						double.TryParse(array[5], out record.EndX);
+						double.TryParse(array[6], out record.EndY);
+						this.AddConfigRecord(record, record.Level, record.Name);
+					}
+				}
+			}
+			catch
+			{
+				return false;
+			}
+			return true;
+		}
+		/// <summary>
+		/// One member row of the four member files: the id, the level, the name, the kind label
+		/// (ParseFlagType), the section id, the start (x, y, z) and the end (x, y, z), and then,
+		/// when present, the member's settings (ParseProfileSettings), whose section name gives the
+		/// section id in use (ProfileLoader.ApplyKindFromDictionary). Returns null for a row with
+		/// fewer than eleven fields.
+		/// </summary>
+		private ItemRecord ReadItemRecord(string text)
+		{
+			// The settings may hold commas themselves, so the row is cut into at most twelve
+			// fields and the twelfth is the whole settings text.
+			string[] array = text.Split(new char[]
+			{
+				','
+			}, 12);
+			if (array.Length < 11)
+			{
+				return null;
+			}
+			ItemRecord record = new ItemRecord();
+			int.TryParse(array[0], out record.Id);
+			int.TryParse(array[1], out record.Level);
+			record.Name = array[2];
+			record.Kind = SetupRunner.ParseFlagType(array[3]);
+			int.TryParse(array[4], out record.SectionId);
+			double.TryParse(array[5], out record.StartX);
+			double.TryParse(array[6], out record.StartY);
+			double.TryParse(array[7], out record.StartZ);
+			double.TryParse(array[8], out record.EndX);
+			double.TryParse(array[9], out record.EndY);
+			double.TryParse(array[10], out record.EndZ);
+			if (array.Length > 11)
+			{
+				ProfileLoader.ApplyKindFromDictionary(this.ParseProfileSettings(array[11]), ref record.SectionId);
+			}
+			return record;
+		}
+		/// <summary>
+		/// The first member file (unitFile), into ItemGroupsA and ItemsA.
+		/// </summary>
+		private bool F()
+		{
+			try
+			{
+				foreach (string text in this.ReadExchangeRows(this.unitFile))
+				{
+					ItemRecord record = this.ReadItemRecord(text);
+					if (record != null)
+					{
+						this.AddItemRecord(record, record.Level, record.Name);
+					}
+				}
+			}
+			catch
+			{
+				return false;
+			}
+			return true;
+		}
+		/// <summary>
+		/// The second member file (armyFile), into ItemGroupsB and ItemsB.
+		/// </summary>
+		private bool g()
+		{
+			try
+			{
+				foreach (string text in this.ReadExchangeRows(this.armyFile))
+				{
+					ItemRecord record = this.ReadItemRecord(text);
+					if (record != null)
+					{
+						this.AddSecondaryItemRecord(record, record.Level, record.Name);
+					}
+				}
+			}
+			catch
+			{
+				return false;
+			}
+			return true;
+		}
+		/// <summary>
+		/// The third member file (routeFile), into ItemGroupsC and ItemsC.
+		/// </summary>
+		private bool abo()
+		{
+			try
+			{
+				foreach (string text in this.ReadExchangeRows(this.routeFile))
+				{
+					ItemRecord record = this.ReadItemRecord(text);
+					if (record != null)
+					{
+						this.AddTertiaryItemRecord(record, record.Level, record.Name);
+					}
+				}
+			}
+			catch
+			{
+				return false;
+			}
+			return true;
+		}
+		/// <summary>
+		/// The fourth member file (shopFile), into ItemGroupsD and ItemsD.
+		/// </summary>
+		private bool h()
+		{
+			try
+			{
+				foreach (string text in this.ReadExchangeRows(this.shopFile))
+				{
+					ItemRecord record = this.ReadItemRecord(text);
+					if (record != null)
+					{
+						this.AddQuaternaryItemRecord(record, record.Level, record.Name);
+					}
+				}
+			}
+			catch
+			{
+				return false;
+			}
+			return true;
+		}
+		/// <summary>
+		/// The value file (mapFile): per row the id, the level, the name and then, when present,
+		/// the item entries (ParseItemEntries), one ValueRecord each into ValueGroups and Values.
+		/// Rows with fewer than three fields are skipped.
+		/// </summary>
+		private bool G()
+		{
+			try
+			{
+				foreach (string text in this.ReadExchangeRows(this.mapFile))
+				{
+					string[] array = text.Split(new char[]
+					{
+						','
+					}, 4);
+					if (array.Length > 2)
+					{
+						ValueRecord record = new ValueRecord();
+						int.TryParse(array[0], out record.Id);
+						int.TryParse(array[1], out record.Level);
+						record.Name = array[2];
+						record.Entries = (array.Length > 3) ? this.ParseItemEntries(array[3]) : new Dictionary<string, Definitions.ItemEntry>();
+						this.AddValueRecord(record, record.Level, record.Name);
+					}
+				}
+			}
+			catch
+			{
+				return false;
+			}
+			return true;
+		}
+		/// <summary>
+		/// The area file (zoneFile): per row the id, the level and the name, one SectionRecord each
+		/// into the level's list in SectionGroups (made when the level has none, as the Add
+		/// methods do), into Sections and into SectionsByName, where the first area of a name is
+		/// kept. Rows with fewer than three fields are skipped.
+		/// </summary>
+		private bool i()
+		{
+			try
+			{
+				foreach (string text in this.ReadExchangeRows(this.zoneFile))
+				{
+					string[] array = text.Split(new char[]
+					{
+						','
+					});
+					if (array.Length > 2)
+					{
+						SectionRecord record = new SectionRecord();
+						int.TryParse(array[0], out record.Id);
+						int.TryParse(array[1], out record.Level);
+						record.Name = array[2];
+						if (!ExporterSettings.SectionGroups.ContainsKey(record.Level))
+						{
+							ExporterSettings.SectionGroups.Add(record.Level, new List<SectionRecord>());
+						}
+						ExporterSettings.SectionGroups[record.Level].Add(record);
+						ExporterSettings.Sections.Add(record);
+						if (!ExporterSettings.SectionsByName.ContainsKey(record.Name))
+						{
+							ExporterSettings.SectionsByName.Add(record.Name, record);
+						}
+					}
+				}
+			}
+			catch
+			{
+				return false;
+			}
+			return true;
 		}
 		/// <summary>
 		/// Reads the profile-name mapping file from the personal folder. iq is recreated on each
@@ -661,7 +928,7 @@ namespace App.Import
 		{
 			try
 			{
-				ExporterSettings.iq = new ProfileStrings();
+				ExporterSettings.Profile = new ConvertSetting();
 				string text = SetupRunner.GetPersonalFolder();
 				string path = text + (string)EmbeddedStrings.dgc();
 				// A missing file is logged through SaveSetting but still returns true, which
@@ -693,7 +960,7 @@ namespace App.Import
 							{
 								for (int j = 1; j < array2.Length; j++)
 								{
-									ExporterSettings.iq.ProfileStringH.Add(array2[j]);
+									ExporterSettings.Profile.ProfileStringH.Add(array2[j]);
 								}
 							}
 							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgg();
@@ -701,7 +968,7 @@ namespace App.Import
 							{
 								for (int k = 1; k < array2.Length; k++)
 								{
-									ExporterSettings.iq.ProfileStringBox.Add(array2[k]);
+									ExporterSettings.Profile.ProfileStringBox.Add(array2[k]);
 								}
 							}
 							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgh();
@@ -709,7 +976,7 @@ namespace App.Import
 							{
 								for (int l = 1; l < array2.Length; l++)
 								{
-									ExporterSettings.iq.ProfileStringBox_CFT.Add(array2[l]);
+									ExporterSettings.Profile.ProfileStringBox_CFT.Add(array2[l]);
 								}
 							}
 							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgi();
@@ -717,7 +984,7 @@ namespace App.Import
 							{
 								for (int m = 1; m < array2.Length; m++)
 								{
-									ExporterSettings.iq.ProfileStringPipe.Add(array2[m]);
+									ExporterSettings.Profile.ProfileStringPipe.Add(array2[m]);
 								}
 							}
 							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgj();
@@ -725,7 +992,7 @@ namespace App.Import
 							{
 								for (int n = 1; n < array2.Length; n++)
 								{
-									ExporterSettings.iq.ProfileStringPipe_CFT.Add(array2[n]);
+									ExporterSettings.Profile.ProfileStringPipe_CFT.Add(array2[n]);
 								}
 							}
 							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgk();
@@ -733,7 +1000,7 @@ namespace App.Import
 							{
 								for (int num = 1; num < array2.Length; num++)
 								{
-									ExporterSettings.iq.ProfileStringChannel.Add(array2[num]);
+									ExporterSettings.Profile.ProfileStringChannel.Add(array2[num]);
 								}
 							}
 							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgl();
@@ -741,7 +1008,7 @@ namespace App.Import
 							{
 								for (int num2 = 1; num2 < array2.Length; num2++)
 								{
-									ExporterSettings.iq.ProfileStringLipC.Add(array2[num2]);
+									ExporterSettings.Profile.ProfileStringRoll_LipC.Add(array2[num2]);
 								}
 							}
 							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgm();
@@ -749,7 +1016,7 @@ namespace App.Import
 							{
 								for (int num3 = 1; num3 < array2.Length; num3++)
 								{
-									ExporterSettings.iq.ProfileStringBrace_R.Add(array2[num3]);
+									ExporterSettings.Profile.ProfileStringRoll_Bar.Add(array2[num3]);
 								}
 							}
 							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgn();
@@ -757,7 +1024,7 @@ namespace App.Import
 							{
 								for (int num4 = 1; num4 < array2.Length; num4++)
 								{
-									ExporterSettings.iq.ProfileStringBrace_2M.Add(array2[num4]);
+									ExporterSettings.Profile.ProfileStringRoll_C2.Add(array2[num4]);
 								}
 							}
 							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgo();
@@ -765,7 +1032,7 @@ namespace App.Import
 							{
 								for (int num5 = 1; num5 < array2.Length; num5++)
 								{
-									ExporterSettings.iq.ProfileStringBrace_M.Add(array2[num5]);
+									ExporterSettings.Profile.ProfileStringRoll_C.Add(array2[num5]);
 								}
 							}
 							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgp();
@@ -773,7 +1040,7 @@ namespace App.Import
 							{
 								for (int num6 = 1; num6 < array2.Length; num6++)
 								{
-									ExporterSettings.iq.ProfileStringBrace_2L.Add(array2[num6]);
+									ExporterSettings.Profile.ProfileStringRoll_L2.Add(array2[num6]);
 								}
 							}
 							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgq();
@@ -781,7 +1048,7 @@ namespace App.Import
 							{
 								for (int num7 = 1; num7 < array2.Length; num7++)
 								{
-									ExporterSettings.iq.ProfileStringBrace_L.Add(array2[num7]);
+									ExporterSettings.Profile.ProfileStringRoll_L.Add(array2[num7]);
 								}
 							}
 							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgr();
@@ -789,7 +1056,7 @@ namespace App.Import
 							{
 								for (int num8 = 1; num8 < array2.Length; num8++)
 								{
-									ExporterSettings.iq.ProfileStringCross.Add(array2[num8]);
+									ExporterSettings.Profile.ProfileStringCrossH.Add(array2[num8]);
 								}
 							}
 							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgs();
@@ -797,7 +1064,7 @@ namespace App.Import
 							{
 								for (int num9 = 1; num9 < array2.Length; num9++)
 								{
-									ExporterSettings.iq.ProfileStringXHUT.Add(array2[num9]);
+									ExporterSettings.Profile.ProfileStringXH_UT.Add(array2[num9]);
 								}
 							}
 							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgt();
@@ -805,7 +1072,7 @@ namespace App.Import
 							{
 								for (int num10 = 1; num10 < array2.Length; num10++)
 								{
-									ExporterSettings.iq.ProfileStringXHDT.Add(array2[num10]);
+									ExporterSettings.Profile.ProfileStringXH_DT.Add(array2[num10]);
 								}
 							}
 							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgu();
@@ -813,7 +1080,7 @@ namespace App.Import
 							{
 								for (int num11 = 1; num11 < array2.Length; num11++)
 								{
-									ExporterSettings.iq.ProfileStringYHRT.Add(array2[num11]);
+									ExporterSettings.Profile.ProfileStringYH_RT.Add(array2[num11]);
 								}
 							}
 							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgv();
@@ -821,7 +1088,7 @@ namespace App.Import
 							{
 								for (int num12 = 1; num12 < array2.Length; num12++)
 								{
-									ExporterSettings.iq.ProfileStringYHLT.Add(array2[num12]);
+									ExporterSettings.Profile.ProfileStringYH_LT.Add(array2[num12]);
 								}
 							}
 							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgw();
@@ -829,7 +1096,7 @@ namespace App.Import
 							{
 								for (int num13 = 1; num13 < array2.Length; num13++)
 								{
-									ExporterSettings.iq.ProfileStringRC.Add(array2[num13]);
+									ExporterSettings.Profile.ProfileStringRC.Add(array2[num13]);
 								}
 							}
 							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgx();
@@ -842,7 +1109,7 @@ namespace App.Import
 									// empty entries are dropped silently.
 									if (char.TryParse(array2[num14], out item))
 									{
-										ExporterSettings.iq.SplitChar.Add(item);
+										ExporterSettings.Profile.SplitChar.Add(item);
 									}
 								}
 							}
@@ -851,7 +1118,7 @@ namespace App.Import
 				}
 				else
 				{
-					ExporterSettings.SaveSetting(ErrorCodes.bwm, path + ErrorCodes.bws, Definitions.MessageLevel.b);
+					ExporterSettings.SaveSetting(LookupKeys.LookupKeyOne, path + LookupKeys.LookupKeySeven, Definitions.MessageLevel.b);
 				}
 				bool result = true;
 				return result;
@@ -965,7 +1232,7 @@ namespace App.Import
 					registryKey.Close();
 				}
 				// Export failures are caught below and reported as false.
-				ExporterSettings.ip.ExportToXml(text, null, (string)EmbeddedStrings.deg());
+				ExporterSettings.XmlTools.ExportToXml(text, null, (string)EmbeddedStrings.deg());
 			}
 			catch
 			{

@@ -409,5 +409,98 @@ namespace App.Import
       // early.
       this.ReportProgress(NodeAccess.ConcatPair139(filePath, (string) EmbeddedStrings.cyg()), 100);
     }
+
+    /// <summary>
+    /// Writes Context.Body.ConfigRows under the parent as the elements that ImportXml reads, one
+    /// per row, with the same attributes, the options child (one part per filled slot, its kind
+    /// text chosen by the slot) and the extra-details child. The mode named by Options.Kind is
+    /// written last, so reading it back sets the same kind. Nothing is appended when there are no
+    /// rows.
+    /// </summary>
+    private void ImportXml(XmlDocument document, XmlElement parent)
+    {
+      filePath = (string) EmbeddedStrings.clc();
+      this.ReportProgress(NodeAccess.ConcatPair139(filePath, (string) EmbeddedStrings.cyg()), 0);
+      if (Context.Body.ConfigRows == null || Context.Body.ConfigRows.Count <= 0)
+        return;
+      for (int i = 0; i < Context.Body.ConfigRows.Count; ++i)
+      {
+        this.ReportProgress(NodeAccess.ConcatPair139(filePath, (string) EmbeddedStrings.cyg()), (int) ((double) (i + 1) / (double) Context.Body.ConfigRows.Count * 100.0));
+        ImportContext.Section.ConfigRow row = Context.Body.ConfigRows[i];
+        XmlElement node = document.CreateElement((string) EmbeddedStrings.cld());
+        node.SetAttribute((string) EmbeddedStrings.cge(), row.Id.ToString());
+        node.SetAttribute((string) EmbeddedStrings.cgx(), row.Name ?? "");
+        node.SetAttribute((string) EmbeddedStrings.cle(), row.Type ?? "");
+        node.SetAttribute((string) EmbeddedStrings.cif(), row.Unit ?? "");
+        node.SetAttribute((string) EmbeddedStrings.clf(), row.Value.ToString());
+        node.SetAttribute((string) EmbeddedStrings.ciz(), row.Minimum.ToString());
+        node.SetAttribute((string) EmbeddedStrings.cjw(), row.Maximum.ToString());
+        if (row.Options != null)
+        {
+          XmlElement options = document.CreateElement((string) EmbeddedStrings.cii());
+          // The reader sets Kind from the last mode part it meets, so the first pass writes the
+          // other modes and the second pass writes the mode that Kind names.
+          for (int pass = 0; pass < 2; ++pass)
+          {
+            if (row.Options.PrimaryOptions != null && (row.Options.Kind == 1) == (pass == 1))
+            {
+              string[] kinds = new string[] { (string) EmbeddedStrings.dbc(), (string) EmbeddedStrings.dbd(), (string) EmbeddedStrings.dbe(), (string) EmbeddedStrings.dbf(), (string) EmbeddedStrings.dbg(), (string) EmbeddedStrings.dbh(), (string) EmbeddedStrings.dbi(), (string) EmbeddedStrings.dbj(), (string) EmbeddedStrings.dbk(), (string) EmbeddedStrings.dbl(), (string) EmbeddedStrings.dbm(), (string) EmbeddedStrings.dbn() };
+              for (int slot = 0; slot < row.Options.PrimaryOptions.Length && slot < kinds.Length; ++slot)
+              {
+                if (row.Options.PrimaryOptions[slot] == null)
+                  continue;
+                XmlElement option = document.CreateElement((string) EmbeddedStrings.clg());
+                option.SetAttribute((string) EmbeddedStrings.cgl(), kinds[slot]);
+                option.SetAttribute((string) EmbeddedStrings.cik(), row.Options.PrimaryOptions[slot].Label ?? "");
+                option.SetAttribute((string) EmbeddedStrings.chj(), row.Options.PrimaryOptions[slot].Unit ?? "");
+                option.SetAttribute((string) EmbeddedStrings.cil(), row.Options.PrimaryOptions[slot].Value.ToString());
+                options.AppendChild(option);
+              }
+            }
+            if (row.Options.SecondaryOptions != null && (row.Options.Kind == 2) == (pass == 1))
+            {
+              string[] kinds = new string[] { (string) EmbeddedStrings.dbo(), (string) EmbeddedStrings.dbp(), (string) EmbeddedStrings.dbq(), (string) EmbeddedStrings.dbr() };
+              for (int slot = 0; slot < row.Options.SecondaryOptions.Length && slot < kinds.Length; ++slot)
+              {
+                if (row.Options.SecondaryOptions[slot] == null)
+                  continue;
+                XmlElement option = document.CreateElement((string) EmbeddedStrings.clh());
+                option.SetAttribute((string) EmbeddedStrings.cgl(), kinds[slot]);
+                option.SetAttribute((string) EmbeddedStrings.cik(), row.Options.SecondaryOptions[slot].Label ?? "");
+                option.SetAttribute((string) EmbeddedStrings.chj(), row.Options.SecondaryOptions[slot].Unit ?? "");
+                option.SetAttribute((string) EmbeddedStrings.cil(), row.Options.SecondaryOptions[slot].Value.ToString());
+                options.AppendChild(option);
+              }
+            }
+            if (row.Options.TertiaryOptions != null && (row.Options.Kind == 3) == (pass == 1))
+            {
+              string[] kinds = new string[] { (string) EmbeddedStrings.dam(), (string) EmbeddedStrings.dan(), (string) EmbeddedStrings.dao(), (string) EmbeddedStrings.dap(), (string) EmbeddedStrings.dbs() };
+              for (int slot = 0; slot < row.Options.TertiaryOptions.Length && slot < kinds.Length; ++slot)
+              {
+                if (row.Options.TertiaryOptions[slot] == null)
+                  continue;
+                XmlElement option = document.CreateElement((string) EmbeddedStrings.cli());
+                option.SetAttribute((string) EmbeddedStrings.cgl(), kinds[slot]);
+                option.SetAttribute((string) EmbeddedStrings.cik(), row.Options.TertiaryOptions[slot].Label ?? "");
+                option.SetAttribute((string) EmbeddedStrings.chj(), row.Options.TertiaryOptions[slot].Unit ?? "");
+                option.SetAttribute((string) EmbeddedStrings.cil(), row.Options.TertiaryOptions[slot].Value.ToString());
+                options.AppendChild(option);
+              }
+            }
+          }
+          node.AppendChild(options);
+        }
+        if (row.Extra != null)
+        {
+          XmlElement extra = document.CreateElement((string) EmbeddedStrings.clj());
+          extra.SetAttribute((string) EmbeddedStrings.clk(), row.Extra.Name ?? "");
+          extra.SetAttribute((string) EmbeddedStrings.cll(), row.Extra.Label ?? "");
+          extra.SetAttribute((string) EmbeddedStrings.clm(), row.Extra.Value.ToString());
+          node.AppendChild(extra);
+        }
+        parent.AppendChild(node);
+      }
+      this.ReportProgress(NodeAccess.ConcatPair139(filePath, (string) EmbeddedStrings.cyg()), 100);
+    }
   }
 }

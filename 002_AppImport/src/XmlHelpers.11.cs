@@ -652,5 +652,172 @@ namespace App.Import
                 this.ReportProgress(filePath + (string)EmbeddedStrings.cyg(), 100);
             }
         }
+
+        /// <summary>
+        /// Writes Context.Body.ItemDefinitions under the parent as the definition elements that
+        /// ImportDocument8 reads, one per definition, with the same attributes and the options
+        /// child holding one layer per filled argument slot, its type (and for matrix its use) text
+        /// chosen by the slot. The layer kind named by Options.Kind is written after the others, so
+        /// reading it back sets the same kind. Nothing is appended when there are no definitions.
+        /// </summary>
+        private void ImportDocument8(XmlDocument document, XmlElement parent)
+        {
+            filePath = (string)EmbeddedStrings.cks();
+            this.ReportProgress(filePath + (string)EmbeddedStrings.cyg(), 0);
+            if (Context.Body.ItemDefinitions != null && Context.Body.ItemDefinitions.Count > 0)
+            {
+                for (int i = 0; i < Context.Body.ItemDefinitions.Count; i++)
+                {
+                    this.ReportProgress(filePath + (string)EmbeddedStrings.cyg(), (int)((double)(i + 1) / (double)Context.Body.ItemDefinitions.Count * 100d));
+                    ImportContext.Section.ItemDefinition item = Context.Body.ItemDefinitions[i];
+                    XmlElement element = document.CreateElement((string)EmbeddedStrings.ckt());
+                    element.SetAttribute((string)EmbeddedStrings.cge(), item.Id.ToString());
+                    element.SetAttribute((string)EmbeddedStrings.cgx(), item.Name ?? "");
+                    element.SetAttribute((string)EmbeddedStrings.ckb(), item.Width.ToString());
+                    element.SetAttribute((string)EmbeddedStrings.cif(), item.Type ?? "");
+                    element.SetAttribute((string)EmbeddedStrings.cig(), item.Height.ToString());
+                    element.SetAttribute((string)EmbeddedStrings.cih(), item.Depth.ToString());
+                    if (item.Options != null)
+                    {
+                        ImportContext.Section.ItemDefinition.ItemOptions options = item.Options;
+                        XmlElement optionsElement = document.CreateElement((string)EmbeddedStrings.cii());
+                        // The reader sets Kind from the last single, list, range or matrix layer,
+                        // so the first pass writes every other layer and the second pass writes
+                        // the kind that Kind names. Quad and triple layers never set Kind and are
+                        // written in the first pass.
+                        for (int pass = 0; pass < 2; pass++)
+                        {
+                            if (options.SingleArguments != null && (options.Kind == 1) == (pass == 1))
+                            {
+                                string[] types = new string[] { (string)EmbeddedStrings.czi(), (string)EmbeddedStrings.czj() };
+                                for (int index = 0; index < options.SingleArguments.Length && index < types.Length; index++)
+                                {
+                                    if (options.SingleArguments[index] == null)
+                                    {
+                                        continue;
+                                    }
+                                    XmlElement layer = document.CreateElement((string)EmbeddedStrings.cij());
+                                    layer.SetAttribute((string)EmbeddedStrings.cgl(), types[index]);
+                                    layer.SetAttribute((string)EmbeddedStrings.cik(), options.SingleArguments[index].Label ?? "");
+                                    layer.SetAttribute((string)EmbeddedStrings.chj(), options.SingleArguments[index].Unit ?? "");
+                                    layer.SetAttribute((string)EmbeddedStrings.cil(), options.SingleArguments[index].Value.ToString());
+                                    optionsElement.AppendChild(layer);
+                                }
+                            }
+                            if (options.ListArguments != null && (options.Kind == 2) == (pass == 1))
+                            {
+                                string[] types = new string[] { (string)EmbeddedStrings.czi(), (string)EmbeddedStrings.czj() };
+                                for (int index = 0; index < options.ListArguments.Length && index < types.Length; index++)
+                                {
+                                    if (options.ListArguments[index] == null)
+                                    {
+                                        continue;
+                                    }
+                                    XmlElement layer = document.CreateElement((string)EmbeddedStrings.cim());
+                                    layer.SetAttribute((string)EmbeddedStrings.cgl(), types[index]);
+                                    layer.SetAttribute((string)EmbeddedStrings.cik(), options.ListArguments[index].Label ?? "");
+                                    layer.SetAttribute((string)EmbeddedStrings.chj(), options.ListArguments[index].Unit ?? "");
+                                    layer.SetAttribute((string)EmbeddedStrings.cil(), options.ListArguments[index].Value.ToString());
+                                    optionsElement.AppendChild(layer);
+                                }
+                            }
+                            if (options.RangeArguments != null && (options.Kind == 3) == (pass == 1))
+                            {
+                                string[] types = new string[] { (string)EmbeddedStrings.czi(), (string)EmbeddedStrings.czj() };
+                                for (int index = 0; index < options.RangeArguments.Length && index < types.Length; index++)
+                                {
+                                    if (options.RangeArguments[index] == null)
+                                    {
+                                        continue;
+                                    }
+                                    XmlElement layer = document.CreateElement((string)EmbeddedStrings.cin());
+                                    layer.SetAttribute((string)EmbeddedStrings.cgl(), types[index]);
+                                    layer.SetAttribute((string)EmbeddedStrings.cik(), options.RangeArguments[index].Label ?? "");
+                                    layer.SetAttribute((string)EmbeddedStrings.chj(), options.RangeArguments[index].Unit ?? "");
+                                    layer.SetAttribute((string)EmbeddedStrings.cil(), options.RangeArguments[index].Value.ToString());
+                                    optionsElement.AppendChild(layer);
+                                }
+                            }
+                            if (options.MatrixArguments != null && (options.Kind == 4) == (pass == 1))
+                            {
+                                // Slots 0 to 11 are four groups of three: the group picks the
+                                // type, the place in the group picks the use. A group whose three
+                                // slots all hold the all-value use with the same values came from
+                                // one layer, and is written back as that one layer.
+                                string[] types = new string[] { (string)EmbeddedStrings.cku(), (string)EmbeddedStrings.ckw(), (string)EmbeddedStrings.ckx(), (string)EmbeddedStrings.cky() };
+                                string[] uses = new string[] { (string)EmbeddedStrings.dav(), (string)EmbeddedStrings.daw(), (string)EmbeddedStrings.dax() };
+                                for (int group = 0; group < types.Length && group * 3 < options.MatrixArguments.Length; group++)
+                                {
+                                    bool whole = group * 3 + 2 < options.MatrixArguments.Length;
+                                    for (int place = 0; whole && place < 3; place++)
+                                    {
+                                        ImportContext.Section.ItemDefinition.ItemOptions.MatrixArgument first = options.MatrixArguments[group * 3];
+                                        ImportContext.Section.ItemDefinition.ItemOptions.MatrixArgument argument = options.MatrixArguments[group * 3 + place];
+                                        if (argument == null || first == null || argument.Group != (string)EmbeddedStrings.ckv()
+                                            || argument.Label != first.Label || argument.Unit != first.Unit || argument.Value != first.Value)
+                                        {
+                                            whole = false;
+                                        }
+                                    }
+                                    for (int place = 0; place < 3 && group * 3 + place < options.MatrixArguments.Length; place++)
+                                    {
+                                        ImportContext.Section.ItemDefinition.ItemOptions.MatrixArgument argument = options.MatrixArguments[group * 3 + place];
+                                        if (argument == null || (whole && place > 0))
+                                        {
+                                            continue;
+                                        }
+                                        XmlElement layer = document.CreateElement((string)EmbeddedStrings.ckz());
+                                        layer.SetAttribute((string)EmbeddedStrings.cgl(), types[group]);
+                                        layer.SetAttribute((string)EmbeddedStrings.cla(), whole ? (string)EmbeddedStrings.ckv() : uses[place]);
+                                        layer.SetAttribute((string)EmbeddedStrings.cik(), argument.Label ?? "");
+                                        layer.SetAttribute((string)EmbeddedStrings.chj(), argument.Unit ?? "");
+                                        layer.SetAttribute((string)EmbeddedStrings.cil(), argument.Value.ToString());
+                                        optionsElement.AppendChild(layer);
+                                    }
+                                }
+                            }
+                            if (options.QuadArguments != null && pass == 0)
+                            {
+                                string[] types = new string[] { (string)EmbeddedStrings.czm(), (string)EmbeddedStrings.czn(), (string)EmbeddedStrings.czo(), (string)EmbeddedStrings.czp() };
+                                for (int index = 0; index < options.QuadArguments.Length && index < types.Length; index++)
+                                {
+                                    if (options.QuadArguments[index] == null)
+                                    {
+                                        continue;
+                                    }
+                                    XmlElement layer = document.CreateElement((string)EmbeddedStrings.clb());
+                                    layer.SetAttribute((string)EmbeddedStrings.cgl(), types[index]);
+                                    layer.SetAttribute((string)EmbeddedStrings.cik(), options.QuadArguments[index].Label ?? "");
+                                    layer.SetAttribute((string)EmbeddedStrings.chj(), options.QuadArguments[index].Unit ?? "");
+                                    layer.SetAttribute((string)EmbeddedStrings.cip(), options.QuadArguments[index].Value.ToString());
+                                    optionsElement.AppendChild(layer);
+                                }
+                            }
+                            if (options.TripleArguments != null && pass == 0)
+                            {
+                                string[] types = new string[] { (string)EmbeddedStrings.czi(), (string)EmbeddedStrings.czj(), (string)EmbeddedStrings.czy() };
+                                for (int index = 0; index < options.TripleArguments.Length && index < types.Length; index++)
+                                {
+                                    if (options.TripleArguments[index] == null)
+                                    {
+                                        continue;
+                                    }
+                                    XmlElement layer = document.CreateElement((string)EmbeddedStrings.civ());
+                                    layer.SetAttribute((string)EmbeddedStrings.cgl(), types[index]);
+                                    layer.SetAttribute((string)EmbeddedStrings.cik(), options.TripleArguments[index].Label ?? "");
+                                    layer.SetAttribute((string)EmbeddedStrings.chj(), options.TripleArguments[index].Unit ?? "");
+                                    layer.SetAttribute((string)EmbeddedStrings.cip(), options.TripleArguments[index].Count.ToString());
+                                    layer.SetAttribute((string)EmbeddedStrings.ciu(), options.TripleArguments[index].Step.ToString());
+                                    optionsElement.AppendChild(layer);
+                                }
+                            }
+                        }
+                        element.AppendChild(optionsElement);
+                    }
+                    parent.AppendChild(element);
+                }
+                this.ReportProgress(filePath + (string)EmbeddedStrings.cyg(), 100);
+            }
+        }
     }
 }

@@ -451,7 +451,7 @@ namespace App.Import
                                     EmbeddedStrings.ElementA(),
                                     EmbeddedStrings.ElementB(),
                                     EmbeddedStrings.ElementC(),
-                                    EmbeddedStrings.ElementD2(),
+                                    EmbeddedStrings.ElementD(),
                                     EmbeddedStrings.ElementE(),
                                     EmbeddedStrings.ElementF()))
                                 {
@@ -487,7 +487,7 @@ namespace App.Import
                                 // each shape above. Adding an attribute to the reader without
                                 // listing it here turns every use of it into an unknown-attribute
                                 // warning.
-                                if (string.Compare(part.Name, EmbeddedStrings.ElementD2(), true) == 0)
+                                if (string.Compare(part.Name, EmbeddedStrings.ElementD(), true) == 0)
                                 {
                                     ReportUnknownAttributes(part,
                                         EmbeddedStrings.AttributeF(),
@@ -582,6 +582,205 @@ namespace App.Import
 
                 // Final progress is set to 100 after the validation pass, so the bar only
                 // completes once the warnings have been collected as well.
+                ReportProgress(filePath + EmbeddedStrings.ProgressSuffix(), 100);
+            }
+        }
+
+        /// <summary>
+        /// This writes Context.Body.ConfigItems under the parent as the record elements that
+        /// ImportDocument5 reads, one per item, with the same attributes, the variant child (one
+        /// shape element per shape that is set) and the listing child (one entry per filled slot,
+        /// its slot text chosen by the slot). The shape and the listing kind named by Kind are
+        /// written last, so reading them back sets the same Kind. Nothing is appended when there
+        /// are no items.
+        /// </summary>
+        private void ImportDocument5(XmlDocument document, XmlElement parent)
+        {
+            filePath = EmbeddedStrings.ConfigTitle();
+            ReportProgress(filePath + EmbeddedStrings.ProgressSuffix(), 0);
+
+            if (Context.Body.ConfigItems != null && Context.Body.ConfigItems.Count > 0)
+            {
+                for (int i = 0; i < Context.Body.ConfigItems.Count; i++)
+                {
+                    ReportProgress(filePath + EmbeddedStrings.ProgressSuffix(), (int)((i + 1d) / Context.Body.ConfigItems.Count * 100d));
+                    var item = Context.Body.ConfigItems[i];
+                    XmlElement itemNode = document.CreateElement(EmbeddedStrings.ConfigItemPath());
+                    itemNode.SetAttribute(EmbeddedStrings.IdAttribute(), item.Id.ToString());
+                    itemNode.SetAttribute(EmbeddedStrings.NameAttribute(), item.Name ?? "");
+                    itemNode.SetAttribute(EmbeddedStrings.TextAttribute(), item.Type ?? "");
+                    itemNode.SetAttribute(EmbeddedStrings.Value1Attribute(), item.Width.ToString());
+                    itemNode.SetAttribute(EmbeddedStrings.Value2Attribute(), item.Height.ToString());
+                    itemNode.SetAttribute(EmbeddedStrings.Value3Attribute(), item.Depth.ToString());
+
+                    if (item.Variant != null)
+                    {
+                        var variant = item.Variant;
+                        XmlElement variantNode = document.CreateElement(EmbeddedStrings.VariantElement());
+                        // The reader sets Kind from the last shape element it meets, so the first
+                        // pass writes the other shapes and the second pass the one Kind names.
+                        for (int pass = 0; pass < 2; pass++)
+                        {
+                            if (variant.ValueData != null && (variant.Kind == 1) == (pass == 1))
+                            {
+                                XmlElement part = document.CreateElement(EmbeddedStrings.ElementA());
+                                part.SetAttribute(EmbeddedStrings.AttributeA(), variant.ValueData.X.ToString());
+                                part.SetAttribute(EmbeddedStrings.AttributeB(), variant.ValueData.Y.ToString());
+                                part.SetAttribute(EmbeddedStrings.AttributeC(), variant.ValueData.Z.ToString());
+                                variantNode.AppendChild(part);
+                            }
+
+                            if (variant.PairData != null && (variant.Kind == 2) == (pass == 1))
+                            {
+                                XmlElement part = document.CreateElement(EmbeddedStrings.ElementB());
+                                part.SetAttribute(EmbeddedStrings.AttributeA(), variant.PairData.X1.ToString());
+                                part.SetAttribute(EmbeddedStrings.AttributeB(), variant.PairData.Y1.ToString());
+                                part.SetAttribute(EmbeddedStrings.AttributeD(), variant.PairData.X2.ToString());
+                                part.SetAttribute(EmbeddedStrings.AttributeE(), variant.PairData.Y2.ToString());
+                                variantNode.AppendChild(part);
+                            }
+
+                            if (variant.TripleData != null && (variant.Kind == 3) == (pass == 1))
+                            {
+                                XmlElement part = document.CreateElement(EmbeddedStrings.ElementC());
+                                part.SetAttribute(EmbeddedStrings.AttributeA(), variant.TripleData.X.ToString());
+                                part.SetAttribute(EmbeddedStrings.AttributeB(), variant.TripleData.Y.ToString());
+                                part.SetAttribute(EmbeddedStrings.AttributeC(), variant.TripleData.Z.ToString());
+                                variantNode.AppendChild(part);
+                            }
+
+                            if (variant.QuadData != null && (variant.Kind == 4) == (pass == 1))
+                            {
+                                XmlElement part = document.CreateElement((string)EmbeddedStrings.ElementD());
+                                part.SetAttribute(EmbeddedStrings.AttributeF(), variant.QuadData.X.ToString());
+                                part.SetAttribute(EmbeddedStrings.AttributeG(), variant.QuadData.Y.ToString());
+                                part.SetAttribute(EmbeddedStrings.AttributeC(), variant.QuadData.Z.ToString());
+                                variantNode.AppendChild(part);
+                            }
+
+                            if (variant.ProfileData != null && (variant.Kind == 5) == (pass == 1))
+                            {
+                                XmlElement part = document.CreateElement(EmbeddedStrings.ElementE());
+                                part.SetAttribute(EmbeddedStrings.AttributeA(), variant.ProfileData.Value1.ToString());
+                                part.SetAttribute(EmbeddedStrings.AttributeB(), variant.ProfileData.Value2.ToString());
+                                part.SetAttribute(EmbeddedStrings.AttributeH(), variant.ProfileData.Value3.ToString());
+                                part.SetAttribute(EmbeddedStrings.AttributeI(), variant.ProfileData.Value4.ToString());
+                                part.SetAttribute(EmbeddedStrings.AttributeJ(), variant.ProfileData.Value5.ToString());
+                                part.SetAttribute(EmbeddedStrings.AttributeK(), variant.ProfileData.Value6.ToString());
+                                part.SetAttribute(EmbeddedStrings.AttributeL(), variant.ProfileData.Value7.ToString());
+                                part.SetAttribute(EmbeddedStrings.AttributeM(), variant.ProfileData.Value8.ToString());
+                                part.SetAttribute(EmbeddedStrings.AttributeN(), variant.ProfileData.Value9.ToString());
+                                part.SetAttribute(EmbeddedStrings.AttributeO(), variant.ProfileData.Value10.ToString());
+                                part.SetAttribute(EmbeddedStrings.AttributeC(), variant.ProfileData.Value11.ToString());
+                                variantNode.AppendChild(part);
+                            }
+
+                            if (variant.LimitData != null && (variant.Kind == 6) == (pass == 1))
+                            {
+                                XmlElement part = document.CreateElement(EmbeddedStrings.ElementF());
+                                part.SetAttribute(EmbeddedStrings.AttributeF(), variant.LimitData.Minimum.ToString());
+                                part.SetAttribute(EmbeddedStrings.AttributeD(), variant.LimitData.Maximum.ToString());
+                                part.SetAttribute(EmbeddedStrings.AttributeE(), variant.LimitData.Step.ToString());
+                                part.SetAttribute(EmbeddedStrings.AttributeP(), variant.LimitData.Unit ?? "");
+                                variantNode.AppendChild(part);
+                            }
+                        }
+
+                        itemNode.AppendChild(variantNode);
+                    }
+
+                    if (item.Listing != null)
+                    {
+                        var listing = item.Listing;
+                        XmlElement listingNode = document.CreateElement(EmbeddedStrings.ListingElement());
+                        // Listing.Kind likewise follows the last entry element, so the kind it
+                        // names is written in the second pass.
+                        for (int pass = 0; pass < 2; pass++)
+                        {
+                            if (listing.EntriesOne != null && (listing.Kind == 1) == (pass == 1))
+                            {
+                                string[] slots = new string[] { (string)EmbeddedStrings.SlotOne0(), (string)EmbeddedStrings.SlotOne1(), (string)EmbeddedStrings.SlotOne2(), (string)EmbeddedStrings.SlotOne3(), (string)EmbeddedStrings.SlotAll() };
+                                for (int slotIndex = 0; slotIndex < listing.EntriesOne.Length && slotIndex < slots.Length; slotIndex++)
+                                {
+                                    if (listing.EntriesOne[slotIndex] == null)
+                                    {
+                                        continue;
+                                    }
+
+                                    XmlElement entry = document.CreateElement(EmbeddedStrings.ElementA());
+                                    entry.SetAttribute(EmbeddedStrings.SlotAttribute(), slots[slotIndex]);
+                                    entry.SetAttribute(EmbeddedStrings.AttributeQ(), listing.EntriesOne[slotIndex].Label ?? "");
+                                    entry.SetAttribute(EmbeddedStrings.AttributeR(), listing.EntriesOne[slotIndex].Unit ?? "");
+                                    entry.SetAttribute(EmbeddedStrings.AttributeS(), listing.EntriesOne[slotIndex].Index.ToString());
+                                    listingNode.AppendChild(entry);
+                                }
+                            }
+
+                            if (listing.EntriesTwo != null && (listing.Kind == 2) == (pass == 1))
+                            {
+                                string[] slots = new string[] { (string)EmbeddedStrings.Slot0(), (string)EmbeddedStrings.Slot1(), (string)EmbeddedStrings.Slot2(), (string)EmbeddedStrings.Slot3(), (string)EmbeddedStrings.SlotAll() };
+                                for (int slotIndex = 0; slotIndex < listing.EntriesTwo.Length && slotIndex < slots.Length; slotIndex++)
+                                {
+                                    if (listing.EntriesTwo[slotIndex] == null)
+                                    {
+                                        continue;
+                                    }
+
+                                    XmlElement entry = document.CreateElement(EmbeddedStrings.ElementC());
+                                    entry.SetAttribute(EmbeddedStrings.SlotAttribute(), slots[slotIndex]);
+                                    entry.SetAttribute(EmbeddedStrings.AttributeQ(), listing.EntriesTwo[slotIndex].Label ?? "");
+                                    entry.SetAttribute(EmbeddedStrings.AttributeR(), listing.EntriesTwo[slotIndex].Unit ?? "");
+                                    entry.SetAttribute(EmbeddedStrings.AttributeS(), listing.EntriesTwo[slotIndex].Index.ToString());
+                                    listingNode.AppendChild(entry);
+                                }
+                            }
+
+                            if (listing.EntriesThree != null && (listing.Kind == 3) == (pass == 1))
+                            {
+                                string[] slots = new string[] { (string)EmbeddedStrings.Slot0(), (string)EmbeddedStrings.Slot1(), (string)EmbeddedStrings.Slot2Alt(), (string)EmbeddedStrings.Slot3Alt(), (string)EmbeddedStrings.SlotAll() };
+                                for (int slotIndex = 0; slotIndex < listing.EntriesThree.Length && slotIndex < slots.Length; slotIndex++)
+                                {
+                                    if (listing.EntriesThree[slotIndex] == null)
+                                    {
+                                        continue;
+                                    }
+
+                                    XmlElement entry = document.CreateElement(EmbeddedStrings.ElementG());
+                                    entry.SetAttribute(EmbeddedStrings.SlotAttribute(), slots[slotIndex]);
+                                    entry.SetAttribute(EmbeddedStrings.AttributeQ(), listing.EntriesThree[slotIndex].Label ?? "");
+                                    entry.SetAttribute(EmbeddedStrings.AttributeR(), listing.EntriesThree[slotIndex].Unit ?? "");
+                                    entry.SetAttribute(EmbeddedStrings.AttributeS(), listing.EntriesThree[slotIndex].Index.ToString());
+                                    listingNode.AppendChild(entry);
+                                }
+                            }
+
+                            if (listing.EntriesFour != null && (listing.Kind == 4) == (pass == 1))
+                            {
+                                string[] slots = new string[] { (string)EmbeddedStrings.Slot0(), (string)EmbeddedStrings.Slot1(), (string)EmbeddedStrings.Slot2(), (string)EmbeddedStrings.Slot3(), (string)EmbeddedStrings.SlotAll() };
+                                for (int slotIndex = 0; slotIndex < listing.EntriesFour.Length && slotIndex < slots.Length; slotIndex++)
+                                {
+                                    if (listing.EntriesFour[slotIndex] == null)
+                                    {
+                                        continue;
+                                    }
+
+                                    XmlElement entry = document.CreateElement(EmbeddedStrings.ElementF());
+                                    entry.SetAttribute(EmbeddedStrings.SlotAttribute(), slots[slotIndex]);
+                                    entry.SetAttribute(EmbeddedStrings.AttributeQ(), listing.EntriesFour[slotIndex].Label ?? "");
+                                    entry.SetAttribute(EmbeddedStrings.AttributeR(), listing.EntriesFour[slotIndex].Unit ?? "");
+                                    entry.SetAttribute(EmbeddedStrings.AttributeS(), listing.EntriesFour[slotIndex].Index.ToString());
+                                    entry.SetAttribute(EmbeddedStrings.AttributeT(), listing.EntriesFour[slotIndex].Value.ToString());
+                                    listingNode.AppendChild(entry);
+                                }
+                            }
+                        }
+
+                        itemNode.AppendChild(listingNode);
+                    }
+
+                    parent.AppendChild(itemNode);
+                }
+
                 ReportProgress(filePath + EmbeddedStrings.ProgressSuffix(), 100);
             }
         }

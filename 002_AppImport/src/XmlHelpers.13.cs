@@ -782,6 +782,144 @@ namespace App.Import
             }
         }
 
+        /// <summary>
+        /// Writes Context.Body.RecordList under the parent as the record elements that
+        /// ParseDocument reads, one per record, with the same five attributes, the choice element
+        /// holding the variant named by Selection.Kind and the alternate element holding the
+        /// variant named by Alternative.Kind. Nothing is appended when there are no records.
+        /// </summary>
+        private void ParseDocument(XmlDocument document, XmlElement parent)
+        {
+            filePath = (string)EmbeddedStrings.SectionName();
+            ReportProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), 0);
+            if (Context.Body.RecordList != null && Context.Body.RecordList.Count > 0)
+            {
+                for (int recordIndex = 0; Context.Body.RecordList.Count > recordIndex; recordIndex++)
+                {
+                    ReportProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), (int)((((double)(recordIndex + 1)) / Context.Body.RecordList.Count) * 100));
+
+                    ImportContext.Section.Record record = Context.Body.RecordList[recordIndex];
+                    XmlElement recordNode = document.CreateElement((string)EmbeddedStrings.RecordPath());
+                    recordNode.SetAttribute((string)EmbeddedStrings.RecordKeyAttribute(), record.Id.ToString());
+                    recordNode.SetAttribute((string)EmbeddedStrings.RecordLabelAttribute(), record.Name ?? "");
+                    recordNode.SetAttribute((string)EmbeddedStrings.RecordDescriptionAttribute(), record.Type ?? "");
+                    recordNode.SetAttribute((string)EmbeddedStrings.RecordFirstValueAttribute(), record.Width.ToString());
+                    recordNode.SetAttribute((string)EmbeddedStrings.RecordSecondValueAttribute(), record.Height.ToString());
+
+                    // The choice element is written whenever Selection exists, even with no
+                    // variant, since the reader creates Selection for an empty choice element.
+                    // Kind names the one variant written: 1 simple, 2 pair, 3 triple, 4 quad.
+                    if (record.Selection != null)
+                    {
+                        XmlElement choiceNode = document.CreateElement((string)EmbeddedStrings.ChoiceElement());
+                        if (record.Selection.Kind == 1 && record.Selection.Simple != null)
+                        {
+                            XmlElement simpleNode = document.CreateElement((string)EmbeddedStrings.SimpleChoiceElement());
+                            simpleNode.SetAttribute((string)EmbeddedStrings.ChoiceValueAttribute(), record.Selection.Simple.Value.ToString());
+                            choiceNode.AppendChild(simpleNode);
+                        }
+                        if (record.Selection.Kind == 2 && record.Selection.Pair != null)
+                        {
+                            XmlElement pairNode = document.CreateElement((string)EmbeddedStrings.PairChoiceElement());
+                            pairNode.SetAttribute((string)EmbeddedStrings.MeasureAAttribute(), record.Selection.Pair.First.ToString());
+                            pairNode.SetAttribute((string)EmbeddedStrings.MeasureBAttribute(), record.Selection.Pair.Second.ToString());
+                            choiceNode.AppendChild(pairNode);
+                        }
+                        if (record.Selection.Kind == 3 && record.Selection.Triple != null)
+                        {
+                            XmlElement tripleNode = document.CreateElement((string)EmbeddedStrings.TripleChoiceElement());
+                            tripleNode.SetAttribute((string)EmbeddedStrings.MeasureCAttribute(), record.Selection.Triple.First.ToString());
+                            tripleNode.SetAttribute((string)EmbeddedStrings.MeasureAAttribute(), record.Selection.Triple.Second.ToString());
+                            choiceNode.AppendChild(tripleNode);
+                        }
+                        if (record.Selection.Kind == 4 && record.Selection.Quad != null)
+                        {
+                            XmlElement quadNode = document.CreateElement((string)EmbeddedStrings.QuadChoiceElement());
+                            quadNode.SetAttribute((string)EmbeddedStrings.MeasureCAttribute(), record.Selection.Quad.First.ToString());
+                            quadNode.SetAttribute((string)EmbeddedStrings.MeasureAAttribute(), record.Selection.Quad.Second.ToString());
+                            quadNode.SetAttribute((string)EmbeddedStrings.MeasureBAttribute(), record.Selection.Quad.Third.ToString());
+                            choiceNode.AppendChild(quadNode);
+                        }
+                        recordNode.AppendChild(choiceNode);
+                    }
+
+                    // The alternate element is written whenever Alternative exists. Kind names the
+                    // variant: 1 one single detail (no side attribute, which the check pass does
+                    // not accept on it), 2 the pair slots, 3 the triple slots. Each slot that is
+                    // not null is written with the side text that the reader maps to that slot.
+                    if (record.Alternative != null)
+                    {
+                        XmlElement alternateNode = document.CreateElement((string)EmbeddedStrings.AlternateElement());
+                        if (record.Alternative.Kind == 1 && record.Alternative.Single != null)
+                        {
+                            XmlElement singleNode = document.CreateElement((string)EmbeddedStrings.SingleAlternateElement());
+                            singleNode.SetAttribute((string)EmbeddedStrings.AlternateField1Attribute(), record.Alternative.Single.StartName ?? "");
+                            singleNode.SetAttribute((string)EmbeddedStrings.AlternateField2Attribute(), record.Alternative.Single.StartLabel ?? "");
+                            singleNode.SetAttribute((string)EmbeddedStrings.AlternateField3Attribute(), record.Alternative.Single.StartIndex.ToString());
+                            singleNode.SetAttribute((string)EmbeddedStrings.AlternateField4Attribute(), record.Alternative.Single.EndName ?? "");
+                            singleNode.SetAttribute((string)EmbeddedStrings.AlternateField5Attribute(), record.Alternative.Single.EndLabel ?? "");
+                            singleNode.SetAttribute((string)EmbeddedStrings.AlternateField6Attribute(), record.Alternative.Single.EndIndex.ToString());
+                            singleNode.SetAttribute((string)EmbeddedStrings.AlternateField7Attribute(), record.Alternative.Single.Layer ?? "");
+                            singleNode.SetAttribute((string)EmbeddedStrings.AlternateField8Attribute(), record.Alternative.Single.Note ?? "");
+                            singleNode.SetAttribute((string)EmbeddedStrings.AlternateField9Attribute(), record.Alternative.Single.Value.ToString());
+                            alternateNode.AppendChild(singleNode);
+                        }
+                        if (record.Alternative.Kind == 2 && record.Alternative.Pairs != null)
+                        {
+                            string[] pairSides = { (string)EmbeddedStrings.TextAt3580Len6(), (string)EmbeddedStrings.TextAt394Len12() };
+                            for (int slot = 0; pairSides.Length > slot && record.Alternative.Pairs.Length > slot; slot++)
+                            {
+                                if (record.Alternative.Pairs[slot] == null)
+                                {
+                                    continue;
+                                }
+                                XmlElement pairNode = document.CreateElement((string)EmbeddedStrings.PairAlternateElement());
+                                pairNode.SetAttribute((string)EmbeddedStrings.SideAttribute(), pairSides[slot]);
+                                pairNode.SetAttribute((string)EmbeddedStrings.AlternateField1Attribute(), record.Alternative.Pairs[slot].StartName ?? "");
+                                pairNode.SetAttribute((string)EmbeddedStrings.AlternateField2Attribute(), record.Alternative.Pairs[slot].StartLabel ?? "");
+                                pairNode.SetAttribute((string)EmbeddedStrings.AlternateField3Attribute(), record.Alternative.Pairs[slot].StartIndex.ToString());
+                                pairNode.SetAttribute((string)EmbeddedStrings.AlternateField4Attribute(), record.Alternative.Pairs[slot].EndName ?? "");
+                                pairNode.SetAttribute((string)EmbeddedStrings.AlternateField5Attribute(), record.Alternative.Pairs[slot].EndLabel ?? "");
+                                pairNode.SetAttribute((string)EmbeddedStrings.AlternateField6Attribute(), record.Alternative.Pairs[slot].EndIndex.ToString());
+                                pairNode.SetAttribute((string)EmbeddedStrings.AlternateField7Attribute(), record.Alternative.Pairs[slot].Layer ?? "");
+                                pairNode.SetAttribute((string)EmbeddedStrings.AlternateField8Attribute(), record.Alternative.Pairs[slot].Note ?? "");
+                                pairNode.SetAttribute((string)EmbeddedStrings.AlternateField9Attribute(), record.Alternative.Pairs[slot].Value.ToString());
+                                alternateNode.AppendChild(pairNode);
+                            }
+                        }
+                        if (record.Alternative.Kind == 3 && record.Alternative.Triples != null)
+                        {
+                            string[] tripleSides = { (string)EmbeddedStrings.TextAt3580Len6(), (string)EmbeddedStrings.TextAt416Len12(), (string)EmbeddedStrings.TextAt394Len12() };
+                            for (int slot = 0; tripleSides.Length > slot && record.Alternative.Triples.Length > slot; slot++)
+                            {
+                                if (record.Alternative.Triples[slot] == null)
+                                {
+                                    continue;
+                                }
+                                XmlElement tripleNode = document.CreateElement((string)EmbeddedStrings.TripleAlternateElement());
+                                tripleNode.SetAttribute((string)EmbeddedStrings.SideAttribute(), tripleSides[slot]);
+                                tripleNode.SetAttribute((string)EmbeddedStrings.AlternateField1Attribute(), record.Alternative.Triples[slot].StartName ?? "");
+                                tripleNode.SetAttribute((string)EmbeddedStrings.AlternateField2Attribute(), record.Alternative.Triples[slot].StartLabel ?? "");
+                                tripleNode.SetAttribute((string)EmbeddedStrings.AlternateField3Attribute(), record.Alternative.Triples[slot].StartIndex.ToString());
+                                tripleNode.SetAttribute((string)EmbeddedStrings.AlternateField4Attribute(), record.Alternative.Triples[slot].EndName ?? "");
+                                tripleNode.SetAttribute((string)EmbeddedStrings.AlternateField5Attribute(), record.Alternative.Triples[slot].EndLabel ?? "");
+                                tripleNode.SetAttribute((string)EmbeddedStrings.AlternateField6Attribute(), record.Alternative.Triples[slot].EndIndex.ToString());
+                                tripleNode.SetAttribute((string)EmbeddedStrings.AlternateField7Attribute(), record.Alternative.Triples[slot].Layer ?? "");
+                                tripleNode.SetAttribute((string)EmbeddedStrings.AlternateField8Attribute(), record.Alternative.Triples[slot].Note ?? "");
+                                tripleNode.SetAttribute((string)EmbeddedStrings.AlternateField9Attribute(), record.Alternative.Triples[slot].Value.ToString());
+                                alternateNode.AppendChild(tripleNode);
+                            }
+                        }
+                        recordNode.AppendChild(alternateNode);
+                    }
+
+                    parent.AppendChild(recordNode);
+                }
+
+                ReportProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), 100);
+            }
+        }
+
         #endregion Methods 
     }
 }

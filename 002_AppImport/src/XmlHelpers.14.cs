@@ -331,5 +331,76 @@ namespace App.Import
                 ReportProgress(filePath + EmbeddedStrings.cyg(), 100);
             }
         }
+
+        /// <summary>
+        /// Writes Context.Body.UrlEntries under the parent as the link entry elements that
+        /// LoadEntries reads, one per entry, with the same two attributes and, when the entry has
+        /// media, a media block holding the image slots (Kind 1) or the video slots (Kind 2) that
+        /// are not null. Nothing is appended when there are no entries.
+        /// </summary>
+        private void LoadEntries(XmlDocument document, XmlElement parent)
+        {
+            filePath = EmbeddedStrings.cir();
+            ReportProgress(filePath + EmbeddedStrings.cyg(), 0);
+            if (Context.Body.UrlEntries != null && Context.Body.UrlEntries.Count > 0)
+            {
+                for (int i = 0; i < Context.Body.UrlEntries.Count; i++)
+                {
+                    ReportProgress(filePath + EmbeddedStrings.cyg(), (int)((double)(i + 1) / (double)Context.Body.UrlEntries.Count * 100));
+                    ImportContext.Section.UrlEntry entry = Context.Body.UrlEntries[i];
+                    XmlElement entryNode = document.CreateElement(EmbeddedStrings.cis());
+                    entryNode.SetAttribute(EmbeddedStrings.cge(), entry.Id.ToString());
+                    entryNode.SetAttribute(EmbeddedStrings.cgx(), entry.Name ?? "");
+
+                    // The media block is written whenever Media exists, even with no items, since
+                    // the reader creates Media for an empty block. Each item's name attribute is
+                    // the text that the reader maps to the item's slot.
+                    if (entry.Media != null)
+                    {
+                        XmlElement mediaNode = document.CreateElement(EmbeddedStrings.cii());
+                        if (entry.Media.Kind == 1 && entry.Media.Images != null)
+                        {
+                            object[] imageNames = { EmbeddedStrings.czs(), EmbeddedStrings.czt(), EmbeddedStrings.czu(), EmbeddedStrings.czv(), EmbeddedStrings.czw(), EmbeddedStrings.czx() };
+                            for (int slot = 0; slot < imageNames.Length && slot < entry.Media.Images.Length; slot++)
+                            {
+                                if (entry.Media.Images[slot] == null)
+                                {
+                                    continue;
+                                }
+                                XmlElement imageNode = document.CreateElement(EmbeddedStrings.cit());
+                                imageNode.SetAttribute(EmbeddedStrings.cgl(), (string)imageNames[slot]);
+                                imageNode.SetAttribute(EmbeddedStrings.cik(), entry.Media.Images[slot].Source ?? "");
+                                imageNode.SetAttribute(EmbeddedStrings.chj(), entry.Media.Images[slot].Label ?? "");
+                                imageNode.SetAttribute(EmbeddedStrings.cip(), entry.Media.Images[slot].Index.ToString());
+                                imageNode.SetAttribute(EmbeddedStrings.ciu(), entry.Media.Images[slot].Value.ToString());
+                                mediaNode.AppendChild(imageNode);
+                            }
+                        }
+                        if (entry.Media.Kind == 2 && entry.Media.Videos != null)
+                        {
+                            object[] videoNames = { EmbeddedStrings.czi(), EmbeddedStrings.czj(), EmbeddedStrings.czy() };
+                            for (int slot = 0; slot < videoNames.Length && slot < entry.Media.Videos.Length; slot++)
+                            {
+                                if (entry.Media.Videos[slot] == null)
+                                {
+                                    continue;
+                                }
+                                XmlElement videoNode = document.CreateElement(EmbeddedStrings.civ());
+                                videoNode.SetAttribute(EmbeddedStrings.cgl(), (string)videoNames[slot]);
+                                videoNode.SetAttribute(EmbeddedStrings.cik(), entry.Media.Videos[slot].Source ?? "");
+                                videoNode.SetAttribute(EmbeddedStrings.chj(), entry.Media.Videos[slot].Label ?? "");
+                                videoNode.SetAttribute(EmbeddedStrings.cip(), entry.Media.Videos[slot].Index.ToString());
+                                videoNode.SetAttribute(EmbeddedStrings.ciu(), entry.Media.Videos[slot].Value.ToString());
+                                mediaNode.AppendChild(videoNode);
+                            }
+                        }
+                        entryNode.AppendChild(mediaNode);
+                    }
+
+                    parent.AppendChild(entryNode);
+                }
+                ReportProgress(filePath + EmbeddedStrings.cyg(), 100);
+            }
+        }
     }
 }

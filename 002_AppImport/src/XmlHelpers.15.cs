@@ -691,5 +691,165 @@ namespace App.Import
                 ReportProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), 100);
             }
         }
+
+        /// <summary>
+        /// Writes Context.Body.EntryList under the parent as the entry elements that
+        /// ImportEntries3 reads, one per entry, with the same attributes. An entry with an action
+        /// set gets one actions element holding an element per filled slot, primary, secondary,
+        /// tertiary, quaternary then quinary; the kind named by Actions.Kind is written last of the
+        /// first three, so the reader sets Kind back to it. Nothing is appended when there are no
+        /// entries.
+        /// </summary>
+        private void ImportEntries3(XmlDocument document, XmlElement parent)
+        {
+            filePath = (string)EmbeddedStrings.ImportCaption();
+            ReportProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), 0);
+
+            if (Context.Body.EntryList != null && Context.Body.EntryList.Count > 0)
+            {
+                for (int entryIndex = 0; entryIndex < Context.Body.EntryList.Count; entryIndex++)
+                {
+                    ReportProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), (int)((double)(entryIndex + 1) / (double)Context.Body.EntryList.Count * 100d));
+
+                    SectionEntry entry = Context.Body.EntryList[entryIndex];
+                    XmlElement entryNode = document.CreateElement((string)EmbeddedStrings.EntryListPath());
+                    entryNode.SetAttribute((string)EmbeddedStrings.IdAttribute(), entry.Id.ToString());
+                    entryNode.SetAttribute((string)EmbeddedStrings.NameAttribute(), entry.Name ?? "");
+                    entryNode.SetAttribute((string)EmbeddedStrings.CaptionAttribute(), entry.Type ?? "");
+                    // The reader sets the flag only for the true text, so a false flag is left out.
+                    if (entry.Enabled)
+                    {
+                        entryNode.SetAttribute((string)EmbeddedStrings.FlagAttribute(), (string)EmbeddedStrings.ddl());
+                    }
+                    entryNode.SetAttribute((string)EmbeddedStrings.ValueAttribute1(), entry.X.ToString());
+                    entryNode.SetAttribute((string)EmbeddedStrings.ValueAttribute2(), entry.Y.ToString());
+                    entryNode.SetAttribute((string)EmbeddedStrings.ValueAttribute3(), entry.Z.ToString());
+                    entryNode.SetAttribute((string)EmbeddedStrings.ValueAttribute4(), entry.Width.ToString());
+                    entryNode.SetAttribute((string)EmbeddedStrings.ValueAttribute5(), entry.Height.ToString());
+                    entryNode.SetAttribute((string)EmbeddedStrings.ValueAttribute6(), entry.Depth.ToString());
+                    entryNode.SetAttribute((string)EmbeddedStrings.LabelAttribute(), entry.Unit ?? "");
+                    entryNode.SetAttribute((string)EmbeddedStrings.ValueAttribute7(), entry.Angle.ToString());
+                    entryNode.SetAttribute((string)EmbeddedStrings.ValueAttribute8(), entry.Offset.ToString());
+
+                    // The actions element is written whenever Actions exists, even with no slot
+                    // filled, since the reader creates Actions for an empty actions element.
+                    if (entry.Actions != null)
+                    {
+                        XmlElement actionsNode = document.CreateElement((string)EmbeddedStrings.ActionsElement());
+
+                        // The reader sets Kind from the last primary, secondary or tertiary element
+                        // in document order, so the kind that Kind names comes last of the three.
+                        int[] kindOrder = { 1, 2, 3 };
+                        if (entry.Actions.Kind == 1)
+                        {
+                            kindOrder = new int[] { 2, 3, 1 };
+                        }
+                        if (entry.Actions.Kind == 2)
+                        {
+                            kindOrder = new int[] { 1, 3, 2 };
+                        }
+
+                        for (int orderIndex = 0; orderIndex < kindOrder.Length; orderIndex++)
+                        {
+                            // Each slot's side is the action's Name, which the reader fills from the
+                            // side it maps to that slot.
+                            if (kindOrder[orderIndex] == 1 && entry.Actions.PrimaryActions != null)
+                            {
+                                for (int slot = 0; slot < entry.Actions.PrimaryActions.Length; slot++)
+                                {
+                                    if (entry.Actions.PrimaryActions[slot] == null)
+                                    {
+                                        continue;
+                                    }
+                                    XmlElement actionNode = document.CreateElement((string)EmbeddedStrings.PrimaryElement());
+                                    actionNode.SetAttribute((string)EmbeddedStrings.SideAttribute(), entry.Actions.PrimaryActions[slot].Name ?? "");
+                                    actionNode.SetAttribute((string)EmbeddedStrings.TextAttribute(), entry.Actions.PrimaryActions[slot].Label ?? "");
+                                    actionNode.SetAttribute((string)EmbeddedStrings.DetailAttribute(), entry.Actions.PrimaryActions[slot].Unit ?? "");
+                                    actionNode.SetAttribute((string)EmbeddedStrings.AmountAttribute(), entry.Actions.PrimaryActions[slot].Value.ToString());
+                                    actionsNode.AppendChild(actionNode);
+                                }
+                            }
+
+                            if (kindOrder[orderIndex] == 2 && entry.Actions.SecondaryActions != null)
+                            {
+                                for (int slot = 0; slot < entry.Actions.SecondaryActions.Length; slot++)
+                                {
+                                    if (entry.Actions.SecondaryActions[slot] == null)
+                                    {
+                                        continue;
+                                    }
+                                    XmlElement actionNode = document.CreateElement((string)EmbeddedStrings.SecondaryElement());
+                                    actionNode.SetAttribute((string)EmbeddedStrings.SideAttribute(), entry.Actions.SecondaryActions[slot].Name ?? "");
+                                    actionNode.SetAttribute((string)EmbeddedStrings.TextAttribute(), entry.Actions.SecondaryActions[slot].Label ?? "");
+                                    actionNode.SetAttribute((string)EmbeddedStrings.DetailAttribute(), entry.Actions.SecondaryActions[slot].Unit ?? "");
+                                    actionNode.SetAttribute((string)EmbeddedStrings.AmountAttribute(), entry.Actions.SecondaryActions[slot].Value.ToString());
+                                    actionsNode.AppendChild(actionNode);
+                                }
+                            }
+
+                            if (kindOrder[orderIndex] == 3 && entry.Actions.TertiaryActions != null)
+                            {
+                                for (int slot = 0; slot < entry.Actions.TertiaryActions.Length; slot++)
+                                {
+                                    if (entry.Actions.TertiaryActions[slot] == null)
+                                    {
+                                        continue;
+                                    }
+                                    XmlElement actionNode = document.CreateElement((string)EmbeddedStrings.TertiaryElement());
+                                    actionNode.SetAttribute((string)EmbeddedStrings.SideAttribute(), entry.Actions.TertiaryActions[slot].Name ?? "");
+                                    actionNode.SetAttribute((string)EmbeddedStrings.TextAttribute(), entry.Actions.TertiaryActions[slot].Label ?? "");
+                                    actionNode.SetAttribute((string)EmbeddedStrings.DetailAttribute(), entry.Actions.TertiaryActions[slot].Unit ?? "");
+                                    actionNode.SetAttribute((string)EmbeddedStrings.AmountAttribute(), entry.Actions.TertiaryActions[slot].Value.ToString());
+                                    actionsNode.AppendChild(actionNode);
+                                }
+                            }
+                        }
+
+                        if (entry.Actions.QuaternaryActions != null)
+                        {
+                            for (int slot = 0; slot < entry.Actions.QuaternaryActions.Length; slot++)
+                            {
+                                if (entry.Actions.QuaternaryActions[slot] == null)
+                                {
+                                    continue;
+                                }
+                                XmlElement actionNode = document.CreateElement((string)EmbeddedStrings.QuaternaryElement());
+                                actionNode.SetAttribute((string)EmbeddedStrings.SideAttribute(), entry.Actions.QuaternaryActions[slot].Name ?? "");
+                                actionNode.SetAttribute((string)EmbeddedStrings.TextAttribute(), entry.Actions.QuaternaryActions[slot].Label ?? "");
+                                actionNode.SetAttribute((string)EmbeddedStrings.DetailAttribute(), entry.Actions.QuaternaryActions[slot].Unit ?? "");
+                                actionNode.SetAttribute((string)EmbeddedStrings.AmountAttribute(), entry.Actions.QuaternaryActions[slot].Value.ToString());
+                                actionNode.SetAttribute((string)EmbeddedStrings.CountAttribute(), entry.Actions.QuaternaryActions[slot].Count.ToString());
+                                actionsNode.AppendChild(actionNode);
+                            }
+                        }
+
+                        // Quinary actions carry their integer value in the count attribute, as the
+                        // reader reads it.
+                        if (entry.Actions.QuinaryActions != null)
+                        {
+                            for (int slot = 0; slot < entry.Actions.QuinaryActions.Length; slot++)
+                            {
+                                if (entry.Actions.QuinaryActions[slot] == null)
+                                {
+                                    continue;
+                                }
+                                XmlElement actionNode = document.CreateElement((string)EmbeddedStrings.QuinaryElement());
+                                actionNode.SetAttribute((string)EmbeddedStrings.SideAttribute(), entry.Actions.QuinaryActions[slot].Name ?? "");
+                                actionNode.SetAttribute((string)EmbeddedStrings.TextAttribute(), entry.Actions.QuinaryActions[slot].Label ?? "");
+                                actionNode.SetAttribute((string)EmbeddedStrings.DetailAttribute(), entry.Actions.QuinaryActions[slot].Unit ?? "");
+                                actionNode.SetAttribute((string)EmbeddedStrings.CountAttribute(), entry.Actions.QuinaryActions[slot].Value.ToString());
+                                actionsNode.AppendChild(actionNode);
+                            }
+                        }
+
+                        entryNode.AppendChild(actionsNode);
+                    }
+
+                    parent.AppendChild(entryNode);
+                }
+
+                ReportProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), 100);
+            }
+        }
     }
 }

@@ -491,5 +491,192 @@ namespace App.Import
                 ReportProgress(string.Concat(filePath, EmbeddedStrings.cyg()), 100);
             }
         }
+
+        /// <summary>
+        /// Writes Context.Body.Footnotes under the parent as one syntax group element that
+        /// LoadSyntax reads, holding one child per rule with the attributes its kind reads, the
+        /// kinds in the order of the reader's name table. Nothing is appended when there are no
+        /// rules.
+        /// </summary>
+        private void LoadSyntax(XmlDocument document, XmlElement parent)
+        {
+            filePath = EmbeddedStrings.cgu();
+            ReportProgress(string.Concat(filePath, EmbeddedStrings.cyg()), 0);
+            ImportContext.Section.SyntaxDefinitions rules = Context.Body.Footnotes;
+            int total = 0; int done = 0;
+            // One report per rule written, over all eleven lists.
+            if (rules != null)
+            {
+                if (rules.BlockStartRules != null) total += rules.BlockStartRules.Count;
+                if (rules.ScopeRules != null) total += rules.ScopeRules.Count;
+                if (rules.BracketRules != null) total += rules.BracketRules.Count;
+                if (rules.ListRules != null) total += rules.ListRules.Count;
+                if (rules.ToggleRules != null) total += rules.ToggleRules.Count;
+                if (rules.MarkupRules != null) total += rules.MarkupRules.Count;
+                if (rules.TagRules != null) total += rules.TagRules.Count;
+                if (rules.ElementRules != null) total += rules.ElementRules.Count;
+                if (rules.AttributeRules != null) total += rules.AttributeRules.Count;
+                if (rules.ProcessingRules != null) total += rules.ProcessingRules.Count;
+                if (rules.EntityRules != null) total += rules.EntityRules.Count;
+            }
+            if (total > 0)
+            {
+                XmlElement group = document.CreateElement(EmbeddedStrings.cgv());
+                if (rules.BlockStartRules != null)
+                    for (int r = 0; r < rules.BlockStartRules.Count; r++)
+                    {
+                        done++; ReportProgress(string.Concat(filePath, EmbeddedStrings.cyg()), (int)(done / (double)total * 100));
+                        ImportContext.Section.SyntaxDefinitions.BlockStartRule rule = rules.BlockStartRules[r];
+                        XmlElement node = document.CreateElement(EmbeddedStrings.cgw());
+                        node.SetAttribute(EmbeddedStrings.cgx(), rule.Name ?? "");
+                        node.SetAttribute(EmbeddedStrings.cfz(), rule.Label ?? "");
+                        node.SetAttribute(EmbeddedStrings.cgy(), rule.X.ToString());
+                        node.SetAttribute(EmbeddedStrings.cgz(), rule.Y.ToString());
+                        node.SetAttribute(EmbeddedStrings.cha(), rule.Z.ToString());
+                        node.SetAttribute(EmbeddedStrings.chb(), rule.Width.ToString());
+                        node.SetAttribute(EmbeddedStrings.chc(), rule.Height.ToString());
+                        group.AppendChild(node);
+                    }
+                if (rules.ScopeRules != null)
+                    for (int r = 0; r < rules.ScopeRules.Count; r++)
+                    {
+                        done++; ReportProgress(string.Concat(filePath, EmbeddedStrings.cyg()), (int)(done / (double)total * 100));
+                        ImportContext.Section.SyntaxDefinitions.ScopeRule rule = rules.ScopeRules[r];
+                        XmlElement node = document.CreateElement(EmbeddedStrings.chd());
+                        node.SetAttribute(EmbeddedStrings.cgx(), rule.Name ?? "");
+                        node.SetAttribute(EmbeddedStrings.cgy(), rule.X1.ToString());
+                        node.SetAttribute(EmbeddedStrings.cgz(), rule.Y1.ToString());
+                        node.SetAttribute(EmbeddedStrings.cha(), rule.X2.ToString());
+                        node.SetAttribute(EmbeddedStrings.chb(), rule.Y2.ToString());
+                        group.AppendChild(node);
+                    }
+                if (rules.BracketRules != null)
+                    for (int r = 0; r < rules.BracketRules.Count; r++)
+                    {
+                        done++; ReportProgress(string.Concat(filePath, EmbeddedStrings.cyg()), (int)(done / (double)total * 100));
+                        ImportContext.Section.SyntaxDefinitions.BracketRule rule = rules.BracketRules[r];
+                        XmlElement node = document.CreateElement(EmbeddedStrings.che());
+                        node.SetAttribute(EmbeddedStrings.cgx(), rule.Name ?? "");
+                        node.SetAttribute(EmbeddedStrings.cfz(), rule.Label ?? "");
+                        node.SetAttribute(EmbeddedStrings.cgy(), rule.X1.ToString());
+                        node.SetAttribute(EmbeddedStrings.cgz(), rule.Y1.ToString());
+                        node.SetAttribute(EmbeddedStrings.chf(), rule.X2.ToString());
+                        node.SetAttribute(EmbeddedStrings.chg(), rule.Y2.ToString());
+                        group.AppendChild(node);
+                    }
+                if (rules.ListRules != null)
+                    for (int r = 0; r < rules.ListRules.Count; r++)
+                    {
+                        done++; ReportProgress(string.Concat(filePath, EmbeddedStrings.cyg()), (int)(done / (double)total * 100));
+                        ImportContext.Section.SyntaxDefinitions.ListRule rule = rules.ListRules[r];
+                        XmlElement node = document.CreateElement(EmbeddedStrings.chh());
+                        node.SetAttribute(EmbeddedStrings.cgx(), rule.Name ?? "");
+                        node.SetAttribute(EmbeddedStrings.cgy(), rule.X1.ToString());
+                        node.SetAttribute(EmbeddedStrings.cgz(), rule.Y1.ToString());
+                        node.SetAttribute(EmbeddedStrings.cha(), rule.X2.ToString());
+                        node.SetAttribute(EmbeddedStrings.chb(), rule.Y2.ToString());
+                        group.AppendChild(node);
+                    }
+                if (rules.ToggleRules != null)
+                    for (int r = 0; r < rules.ToggleRules.Count; r++)
+                    {
+                        done++; ReportProgress(string.Concat(filePath, EmbeddedStrings.cyg()), (int)(done / (double)total * 100));
+                        ImportContext.Section.SyntaxDefinitions.ToggleRule rule = rules.ToggleRules[r];
+                        XmlElement node = document.CreateElement(EmbeddedStrings.chi());
+                        node.SetAttribute(EmbeddedStrings.cgx(), rule.Name ?? "");
+                        node.SetAttribute(EmbeddedStrings.chj(), rule.X.ToString());
+                        node.SetAttribute(EmbeddedStrings.chf(), rule.Y.ToString());
+                        group.AppendChild(node);
+                    }
+                if (rules.MarkupRules != null)
+                    for (int r = 0; r < rules.MarkupRules.Count; r++)
+                    {
+                        done++; ReportProgress(string.Concat(filePath, EmbeddedStrings.cyg()), (int)(done / (double)total * 100));
+                        ImportContext.Section.SyntaxDefinitions.MarkupRule rule = rules.MarkupRules[r];
+                        XmlElement node = document.CreateElement(EmbeddedStrings.chk());
+                        node.SetAttribute(EmbeddedStrings.cgx(), rule.Name ?? "");
+                        node.SetAttribute(EmbeddedStrings.cfz(), rule.Label ?? "");
+                        node.SetAttribute(EmbeddedStrings.cgy(), rule.X.ToString());
+                        node.SetAttribute(EmbeddedStrings.cgz(), rule.Y.ToString());
+                        node.SetAttribute(EmbeddedStrings.cha(), rule.Z.ToString());
+                        node.SetAttribute(EmbeddedStrings.chb(), rule.Width.ToString());
+                        node.SetAttribute(EmbeddedStrings.chc(), rule.Height.ToString());
+                        group.AppendChild(node);
+                    }
+                // The reader sets a flag only for the true text, so a false flag is left out.
+                if (rules.TagRules != null)
+                    for (int r = 0; r < rules.TagRules.Count; r++)
+                    {
+                        done++; ReportProgress(string.Concat(filePath, EmbeddedStrings.cyg()), (int)(done / (double)total * 100));
+                        ImportContext.Section.SyntaxDefinitions.TagRule rule = rules.TagRules[r];
+                        XmlElement node = document.CreateElement(EmbeddedStrings.chl());
+                        node.SetAttribute(EmbeddedStrings.cgx(), rule.Name ?? "");
+                        node.SetAttribute(EmbeddedStrings.cfz(), rule.Label ?? "");
+                        node.SetAttribute(EmbeddedStrings.cgy(), rule.X1.ToString());
+                        node.SetAttribute(EmbeddedStrings.cgz(), rule.Y1.ToString());
+                        node.SetAttribute(EmbeddedStrings.cha(), rule.Z1.ToString());
+                        node.SetAttribute(EmbeddedStrings.chb(), rule.X2.ToString());
+                        node.SetAttribute(EmbeddedStrings.chm(), rule.Y2.ToString());
+                        node.SetAttribute(EmbeddedStrings.chn(), rule.Z2.ToString());
+                        if (rule.Enabled) node.SetAttribute(EmbeddedStrings.cho(), (string)EmbeddedStrings.ddl());
+                        group.AppendChild(node);
+                    }
+                if (rules.ElementRules != null)
+                    for (int r = 0; r < rules.ElementRules.Count; r++)
+                    {
+                        done++; ReportProgress(string.Concat(filePath, EmbeddedStrings.cyg()), (int)(done / (double)total * 100));
+                        ImportContext.Section.SyntaxDefinitions.ElementRule rule = rules.ElementRules[r];
+                        XmlElement node = document.CreateElement(EmbeddedStrings.chp());
+                        node.SetAttribute(EmbeddedStrings.cgx(), rule.Name ?? "");
+                        node.SetAttribute(EmbeddedStrings.cfz(), rule.Label ?? "");
+                        node.SetAttribute(EmbeddedStrings.cgy(), rule.X1.ToString());
+                        node.SetAttribute(EmbeddedStrings.cgz(), rule.Y1.ToString());
+                        node.SetAttribute(EmbeddedStrings.cha(), rule.Z1.ToString());
+                        node.SetAttribute(EmbeddedStrings.chb(), rule.X2.ToString());
+                        node.SetAttribute(EmbeddedStrings.chm(), rule.Y2.ToString());
+                        node.SetAttribute(EmbeddedStrings.chn(), rule.Z2.ToString());
+                        if (rule.Enabled) node.SetAttribute(EmbeddedStrings.cho(), (string)EmbeddedStrings.ddl());
+                        group.AppendChild(node);
+                    }
+                if (rules.AttributeRules != null)
+                    for (int r = 0; r < rules.AttributeRules.Count; r++)
+                    {
+                        done++; ReportProgress(string.Concat(filePath, EmbeddedStrings.cyg()), (int)(done / (double)total * 100));
+                        ImportContext.Section.SyntaxDefinitions.AttributeRule rule = rules.AttributeRules[r];
+                        XmlElement node = document.CreateElement(EmbeddedStrings.chq());
+                        node.SetAttribute(EmbeddedStrings.cgx(), rule.Name ?? "");
+                        node.SetAttribute(EmbeddedStrings.cfz(), rule.Label ?? "");
+                        node.SetAttribute(EmbeddedStrings.chr(), rule.X1.ToString());
+                        node.SetAttribute(EmbeddedStrings.cgy(), rule.Y1.ToString());
+                        node.SetAttribute(EmbeddedStrings.chs(), rule.X2.ToString());
+                        node.SetAttribute(EmbeddedStrings.chf(), rule.Y2.ToString());
+                        if (rule.Enabled) node.SetAttribute(EmbeddedStrings.cho(), (string)EmbeddedStrings.ddl());
+                        group.AppendChild(node);
+                    }
+                if (rules.ProcessingRules != null)
+                    for (int r = 0; r < rules.ProcessingRules.Count; r++)
+                    {
+                        done++; ReportProgress(string.Concat(filePath, EmbeddedStrings.cyg()), (int)(done / (double)total * 100));
+                        ImportContext.Section.SyntaxDefinitions.ProcessingRule rule = rules.ProcessingRules[r];
+                        XmlElement node = document.CreateElement(EmbeddedStrings.cht());
+                        node.SetAttribute(EmbeddedStrings.cgx(), rule.Name ?? "");
+                        node.SetAttribute(EmbeddedStrings.cgz(), rule.X.ToString());
+                        node.SetAttribute(EmbeddedStrings.chf(), rule.Y.ToString());
+                        group.AppendChild(node);
+                    }
+                if (rules.EntityRules != null)
+                    for (int r = 0; r < rules.EntityRules.Count; r++)
+                    {
+                        done++; ReportProgress(string.Concat(filePath, EmbeddedStrings.cyg()), (int)(done / (double)total * 100));
+                        ImportContext.Section.SyntaxDefinitions.EntityRule rule = rules.EntityRules[r];
+                        XmlElement node = document.CreateElement(EmbeddedStrings.chu());
+                        node.SetAttribute(EmbeddedStrings.cgx(), rule.Name ?? "");
+                        node.SetAttribute(EmbeddedStrings.chg(), rule.Value.ToString());
+                        group.AppendChild(node);
+                    }
+                parent.AppendChild(group);
+                ReportProgress(string.Concat(filePath, EmbeddedStrings.cyg()), 100);
+            }
+        }
     }
 }

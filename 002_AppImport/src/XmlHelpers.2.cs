@@ -136,6 +136,53 @@ namespace App.Import
         }
 
         /// <summary>
+        /// Writes Context.Header.Texts under the parent as the elements that ImportItems2 reads,
+        /// one per item with the same attributes in the same order. Nothing is appended when the
+        /// list is missing or empty.
+        /// </summary>
+        private void ImportItems2(XmlDocument document, XmlElement parent)
+        {
+            filePath = (string)EmbeddedStrings.TextAt14728Len26();
+            this.ReportProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), 0);
+            if (Context.Header != null && Context.Header.Texts != null && Context.Header.Texts.Count > 0)
+            {
+                for (int index = 0; index < Context.Header.Texts.Count; index++)
+                {
+                    this.ReportProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), (int)((double)(index + 1) / (double)Context.Header.Texts.Count * 100d));
+                    ImportContext.CatalogBody.CatalogItem item = Context.Header.Texts[index];
+                    XmlElement node = document.CreateElement((string)EmbeddedStrings.TextAt14492Len18());
+                    node.SetAttribute((string)EmbeddedStrings.KeyTextA(), item.Size.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.KeyTextB(), item.Font);
+                    node.SetAttribute((string)EmbeddedStrings.TextAt19340Len26(), item.Style.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt13902Len20(), item.Weight.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt13568Len12(), item.Spacing.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt13416Len20(), item.Alignment.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt12992Len28(), item.Color);
+                    node.SetAttribute((string)EmbeddedStrings.TextAt2320Len16(), item.OffsetX.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt10666Len16(), item.OffsetY.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt12050Len30(), item.Rotation.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt11598Len30(), item.ScaleX.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt11174Len30(), item.ScaleY.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt10768Len24(), item.Indent.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt10538Len24(), item.LineHeight.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt10112Len24(), item.MarginLeft.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt4142Len40(), item.MarginRight.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt5254Len36(), item.Param1.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt3474Len40(), item.Param2.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt4618Len36(), item.Param3.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt9824Len32(), item.Language);
+                    node.SetAttribute((string)EmbeddedStrings.TextAt9518Len26(), item.Family);
+                    node.SetAttribute((string)EmbeddedStrings.TextAt8616Len24(), item.Param4.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt8158Len18(), item.Param5.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt8606Len34(), item.Decoration);
+                    node.SetAttribute((string)EmbeddedStrings.TextAt8148Len28(), item.FontStyle);
+                    parent.AppendChild(node);
+                }
+                this.ReportProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), 100);
+            }
+        }
+
+        /// <summary>
         /// Same reading as ImportItems2 but into Context.Header.Lines from a different node set;
         /// any change to the field list has to be made in both methods and in
         /// GetCatalogAttributeNames.
@@ -189,6 +236,53 @@ namespace App.Import
                 // Shares the same known-name list as ImportItems2, so both record kinds accept
                 // exactly the same attributes.
                 ReportUnknownAttributes(nodes, GetCatalogAttributeNames());
+                this.ReportProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), 100);
+            }
+        }
+
+        /// <summary>
+        /// Writes Context.Header.Lines under the parent as the elements that ImportEntries2 reads,
+        /// one per entry with the same attributes in the same order. Nothing is appended when the
+        /// list is missing or empty.
+        /// </summary>
+        private void ImportEntries2(XmlDocument document, XmlElement parent)
+        {
+            filePath = (string)EmbeddedStrings.TextAt7762Len24();
+            this.ReportProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), 0);
+            if (Context.Header != null && Context.Header.Lines != null && Context.Header.Lines.Count > 0)
+            {
+                for (int index = 0; index < Context.Header.Lines.Count; index++)
+                {
+                    this.ReportProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), (int)((double)(index + 1) / (double)Context.Header.Lines.Count * 100d));
+                    ImportContext.CatalogBody.CatalogEntry entry = Context.Header.Lines[index];
+                    XmlElement node = document.CreateElement((string)EmbeddedStrings.TextAt7442Len14());
+                    node.SetAttribute((string)EmbeddedStrings.KeyTextA(), entry.Index.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.KeyTextB(), entry.Name);
+                    node.SetAttribute((string)EmbeddedStrings.TextAt19340Len26(), entry.StartIndex.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt13902Len20(), entry.EndIndex.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt13568Len12(), entry.Thickness.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt13416Len20(), entry.Style.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt12992Len28(), entry.Color);
+                    node.SetAttribute((string)EmbeddedStrings.TextAt2320Len16(), entry.StartX.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt10666Len16(), entry.StartY.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt12050Len30(), entry.EndX.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt11598Len30(), entry.EndY.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt11174Len30(), entry.OffsetX.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt10768Len24(), entry.OffsetY.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt10538Len24(), entry.Rotation.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt10112Len24(), entry.DashLength.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt4142Len40(), entry.GapLength.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt5254Len36(), entry.Param1.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt3474Len40(), entry.Param2.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt4618Len36(), entry.Param3.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt9824Len32(), entry.StartCap);
+                    node.SetAttribute((string)EmbeddedStrings.TextAt9518Len26(), entry.EndCap);
+                    node.SetAttribute((string)EmbeddedStrings.TextAt8616Len24(), entry.Param4.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt8158Len18(), entry.Param5.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt8606Len34(), entry.DashStyle);
+                    node.SetAttribute((string)EmbeddedStrings.TextAt8148Len28(), entry.JoinStyle);
+                    parent.AppendChild(node);
+                }
                 this.ReportProgress(filePath + (string)EmbeddedStrings.ProgressSuffix(), 100);
             }
         }

@@ -135,6 +135,41 @@ namespace App.Import
         }
 
         /// <summary>
+        /// Writes Context.Header.Titles under the parent as the elements that ImportItems reads,
+        /// one per record, with the same attributes. Nothing is appended when there are no
+        /// records.
+        /// </summary>
+        private void ImportItems(XmlDocument document, XmlElement parent)
+        {
+            filePath = EmbeddedStrings.TextAt9676Len26();
+            ReportProgress(filePath + EmbeddedStrings.ProgressSuffix(), 0);
+            if (Context.Header.Titles != null && Context.Header.Titles.Count > 0)
+            {
+                for (int index = 0; index < Context.Header.Titles.Count; index++)
+                {
+                    ReportProgress(filePath + EmbeddedStrings.ProgressSuffix(), (int)((double)(index + 1) / Context.Header.Titles.Count * 100d));
+                    ImportContext.CatalogBody.ItemRecord2 record = Context.Header.Titles[index];
+                    XmlElement node = document.CreateElement(EmbeddedStrings.TextAt9462Len14());
+                    node.SetAttribute(EmbeddedStrings.IdKey(), record.Index.ToString());
+                    node.SetAttribute(EmbeddedStrings.NameKey(), record.Name ?? "");
+                    node.SetAttribute(EmbeddedStrings.ParentIdKey(), record.StartIndex.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt13416Len20(), record.EndIndex.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt12992Len28(), record.Label ?? "");
+                    node.SetAttribute(EmbeddedStrings.TextAt2320Len16(), record.Width.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt10666Len16(), record.Height.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt2064Len18(), record.Depth.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt9054Len20(), record.OffsetX.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt5932Len22(), record.OffsetY.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt7492Len22(), record.Angle.ToString());
+                    parent.AppendChild(node);
+                }
+
+                ReportProgress(filePath + EmbeddedStrings.ProgressSuffix(), 100);
+            }
+
+        }
+
+        /// <summary>
         /// Same two-pass pattern as ImportItems, for link records. Here the known-key list also
         /// includes the ratio and value keys this method reads.
         /// </summary>
@@ -271,6 +306,44 @@ namespace App.Import
         }
 
         /// <summary>
+        /// Writes Context.Header.Notes under the parent as the elements that ImportLinks reads, one
+        /// per link record, with the same attributes. Nothing is appended when there are no
+        /// records.
+        /// </summary>
+        private void ImportLinks(XmlDocument document, XmlElement parent)
+        {
+            filePath = EmbeddedStrings.TextAt8680Len50();
+            ReportProgress(filePath + EmbeddedStrings.ProgressSuffix(), 0);
+            if (Context.Header.Notes != null && Context.Header.Notes.Count > 0)
+            {
+                for (int index = 0; index < Context.Header.Notes.Count; index++)
+                {
+                    ReportProgress(filePath + EmbeddedStrings.ProgressSuffix(), (int)((double)(index + 1) / Context.Header.Notes.Count * 100d));
+                    ImportContext.CatalogBody.LinkRecord record = Context.Header.Notes[index];
+                    XmlElement node = document.CreateElement(EmbeddedStrings.TextAt8086Len38());
+                    node.SetAttribute(EmbeddedStrings.IdKey(), record.Index.ToString());
+                    node.SetAttribute(EmbeddedStrings.NameKey(), record.Name ?? "");
+                    node.SetAttribute(EmbeddedStrings.ParentIdKey(), record.Kind.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt13568Len12(), record.Thickness.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt13416Len20(), record.Style.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt12992Len28(), record.Color ?? "");
+                    node.SetAttribute(EmbeddedStrings.ValueKey(), record.StartX.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt2320Len16(), record.StartY.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt10666Len16(), record.EndX.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt7340Len16(), record.EndY.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt4142Len40(), record.Width.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt5254Len36(), record.Height.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt3474Len40(), record.OffsetX.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt4618Len36(), record.OffsetY.ToString());
+                    parent.AppendChild(node);
+                }
+
+                ReportProgress(filePath + EmbeddedStrings.ProgressSuffix(), 100);
+            }
+
+        }
+
+        /// <summary>
         /// Same two-pass pattern, for footer style records, which carry two linked ids, a label, a
         /// kind and a start/end range.
         /// </summary>
@@ -357,7 +430,7 @@ namespace App.Import
                             isUnknown = false;
                         }
 
-                        if (string.Compare(nodes[nodeIndex].Attributes[attributeIndex].Name, EmbeddedStrings.StartCheckKey(), true) == 0)
+                        if (string.Compare(nodes[nodeIndex].Attributes[attributeIndex].Name, EmbeddedStrings.StartKey(), true) == 0)
                         {
                             isUnknown = false;
                         }
@@ -374,6 +447,40 @@ namespace App.Import
                     }
                 }
                 // The closing 100% report is sent only when nodes were found.
+                ReportProgress(filePath + EmbeddedStrings.ProgressSuffix(), 100);
+            }
+
+        }
+
+        /// <summary>
+        /// Writes Context.Header.Footers under the parent as the elements that ImportNotes reads,
+        /// one per footer style, with the same attributes. Width goes under the start key the
+        /// reader reads it from. Nothing is appended when there are no records.
+        /// </summary>
+        private void ImportNotes(XmlDocument document, XmlElement parent)
+        {
+            filePath = EmbeddedStrings.TextAt8644Len36();
+            ReportProgress(filePath + EmbeddedStrings.ProgressSuffix(), 0);
+            if (Context.Header.Footers != null && Context.Header.Footers.Count > 0)
+            {
+                for (int index = 0; index < Context.Header.Footers.Count; index++)
+                {
+                    ReportProgress(filePath + EmbeddedStrings.ProgressSuffix(), (int)((double)(index + 1) / Context.Header.Footers.Count * 100d));
+                    ImportContext.CatalogBody.FooterStyle record = Context.Header.Footers[index];
+                    XmlElement node = document.CreateElement(EmbeddedStrings.TextAt6638Len20());
+                    node.SetAttribute(EmbeddedStrings.IdKey(), record.Index.ToString());
+                    node.SetAttribute(EmbeddedStrings.NameKey(), record.Name ?? "");
+                    node.SetAttribute(EmbeddedStrings.TextAt6600Len24(), record.StartIndex.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt6324Len20(), record.EndIndex.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt13416Len20(), record.Kind.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt12992Len28(), record.Label ?? "");
+                    node.SetAttribute(EmbeddedStrings.TextAt14754Len22(), record.Category ?? "");
+                    node.SetAttribute(EmbeddedStrings.KindKey(), record.Tag ?? "");
+                    node.SetAttribute(EmbeddedStrings.StartKey(), record.Width.ToString());
+                    node.SetAttribute(EmbeddedStrings.EndKey(), record.Height.ToString());
+                    parent.AppendChild(node);
+                }
+
                 ReportProgress(filePath + EmbeddedStrings.ProgressSuffix(), 100);
             }
 

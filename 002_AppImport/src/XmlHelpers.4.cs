@@ -517,5 +517,203 @@ namespace App.Import {
                 ReportProgress(filePath + EmbeddedStrings.ProgressLabel(), 100);
             }
         }
+
+        /// <summary>
+        /// Writes Context.Body.Paragraphs under the parent as the elements that ReadEntriesFromXml
+        /// reads, one per record, with the same attributes. A record's Bullet becomes a bullet
+        /// element holding its font and indent, and its Table a table element holding the
+        /// settings, the rows and ranges slots that are set, the columns and the footnote. Nothing
+        /// is appended when there are no records.
+        /// </summary>
+        private void ReadEntriesFromXml(XmlDocument document, XmlElement parent) {
+            filePath = EmbeddedStrings.TextAt5830Len44();
+            ReportProgress(filePath + EmbeddedStrings.ProgressLabel(), 0);
+            if (Context.Body.Paragraphs != null && Context.Body.Paragraphs.Count > 0) {
+                for (int index = 0; index < Context.Body.Paragraphs.Count; index++) {
+                    ReportProgress(filePath + EmbeddedStrings.ProgressLabel(), (int)((double)(index + 1) / (double)Context.Body.Paragraphs.Count * 100d));
+                    ImportContext.Section.ImportRecord record = Context.Body.Paragraphs[index];
+                    XmlElement node = document.CreateElement(EmbeddedStrings.TextAt4458Len30());
+                    node.SetAttribute(EmbeddedStrings.IndexKey(), record.Index.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextKey(), record.Text ?? "");
+                    node.SetAttribute(EmbeddedStrings.LabelKey(), record.Label ?? "");
+                    node.SetAttribute(EmbeddedStrings.TextAt4588Len22(), record.Name ?? "");
+                    node.SetAttribute(EmbeddedStrings.CategoryKey(), record.Category ?? "");
+                    node.SetAttribute(EmbeddedStrings.StyleKey(), record.Style ?? "");
+                    node.SetAttribute(EmbeddedStrings.TextAt16698Len42(), record.Kind ?? "");
+                    node.SetAttribute(EmbeddedStrings.TextAt8208Len40(), record.Material ?? "");
+                    node.SetAttribute(EmbeddedStrings.AlignmentKey(), record.Comment ?? "");
+                    node.SetAttribute(EmbeddedStrings.FormatKey(), record.Group ?? "");
+                    node.SetAttribute(EmbeddedStrings.PrefixKey(), record.Extra1 ?? "");
+                    node.SetAttribute(EmbeddedStrings.SuffixKey(), record.Extra2 ?? "");
+                    node.SetAttribute(EmbeddedStrings.TextAt17226Len56(), record.Extra3 ?? "");
+                    node.SetAttribute(EmbeddedStrings.TextAt7586Len54(), record.Extra4 ?? "");
+                    node.SetAttribute(EmbeddedStrings.NoteKey(), record.Extra5 ?? "");
+                    node.SetAttribute(EmbeddedStrings.TextAt12256Len38(), record.Depth.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt13502Len34(), record.OffsetZ.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt11860Len38(), record.Width.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt12874Len34(), record.Height.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt18376Len50(), record.Layer ?? "");
+                    node.SetAttribute(EmbeddedStrings.AngleKey(), record.Angle.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt14890Len56(), record.OffsetX.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt16298Len52(), record.OffsetY.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt14180Len56(), record.Scale.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt15752Len52(), record.Thickness.ToString());
+
+                    if (record.Bullet != null) {
+                        XmlElement bullet = document.CreateElement(EmbeddedStrings.BulletTag());
+                        XmlElement font = null;
+                        XmlElement indent = null;
+                        if (record.Bullet.Font != null) {
+                            font = document.CreateElement(EmbeddedStrings.BulletFontTag());
+                            font.SetAttribute(EmbeddedStrings.FontHeightKey(), record.Bullet.Font.Size.ToString());
+                            font.SetAttribute(EmbeddedStrings.FontWidthKey(), record.Bullet.Font.Spacing.ToString());
+                        }
+                        if (record.Bullet.Indent != null) {
+                            indent = document.CreateElement(EmbeddedStrings.TextAt1972Len24());
+                            indent.SetAttribute(EmbeddedStrings.IndentKey(), record.Bullet.Indent.Amount.ToString());
+                        }
+                        // The reader takes Kind from whichever of the two comes last (1 for font,
+                        // 2 for indent), so the font goes after the indent only when Kind is 1.
+                        if (record.Bullet.Kind == 1) {
+                            if (indent != null) {
+                                bullet.AppendChild(indent);
+                            }
+                            if (font != null) {
+                                bullet.AppendChild(font);
+                            }
+                        } else {
+                            if (font != null) {
+                                bullet.AppendChild(font);
+                            }
+                            if (indent != null) {
+                                bullet.AppendChild(indent);
+                            }
+                        }
+                        node.AppendChild(bullet);
+                    }
+
+                    if (record.Table != null) {
+                        ImportContext.Section.ImportRecord.Table2 table = record.Table;
+                        XmlElement tableNode = document.CreateElement(EmbeddedStrings.TableTag());
+                        // parts[k - 1] holds the elements that make the reader set Kind to k:
+                        // settings (1), rows (2), columns (3) and ranges (4).
+                        List<XmlElement>[] parts = { new List<XmlElement>(), new List<XmlElement>(), new List<XmlElement>(), new List<XmlElement>() };
+                        if (table.Settings != null) {
+                            ImportContext.Section.ImportRecord.Table2.TableSettings settings = table.Settings;
+                            XmlElement item = document.CreateElement(EmbeddedStrings.TextAt852Len44());
+                            item.SetAttribute(EmbeddedStrings.TextAt11142Len32(), settings.RowCount.ToString());
+                            item.SetAttribute(EmbeddedStrings.TextAt11924Len32(), settings.ColumnCount.ToString());
+                            item.SetAttribute(EmbeddedStrings.TextAt15552Len32(), settings.Param1.ToString());
+                            item.SetAttribute(EmbeddedStrings.TextAt10506Len32(), settings.Param2.ToString());
+                            item.SetAttribute(EmbeddedStrings.TextAt5352Len40(), settings.Param3.ToString());
+                            item.SetAttribute(EmbeddedStrings.TextAt4042Len40(), settings.Param4.ToString());
+                            item.SetAttribute(EmbeddedStrings.TextAt2768Len40(), settings.HeaderRows.ToString());
+                            item.SetAttribute(EmbeddedStrings.TextAt13462Len40(), settings.FooterRows.ToString());
+                            item.SetAttribute(EmbeddedStrings.TextAt15116Len32(), settings.FirstColumn.ToString());
+                            item.SetAttribute(EmbeddedStrings.TextAt14776Len22(), settings.LastColumn.ToString());
+                            item.SetAttribute(EmbeddedStrings.LineWeightKey(), settings.CellWidth.ToString());
+                            item.SetAttribute(EmbeddedStrings.TextAt14528Len32(), settings.BorderStyle.ToString());
+                            item.SetAttribute(EmbeddedStrings.TextAt14058Len32(), settings.BorderColor.ToString());
+                            item.SetAttribute(EmbeddedStrings.OpacityKey(), settings.CellHeight.ToString());
+                            item.SetAttribute(EmbeddedStrings.TextAt13142Len38(), settings.FillColor.ToString());
+                            item.SetAttribute(EmbeddedStrings.TextAt12422Len38(), settings.Alignment.ToString());
+                            parts[0].Add(item);
+                        }
+                        if (table.RowList != null) {
+                            for (int slot = 0; slot < table.RowList.Length; slot++) {
+                                ImportContext.Section.ImportRecord.Table2.TableRow row = table.RowList[slot];
+                                if (row != null) {
+                                    XmlElement item = document.CreateElement(EmbeddedStrings.TextAt282Len52());
+                                    // The reader puts a row named FirstSlotName in slot 0 and a row
+                                    // with any other name in slot 1.
+                                    if (slot == 0) {
+                                        item.SetAttribute(EmbeddedStrings.NameKey(), (string)EmbeddedStrings.FirstSlotName());
+                                    } else {
+                                        item.SetAttribute(EmbeddedStrings.NameKey(), row.Name ?? "");
+                                    }
+                                    item.SetAttribute(EmbeddedStrings.TextAt11142Len32(), row.Index.ToString());
+                                    item.SetAttribute(EmbeddedStrings.TextAt11924Len32(), row.Param1.ToString());
+                                    item.SetAttribute(EmbeddedStrings.TextAt15552Len32(), row.Param2.ToString());
+                                    item.SetAttribute(EmbeddedStrings.TextAt10506Len32(), row.Param3.ToString());
+                                    item.SetAttribute(EmbeddedStrings.TextAt5352Len40(), row.Param4.ToString());
+                                    item.SetAttribute(EmbeddedStrings.TextAt4042Len40(), row.Start.ToString());
+                                    item.SetAttribute(EmbeddedStrings.TextAt2768Len40(), row.End.ToString());
+                                    item.SetAttribute(EmbeddedStrings.TextAt13462Len40(), row.Span.ToString());
+                                    item.SetAttribute(EmbeddedStrings.TextAt15116Len32(), row.Kind.ToString());
+                                    item.SetAttribute(EmbeddedStrings.TextAt14776Len22(), row.Style.ToString());
+                                    item.SetAttribute(EmbeddedStrings.LineWeightKey(), row.Height.ToString());
+                                    item.SetAttribute(EmbeddedStrings.TextAt14528Len32(), row.BorderColor.ToString());
+                                    item.SetAttribute(EmbeddedStrings.TextAt14058Len32(), row.FillColor.ToString());
+                                    item.SetAttribute(EmbeddedStrings.OpacityKey(), row.Offset.ToString());
+                                    item.SetAttribute(EmbeddedStrings.TextAt13142Len38(), row.Alignment.ToString());
+                                    item.SetAttribute(EmbeddedStrings.TextAt12422Len38(), row.Flags.ToString());
+                                    parts[1].Add(item);
+                                }
+                            }
+                        }
+                        if (table.Columns != null) {
+                            ImportContext.Section.ImportRecord.Table2.ColumnSet columns = table.Columns;
+                            XmlElement item = document.CreateElement(EmbeddedStrings.TextAt23092Len48());
+                            item.SetAttribute(EmbeddedStrings.TextAt2468Len20(), columns.Count.ToString());
+                            item.SetAttribute(EmbeddedStrings.TextAt14776Len22(), columns.Start.ToString());
+                            item.SetAttribute(EmbeddedStrings.TextAt11578Len20(), columns.End.ToString());
+                            item.SetAttribute(EmbeddedStrings.LineWeightKey(), columns.Width.ToString());
+                            item.SetAttribute(EmbeddedStrings.OpacityKey(), columns.Spacing.ToString());
+                            item.SetAttribute(EmbeddedStrings.TextAt13142Len38(), columns.Style.ToString());
+                            item.SetAttribute(EmbeddedStrings.TextAt12422Len38(), columns.Alignment.ToString());
+                            parts[2].Add(item);
+                        }
+                        if (table.Ranges != null) {
+                            for (int slot = 0; slot < table.Ranges.Length; slot++) {
+                                ImportContext.Section.ImportRecord.Table2.CellRange range = table.Ranges[slot];
+                                if (range != null) {
+                                    XmlElement item = document.CreateElement(EmbeddedStrings.TextAt22466Len56());
+                                    // Same two-slot rule as the rows.
+                                    if (slot == 0) {
+                                        item.SetAttribute(EmbeddedStrings.NameKey(), (string)EmbeddedStrings.FirstSlotName());
+                                    } else {
+                                        item.SetAttribute(EmbeddedStrings.NameKey(), range.Text ?? "");
+                                    }
+                                    item.SetAttribute(EmbeddedStrings.TextAt2468Len20(), range.Row.ToString());
+                                    item.SetAttribute(EmbeddedStrings.TextAt14776Len22(), range.Column.ToString());
+                                    item.SetAttribute(EmbeddedStrings.TextAt11578Len20(), range.Span.ToString());
+                                    item.SetAttribute(EmbeddedStrings.LineWeightKey(), range.Width.ToString());
+                                    item.SetAttribute(EmbeddedStrings.OpacityKey(), range.Height.ToString());
+                                    item.SetAttribute(EmbeddedStrings.TextAt13142Len38(), range.Style.ToString());
+                                    item.SetAttribute(EmbeddedStrings.TextAt12422Len38(), range.Alignment.ToString());
+                                    parts[3].Add(item);
+                                }
+                            }
+                        }
+                        // The reader takes Kind from the last settings, rows, columns or ranges
+                        // element, so the part that matches Kind is written after the others. The
+                        // footnote does not change Kind and comes last.
+                        for (int kind = 1; kind <= parts.Length; kind++) {
+                            if (kind != table.Kind) {
+                                foreach (XmlElement item in parts[kind - 1]) {
+                                    tableNode.AppendChild(item);
+                                }
+                            }
+                        }
+                        if (table.Kind >= 1 && table.Kind <= parts.Length) {
+                            foreach (XmlElement item in parts[table.Kind - 1]) {
+                                tableNode.AppendChild(item);
+                            }
+                        }
+                        if (table.Note != null) {
+                            XmlElement item = document.CreateElement(EmbeddedStrings.TextAt21736Len58());
+                            item.SetAttribute(EmbeddedStrings.TextAt11142Len24(), table.Note.Index.ToString());
+                            item.SetAttribute(EmbeddedStrings.TextAt10506Len24(), table.Note.Row.ToString());
+                            item.SetAttribute(EmbeddedStrings.TextAt15116Len32(), table.Note.Column.ToString());
+                            tableNode.AppendChild(item);
+                        }
+                        node.AppendChild(tableNode);
+                    }
+
+                    parent.AppendChild(node);
+                }
+                ReportProgress(filePath + EmbeddedStrings.ProgressLabel(), 100);
+            }
+        }
     }
 }

@@ -359,6 +359,67 @@ namespace App.Import
                 this.ReportProgress((this.filePath + EmbeddedStrings.ProgressText()), 100);
             }
         }
+
+        /// <summary>
+        /// Writes Context.Body.ImportEntries under the parent as the item elements that
+        /// ImportDocument2 reads, one per entry, with the variants and fallback elements inside.
+        /// Nothing is appended when there are no entries.
+        /// </summary>
+        private void ImportDocument2(XmlDocument document, XmlElement parent)
+        {
+            this.filePath = EmbeddedStrings.TextAt14270Len48();
+            this.ReportProgress((this.filePath + EmbeddedStrings.ProgressText()), 0);
+            if (((this.Context.Body.ImportEntries != null) && (this.Context.Body.ImportEntries.Count > 0)))
+            {
+                for (int itemIndex = 0; (itemIndex < this.Context.Body.ImportEntries.Count); itemIndex = (itemIndex + 1))
+                {
+                    this.ReportProgress((this.filePath + EmbeddedStrings.ProgressText()), ((int)(((double)(itemIndex + 1))
+                                / ((double)this.Context.Body.ImportEntries.Count) * 100.0)));
+                    ImportContext.Section.ImportEntry entry = this.Context.Body.ImportEntries[itemIndex];
+                    XmlElement item = document.CreateElement(EmbeddedStrings.TextAt13580Len32());
+                    item.SetAttribute(EmbeddedStrings.FirstAttributeName(), entry.Id.ToString());
+                    item.SetAttribute(EmbeddedStrings.SecondAttributeName(), entry.Name);
+                    item.SetAttribute(EmbeddedStrings.ThirdAttributeName(), entry.Type);
+                    item.SetAttribute(EmbeddedStrings.TextAt4588Len22(), entry.Value);
+                    item.SetAttribute(EmbeddedStrings.FifthAttributeName(), entry.Unit);
+                    // The flag is read as true only for the expected text, so a false flag is left
+                    // out.
+                    if (entry.Enabled)
+                    {
+                        item.SetAttribute(EmbeddedStrings.SixthAttributeName(), (string)EmbeddedStrings.ddl());
+                    }
+                    item.SetAttribute(EmbeddedStrings.TextAt18572Len18(), entry.Description);
+                    item.SetAttribute(EmbeddedStrings.TextAt13052Len30(), entry.Index.ToString());
+                    if ((entry.Variants != null))
+                    {
+                        // The mode picks the slots a variants element fills, so each slot is
+                        // written under the mode that leads to that slot alone.
+                        string[] modes = { EmbeddedStrings.TextAt394Len12(), EmbeddedStrings.TextAt416Len12(), EmbeddedStrings.TextAt3580Len6() };
+                        for (int slot = 0; ((slot < entry.Variants.Length) && (slot < modes.Length)); slot = (slot + 1))
+                        {
+                            if ((entry.Variants[slot] != null))
+                            {
+                                XmlElement variant = document.CreateElement(EmbeddedStrings.TextAt12526Len42());
+                                variant.SetAttribute(EmbeddedStrings.ModeAttributeName(), modes[slot]);
+                                variant.SetAttribute(EmbeddedStrings.FirstValueAttributeName(), entry.Variants[slot].Value);
+                                variant.SetAttribute(EmbeddedStrings.SecondValueAttributeName(), entry.Variants[slot].Unit);
+                                item.AppendChild(variant);
+                            }
+                        }
+                    }
+                    if ((entry.Fallback != null))
+                    {
+                        XmlElement fallback = document.CreateElement(EmbeddedStrings.TextAt9422Len34());
+                        fallback.SetAttribute(EmbeddedStrings.FallbackFirstAttributeName(), entry.Fallback.Name);
+                        fallback.SetAttribute(EmbeddedStrings.FallbackSecondAttributeName(), entry.Fallback.Value);
+                        item.AppendChild(fallback);
+                    }
+                    parent.AppendChild(item);
+                }
+
+                this.ReportProgress((this.filePath + EmbeddedStrings.ProgressText()), 100);
+            }
+        }
     }
 
 }

@@ -436,6 +436,224 @@ namespace App.Import
         }
 
         /// <summary>
+        /// Writes Context.Body.SecondRecords under the parent as the record elements that
+        /// ImportRecords2 reads, one per record, with the choice and group elements inside. Nothing
+        /// is appended when there are no records.
+        /// </summary>
+        private void ImportRecords2(XmlDocument document, XmlElement parent)
+        {
+            filePath = (string)EmbeddedStrings.Record2Path();
+            this.ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), 0);
+            if (Context.Body.SecondRecords != null && Context.Body.SecondRecords.Count > 0)
+            {
+                for (int index = 0; index < Context.Body.SecondRecords.Count; index++)
+                {
+                    this.ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), (int)((double)(index + 1) / (double)Context.Body.SecondRecords.Count * 100d));
+                    ImportContext.Section.Record2 record = Context.Body.SecondRecords[index];
+                    XmlElement node = document.CreateElement((string)EmbeddedStrings.TextAt10888Len26());
+                    node.SetAttribute((string)EmbeddedStrings.IdAttribute(), record.Id.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.Text1Attribute(), record.Name);
+                    node.SetAttribute((string)EmbeddedStrings.Text2Attribute(), record.Type);
+                    node.SetAttribute((string)EmbeddedStrings.Text3Attribute(), record.Layer);
+                    // Flags are read as true only for the expected text, so a false flag is left
+                    // out.
+                    if (record.IsVisible)
+                    {
+                        node.SetAttribute((string)EmbeddedStrings.Flag1Attribute(), (string)EmbeddedStrings.ddl());
+                    }
+                    if (record.IsLocked)
+                    {
+                        node.SetAttribute((string)EmbeddedStrings.Flag2Attribute(), (string)EmbeddedStrings.ddl());
+                    }
+                    if (record.IsSelected)
+                    {
+                        node.SetAttribute((string)EmbeddedStrings.Flag3Attribute(), (string)EmbeddedStrings.ddl());
+                    }
+                    node.SetAttribute((string)EmbeddedStrings.Text4Attribute(), record.Code);
+                    node.SetAttribute((string)EmbeddedStrings.Text5Attribute(), record.Material);
+                    node.SetAttribute((string)EmbeddedStrings.Text6Attribute(), record.Story);
+                    node.SetAttribute((string)EmbeddedStrings.Text7Attribute(), record.Zone);
+                    node.SetAttribute((string)EmbeddedStrings.Text8Attribute(), record.Category);
+                    node.SetAttribute((string)EmbeddedStrings.Text9Attribute(), record.Label);
+                    node.SetAttribute((string)EmbeddedStrings.Text10Attribute(), record.Note);
+                    node.SetAttribute((string)EmbeddedStrings.Text11Attribute(), record.ExtraText1);
+                    node.SetAttribute((string)EmbeddedStrings.Text12Attribute(), record.ExtraText2);
+                    node.SetAttribute((string)EmbeddedStrings.Text13Attribute(), record.ExtraText3);
+                    node.SetAttribute((string)EmbeddedStrings.Text14Attribute(), record.ExtraText4);
+                    node.SetAttribute((string)EmbeddedStrings.Value1Attribute(), record.X.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.Value2Attribute(), record.Y.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.Value3Attribute(), record.Z.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.Value4Attribute(), record.Width.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.Value5Attribute(), record.Height.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.Value6Attribute(), record.Depth.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.Value7Attribute(), record.Angle.ToString());
+
+                    if (record.Handle != null)
+                    {
+                        ImportContext.Section.Record2.Choice handle = record.Handle;
+                        XmlElement choice = document.CreateElement((string)EmbeddedStrings.OptionElement());
+                        // Kind comes from the last option element read, so the option of that kind
+                        // is written in the second pass, after the others.
+                        for (int pass = 0; pass < 2; pass++)
+                        {
+                            if (handle.First != null && (handle.Kind == 1) == (pass == 1))
+                            {
+                                XmlElement option = document.CreateElement((string)EmbeddedStrings.FirstOptionElement());
+                                option.SetAttribute((string)EmbeddedStrings.FirstOptionValue1Attribute(), handle.First.X.ToString());
+                                option.SetAttribute((string)EmbeddedStrings.FirstOptionValue2Attribute(), handle.First.Y.ToString());
+                                choice.AppendChild(option);
+                            }
+                            if (handle.Second != null && (handle.Kind == 2) == (pass == 1))
+                            {
+                                XmlElement option = document.CreateElement((string)EmbeddedStrings.SecondOptionElement());
+                                option.SetAttribute((string)EmbeddedStrings.OptionValue1Attribute(), handle.Second.X1.ToString());
+                                option.SetAttribute((string)EmbeddedStrings.OptionValue2Attribute(), handle.Second.Y1.ToString());
+                                option.SetAttribute((string)EmbeddedStrings.OptionValue5Attribute(), handle.Second.X2.ToString());
+                                option.SetAttribute((string)EmbeddedStrings.OptionValue6Attribute(), handle.Second.Y2.ToString());
+                                choice.AppendChild(option);
+                            }
+                            if (handle.Third != null && (handle.Kind == 3) == (pass == 1))
+                            {
+                                XmlElement option = document.CreateElement((string)EmbeddedStrings.ThirdOptionElement());
+                                option.SetAttribute((string)EmbeddedStrings.OptionValue1Attribute(), handle.Third.X1.ToString());
+                                option.SetAttribute((string)EmbeddedStrings.OptionValue2Attribute(), handle.Third.Y1.ToString());
+                                option.SetAttribute((string)EmbeddedStrings.OptionValue3Attribute(), handle.Third.X2.ToString());
+                                option.SetAttribute((string)EmbeddedStrings.OptionValue4Attribute(), handle.Third.Y2.ToString());
+                                option.SetAttribute((string)EmbeddedStrings.OptionValue5Attribute(), handle.Third.X3.ToString());
+                                option.SetAttribute((string)EmbeddedStrings.OptionValue6Attribute(), handle.Third.Y3.ToString());
+                                choice.AppendChild(option);
+                            }
+                        }
+                        node.AppendChild(choice);
+                    }
+
+                    if (record.Geometry != null)
+                    {
+                        ImportContext.Section.Record2.Group geometry = record.Geometry;
+                        XmlElement group = document.CreateElement((string)EmbeddedStrings.GroupElement());
+                        // Kind comes from the last header, A item or B item element, so the part of
+                        // that kind is written in the second pass. The footer sets no Kind.
+                        for (int pass = 0; pass < 2; pass++)
+                        {
+                            if (geometry.Header != null && (geometry.Kind == 1) == (pass == 1))
+                            {
+                                ImportContext.Section.Record2.Group.GroupHeader header = geometry.Header;
+                                XmlElement item = document.CreateElement((string)EmbeddedStrings.GroupHeaderElement());
+                                item.SetAttribute((string)EmbeddedStrings.GroupInt1Attribute(), header.Value1.ToString());
+                                item.SetAttribute((string)EmbeddedStrings.GroupInt2Attribute(), header.Value2.ToString());
+                                item.SetAttribute((string)EmbeddedStrings.GroupInt3Attribute(), header.Value3.ToString());
+                                item.SetAttribute((string)EmbeddedStrings.GroupInt4Attribute(), header.Value4.ToString());
+                                item.SetAttribute((string)EmbeddedStrings.GroupInt5Attribute(), header.Value5.ToString());
+                                item.SetAttribute((string)EmbeddedStrings.GroupInt6Attribute(), header.Value6.ToString());
+                                item.SetAttribute((string)EmbeddedStrings.GroupInt7Attribute(), header.Value7.ToString());
+                                item.SetAttribute((string)EmbeddedStrings.GroupInt8Attribute(), header.Value8.ToString());
+                                item.SetAttribute((string)EmbeddedStrings.GroupInt9Attribute(), header.Value9.ToString());
+                                item.SetAttribute((string)EmbeddedStrings.GroupInt10Attribute(), header.Value10.ToString());
+                                item.SetAttribute((string)EmbeddedStrings.GroupInt11Attribute(), header.Value11.ToString());
+                                item.SetAttribute((string)EmbeddedStrings.GroupInt12Attribute(), header.Value12.ToString());
+                                item.SetAttribute((string)EmbeddedStrings.GroupInt13Attribute(), header.Value13.ToString());
+                                item.SetAttribute((string)EmbeddedStrings.GroupNumber1Attribute(), header.Factor1.ToString());
+                                item.SetAttribute((string)EmbeddedStrings.GroupInt14Attribute(), header.Value14.ToString());
+                                item.SetAttribute((string)EmbeddedStrings.GroupInt15Attribute(), header.Value15.ToString());
+                                item.SetAttribute((string)EmbeddedStrings.GroupNumber2Attribute(), header.Factor2.ToString());
+                                group.AppendChild(item);
+                            }
+                            if (geometry.Items != null && (geometry.Kind == 2) == (pass == 1))
+                            {
+                                // The position picks the slot. Slots 1 and 2 have one text each;
+                                // slot 0 also takes any unknown text, so it keeps its own name
+                                // unless that name would lead to another slot.
+                                string[] positions = { (string)EmbeddedStrings.TextAt1764Len10(), (string)EmbeddedStrings.TextAt416Len12(), (string)EmbeddedStrings.TextAt1790Len6() };
+                                for (int slot = 0; slot < geometry.Items.Length && slot < positions.Length; slot++)
+                                {
+                                    ImportContext.Section.Record2.Group.GroupItemA entry = geometry.Items[slot];
+                                    if (entry != null)
+                                    {
+                                        string position = positions[slot];
+                                        if (slot == 0 && entry.Name != null && entry.Name != positions[1] && entry.Name != positions[2]
+                                            && (IgnoreUnknown || (entry.Name.ToLower() != positions[1] && entry.Name.ToLower() != positions[2])))
+                                        {
+                                            position = entry.Name;
+                                        }
+                                        XmlElement item = document.CreateElement((string)EmbeddedStrings.GroupItemAElement());
+                                        item.SetAttribute((string)EmbeddedStrings.PositionAttribute(), position);
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt1Attribute(), entry.Value1.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt2Attribute(), entry.Value2.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt3Attribute(), entry.Value3.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt4Attribute(), entry.Value4.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt5Attribute(), entry.Value5.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt6Attribute(), entry.Value6.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt7Attribute(), entry.Value7.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt8Attribute(), entry.Value8.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt9Attribute(), entry.Value9.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt10Attribute(), entry.Value10.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt11Attribute(), entry.Value11.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt12Attribute(), entry.Value12.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt13Attribute(), entry.Value13.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupNumber1Attribute(), entry.Factor1.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt14Attribute(), entry.Value14.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt15Attribute(), entry.Value15.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupNumber2Attribute(), entry.Factor2.ToString());
+                                        group.AppendChild(item);
+                                    }
+                                }
+                            }
+                            if (geometry.AltItems != null && (geometry.Kind == 3) == (pass == 1))
+                            {
+                                // Same rule with two slots: slot 0 keeps its own name unless that
+                                // name would lead to slot 1.
+                                string[] positions = { (string)EmbeddedStrings.TextAt1764Len10(), (string)EmbeddedStrings.TextAt1790Len6() };
+                                for (int slot = 0; slot < geometry.AltItems.Length && slot < positions.Length; slot++)
+                                {
+                                    ImportContext.Section.Record2.Group.GroupItemB entry = geometry.AltItems[slot];
+                                    if (entry != null)
+                                    {
+                                        string position = positions[slot];
+                                        if (slot == 0 && entry.Name != null && entry.Name != positions[1]
+                                            && (IgnoreUnknown || entry.Name.ToLower() != positions[1]))
+                                        {
+                                            position = entry.Name;
+                                        }
+                                        XmlElement item = document.CreateElement((string)EmbeddedStrings.GroupItemBElement());
+                                        item.SetAttribute((string)EmbeddedStrings.PositionAttribute(), position);
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt1Attribute(), entry.Value1.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt2Attribute(), entry.Value2.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt3Attribute(), entry.Value3.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt4Attribute(), entry.Value4.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt5Attribute(), entry.Value5.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt6Attribute(), entry.Value6.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt7Attribute(), entry.Value7.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt8Attribute(), entry.Value8.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt9Attribute(), entry.Value9.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt10Attribute(), entry.Value10.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt11Attribute(), entry.Value11.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt12Attribute(), entry.Value12.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt13Attribute(), entry.Value13.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupNumber1Attribute(), entry.Factor1.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt14Attribute(), entry.Value14.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupInt15Attribute(), entry.Value15.ToString());
+                                        item.SetAttribute((string)EmbeddedStrings.GroupNumber2Attribute(), entry.Factor2.ToString());
+                                        group.AppendChild(item);
+                                    }
+                                }
+                            }
+                        }
+                        if (geometry.Footer != null)
+                        {
+                            XmlElement item = document.CreateElement((string)EmbeddedStrings.TextAt3104Len44());
+                            item.SetAttribute((string)EmbeddedStrings.TextAt7672Len28(), geometry.Footer.Start.ToString());
+                            item.SetAttribute((string)EmbeddedStrings.TextAt2658Len34(), geometry.Footer.End.ToString());
+                            group.AppendChild(item);
+                        }
+                        node.AppendChild(group);
+                    }
+                    parent.AppendChild(node);
+                }
+                this.ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), 100);
+            }
+        }
+
+        /// <summary>
         /// This returns one flag for each entry in names, and at most one exact match and one
         /// lower-case match can be set. A name that matches neither list gives an array of all
         /// false, so the caller skips that element.

@@ -274,5 +274,94 @@ namespace App.Import
                 this.ReportProgress(this.filePath + EmbeddedStrings.cyg(), 100);
             }
         }
+
+        /// <summary>
+        /// Writes Context.Body.DataEntries under the parent as the elements that ImportDocument3
+        /// reads, one per entry with the same attributes and one option child per filled choice
+        /// slot. Each entry is normalised first, so a missing first or last choice is filled
+        /// before it is written. Nothing is appended when there are no entries.
+        /// </summary>
+        private void ImportDocument3(XmlDocument document, XmlElement parent)
+        {
+            this.filePath = (string)EmbeddedStrings.coc();
+            this.ReportProgress(this.filePath + EmbeddedStrings.cyg(), 0);
+
+            if (this.Context.Body.DataEntries != null && this.Context.Body.DataEntries.Count > 0)
+            {
+                for (int i = 0; i < this.Context.Body.DataEntries.Count; i++)
+                {
+                    this.ReportProgress(this.filePath + EmbeddedStrings.cyg(), (int)((double)(i + 1) / (double)this.Context.Body.DataEntries.Count * 100.0));
+
+                    ImportContext.Section.Entry2 entry = this.Context.Body.DataEntries[i];
+                    this.NormalizeDataEntries(entry);
+                    XmlElement node = document.CreateElement(EmbeddedStrings.cod());
+                    node.SetAttribute(EmbeddedStrings.cge(), entry.Id.ToString());
+                    node.SetAttribute(EmbeddedStrings.cgx(), entry.Name ?? "");
+                    node.SetAttribute(EmbeddedStrings.cma(), entry.Command ?? "");
+                    node.SetAttribute(EmbeddedStrings.cmi(), entry.Target ?? "");
+                    if (entry.Enabled)
+                    {
+                        node.SetAttribute(EmbeddedStrings.clr(), (string)EmbeddedStrings.ddl());
+                    }
+                    if (entry.Confirm)
+                    {
+                        node.SetAttribute(EmbeddedStrings.cmj(), (string)EmbeddedStrings.ddl());
+                    }
+
+                    if (entry.Choices != null)
+                    {
+                        // The kind that the reader maps to each slot, slot 0 to 4.
+                        string[] kinds = new string[] { EmbeddedStrings.TextAt1764Len10(), EmbeddedStrings.TextAt416Len12(), EmbeddedStrings.TextAt1790Len6(), EmbeddedStrings.dcg(), EmbeddedStrings.dch() };
+                        // The all-slot kind fills the five slots with the same texts, and a later
+                        // option of one slot replaces that slot. When every slot is filled and the
+                        // slots of the all-slot kind hold the same texts, they are written as one
+                        // option of that kind (index -1 below), ahead of the other slots.
+                        ImportContext.Section.Entry2.Choice whole = null;
+                        bool filled = entry.Choices.Length == kinds.Length;
+                        for (int k2 = 0; filled && k2 < kinds.Length; k2++)
+                        {
+                            ImportContext.Section.Entry2.Choice choice = entry.Choices[k2];
+                            if (choice == null)
+                            {
+                                filled = false;
+                            }
+                            else if (choice.Name == EmbeddedStrings.ckv())
+                            {
+                                if (whole == null)
+                                {
+                                    whole = choice;
+                                }
+                                else if (choice.Value != whole.Value || choice.Label != whole.Label || choice.Description != whole.Description)
+                                {
+                                    filled = false;
+                                }
+                            }
+                        }
+                        if (!filled)
+                        {
+                            whole = null;
+                        }
+                        for (int k2 = -1; k2 < entry.Choices.Length && k2 < kinds.Length; k2++)
+                        {
+                            ImportContext.Section.Entry2.Choice choice = k2 < 0 ? whole : entry.Choices[k2];
+                            if (choice == null || (k2 >= 0 && whole != null && choice.Name == EmbeddedStrings.ckv()))
+                            {
+                                continue;
+                            }
+                            XmlElement option = document.CreateElement(EmbeddedStrings.cob());
+                            option.SetAttribute(EmbeddedStrings.cgl(), k2 < 0 ? EmbeddedStrings.ckv() : kinds[k2]);
+                            option.SetAttribute(EmbeddedStrings.cmd(), choice.Value ?? "");
+                            option.SetAttribute(EmbeddedStrings.cme(), choice.Label ?? "");
+                            option.SetAttribute(EmbeddedStrings.cmf(), choice.Description ?? "");
+                            node.AppendChild(option);
+                        }
+                    }
+
+                    parent.AppendChild(node);
+                }
+
+                this.ReportProgress(this.filePath + EmbeddedStrings.cyg(), 100);
+            }
+        }
     }
 }

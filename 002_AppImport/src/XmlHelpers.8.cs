@@ -228,5 +228,79 @@ namespace App.Import
 				this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), 100);
 			}
 		}
+
+		/// <summary>
+		/// Writes Context.Body.ImportRecords under the parent as the records that ImportDocument4
+		/// reads, with the same four attributes and one part child per filled item slot. Nothing
+		/// is appended when there are no records.
+		/// </summary>
+		private void ImportDocument4(XmlDocument document, XmlElement parent)
+		{
+			filePath = EmbeddedStrings.cly();
+			this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), 0);
+			if (Context.Body.ImportRecords != null && Context.Body.ImportRecords.Count > 0)
+			{
+				for (int itemIndex = 0; itemIndex < Context.Body.ImportRecords.Count; itemIndex++)
+				{
+					this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), (int)((double)(itemIndex + 1) / (double)Context.Body.ImportRecords.Count * 100d));
+					ImportContext.Section.ImportRecord2 record = Context.Body.ImportRecords[itemIndex];
+					XmlElement node = document.CreateElement(EmbeddedStrings.clz());
+					node.SetAttribute(EmbeddedStrings.cge(), record.Id.ToString());
+					node.SetAttribute(EmbeddedStrings.cgx(), record.Name ?? "");
+					node.SetAttribute(EmbeddedStrings.cma(), record.Type ?? "");
+					node.SetAttribute(EmbeddedStrings.cmb(), record.Description ?? "");
+					if (record.Items != null)
+					{
+						// Each slot is written with the key the reader maps to it. The all-slot key
+						// fills the three slots and a later single-slot part replaces one, so when
+						// every slot is filled and the slots of the all-slot key hold the same
+						// values, they are written as one part with that key (slot -1 below), ahead
+						// of the others.
+						string[] slotKeys = new string[] { EmbeddedStrings.TextAt394Len12(), EmbeddedStrings.TextAt416Len12(), EmbeddedStrings.TextAt3580Len6() };
+						ImportContext.Section.ImportRecord2.ImportItem whole = null;
+						bool filled = record.Items.Length == slotKeys.Length;
+						for (int slot = 0; filled && slot < slotKeys.Length; slot++)
+						{
+							ImportContext.Section.ImportRecord2.ImportItem item = record.Items[slot];
+							if (item == null)
+							{
+								filled = false;
+							}
+							else if (XmlHelpers.NodeAccess.TextEquals1522(item.Name, EmbeddedStrings.ckv()))
+							{
+								if (whole == null)
+								{
+									whole = item;
+								}
+								else if (item.Value != whole.Value || item.Unit != whole.Unit || item.Description != whole.Description)
+								{
+									filled = false;
+								}
+							}
+						}
+						if (!filled)
+						{
+							whole = null;
+						}
+						for (int slot = -1; slot < record.Items.Length && slot < slotKeys.Length; slot++)
+						{
+							ImportContext.Section.ImportRecord2.ImportItem item = slot < 0 ? whole : record.Items[slot];
+							if (item == null || (slot >= 0 && whole != null && XmlHelpers.NodeAccess.TextEquals1522(item.Name, EmbeddedStrings.ckv())))
+							{
+								continue;
+							}
+							XmlElement part = document.CreateElement(EmbeddedStrings.cmc());
+							part.SetAttribute(EmbeddedStrings.cgl(), slot < 0 ? EmbeddedStrings.ckv() : slotKeys[slot]);
+							part.SetAttribute(EmbeddedStrings.cmd(), item.Value ?? "");
+							part.SetAttribute(EmbeddedStrings.cme(), item.Unit ?? "");
+							part.SetAttribute(EmbeddedStrings.cmf(), item.Description ?? "");
+							node.AppendChild(part);
+						}
+					}
+					parent.AppendChild(node);
+				}
+				this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), 100);
+			}
+		}
 	}
 }

@@ -760,5 +760,152 @@ AddUnique(filePath + (string)EmbeddedStrings.cyo() + nodes[nodeIndex].ChildNodes
 this.ReportProgress(filePath + (string)EmbeddedStrings.cyg(), 100);
 }
 }
+		/// <summary>
+		/// Writes Context.Body.SectionItems under the parent as the item nodes that ImportDocument7
+		/// reads: the item attributes, then the binding element and the schedule element with
+		/// their parts. Nothing is appended when there are no items.
+		/// </summary>
+		private void ImportDocument7(XmlDocument document, XmlElement parent){
+filePath = (string)EmbeddedStrings.cln();
+this.ReportProgress(filePath + (string)EmbeddedStrings.cyg(), 0);
+if (Context.Body.SectionItems != null && Context.Body.SectionItems.Count > 0)
+{
+for (int index = 0; index < Context.Body.SectionItems.Count; index++)
+{
+this.ReportProgress(filePath + (string)EmbeddedStrings.cyg(), (int)((double)(index + 1) / (double)Context.Body.SectionItems.Count * 100d));
+ImportContext.Section.SectionItem item = Context.Body.SectionItems[index];
+XmlElement node = document.CreateElement((string)EmbeddedStrings.clo());
+node.SetAttribute((string)EmbeddedStrings.cge(), item.Id.ToString());
+node.SetAttribute((string)EmbeddedStrings.cgx(), item.Name ?? "");
+if (item.IsVisible)
+{
+node.SetAttribute((string)EmbeddedStrings.clp(), (string)EmbeddedStrings.ddl());
+}
+if (item.IsLocked)
+{
+node.SetAttribute((string)EmbeddedStrings.clq(), (string)EmbeddedStrings.ddl());
+}
+if (item.IsSelected)
+{
+node.SetAttribute((string)EmbeddedStrings.clr(), (string)EmbeddedStrings.ddl());
+}
+node.SetAttribute((string)EmbeddedStrings.cif(), item.Type ?? "");
+node.SetAttribute((string)EmbeddedStrings.ciz(), item.Width.ToString());
+node.SetAttribute((string)EmbeddedStrings.cjw(), item.Height.ToString());
+// The reader creates the binding holder for an empty binding element too, so the element is
+// written whenever the holder exists. Kind comes from the last binding child read, so the first
+// pass writes the other children and the second pass the one Kind names.
+if (item.Binding != null)
+{
+XmlElement binding = document.CreateElement((string)EmbeddedStrings.cja());
+for (int pass = 0; pass < 2; pass++)
+{
+if (item.Binding.Single != null && (item.Binding.Kind == 1) == (pass == 1))
+{
+XmlElement single = document.CreateElement((string)EmbeddedStrings.cjb());
+single.SetAttribute((string)EmbeddedStrings.ckb(), item.Binding.Single.Value.ToString());
+binding.AppendChild(single);
+}
+if (item.Binding.Pair != null && (item.Binding.Kind == 2) == (pass == 1))
+{
+XmlElement pair = document.CreateElement((string)EmbeddedStrings.cls());
+pair.SetAttribute((string)EmbeddedStrings.ckd(), item.Binding.Pair.First.ToString());
+pair.SetAttribute((string)EmbeddedStrings.cke(), item.Binding.Pair.Second.ToString());
+binding.AppendChild(pair);
+}
+if (item.Binding.Triple != null && (item.Binding.Kind == 3) == (pass == 1))
+{
+XmlElement triple = document.CreateElement((string)EmbeddedStrings.clt());
+triple.SetAttribute((string)EmbeddedStrings.ckd(), item.Binding.Triple.First.ToString());
+triple.SetAttribute((string)EmbeddedStrings.clu(), item.Binding.Triple.Second.ToString());
+triple.SetAttribute((string)EmbeddedStrings.clv(), item.Binding.Triple.Third.ToString());
+binding.AppendChild(triple);
+}
+}
+node.AppendChild(binding);
+}
+// The schedule follows the same rule. Each rule is written with the key the reader maps to its
+// slot; the last two period slots use the same keys as quarter slots 2 and 3, as in the reader.
+if (item.Schedule != null)
+{
+XmlElement schedule = document.CreateElement((string)EmbeddedStrings.cii());
+for (int pass = 0; pass < 2; pass++)
+{
+if (item.Schedule.Months != null && (item.Schedule.Kind == 1) == (pass == 1))
+{
+string[] keys = { (string)EmbeddedStrings.dbc(), (string)EmbeddedStrings.dbd(), (string)EmbeddedStrings.dbe(), (string)EmbeddedStrings.dbf(), (string)EmbeddedStrings.dbg(), (string)EmbeddedStrings.dbh(), (string)EmbeddedStrings.dbi(), (string)EmbeddedStrings.dbj(), (string)EmbeddedStrings.dbk(), (string)EmbeddedStrings.dbl(), (string)EmbeddedStrings.dbm(), (string)EmbeddedStrings.dbn() };
+for (int slot = 0; slot < item.Schedule.Months.Length && slot < keys.Length; slot++)
+{
+if (item.Schedule.Months[slot] == null)
+{
+continue;
+}
+XmlElement month = document.CreateElement((string)EmbeddedStrings.clg());
+month.SetAttribute((string)EmbeddedStrings.cgl(), keys[slot]);
+month.SetAttribute((string)EmbeddedStrings.cik(), item.Schedule.Months[slot].Start ?? "");
+month.SetAttribute((string)EmbeddedStrings.chj(), item.Schedule.Months[slot].End ?? "");
+month.SetAttribute((string)EmbeddedStrings.cil(), item.Schedule.Months[slot].Value.ToString());
+schedule.AppendChild(month);
+}
+}
+if (item.Schedule.Seasons != null && (item.Schedule.Kind == 2) == (pass == 1))
+{
+string[] keys = { (string)EmbeddedStrings.dbo(), (string)EmbeddedStrings.dbp(), (string)EmbeddedStrings.dbq(), (string)EmbeddedStrings.dbr() };
+for (int slot = 0; slot < item.Schedule.Seasons.Length && slot < keys.Length; slot++)
+{
+if (item.Schedule.Seasons[slot] == null)
+{
+continue;
+}
+XmlElement season = document.CreateElement((string)EmbeddedStrings.clh());
+season.SetAttribute((string)EmbeddedStrings.cgl(), keys[slot]);
+season.SetAttribute((string)EmbeddedStrings.cik(), item.Schedule.Seasons[slot].Start ?? "");
+season.SetAttribute((string)EmbeddedStrings.chj(), item.Schedule.Seasons[slot].End ?? "");
+season.SetAttribute((string)EmbeddedStrings.cil(), item.Schedule.Seasons[slot].Value.ToString());
+schedule.AppendChild(season);
+}
+}
+if (item.Schedule.Quarters != null && (item.Schedule.Kind == 3) == (pass == 1))
+{
+string[] keys = { (string)EmbeddedStrings.dam(), (string)EmbeddedStrings.dan(), (string)EmbeddedStrings.dao(), (string)EmbeddedStrings.dap() };
+for (int slot = 0; slot < item.Schedule.Quarters.Length && slot < keys.Length; slot++)
+{
+if (item.Schedule.Quarters[slot] == null)
+{
+continue;
+}
+XmlElement quarter = document.CreateElement((string)EmbeddedStrings.clw());
+quarter.SetAttribute((string)EmbeddedStrings.cgl(), keys[slot]);
+quarter.SetAttribute((string)EmbeddedStrings.cik(), item.Schedule.Quarters[slot].Start ?? "");
+quarter.SetAttribute((string)EmbeddedStrings.chj(), item.Schedule.Quarters[slot].End ?? "");
+quarter.SetAttribute((string)EmbeddedStrings.cil(), item.Schedule.Quarters[slot].Value.ToString());
+schedule.AppendChild(quarter);
+}
+}
+if (item.Schedule.Periods != null && (item.Schedule.Kind == 4) == (pass == 1))
+{
+string[] keys = { (string)EmbeddedStrings.dbx(), (string)EmbeddedStrings.dby(), (string)EmbeddedStrings.dbz(), (string)EmbeddedStrings.dca(), (string)EmbeddedStrings.dao(), (string)EmbeddedStrings.dap() };
+for (int slot = 0; slot < item.Schedule.Periods.Length && slot < keys.Length; slot++)
+{
+if (item.Schedule.Periods[slot] == null)
+{
+continue;
+}
+XmlElement period = document.CreateElement((string)EmbeddedStrings.clx());
+period.SetAttribute((string)EmbeddedStrings.cgl(), keys[slot]);
+period.SetAttribute((string)EmbeddedStrings.cik(), item.Schedule.Periods[slot].Start ?? "");
+period.SetAttribute((string)EmbeddedStrings.chj(), item.Schedule.Periods[slot].End ?? "");
+period.SetAttribute((string)EmbeddedStrings.cil(), item.Schedule.Periods[slot].Value.ToString());
+schedule.AppendChild(period);
+}
+}
+}
+node.AppendChild(schedule);
+}
+parent.AppendChild(node);
+}
+this.ReportProgress(filePath + (string)EmbeddedStrings.cyg(), 100);
+}
+}
 }
 }

@@ -656,6 +656,258 @@ namespace App.Import {
             }
         }
 
+        /// <summary>
+        /// Writes Context.Body.Shapes under the parent as the row elements that Import reads, one
+        /// per row, with the same attributes and the fill, chart, transform and caption elements
+        /// inside. Nothing is appended when there are no rows.
+        /// </summary>
+        private void Import(XmlDocument document, XmlElement parent) {
+            filePath = (string)EmbeddedStrings.TextAt7132Len48();
+            ReportProgress(filePath + (string)EmbeddedStrings.ProgressLabel(), 0);
+            if (Context.Body.Shapes != null && Context.Body.Shapes.Count > 0) {
+                for (int rowIndex = 0; rowIndex < Context.Body.Shapes.Count; rowIndex++) {
+                    ReportProgress(filePath + (string)EmbeddedStrings.ProgressLabel(), (int)((double)(rowIndex + 1) / (double)Context.Body.Shapes.Count * 100d));
+                    AltRowData row = Context.Body.Shapes[rowIndex];
+                    XmlElement node = document.CreateElement((string)EmbeddedStrings.TextAt62Len32());
+                    node.SetAttribute((string)EmbeddedStrings.IndexAttribute(), row.Index.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.RowAttribute1(), row.Name);
+                    node.SetAttribute((string)EmbeddedStrings.RowAttribute2(), row.Kind);
+                    node.SetAttribute((string)EmbeddedStrings.TextAt4588Len22(), row.Material);
+                    node.SetAttribute((string)EmbeddedStrings.RowAttribute3(), row.Category);
+                    node.SetAttribute((string)EmbeddedStrings.RowAttribute4(), row.Label);
+                    node.SetAttribute((string)EmbeddedStrings.TextAt8208Len40(), row.Comment);
+                    node.SetAttribute((string)EmbeddedStrings.RowAttribute5(), row.Layer);
+                    node.SetAttribute((string)EmbeddedStrings.RowAttribute6(), row.Group);
+                    node.SetAttribute((string)EmbeddedStrings.RowAttribute7(), row.Style);
+                    node.SetAttribute((string)EmbeddedStrings.RowAttribute8(), row.Color);
+                    node.SetAttribute((string)EmbeddedStrings.TextAt7586Len54(), row.Extra1);
+                    node.SetAttribute((string)EmbeddedStrings.RowAttribute9(), row.Extra2);
+                    node.SetAttribute((string)EmbeddedStrings.TextAt12256Len38(), row.Width.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt13502Len34(), row.Height.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt11860Len38(), row.Depth.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt12874Len34(), row.OffsetX.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt18376Len50(), row.Extra3);
+                    node.SetAttribute((string)EmbeddedStrings.RowAttribute10(), row.OffsetY.ToString());
+                    node.SetAttribute((string)EmbeddedStrings.TextAt18572Len18(), row.Extra4);
+
+                    // The sections follow the reader's order: fill, chart, transforms, caption.
+                    if (row.Fill != null) {
+                        XmlElement fill = document.CreateElement((string)EmbeddedStrings.FillElement());
+                        // The reader sets Kind from the last fill part, so the part of that kind is
+                        // written in the second pass, after the other one.
+                        for (int pass = 0; pass < 2; pass++) {
+                            if (row.Fill.GradientFill != null && (row.Fill.Kind == 1) == (pass == 1)) {
+                                XmlElement gradient = document.CreateElement((string)EmbeddedStrings.GradientElement());
+                                gradient.SetAttribute((string)EmbeddedStrings.GradientStartAttribute(), row.Fill.GradientFill.Start.ToString());
+                                gradient.SetAttribute((string)EmbeddedStrings.GradientEndAttribute(), row.Fill.GradientFill.End.ToString());
+                                fill.AppendChild(gradient);
+                            }
+                            if (row.Fill.Pattern != null && (row.Fill.Kind == 2) == (pass == 1)) {
+                                XmlElement pattern = document.CreateElement((string)EmbeddedStrings.TextAt1972Len24());
+                                pattern.SetAttribute((string)EmbeddedStrings.PatternValueAttribute(), row.Fill.Pattern.Scale.ToString());
+                                fill.AppendChild(pattern);
+                            }
+                        }
+                        node.AppendChild(fill);
+                    }
+
+                    if (row.Chart != null) {
+                        AltRowData.Chart2 chart = row.Chart;
+                        XmlElement chartNode = document.CreateElement((string)EmbeddedStrings.ChartElement());
+                        // Kind comes from the last layout, item, axis or label element, so the parts
+                        // of that kind are written in the second pass. The legend sets no Kind.
+                        for (int pass = 0; pass < 2; pass++) {
+                            if (chart.Layout != null && (chart.Kind == 1) == (pass == 1)) {
+                                AltRowData.Chart2.ChartLayout layout = chart.Layout;
+                                XmlElement part = document.CreateElement((string)EmbeddedStrings.TextAt852Len44());
+                                part.SetAttribute((string)EmbeddedStrings.TextAt11142Len32(), layout.RowCount.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.TextAt11924Len32(), layout.Param1.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.TextAt15552Len32(), layout.Param2.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.TextAt10506Len32(), layout.Param3.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.TextAt5352Len40(), layout.Param4.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.TextAt4042Len40(), layout.ColumnCount.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.TextAt2768Len40(), layout.HeaderRows.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.TextAt13462Len40(), layout.FooterRows.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.TextAt15116Len32(), layout.FirstColumn.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.TextAt14776Len22(), layout.LastColumn.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.ChartNumberAttribute1(), layout.CellWidth.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.TextAt14528Len32(), layout.BorderStyle.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.TextAt14058Len32(), layout.BorderColor.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.ChartNumberAttribute2(), layout.CellHeight.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.TextAt13142Len38(), layout.FillColor.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.TextAt12422Len38(), layout.Alignment.ToString());
+                                chartNode.AppendChild(part);
+                            }
+                            if (chart.Items != null && (chart.Kind == 2) == (pass == 1)) {
+                                for (int slot = 0; slot < chart.Items.Length; slot++) {
+                                    AltRowData.Chart2.CollectionItem item = chart.Items[slot];
+                                    if (item != null) {
+                                        // The name picks the slot: the primary name gives slot 0 and
+                                        // any other name slot 1, so slot 1 keeps its own text unless
+                                        // that text would lead to slot 0.
+                                        string itemName = item.Text;
+                                        if (slot == 0) {
+                                            itemName = (string)EmbeddedStrings.PrimaryItemName();
+                                        } else if (itemName != null && (itemName == (string)EmbeddedStrings.PrimaryItemName() || (!IgnoreUnknown && itemName.ToLower() == (string)EmbeddedStrings.PrimaryItemName()))) {
+                                            itemName = "";
+                                        }
+                                        XmlElement part = document.CreateElement((string)EmbeddedStrings.TextAt282Len52());
+                                        part.SetAttribute((string)EmbeddedStrings.NameAttribute(), itemName);
+                                        part.SetAttribute((string)EmbeddedStrings.TextAt11142Len32(), item.Row.ToString());
+                                        part.SetAttribute((string)EmbeddedStrings.TextAt11924Len32(), item.Column.ToString());
+                                        part.SetAttribute((string)EmbeddedStrings.TextAt15552Len32(), item.Span.ToString());
+                                        part.SetAttribute((string)EmbeddedStrings.TextAt10506Len32(), item.Start.ToString());
+                                        part.SetAttribute((string)EmbeddedStrings.TextAt5352Len40(), item.End.ToString());
+                                        part.SetAttribute((string)EmbeddedStrings.TextAt4042Len40(), item.Kind.ToString());
+                                        part.SetAttribute((string)EmbeddedStrings.TextAt2768Len40(), item.Style.ToString());
+                                        part.SetAttribute((string)EmbeddedStrings.TextAt13462Len40(), item.BorderColor.ToString());
+                                        part.SetAttribute((string)EmbeddedStrings.TextAt15116Len32(), item.FillColor.ToString());
+                                        part.SetAttribute((string)EmbeddedStrings.TextAt14776Len22(), item.Alignment.ToString());
+                                        part.SetAttribute((string)EmbeddedStrings.ChartNumberAttribute1(), item.Height.ToString());
+                                        part.SetAttribute((string)EmbeddedStrings.TextAt14528Len32(), item.Param1.ToString());
+                                        part.SetAttribute((string)EmbeddedStrings.TextAt14058Len32(), item.Param2.ToString());
+                                        part.SetAttribute((string)EmbeddedStrings.ChartNumberAttribute2(), item.Offset.ToString());
+                                        part.SetAttribute((string)EmbeddedStrings.TextAt13142Len38(), item.Param3.ToString());
+                                        part.SetAttribute((string)EmbeddedStrings.TextAt12422Len38(), item.Param4.ToString());
+                                        chartNode.AppendChild(part);
+                                    }
+                                }
+                            }
+                            if (chart.AxisInfo != null && (chart.Kind == 3) == (pass == 1)) {
+                                AltRowData.Chart2.Axis axis = chart.AxisInfo;
+                                XmlElement part = document.CreateElement((string)EmbeddedStrings.TextAt23092Len48());
+                                part.SetAttribute((string)EmbeddedStrings.TextAt2468Len20(), axis.Count.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.TextAt14776Len22(), axis.Start.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.TextAt11578Len20(), axis.End.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.ChartNumberAttribute1(), axis.Width.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.ChartNumberAttribute2(), axis.Spacing.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.TextAt13142Len38(), axis.Style.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.TextAt12422Len38(), axis.Alignment.ToString());
+                                chartNode.AppendChild(part);
+                            }
+                            if (chart.Labels != null && (chart.Kind == 4) == (pass == 1)) {
+                                for (int slot = 0; slot < chart.Labels.Length; slot++) {
+                                    AltRowData.Chart2.ChartLabel label = chart.Labels[slot];
+                                    if (label != null) {
+                                        // Same slot rule as items, on the trimmed name.
+                                        string labelName = label.Text;
+                                        if (slot == 0) {
+                                            labelName = (string)EmbeddedStrings.PrimaryItemName();
+                                        } else if (labelName != null && (labelName.Trim() == (string)EmbeddedStrings.PrimaryItemName() || (!IgnoreUnknown && labelName.Trim().ToLower() == (string)EmbeddedStrings.PrimaryItemName()))) {
+                                            labelName = "";
+                                        }
+                                        XmlElement part = document.CreateElement((string)EmbeddedStrings.TextAt22466Len56());
+                                        part.SetAttribute((string)EmbeddedStrings.NameAttribute(), labelName);
+                                        part.SetAttribute((string)EmbeddedStrings.TextAt2468Len20(), label.Row.ToString());
+                                        part.SetAttribute((string)EmbeddedStrings.TextAt14776Len22(), label.Column.ToString());
+                                        part.SetAttribute((string)EmbeddedStrings.TextAt11578Len20(), label.Span.ToString());
+                                        part.SetAttribute((string)EmbeddedStrings.ChartNumberAttribute1(), label.Width.ToString());
+                                        part.SetAttribute((string)EmbeddedStrings.ChartNumberAttribute2(), label.Height.ToString());
+                                        part.SetAttribute((string)EmbeddedStrings.TextAt13142Len38(), label.Style.ToString());
+                                        part.SetAttribute((string)EmbeddedStrings.TextAt12422Len38(), label.Alignment.ToString());
+                                        chartNode.AppendChild(part);
+                                    }
+                                }
+                            }
+                        }
+                        if (chart.LegendInfo != null) {
+                            XmlElement part = document.CreateElement((string)EmbeddedStrings.TextAt21736Len58());
+                            part.SetAttribute((string)EmbeddedStrings.TextAt11142Len24(), chart.LegendInfo.Index.ToString());
+                            part.SetAttribute((string)EmbeddedStrings.TextAt10506Len24(), chart.LegendInfo.Row.ToString());
+                            part.SetAttribute((string)EmbeddedStrings.TextAt15116Len32(), chart.LegendInfo.Column.ToString());
+                            chartNode.AppendChild(part);
+                        }
+                        node.AppendChild(chartNode);
+                    }
+
+                    if (row.Transforms != null) {
+                        // The name attribute picks the slots a transform element fills, so each slot
+                        // is written under the name that leads to that slot alone.
+                        string[] transformNames = {
+                            (string)EmbeddedStrings.TextAt394Len12(),
+                            (string)EmbeddedStrings.TextAt416Len12(),
+                            (string)EmbeddedStrings.TextAt3580Len6()
+                        };
+                        for (int slot = 0; slot < row.Transforms.Length && slot < transformNames.Length; slot++) {
+                            AltRowData.AltCellData transform = row.Transforms[slot];
+                            if (transform != null) {
+                                XmlElement transformNode = document.CreateElement((string)EmbeddedStrings.TextAt6210Len42());
+                                transformNode.SetAttribute((string)EmbeddedStrings.NameAttribute(), transformNames[slot]);
+                                transformNode.SetAttribute((string)EmbeddedStrings.TextAt2732Len28(), transform.Type);
+                                if (transform.Shadow != null) {
+                                    XmlElement effect = document.CreateElement((string)EmbeddedStrings.TextAt2238Len46());
+                                    effect.SetAttribute((string)EmbeddedStrings.EffectAttribute1(), transform.Shadow.Color);
+                                    effect.SetAttribute((string)EmbeddedStrings.EffectAttribute2(), transform.Shadow.Offset);
+                                    effect.SetAttribute((string)EmbeddedStrings.EffectAttribute3(), transform.Shadow.Angle);
+                                    effect.SetAttribute((string)EmbeddedStrings.EffectAttribute4(), transform.Shadow.Alignment);
+                                    effect.SetAttribute((string)EmbeddedStrings.TextAt2320Len16(), transform.Shadow.Distance.ToString());
+                                    effect.SetAttribute((string)EmbeddedStrings.TextAt10666Len16(), transform.Shadow.Transparency.ToString());
+                                    transformNode.AppendChild(effect);
+                                }
+                                if (transform.Glow != null) {
+                                    XmlElement effect = document.CreateElement((string)EmbeddedStrings.TextAt1618Len50());
+                                    effect.SetAttribute((string)EmbeddedStrings.EffectAttribute2(), transform.Glow.Color);
+                                    effect.SetAttribute((string)EmbeddedStrings.TextAt17886Len22(), transform.Glow.Size);
+                                    effect.SetAttribute((string)EmbeddedStrings.EffectAttribute3(), transform.Glow.Mode);
+                                    effect.SetAttribute((string)EmbeddedStrings.EffectAttribute4(), transform.Glow.Alignment);
+                                    effect.SetAttribute((string)EmbeddedStrings.TextAt2320Len16(), transform.Glow.Radius.ToString());
+                                    effect.SetAttribute((string)EmbeddedStrings.TextAt10666Len16(), transform.Glow.Transparency.ToString());
+                                    transformNode.AppendChild(effect);
+                                }
+                                if (transform.Reflection != null) {
+                                    XmlElement effect = document.CreateElement((string)EmbeddedStrings.TextAt800Len52());
+                                    effect.SetAttribute((string)EmbeddedStrings.EffectAttribute2(), transform.Reflection.Kind);
+                                    effect.SetAttribute((string)EmbeddedStrings.TextAt17886Len22(), transform.Reflection.Alignment);
+                                    effect.SetAttribute((string)EmbeddedStrings.EffectAttribute3(), transform.Reflection.Direction);
+                                    effect.SetAttribute((string)EmbeddedStrings.TextAt2320Len16(), transform.Reflection.Distance.ToString());
+                                    effect.SetAttribute((string)EmbeddedStrings.TextAt10666Len16(), transform.Reflection.Transparency.ToString());
+                                    transformNode.AppendChild(effect);
+                                }
+                                if (transform.SoftEdge != null) {
+                                    XmlElement effect = document.CreateElement((string)EmbeddedStrings.TextAt62Len54());
+                                    effect.SetAttribute((string)EmbeddedStrings.TextAt18998Len14(), transform.SoftEdge.Kind);
+                                    effect.SetAttribute((string)EmbeddedStrings.TextAt18806Len14(), transform.SoftEdge.Preset);
+                                    effect.SetAttribute((string)EmbeddedStrings.TextAt11678Len30(), transform.SoftEdge.TopColor);
+                                    effect.SetAttribute((string)EmbeddedStrings.TextAt14098Len28(), transform.SoftEdge.BottomColor);
+                                    effect.SetAttribute((string)EmbeddedStrings.TextAt5172Len30(), transform.SoftEdge.Material);
+                                    effect.SetAttribute((string)EmbeddedStrings.TextAt12190Len28(), transform.SoftEdge.Lighting);
+                                    effect.SetAttribute((string)EmbeddedStrings.TextAt9260Len18(), transform.SoftEdge.Radius.ToString());
+                                    effect.SetAttribute((string)EmbeddedStrings.TextAt2320Len18(), transform.SoftEdge.Width.ToString());
+                                    effect.SetAttribute((string)EmbeddedStrings.TextAt17192Len18(), transform.SoftEdge.Height.ToString());
+                                    effect.SetAttribute((string)EmbeddedStrings.TextAt11334Len18(), transform.SoftEdge.Depth.ToString());
+                                    transformNode.AppendChild(effect);
+                                }
+                                if (transform.ThreeD != null) {
+                                    XmlElement effect = document.CreateElement((string)EmbeddedStrings.TextAt22936Len46());
+                                    effect.SetAttribute((string)EmbeddedStrings.EffectAttribute1(), transform.ThreeD.Kind);
+                                    effect.SetAttribute((string)EmbeddedStrings.TextAt16862Len14(), transform.ThreeD.Preset);
+                                    effect.SetAttribute((string)EmbeddedStrings.TextAt16630Len14(), transform.ThreeD.Material);
+                                    effect.SetAttribute((string)EmbeddedStrings.TextAt8748Len30(), transform.ThreeD.Lighting);
+                                    effect.SetAttribute((string)EmbeddedStrings.TextAt16202Len28(), transform.ThreeD.Camera);
+                                    effect.SetAttribute((string)EmbeddedStrings.TextAt9892Len30(), transform.ThreeD.TopBevel);
+                                    effect.SetAttribute((string)EmbeddedStrings.TextAt15480Len28(), transform.ThreeD.BottomBevel);
+                                    effect.SetAttribute((string)EmbeddedStrings.TextAt3784Len18(), transform.ThreeD.Depth.ToString());
+                                    effect.SetAttribute((string)EmbeddedStrings.TextAt7382Len18(), transform.ThreeD.Contour.ToString());
+                                    effect.SetAttribute((string)EmbeddedStrings.TextAt9082Len16(), transform.ThreeD.Angle.ToString());
+                                    transformNode.AppendChild(effect);
+                                }
+                                node.AppendChild(transformNode);
+                            }
+                        }
+                    }
+
+                    if (row.Caption != null) {
+                        XmlElement caption = document.CreateElement((string)EmbeddedStrings.TextAt9422Len34());
+                        caption.SetAttribute((string)EmbeddedStrings.CaptionTextAttribute(), row.Caption.Text);
+                        caption.SetAttribute((string)EmbeddedStrings.CaptionAlignmentAttribute(), row.Caption.Alignment);
+                        node.AppendChild(caption);
+                    }
+                    parent.AppendChild(node);
+                }
+                ReportProgress(filePath + (string)EmbeddedStrings.ProgressLabel(), 100);
+            }
+        }
+
         // Marks which of the names (or, when unknown names are not ignored, which lower-case alternate) the element name matches
         private bool[] MatchShapeNames(string name, string[] names, string[] alternates) {
             bool[] matches = new bool[names.Length];

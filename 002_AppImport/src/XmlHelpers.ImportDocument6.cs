@@ -529,6 +529,255 @@ namespace App.Import
         }
 
         /// <summary>
+        /// Writes Context.Body.DataCollections under the parent as the records that
+        /// ImportDocument6 reads: the record attributes, then the ref block, the const block and
+        /// one mode map child per filled mode slot. Each record is normalised first, so a missing
+        /// first or last mode is filled before it is written. Nothing is appended when there are
+        /// no records.
+        /// </summary>
+        private void ImportDocument6(XmlDocument document, XmlElement parent)
+        {
+            filePath = (string)EmbeddedStrings.cmg();
+            ReportProgress(filePath + (string)EmbeddedStrings.cyg(), 0);
+            if (Context.Body.DataCollections != null && Context.Body.DataCollections.Count > 0)
+            {
+                for (int i = 0; i < Context.Body.DataCollections.Count; i++)
+                {
+                    ReportProgress(filePath + (string)EmbeddedStrings.cyg(), (int)((double)(i + 1) / (double)Context.Body.DataCollections.Count * 100d));
+                    ImportContext.Section.Record3 record = Context.Body.DataCollections[i];
+                    NormalizeDataCollections(record);
+                    XmlElement recordNode = document.CreateElement((string)EmbeddedStrings.cmh());
+                    recordNode.SetAttribute((string)EmbeddedStrings.cge(), record.Id.ToString());
+                    recordNode.SetAttribute((string)EmbeddedStrings.cgx(), record.Name ?? "");
+                    recordNode.SetAttribute((string)EmbeddedStrings.cma(), record.Type ?? "");
+                    recordNode.SetAttribute((string)EmbeddedStrings.cmi(), record.Layer ?? "");
+                    if (record.IsVisible)
+                    {
+                        recordNode.SetAttribute((string)EmbeddedStrings.clp(), (string)EmbeddedStrings.ddl());
+                    }
+                    if (record.IsLocked)
+                    {
+                        recordNode.SetAttribute((string)EmbeddedStrings.clr(), (string)EmbeddedStrings.ddl());
+                    }
+                    if (record.IsSelected)
+                    {
+                        recordNode.SetAttribute((string)EmbeddedStrings.cmj(), (string)EmbeddedStrings.ddl());
+                    }
+                    recordNode.SetAttribute((string)EmbeddedStrings.cmk(), record.Code ?? "");
+                    recordNode.SetAttribute((string)EmbeddedStrings.cml(), record.Material ?? "");
+                    recordNode.SetAttribute((string)EmbeddedStrings.cmm(), record.Story ?? "");
+                    recordNode.SetAttribute((string)EmbeddedStrings.cmn(), record.Zone ?? "");
+                    recordNode.SetAttribute((string)EmbeddedStrings.cmo(), record.Category ?? "");
+                    recordNode.SetAttribute((string)EmbeddedStrings.cif(), record.Label ?? "");
+                    recordNode.SetAttribute((string)EmbeddedStrings.cmp(), record.Note ?? "");
+                    recordNode.SetAttribute((string)EmbeddedStrings.cmq(), record.ExtraText1 ?? "");
+                    recordNode.SetAttribute((string)EmbeddedStrings.cmr(), record.ExtraText2 ?? "");
+                    recordNode.SetAttribute((string)EmbeddedStrings.cms(), record.ExtraText3 ?? "");
+                    recordNode.SetAttribute((string)EmbeddedStrings.cmt(), record.ExtraText4 ?? "");
+                    recordNode.SetAttribute((string)EmbeddedStrings.cmu(), record.X.ToString());
+                    recordNode.SetAttribute((string)EmbeddedStrings.cmv(), record.Y.ToString());
+                    recordNode.SetAttribute((string)EmbeddedStrings.ciz(), record.Z.ToString());
+                    recordNode.SetAttribute((string)EmbeddedStrings.cjw(), record.Width.ToString());
+                    recordNode.SetAttribute((string)EmbeddedStrings.cmw(), record.Height.ToString());
+                    recordNode.SetAttribute((string)EmbeddedStrings.cmx(), record.Depth.ToString());
+                    recordNode.SetAttribute((string)EmbeddedStrings.cmy(), record.Angle.ToString());
+                    recordNode.SetAttribute((string)EmbeddedStrings.cmz(), record.Elevation.ToString());
+                    recordNode.SetAttribute((string)EmbeddedStrings.cna(), record.Offset.ToString());
+
+                    // The reader creates the ref block for an empty element too, so the element is
+                    // written whenever the block exists. Kind is taken from the last part read, so
+                    // the first pass writes the other parts and the second pass the one Kind names.
+                    if (record.Coordinates != null)
+                    {
+                        XmlElement refNode = document.CreateElement((string)EmbeddedStrings.cja());
+                        for (int pass = 0; pass < 2; pass++)
+                        {
+                            if (record.Coordinates.First != null && (record.Coordinates.Kind == 1) == (pass == 1))
+                            {
+                                XmlElement part = document.CreateElement((string)EmbeddedStrings.cjb());
+                                part.SetAttribute((string)EmbeddedStrings.cnb(), record.Coordinates.First.X.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.ckb(), record.Coordinates.First.Y.ToString());
+                                refNode.AppendChild(part);
+                            }
+                            if (record.Coordinates.Second != null && (record.Coordinates.Kind == 2) == (pass == 1))
+                            {
+                                XmlElement part = document.CreateElement((string)EmbeddedStrings.cls());
+                                part.SetAttribute((string)EmbeddedStrings.cnc(), record.Coordinates.Second.X1.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.cnd(), record.Coordinates.Second.Y1.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.cne(), record.Coordinates.Second.X2.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.cnf(), record.Coordinates.Second.Y2.ToString());
+                                refNode.AppendChild(part);
+                            }
+                            if (record.Coordinates.Third != null && (record.Coordinates.Kind == 3) == (pass == 1))
+                            {
+                                XmlElement part = document.CreateElement((string)EmbeddedStrings.clt());
+                                part.SetAttribute((string)EmbeddedStrings.cnc(), record.Coordinates.Third.X1.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.cnd(), record.Coordinates.Third.Y1.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.cng(), record.Coordinates.Third.X2.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.clu(), record.Coordinates.Third.Y2.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.cne(), record.Coordinates.Third.X3.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.cnf(), record.Coordinates.Third.Y3.ToString());
+                                refNode.AppendChild(part);
+                            }
+                        }
+                        recordNode.AppendChild(refNode);
+                    }
+
+                    // The const block follows the same rule: the element is written whenever the
+                    // block exists, and the part that Kind names is written last. Each slot is
+                    // written with the mode text the reader maps to that slot.
+                    if (record.Handle != null)
+                    {
+                        XmlElement constNode = document.CreateElement((string)EmbeddedStrings.cii());
+                        for (int pass = 0; pass < 2; pass++)
+                        {
+                            if (record.Handle.Header != null && (record.Handle.Kind == 1) == (pass == 1))
+                            {
+                                ImportContext.Section.Record3.ConstBlock.ConstValue value = record.Handle.Header;
+                                XmlElement part = document.CreateElement((string)EmbeddedStrings.cnh());
+                                part.SetAttribute((string)EmbeddedStrings.cni(), value.Value1.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.cnj(), value.Value2.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.cnk(), value.Value3.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.cnl(), value.Value4.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.cnm(), value.Value5.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.cnn(), value.Value6.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.cno(), value.Value7.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.cnp(), value.Value8.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.cnq(), value.Value9.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.cnr(), value.Value10.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.cns(), value.Value11.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.cnt(), value.Value12.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.cnu(), value.Value13.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.cnv(), value.Factor1.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.cnw(), value.Value14.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.cnx(), value.Value15.ToString());
+                                part.SetAttribute((string)EmbeddedStrings.cny(), value.Factor2.ToString());
+                                constNode.AppendChild(part);
+                            }
+                            if (record.Handle.Slots != null && (record.Handle.Kind == 2) == (pass == 1))
+                            {
+                                string[] modes = { (string)EmbeddedStrings.TextAt1764Len10(), (string)EmbeddedStrings.TextAt416Len12(), (string)EmbeddedStrings.TextAt1790Len6() };
+                                for (int slot = 0; slot < record.Handle.Slots.Length && slot < modes.Length; slot++)
+                                {
+                                    ImportContext.Section.Record3.ConstBlock.ConstSlot value = record.Handle.Slots[slot];
+                                    if (value == null)
+                                    {
+                                        continue;
+                                    }
+                                    XmlElement part = document.CreateElement((string)EmbeddedStrings.cnz());
+                                    part.SetAttribute((string)EmbeddedStrings.cgl(), modes[slot]);
+                                    part.SetAttribute((string)EmbeddedStrings.cni(), value.Value1.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cnj(), value.Value2.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cnk(), value.Value3.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cnl(), value.Value4.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cnm(), value.Value5.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cnn(), value.Value6.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cno(), value.Value7.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cnp(), value.Value8.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cnq(), value.Value9.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cnr(), value.Value10.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cns(), value.Value11.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cnt(), value.Value12.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cnu(), value.Value13.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cnv(), value.Factor1.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cnw(), value.Value14.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cnx(), value.Value15.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cny(), value.Factor2.ToString());
+                                    constNode.AppendChild(part);
+                                }
+                            }
+                            if (record.Handle.AltSlots != null && (record.Handle.Kind == 3) == (pass == 1))
+                            {
+                                string[] modes = { (string)EmbeddedStrings.TextAt1764Len10(), (string)EmbeddedStrings.TextAt1790Len6() };
+                                for (int slot = 0; slot < record.Handle.AltSlots.Length && slot < modes.Length; slot++)
+                                {
+                                    ImportContext.Section.Record3.ConstBlock.ConstSlotAlt value = record.Handle.AltSlots[slot];
+                                    if (value == null)
+                                    {
+                                        continue;
+                                    }
+                                    XmlElement part = document.CreateElement((string)EmbeddedStrings.coa());
+                                    part.SetAttribute((string)EmbeddedStrings.cgl(), modes[slot]);
+                                    part.SetAttribute((string)EmbeddedStrings.cni(), value.Value1.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cnj(), value.Value2.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cnk(), value.Value3.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cnl(), value.Value4.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cnm(), value.Value5.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cnn(), value.Value6.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cno(), value.Value7.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cnp(), value.Value8.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cnq(), value.Value9.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cnr(), value.Value10.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cns(), value.Value11.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cnt(), value.Value12.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cnu(), value.Value13.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cnv(), value.Factor1.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cnw(), value.Value14.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cnx(), value.Value15.ToString());
+                                    part.SetAttribute((string)EmbeddedStrings.cny(), value.Factor2.ToString());
+                                    constNode.AppendChild(part);
+                                }
+                            }
+                        }
+                        recordNode.AppendChild(constNode);
+                    }
+
+                    // Mode maps sit directly under the record, one per filled slot, with the mode
+                    // text the reader maps to that slot. The general mode fills all five slots and
+                    // a later single-slot mode replaces one, so when every slot is filled and the
+                    // slots of the general mode hold the same texts, they are written as one
+                    // element of that mode (slot -1 below), ahead of the others.
+                    if (record.Modes != null)
+                    {
+                        string[] modes = { (string)EmbeddedStrings.TextAt1764Len10(), (string)EmbeddedStrings.TextAt416Len12(), (string)EmbeddedStrings.TextAt1790Len6(), (string)EmbeddedStrings.dcg(), (string)EmbeddedStrings.dch() };
+                        ImportContext.Section.Record3.ModeMap whole = null;
+                        bool filled = record.Modes.Length == modes.Length;
+                        for (int slot = 0; filled && slot < modes.Length; slot++)
+                        {
+                            ImportContext.Section.Record3.ModeMap mode = record.Modes[slot];
+                            if (mode == null)
+                            {
+                                filled = false;
+                            }
+                            else if (mode.Name == (string)EmbeddedStrings.ckv())
+                            {
+                                if (whole == null)
+                                {
+                                    whole = mode;
+                                }
+                                else if (mode.Value != whole.Value || mode.Label != whole.Label || mode.Description != whole.Description)
+                                {
+                                    filled = false;
+                                }
+                            }
+                        }
+                        if (!filled)
+                        {
+                            whole = null;
+                        }
+                        for (int slot = -1; slot < record.Modes.Length && slot < modes.Length; slot++)
+                        {
+                            ImportContext.Section.Record3.ModeMap mode = slot < 0 ? whole : record.Modes[slot];
+                            if (mode == null || (slot >= 0 && whole != null && mode.Name == (string)EmbeddedStrings.ckv()))
+                            {
+                                continue;
+                            }
+                            XmlElement child = document.CreateElement((string)EmbeddedStrings.cob());
+                            child.SetAttribute((string)EmbeddedStrings.cgl(), slot < 0 ? (string)EmbeddedStrings.ckv() : modes[slot]);
+                            child.SetAttribute((string)EmbeddedStrings.cmd(), mode.Value ?? "");
+                            child.SetAttribute((string)EmbeddedStrings.cme(), mode.Label ?? "");
+                            child.SetAttribute((string)EmbeddedStrings.cmf(), mode.Description ?? "");
+                            recordNode.AppendChild(child);
+                        }
+                    }
+
+                    parent.AppendChild(recordNode);
+                }
+                ReportProgress(filePath + (string)EmbeddedStrings.cyg(), 100);
+            }
+        }
+
+        /// <summary>
         /// This sets at most one flag per call, because the branches are chained with else. It
         /// never clears a flag, so callers reset the flags and may call it twice with different
         /// spellings. A null name leaves all flags untouched.

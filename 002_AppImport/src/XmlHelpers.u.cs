@@ -225,6 +225,90 @@ namespace App.Import {
 		}
 
 		/// <summary>
+		/// Writes Context.Layout under the parent as the elements that ImportEntries reads: the
+		/// columns, then the rows, then the grid lines, one element per entry with the same
+		/// attributes. Each column and row carries its child references inside one child element,
+		/// always written because the reader takes the first child. Nothing is appended when the
+		/// layout is missing or has no entries.
+		/// </summary>
+		private void ImportEntries(System.Xml.XmlDocument document, System.Xml.XmlElement parent) {
+			filePath = EmbeddedStrings.TextAt2292Len20();
+			ReportProgress(NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), 0);
+			if (Context.Layout == null) {
+				return;
+			}
+			// One shared denominator over columns, rows and grids, as in the reader, so the last
+			// element written reports 100.
+			int total = 0;
+			if (Context.Layout.Columns != null) {
+				total += Context.Layout.Columns.Count;
+			}
+			if (Context.Layout.Rows != null) {
+				total += Context.Layout.Rows.Count;
+			}
+			if (Context.Layout.Grids != null) {
+				total += Context.Layout.Grids.Count;
+			}
+			int done = 0;
+			if (Context.Layout.Columns != null && Context.Layout.Columns.Count > 0) {
+				for (int i = 0; i < Context.Layout.Columns.Count; i++) {
+					done++;
+					ReportProgress(NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), (int)((double)done / (double)total * 100.0));
+					ImportContext.EntrySet.Entry item = Context.Layout.Columns[i];
+					System.Xml.XmlElement node = document.CreateElement(EmbeddedStrings.TextAt18704Len18());
+					node.SetAttribute(EmbeddedStrings.cge(), item.Index.ToString());
+					node.SetAttribute(EmbeddedStrings.cgx(), item.Name);
+					node.SetAttribute(EmbeddedStrings.TextAt19766Len16(), item.Weight.ToString());
+					System.Xml.XmlElement list = document.CreateElement(EmbeddedStrings.TextAt19030Len28());
+					if (item.Items != null) {
+						for (int j = 0; j < item.Items.Count; j++) {
+							System.Xml.XmlElement child = document.CreateElement(EmbeddedStrings.TextAt18246Len18());
+							child.SetAttribute(EmbeddedStrings.cge(), item.Items[j].Index.ToString());
+							list.AppendChild(child);
+						}
+					}
+					node.AppendChild(list);
+					parent.AppendChild(node);
+				}
+			}
+			if (Context.Layout.Rows != null && Context.Layout.Rows.Count > 0) {
+				for (int i = 0; i < Context.Layout.Rows.Count; i++) {
+					done++;
+					ReportProgress(NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), (int)((double)done / (double)total * 100.0));
+					ImportContext.EntrySet.Entry row = Context.Layout.Rows[i];
+					System.Xml.XmlElement node = document.CreateElement(EmbeddedStrings.TextAt18022Len18());
+					node.SetAttribute(EmbeddedStrings.cge(), row.Index.ToString());
+					node.SetAttribute(EmbeddedStrings.cgx(), row.Name);
+					node.SetAttribute(EmbeddedStrings.TextAt19766Len16(), row.Weight.ToString());
+					System.Xml.XmlElement list = document.CreateElement(EmbeddedStrings.TextAt19030Len28());
+					if (row.Items != null) {
+						for (int j = 0; j < row.Items.Count; j++) {
+							System.Xml.XmlElement child = document.CreateElement(EmbeddedStrings.TextAt18246Len18());
+							child.SetAttribute(EmbeddedStrings.cge(), row.Items[j].Index.ToString());
+							list.AppendChild(child);
+						}
+					}
+					node.AppendChild(list);
+					parent.AppendChild(node);
+				}
+			}
+			if (Context.Layout.Grids != null && Context.Layout.Grids.Count > 0) {
+				for (int i = 0; i < Context.Layout.Grids.Count; i++) {
+					done++;
+					ReportProgress(NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), (int)((double)done / (double)total * 100.0));
+					ImportContext.EntrySet.Grid grid = Context.Layout.Grids[i];
+					System.Xml.XmlElement node = document.CreateElement(EmbeddedStrings.TextAt16474Len28());
+					node.SetAttribute(EmbeddedStrings.cgx(), grid.Label);
+					node.SetAttribute(EmbeddedStrings.TextAt16936Len14(), grid.Left.ToString());
+					node.SetAttribute(EmbeddedStrings.TextAt16848Len14(), grid.Top.ToString());
+					node.SetAttribute(EmbeddedStrings.TextAt22084Len10(), grid.Right.ToString());
+					node.SetAttribute(EmbeddedStrings.TextAt16536Len10(), grid.Bottom.ToString());
+					parent.AppendChild(node);
+				}
+			}
+		}
+
+		/// <summary>
 		/// Orders ascending by Weight, returning 0 when neither difference is strictly positive or
 		/// negative. If either Weight is NaN, both comparisons are false, which yields 0 and can
 		/// make the sort order inconsistent.
@@ -331,6 +415,40 @@ namespace App.Import {
 				}
 				// This final report is reached only when at least one group exists. With no
 				// groups, the last reported value stays at 0.
+				ReportProgress(NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), 100);
+			}
+		}
+
+		/// <summary>
+		/// Writes Context.Images under the parent as the elements that ImportSections reads, one
+		/// per group with the same attributes and its tags inside one child element, always
+		/// written because the reader takes the first child. Nothing is appended when there are
+		/// no groups.
+		/// </summary>
+		private void ImportSections(System.Xml.XmlDocument document, System.Xml.XmlElement parent) {
+			filePath = EmbeddedStrings.TextAt15726Len26();
+			ReportProgress(NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), 0);
+			if (Context.Images != null && Context.Images.Count > 0) {
+				for (int i = 0; i < Context.Images.Count; i++) {
+					ReportProgress(NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)Context.Images.Count * 100.0));
+					ImportContext.GroupInfo group = Context.Images[i];
+					System.Xml.XmlElement node = document.CreateElement(EmbeddedStrings.TextAt15374Len16());
+					node.SetAttribute(EmbeddedStrings.cge(), group.Index.ToString());
+					node.SetAttribute(EmbeddedStrings.cgx(), group.Path);
+					node.SetAttribute(EmbeddedStrings.TextAt17464Len12(), group.Opacity.ToString());
+					node.SetAttribute(EmbeddedStrings.TextAt1714Len8(), group.Format);
+					node.SetAttribute(EmbeddedStrings.TextAt2832Len34(), group.AltText);
+					System.Xml.XmlElement list = document.CreateElement(EmbeddedStrings.TextAt19030Len28());
+					if (group.Tags != null) {
+						for (int j = 0; j < group.Tags.Count; j++) {
+							System.Xml.XmlElement child = document.CreateElement(EmbeddedStrings.TextAt18246Len18());
+							child.SetAttribute(EmbeddedStrings.cge(), group.Tags[j].Index.ToString());
+							list.AppendChild(child);
+						}
+					}
+					node.AppendChild(list);
+					parent.AppendChild(node);
+				}
 				ReportProgress(NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), 100);
 			}
 		}

@@ -1,0 +1,150 @@
+using System.Collections.Generic;
+using App.Import.Definitions;
+
+namespace App.Import
+{
+    /// <summary>
+    /// A segment on a level, one row of the exchange file that SetupRunner.f reads (kept in
+    /// ExporterSettings.ConfigGroups and Configs). PolygonOps works on these segments.
+    /// </summary>
+    internal class ConfigRecord
+    {
+        internal int Id;
+        internal int Level;
+        internal string Name = "";
+        internal double StartX;
+        internal double StartY;
+        internal double EndX;
+        internal double EndY;
+
+        /// <summary>
+        /// True when both ends lie within tolerance of the other segment's ends. With
+        /// eitherDirection, the other segment may also run the opposite way.
+        /// </summary>
+        internal bool vt(ConfigRecord other, double tolerance, bool eitherDirection)
+        {
+            if (System.Math.Abs(this.StartX - other.StartX) <= tolerance && System.Math.Abs(this.StartY - other.StartY) <= tolerance
+                && System.Math.Abs(this.EndX - other.EndX) <= tolerance && System.Math.Abs(this.EndY - other.EndY) <= tolerance)
+            {
+                return true;
+            }
+            if (!eitherDirection)
+            {
+                return false;
+            }
+            return System.Math.Abs(this.StartX - other.EndX) <= tolerance && System.Math.Abs(this.StartY - other.EndY) <= tolerance
+                && System.Math.Abs(this.EndX - other.StartX) <= tolerance && System.Math.Abs(this.EndY - other.StartY) <= tolerance;
+        }
+    }
+
+    /// <summary>
+    /// A member between two points, one row of the exchange files that SetupRunner.F, g, abo and
+    /// h read (kept in ExporterSettings.ItemGroupsA to D and ItemsA to D). SectionId is the id of
+    /// its section in ItemDetails.
+    /// </summary>
+    internal class ItemRecord
+    {
+        internal int Id;
+        internal int Level;
+        internal string Name = "";
+        internal FlagType Kind;
+        internal int SectionId;
+        internal double StartX;
+        internal double StartY;
+        internal double StartZ;
+        internal double EndX;
+        internal double EndY;
+        internal double EndZ;
+    }
+
+    /// <summary>
+    /// A named set of item entries, one row of the exchange file that SetupRunner.G reads (kept in
+    /// ExporterSettings.ValueGroups and Values). ProfileValues reads the entries.
+    /// </summary>
+    internal class ValueRecord
+    {
+        internal int Id;
+        internal int Level;
+        internal string Name = "";
+        internal Dictionary<string, ItemEntry> Entries;
+    }
+
+    /// <summary>
+    /// A named area on a level, one row of the exchange file that SetupRunner.i reads (kept in
+    /// ExporterSettings.SectionGroups, Sections and SectionsByName).
+    /// </summary>
+    internal class SectionRecord
+    {
+        internal int Id;
+        internal int Level;
+        internal string Name = "";
+    }
+
+    /// <summary>
+    /// The element types of ExporterSettings' lists that no exchange file fills. They carry no
+    /// members, because nothing reads or writes one.
+    /// </summary>
+    internal class TableRecord
+    {
+    }
+
+    internal class NameRecord
+    {
+    }
+
+    internal class NamedRecord
+    {
+    }
+
+    internal class LinkRecord
+    {
+    }
+
+    internal class IndexRecord
+    {
+    }
+
+    /// <summary>
+    /// The dimension entry of a section (ProfileLoader.RegisterEntry, kept in
+    /// ExporterSettings.ItemDetails under Id): the outline (bxv holds the x values, bxw the y
+    /// values) and the two groups of four dimensions (bxx, bxy).
+    /// </summary>
+    internal class ItemDetail
+    {
+        internal int Id;
+        internal List<double> bxv;
+        internal List<double> bxw;
+        internal double[] bxx;
+        internal double[] bxy;
+
+        internal ItemDetail(int id)
+        {
+            this.Id = id;
+        }
+
+        /// <summary>
+        /// Completes the entry before it is stored: a part that the row did not give (no outline,
+        /// or a default row) becomes empty, so a stored entry has both outline lists and both
+        /// dimension groups.
+        /// </summary>
+        internal void cdi()
+        {
+            if (this.bxv == null)
+            {
+                this.bxv = new List<double>();
+            }
+            if (this.bxw == null)
+            {
+                this.bxw = new List<double>();
+            }
+            if (this.bxx == null)
+            {
+                this.bxx = new double[4];
+            }
+            if (this.bxy == null)
+            {
+                this.bxy = new double[4];
+            }
+        }
+    }
+}
