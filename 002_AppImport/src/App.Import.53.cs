@@ -240,8 +240,8 @@ namespace App.Import
                     table.Depth = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt2430Len38());
                     table.Label = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt18504Len16());
                     table.Angle = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt20266Len20());
-                    // akm is the only field here read through ReadFlag, and its name is listed in
-                    // the recognition pass like the others.
+                    // IsClosed is the only field here read through ReadFlag, and its name is listed
+                    // in the recognition pass like the others.
                     table.IsClosed = this.ReadFlag(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.clp());
                     table.Tag = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt18144Len22());
                     // The three flags are declared inside the node loop, so each table starts with
@@ -294,9 +294,9 @@ namespace App.Import
                             }
                         }
                     }
-                    // Lists are created only when a matching child exists, so a null ako, akp or
-                    // akq means that kind of group was absent. An empty list cannot result from
-                    // this scan alone.
+                    // Lists are created only when a matching child exists, so a null Children,
+                    // Slots or Attachments means that kind of group was absent. An empty list
+                    // cannot result from this scan alone.
                     if (hasEntries)
                     {
                         table.Children = new List<XmlHelpers.ChildEntry>();
@@ -533,7 +533,7 @@ namespace App.Import
                             }
                         }
                         // Slot groups: nested elements must have the slot element name and may
-                        // carry only the two attributes read into akr and aks.
+                        // carry only the two attributes read into SlotRef.X and SlotRef.Y.
                         if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), (string)EmbeddedStrings.TextAt17842Len36(), true) == 0)
                         {
                             for (int slotIndex = 0; slotIndex < XmlHelpers.NodeAccess.ChildCount89(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex))); slotIndex++)

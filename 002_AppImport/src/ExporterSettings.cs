@@ -242,8 +242,8 @@ namespace App.Import
         }
 
         /// <summary>
-        /// Two placement records count as equal only if every listed field matches. The name field
-        /// is checked only when compareName is set, and the aol field only when compareId is set.
+        /// Two placement records count as equal only if every listed field matches. The Text field
+        /// is checked only when compareName is set, and the Name field only when compareId is set.
         /// The checks short-circuit, so the first difference returns false.
         /// </summary>
         internal static bool ComparePlacement(XmlHelpers.ImportContext.Section.ImportRecord left, XmlHelpers.ImportContext.Section.ImportRecord right, bool compareName, bool compareId) {
@@ -263,7 +263,7 @@ namespace App.Import
             return true;
         }
         /// <summary>
-        /// The discriminator apf must match first. Only kinds 1 and 2 can compare equal. Any other
+        /// The discriminator Kind must match first. Only kinds 1 and 2 can compare equal. Any other
         /// value, including 0, returns false even when both sides hold the same value, so such
         /// records always count as changed. On a matching kind, a null payload on either side
         /// returns false.
@@ -295,8 +295,8 @@ namespace App.Import
             // Reached only after the branch for the shared kind found no difference.
             return true; }
         /// <summary>
-        /// Compares the name (only when compareName is set) and ark (only when compareId is set),
-        /// then arn, IsExternal and arl, then the parts arrays.
+        /// Compares the name (only when compareName is set) and Label (only when compareId is set),
+        /// then Category, IsExternal and Tooltip, then the parts arrays.
         /// </summary>
         internal static bool CompareOpening(XmlHelpers.ImportContext.Section.Hyperlink left, XmlHelpers.ImportContext.Section.Hyperlink right, bool compareName, bool compareId) { if(compareName && left.Name != right.Name)return false;if(compareId && left.Label != right.Label)return false;if(left.Category != right.Category || left.IsExternal != right.IsExternal || left.Tooltip != right.Tooltip)return false;if(!CompareOpeningParts(left.Parts, right.Parts))return false;return true; }
         /// <summary>
@@ -306,16 +306,16 @@ namespace App.Import
         /// </summary>
         internal static bool CompareOpeningParts(XmlHelpers.ImportContext.Section.Hyperlink.CellData[] left, XmlHelpers.ImportContext.Section.Hyperlink.CellData[] right) { if(left == null || right == null)return false;if(left.Count() != right.Count())return false;for(int i=0;i<left.Count();i++){if(left[i].Text != right[i].Text || left[i].Value != right[i].Value || left[i].Tooltip != right[i].Tooltip || left[i].Frame != right[i].Frame)return false;} return true; }
         /// <summary>
-        /// Compares walls by the optional name and id, then five scalar fields, the two axd fields,
-        /// then the parts array. axd is dereferenced directly, so both walls must have a non-null
-        /// axd.
+        /// Compares walls by the optional name and id, then five scalar fields, the two Fallback
+        /// fields, then the parts array. Fallback is dereferenced directly, so both walls must have
+        /// a non-null Fallback.
         /// </summary>
         internal static bool CompareWall(XmlHelpers.ImportContext.Section.ImportEntry left, XmlHelpers.ImportContext.Section.ImportEntry right, bool compareName, bool compareId) { if(compareName && left.Name != right.Name)return false;if(compareId && left.Type != right.Type)return false;if(left.Description != right.Description || left.Enabled != right.Enabled || left.Index != right.Index || left.Value != right.Value || left.Unit != right.Unit)return false;
             if(left.Fallback.Value != right.Fallback.Value || left.Fallback.Name != right.Fallback.Name)return false;
             if(!CompareWallParts(left.Variants, right.Variants))return false;return true; }
         /// <summary>
-        /// Both arrays must be non-null and have the same length. Each index compares axe, axf and
-        /// axg.
+        /// Both arrays must be non-null and have the same length. Each index compares Name, Value
+        /// and Unit.
         /// </summary>
         internal static bool CompareWallParts(XmlHelpers.ImportContext.Section.ImportEntry.EntryVariant[] left, XmlHelpers.ImportContext.Section.ImportEntry.EntryVariant[] right) { if(left == null || right == null)return false;if(left.Count() != right.Count())return false;for(int i=0;i<left.Count();i++){if(left[i].Name != right[i].Name || left[i].Value != right[i].Value || left[i].Unit != right[i].Unit)return false;} return true; }
         /// <summary>
@@ -325,16 +325,16 @@ namespace App.Import
         internal static bool CompareBeam(XmlHelpers.ImportContext.Section.AltRowData left, XmlHelpers.ImportContext.Section.AltRowData right, bool compareName, bool compareId) {if(compareName && left.Name != right.Name)return false;if(compareId && left.Kind != right.Kind)return false;if(left.Extra4 != right.Extra4)return false;if(left.Layer != right.Layer || left.Label != right.Label || left.Comment != right.Comment || left.Category != right.Category)return false;
             if(!CompareBeamTarget(left.Fill, right.Fill))return false;if(!CompareBeamShape(left.Chart, right.Chart))return false;if(!CompareBeamParts(left.Transforms, right.Transforms))return false;return true; }
         /// <summary>
-        /// Follows the same rule as CompareTarget: the asr value must match, and only 1 or 2 can be
-        /// equal. Any other value, including 0, always returns false. Fill itself must be non-null
-        /// on both sides.
+        /// Follows the same rule as CompareTarget: the Kind value must match, and only 1 or 2 can
+        /// be equal. Any other value, including 0, always returns false. Fill itself must be
+        /// non-null on both sides.
         /// </summary>
         internal static bool CompareBeamTarget(XmlHelpers.ImportContext.Section.AltRowData.ReferenceInfo left, XmlHelpers.ImportContext.Section.AltRowData.ReferenceInfo right) { if(left.Kind != right.Kind)return false;if(left.Kind==1){if(left.GradientFill == null || right.GradientFill == null)return false;if(left.GradientFill.Start != right.GradientFill.Start || left.GradientFill.End != right.GradientFill.End)return false;
           }else if(left.Kind==2){if(left.Pattern==null || right.Pattern == null)return false;if(left.Pattern.Scale != right.Pattern.Scale)return false;
           }else return false;return true; }
         /// <summary>
-        /// Follows the shape rules stated for CompareShape, with asx as the kind. Kinds 2 and 4 are
-        /// lists matched by index.
+        /// Follows the shape rules stated for CompareShape, with Chart2.Kind as the kind.
+        /// Kinds 2 and 4 are lists matched by index.
         /// </summary>
         internal static bool CompareBeamShape(XmlHelpers.ImportContext.Section.AltRowData.Chart2 left, XmlHelpers.ImportContext.Section.AltRowData.Chart2 right) { if(left == null && right == null)return true;if (left == null || right == null)return false;if (left.Kind == 0 && right.Kind == 0)return true;
             if (left.Kind == 0 || right.Kind == 0)return false;if (left.Kind != right.Kind)return false;
@@ -355,9 +355,10 @@ namespace App.Import
         /// <summary>
         /// Both arrays must be non-null, have equal length and have equal Id at each index. Each
         /// element is compared through the first payload that is non-null on both sides, tried in
-        /// this order: aux, auz, auw, auy, ava. If no payload is present on both, the method
-        /// returns false. For example, left with aux and auw against right with only auw compares
-        /// auw. Left with only aux against right with only auz returns false.
+        /// this order: Glow, SoftEdge, Shadow, Reflection, ThreeD. If no payload is present on
+        /// both, the method returns false. For example, left with Glow and Shadow against right
+        /// with only Shadow compares Shadow. Left with only Glow against right with only SoftEdge
+        /// returns false.
         /// </summary>
         internal static bool CompareBeamParts(XmlHelpers.ImportContext.Section.AltRowData.AltCellData[] left, XmlHelpers.ImportContext.Section.AltRowData.AltCellData[] right) {
             if (left == null || right == null)return false;if (left.Count() != right.Count())return false;
@@ -375,11 +376,11 @@ namespace App.Import
                     left[i].ThreeD.Camera != right[i].ThreeD.Camera || left[i].ThreeD.BottomBevel != right[i].ThreeD.BottomBevel)return false;
                 } else return false; } return true; }
         /// <summary>
-        /// Compares columns by the optional name, then bmu and bmv, then the target and shape.
+        /// Compares columns by the optional name, then Width and Height, then the target and shape.
         /// </summary>
         internal static bool CompareColumn(XmlHelpers.ImportContext.Section.Record left, XmlHelpers.ImportContext.Section.Record right, bool compareName, bool compareId) { if(compareName && left.Name != right.Name)return false;if(left.Width != right.Width || left.Height != right.Height)return false;if(!CompareColumnTarget(left.Selection, right.Selection))return false;if(!CompareColumnShape(left.Alternative, right.Alternative))return false;return true; }
         /// <summary>
-        /// Target kinds 1 to 4 are handled. The bmy value must match, and any other value,
+        /// Target kinds 1 to 4 are handled. The Kind value must match, and any other value,
         /// including 0, returns false. A null payload for the shared kind returns false.
         /// </summary>
         internal static bool CompareColumnTarget(XmlHelpers.ImportContext.Section.Record.Choice left, XmlHelpers.ImportContext.Section.Record.Choice right) { if(left.Kind != right.Kind)return false;if(left.Kind==1){if(left.Simple==null || right.Simple==null)return false;if(left.Simple.Value != right.Simple.Value)return false;
@@ -388,8 +389,8 @@ namespace App.Import
             }else if(left.Kind==4){if(left.Quad==null || right.Quad==null)return false;if(left.Quad.Second != right.Quad.Second || left.Quad.Third != right.Quad.Third || left.Quad.First != right.Quad.First)return false;
             }else return false; return true; }
         /// <summary>
-        /// Follows the shape rules stated for CompareShape, with bnl as the kind. Kinds 2 and 3 are
-        /// lists matched by index.
+        /// Follows the shape rules stated for CompareShape, with Alternate.Kind as the kind.
+        /// Kinds 2 and 3 are lists matched by index.
         /// </summary>
         internal static bool CompareColumnShape(XmlHelpers.ImportContext.Section.Record.Alternate left, XmlHelpers.ImportContext.Section.Record.Alternate right) { if(left == null && right == null)return true; if (left == null || right == null)return false;
             if (left.Kind == 0 && right.Kind == 0)return true;if (left.Kind == 0 || right.Kind == 0)return false;if(left.Kind != right.Kind)return false;
@@ -418,7 +419,7 @@ namespace App.Import
             if (left.ExtraText4 != right.ExtraText4 || left.Label != right.Label || left.ExtraText1 != right.ExtraText1 || left.Note != right.Note || left.ExtraText3 != right.ExtraText3 || left.ExtraText2 != right.ExtraText2)return false;
             if (!CompareSlabTarget(left.Handle, right.Handle))return false;if(!CompareSlabShape(left.Geometry, right.Geometry))return false;return true; }
         /// <summary>
-        /// Target kinds 1 to 3 are handled. The ayi value must match, and any other value,
+        /// Target kinds 1 to 3 are handled. The Kind value must match, and any other value,
         /// including 0, returns false.
         /// </summary>
         internal static bool CompareSlabTarget(XmlHelpers.ImportContext.Section.Record2.Choice left, XmlHelpers.ImportContext.Section.Record2.Choice right) { if(left.Kind != right.Kind)return false;
@@ -428,8 +429,8 @@ namespace App.Import
                left.Third.X2 != right.Third.X2 || left.Third.X3 != right.Third.X3 || left.Third.X1 != right.Third.X1)return false;
             }else return false; return true; }
         /// <summary>
-        /// Follows the shape rules stated for CompareShape, with ayy as the kind. Kinds 2 and 3 are
-        /// lists matched by index.
+        /// Follows the shape rules stated for CompareShape, with Group.Kind as the kind.
+        /// Kinds 2 and 3 are lists matched by index.
         /// </summary>
         internal static bool CompareSlabShape(XmlHelpers.ImportContext.Section.Record2.Group left, XmlHelpers.ImportContext.Section.Record2.Group right) { if(left == null && right == null)return true;if (left == null || right == null)return false;
             if (left.Kind == 0 && right.Kind == 0)return true;if (left.Kind == 0 || right.Kind == 0)return false;if(left.Kind != right.Kind)return false;
@@ -446,8 +447,8 @@ namespace App.Import
                     left.AltItems[i].Value2 != right.AltItems[i].Value2 || left.AltItems[i].Value3 != right.AltItems[i].Value3 || left.AltItems[i].Value13 != right.AltItems[i].Value13 || left.AltItems[i].Value14 != right.AltItems[i].Value14 || left.AltItems[i].Factor2 != right.AltItems[i].Factor2 || left.AltItems[i].Factor1 != right.AltItems[i].Factor1 || left.AltItems[i].Name != right.AltItems[i].Name)return false; }
             }else return false;return true; }
         /// <summary>
-        /// Compares roofs by the optional name and id, then bav, baw and bau, then the parts array.
-        /// A null parts array on either side makes them differ.
+        /// Compares roofs by the optional name and id, then Enabled, Confirm and Target, then the
+        /// parts array. A null parts array on either side makes them differ.
         /// </summary>
         internal static bool CompareRoof(XmlHelpers.ImportContext.Section.Entry2 left, XmlHelpers.ImportContext.Section.Entry2 right, bool compareName, bool compareId) {
             if (compareName && left.Name != right.Name)return false;if (compareId && left.Command != right.Command)return false;
@@ -472,7 +473,7 @@ namespace App.Import
             if (!CompareObjectTarget(left.Coordinates, right.Coordinates))return false;if (!CompareObjectShape(left.Handle, right.Handle))return false;if (!CompareObjectParts(left.Modes, right.Modes))return false;
             return true; }
         /// <summary>
-        /// Target kinds 1 to 3 are handled. The bcd value must match, and any other value returns
+        /// Target kinds 1 to 3 are handled. The Kind value must match, and any other value returns
         /// false.
         /// </summary>
         internal static bool CompareObjectTarget(XmlHelpers.ImportContext.Section.Record3.RefBlock left, XmlHelpers.ImportContext.Section.Record3.RefBlock right) { if(left.Kind != right.Kind)return false;
@@ -482,7 +483,7 @@ namespace App.Import
             left.Third.X3 != right.Third.X3 || left.Third.X1 != right.Third.X1)return false;
             }else return false; return true; }
         /// <summary>
-        /// Follows the shape rules stated for CompareShape, with bct as the kind.
+        /// Follows the shape rules stated for CompareShape, with ConstBlock.Kind as the kind.
         /// </summary>
         internal static bool CompareObjectShape(XmlHelpers.ImportContext.Section.Record3.ConstBlock left, XmlHelpers.ImportContext.Section.Record3.ConstBlock right) { if(left == null && right == null)return true;if (left == null || right == null)return false;
             if (left.Kind == 0 && right.Kind == 0)return true;if (left.Kind == 0 || right.Kind == 0)return false;if(left.Kind != right.Kind)return false;
@@ -505,8 +506,8 @@ namespace App.Import
             if (left == null || right == null)return false;if (left.Count() != right.Count())return false;
             for(int i = 0; i < left.Count(); i++) { if (left[i].Name != right[i].Name || left[i].Value != right[i].Value || left[i].Label != right[i].Label || left[i].Description != right[i].Description)return false; }return true; }
         /// <summary>
-        /// Compares zones by the optional name and id, then ber, then the parts array. Null parts
-        /// on either side make them differ.
+        /// Compares zones by the optional name and id, then Description, then the parts array. Null
+        /// parts on either side make them differ.
         /// </summary>
         internal static bool CompareZone(XmlHelpers.ImportContext.Section.ImportRecord2 left, XmlHelpers.ImportContext.Section.ImportRecord2 right, bool compareName, bool compareId) {
             if (compareName && left.Name != right.Name)return false; if (compareId && left.Type != right.Type)return false;
@@ -525,8 +526,8 @@ namespace App.Import
             if (left.Type != right.Type)return false;
             if (!CompareDoorShape(left.Options, right.Options))return false;return true; }
         /// <summary>
-        /// Follows the shape rules stated for CompareShape, with bix as the kind. All four kinds
-        /// are lists matched by index.
+        /// Follows the shape rules stated for CompareShape, with ItemOptions.Kind as the kind. All
+        /// four kinds are lists matched by index.
         /// </summary>
         internal static bool CompareDoorShape(XmlHelpers.ImportContext.Section.ItemDefinition.ItemOptions left, XmlHelpers.ImportContext.Section.ItemDefinition.ItemOptions right) { if(left == null && right == null)return true;if (left == null || right == null)return false;
             if (left.Kind == 0 && right.Kind == 0)return true;if (left.Kind == 0 || right.Kind == 0)return false;if(left.Kind != right.Kind)return false;
@@ -550,8 +551,8 @@ namespace App.Import
             if (left.Unit != right.Unit)return false;
             if (!CompareWindowShape(left.Actions, right.Actions))return false;return true; }
         /// <summary>
-        /// Follows the shape rules stated for CompareShape, with bpw as the kind. Kinds 1 to 3 are
-        /// lists matched by index.
+        /// Follows the shape rules stated for CompareShape, with ActionSet.Kind as the kind.
+        /// Kinds 1 to 3 are lists matched by index.
         /// </summary>
         internal static bool CompareWindowShape(XmlHelpers.ImportContext.Section.Entry.ActionSet left, XmlHelpers.ImportContext.Section.Entry.ActionSet right) { if(left == null && right == null)return true;if (left == null || right == null)return false;
             if (left.Kind == 0 && right.Kind == 0)return true;if (left.Kind == 0 || right.Kind == 0)return false;if(left.Kind != right.Kind)return false;
@@ -573,7 +574,7 @@ namespace App.Import
             if (!CompareStairTarget(left.Binding, right.Binding))return false;if (!CompareStairShape(left.Schedule, right.Schedule))return false;
             return true; }
         /// <summary>
-        /// Target kinds 1 to 3 are handled. The bfh value must match, and any other value,
+        /// Target kinds 1 to 3 are handled. The Kind value must match, and any other value,
         /// including 0, returns false.
         /// </summary>
         internal static bool CompareStairTarget(XmlHelpers.ImportContext.Section.SectionItem.ItemBinding left, XmlHelpers.ImportContext.Section.SectionItem.ItemBinding right) { if(left.Kind != right.Kind)return false;
@@ -582,8 +583,8 @@ namespace App.Import
             }else if(left.Kind==3){if(left.Triple==null || right.Triple==null)return false;if(left.Triple.First != right.Triple.First || left.Triple.Second != right.Triple.Second || left.Triple.Third != right.Triple.Third)return false;
             }else return false; return true; }
         /// <summary>
-        /// Follows the shape rules stated for CompareShape, with bfr as the kind. All four kinds
-        /// are lists matched by index.
+        /// Follows the shape rules stated for CompareShape, with ScheduleData.Kind as the kind. All
+        /// four kinds are lists matched by index.
         /// </summary>
         internal static bool CompareStairShape(XmlHelpers.ImportContext.Section.SectionItem.ScheduleData left, XmlHelpers.ImportContext.Section.SectionItem.ScheduleData right) { if(left == null && right == null)return true;if (left == null || right == null)return false;
             if (left.Kind == 0 && right.Kind == 0)return true;if (left.Kind == 0 || right.Kind == 0)return false;if(left.Kind != right.Kind)return false;
@@ -606,7 +607,7 @@ namespace App.Import
             if (!CompareRailingShape(left.Options, right.Options))return false;
             return true; }
         /// <summary>
-        /// Follows the shape rules stated for CompareShape, with bgv as the kind.
+        /// Follows the shape rules stated for CompareShape, with ModeOptions.Kind as the kind.
         /// </summary>
         internal static bool CompareRailingShape(XmlHelpers.ImportContext.Section.ConfigRow.ModeOptions left, XmlHelpers.ImportContext.Section.ConfigRow.ModeOptions right) { if(left == null && right == null)return true;if (left == null || right == null)return false;
             if (left.Kind == 0 && right.Kind == 0)return true;if (left.Kind == 0 || right.Kind == 0)return false;if(left.Kind != right.Kind)return false;
@@ -629,7 +630,7 @@ namespace App.Import
         internal static bool CompareFurniture(XmlHelpers.ImportContext.Section.ConfigItem left, XmlHelpers.ImportContext.Section.ConfigItem right, bool compareName) { if(compareName && left.Name != right.Name)return false;if(left.Height != right.Height || left.Depth != right.Depth || left.Width != right.Width)return false;
             if(left.Type != right.Type)return false;if(!CompareFurnitureTarget(left.Variant, right.Variant))return false;if(!CompareFurnitureShape(left.Listing, right.Listing))return false;return true; }
         /// <summary>
-        /// Target kinds 1 to 5 are handled. The bkn value must match, and any other value returns
+        /// Target kinds 1 to 5 are handled. The Kind value must match, and any other value returns
         /// false.
         /// </summary>
         internal static bool CompareFurnitureTarget(XmlHelpers.ImportContext.Section.ConfigItem.ItemVariant left, XmlHelpers.ImportContext.Section.ConfigItem.ItemVariant right) { if(left.Kind != right.Kind)return false;
@@ -641,8 +642,8 @@ namespace App.Import
                left.ProfileData.Value5 != right.ProfileData.Value5 || left.ProfileData.Value6 != right.ProfileData.Value6 || left.ProfileData.Value7 != right.ProfileData.Value7 || left.ProfileData.Value8 != right.ProfileData.Value8 || left.ProfileData.Value9 != right.ProfileData.Value9 || left.ProfileData.Value10 != right.ProfileData.Value10 || left.ProfileData.Value11 != right.ProfileData.Value11)return false;
             }else return false;return true; }
         /// <summary>
-        /// Follows the shape rules stated for CompareShape, with blv as the kind. Each list element
-        /// compares three fields.
+        /// Follows the shape rules stated for CompareShape, with ListingSet.Kind as the kind. Each
+        /// list element compares three fields.
         /// </summary>
         internal static bool CompareFurnitureShape(XmlHelpers.ImportContext.Section.ConfigItem.ListingSet left, XmlHelpers.ImportContext.Section.ConfigItem.ListingSet right) { if(left == null && right == null)return true; if (left == null || right == null)return false;
             if (left.Kind == 0 && right.Kind == 0)return true;if (left.Kind == 0 || right.Kind == 0)return false;if(left.Kind != right.Kind)return false;

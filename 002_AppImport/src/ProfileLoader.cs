@@ -27,7 +27,7 @@ namespace App.Import
                 id = tuple.Item2;
             }
             // The first registration for an id wins and later rows with the same id never
-            // overwrite it, unlike iu in ParseProfileRecord, which keeps the last row.
+            // overwrite it, unlike TertiaryRows in ParseProfileRecord, which keeps the last row.
             if (!ExporterSettings.ItemDetails.ContainsKey(id))
             {
                 // The point lists are copied only when kq exists, so a row without them registers
@@ -195,7 +195,7 @@ namespace App.Import
                 ProfileLoader.StringOps.TryParseDouble34(array[12 + value * 2], out value4);
                 ProfileLoader.StringOps.TryParseDouble35(array[13 + value * 2], out value5);
                 row.kv(value2, value3, value4, value5);
-                // A later record with the same id replaces the earlier one in iu, while
+                // A later record with the same id replaces the earlier one in TertiaryRows, while
                 // RegisterEntry keeps the first dimension entry.
                 if (ExporterSettings.TertiaryRows.ContainsKey(row.kk))
                 {

@@ -551,7 +551,7 @@ namespace App.Import
 		}
 		/// <summary>
 		/// Every bound output is always 0 and flagType is always d. The result tells only whether
-		/// levelId is present in iu.
+		/// levelId is present in TertiaryRows.
 		/// </summary>
 		private bool GetLevelBounds(int levelId, out double minX, out double minY, out double maxX, out double maxY, out Definitions.FlagType flagType, double offsetX, double offsetY)
 		{
@@ -921,8 +921,8 @@ namespace App.Import
 			return true;
 		}
 		/// <summary>
-		/// Reads the profile-name mapping file from the personal folder. iq is recreated on each
-		/// call, so lists never accumulate across calls.
+		/// Reads the profile-name mapping file from the personal folder. Profile is recreated on
+		/// each call, so lists never accumulate across calls.
 		/// </summary>
 		internal bool LoadProfileStrings()
 		{

@@ -6,8 +6,8 @@ namespace App.Import
   internal partial class XmlHelpers
   {
     /// <summary>
-    /// Fills Context.Body.aob with one ConfigRow per matching node, then reports names that were
-    /// not recognised. The progress reports start at 0 and end at 100.
+    /// Fills Context.Body.ConfigRows with one ConfigRow per matching node, then reports names that
+    /// were not recognised. The progress reports start at 0 and end at 100.
     /// </summary>
     private void ImportXml(XmlDocument document)
     {
@@ -36,8 +36,8 @@ namespace App.Import
         row.Minimum = this.ReadNumber(NodeAccess.NodeAt117(nodes, i), (string) EmbeddedStrings.ciz());
         row.Maximum = this.ReadNumber(NodeAccess.NodeAt117(nodes, i), (string) EmbeddedStrings.cjw());
         // The first pass over the child elements only creates the ModeOptions and ExtraInfo
-        // objects. The second pass writes through row.bgt and row.bgu, so those objects must exist
-        // before it starts.
+        // objects. The second pass writes through row.Options and row.Extra, so those objects must
+        // exist before it starts.
         for (int childIndex = 0; childIndex < NodeAccess.ChildCount89(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(nodes, i))); ++childIndex)
         {
           // The flags are reset for every child, so each child is classified on its own.
@@ -65,7 +65,7 @@ namespace App.Import
             }
           }
           // The objects are created only when a matching child is present. If no such child
-          // exists, bgt or bgu keeps its default value for this row.
+          // exists, Options or Extra keeps its default value for this row.
           if (hasOptions)
             row.Options = new ImportContext.Section.ConfigRow.ModeOptions();
           if (hasExtra)
@@ -135,8 +135,9 @@ namespace App.Import
                     isTertiary = true;
                 }
               }
-              // If several option nodes name different modes, bgv ends up holding the mode of the
-              // last one. Each mode keeps its own array, so more than one array can be allocated.
+              // If several option nodes name different modes, Options.Kind ends up holding the mode
+              // of the last one. Each mode keeps its own array, so more than one array can be
+              // allocated.
               if (isPrimary)
               {
                 row.Options.Kind = 1;

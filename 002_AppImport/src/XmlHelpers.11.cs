@@ -6,11 +6,11 @@ namespace App.Import
     internal partial class XmlHelpers
     {
         /// <summary>
-        /// Reads every definition element into Context.Body.aod, one ItemDefinition per element and
-        /// in document order, then walks the same elements again to record a warning for each
-        /// unrecognised attribute or child. Progress goes through ReportProgress from 0 up to 100. When no
-        /// definition elements exist, the method reports 0 and returns without creating the list or
-        /// reporting 100.
+        /// Reads every definition element into Context.Body.ItemDefinitions, one ItemDefinition per
+        /// element and in document order, then walks the same elements again to record a warning
+        /// for each unrecognised attribute or child. Progress goes through ReportProgress from 0 up
+        /// to 100. When no definition elements exist, the method reports 0 and returns without
+        /// creating the list or reporting 100.
         /// </summary>
         private void ImportDocument8(XmlDocument document)
         {
@@ -18,8 +18,8 @@ namespace App.Import
             // class that reads filePath after this call.
             filePath = (string)EmbeddedStrings.cks();
             this.ReportProgress(filePath + (string)EmbeddedStrings.cyg(), 0);
-            // When this list is empty, nothing below runs. An existing Context.Body.aod is left as
-            // it was, and no warnings are recorded.
+            // When this list is empty, nothing below runs. An existing Context.Body.ItemDefinitions
+            // is left as it was, and no warnings are recorded.
             XmlNodeList elementsByTagName = this.FindNodeList(document, (string)EmbeddedStrings.ckt());
             if (elementsByTagName.Count > 0)
             {
@@ -42,9 +42,9 @@ namespace App.Import
                     item.Type = ReadText(elementsByTagName[i], (string)EmbeddedStrings.cif());
                     item.Height = ReadNumber(elementsByTagName[i], (string)EmbeddedStrings.cig());
                     item.Depth = ReadNumber(elementsByTagName[i], (string)EmbeddedStrings.cih());
-                    // First pass over the children: it only decides whether biw exists. It must
-                    // finish before the second pass, which writes into biw and the arrays it
-                    // holds. A definition with no matching child keeps biw unset.
+                    // First pass over the children: it only decides whether Options exists. It must
+                    // finish before the second pass, which writes into Options and the arrays it
+                    // holds. A definition with no matching child keeps Options unset.
                     for (int j = 0; j < elementsByTagName[i].ChildNodes.Count; j++)
                     {
                         bool found = false;
@@ -64,9 +64,9 @@ namespace App.Import
                         if (found)
                         {
                             // A new ItemOptions is created for each matching child, so with
-                            // several matching children biw ends as the object made for the last
-                            // one. The second pass still writes into whichever object biw holds
-                            // when each layer is read.
+                            // several matching children Options ends as the object made for the
+                            // last one. The second pass still writes into whichever object Options
+                            // holds when each layer is read.
                             item.Options = new ImportContext.Section.ItemDefinition.ItemOptions();
                         }
                     }
@@ -99,8 +99,9 @@ namespace App.Import
                             layers = elementsByTagName[i].ChildNodes[k].ChildNodes;
                             // Sizing loop. Each recognised layer kind replaces its array with a
                             // new, empty one, so a repeated layer of the same kind drops whatever
-                            // that array held before. bix records the last single, list, range or
-                            // matrix layer seen. Quad and triple layers never set bix.
+                            // that array held before. Options.Kind records the last single, list,
+                            // range or matrix layer seen. Quad and triple layers never set
+                            // Options.Kind.
                             for (int l = 0; l < layers.Count; l++)
                             {
                                 isSingle = false;
@@ -493,7 +494,8 @@ namespace App.Import
                         }
                     }
                     // The item is added even when it has no options or only some of its slots are
-                    // filled, so readers of aod must allow null biw and null array entries.
+                    // filled, so readers of ItemDefinitions must allow null Options and null array
+                    // entries.
                     Context.Body.ItemDefinitions.Add(item);
                 }
                 // The validation pass runs only after every definition has been read. Its

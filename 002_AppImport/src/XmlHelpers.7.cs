@@ -9,9 +9,9 @@ namespace App.Import
     internal partial class XmlHelpers
     {
         /// <summary>
-        /// Builds one entry per matching element into Context.Body.anx, then reports child element
-        /// names that the first pass did not consume. Progress runs from 0 to 100 for this file;
-        /// nothing is reported beyond the start when no element matches.
+        /// Builds one entry per matching element into Context.Body.DataEntries, then reports child
+        /// element names that the first pass did not consume. Progress runs from 0 to 100 for this
+        /// file; nothing is reported beyond the start when no element matches.
         /// </summary>
         private void ImportDocument3(XmlDocument document)
         {
@@ -42,8 +42,8 @@ namespace App.Import
                     entry.Confirm = this.ReadFlag(node, EmbeddedStrings.cmj());
 
                     // First pass only decides whether the option array exists. It is allocated
-                    // when any child matches, so entries without option children keep bax null. A
-                    // second matching child reallocates the array, which is harmless because no
+                    // when any child matches, so entries without option children keep Choices null.
+                    // A second matching child reallocates the array, which is harmless because no
                     // slot has been filled yet.
                     for (int j2 = 0; j2 < node.ChildNodes.Count; j2++)
                     {
@@ -69,7 +69,7 @@ namespace App.Import
                         }
                     }
                     // Second pass fills the slots. It relies on the first pass having used the
-                    // same match test, otherwise bax would be null here.
+                    // same match test, otherwise Choices would be null here.
                     for (int j2 = 0; j2 < node.ChildNodes.Count; j2++)
                     {
                         XmlNode xmlNode = null;

@@ -109,7 +109,7 @@ namespace App.Import
                         }
 
                         // The block was allocated in the first pass for this same child name,
-                        // which is why bca is not null here.
+                        // which is why Coordinates is not null here.
                         if (isRefBlock)
                         {
                             XmlNodeList parts = child.ChildNodes;
@@ -123,9 +123,9 @@ namespace App.Import
                                     MarkMatchingName(part.Name.ToLower(), (string)EmbeddedStrings.daa(), (string)EmbeddedStrings.dbt(), (string)EmbeddedStrings.dbu(), ref isLeft, ref isRight, ref isTriple);
                                 }
 
-                                // The kind field bcd records the last part seen: 1 left, 2 right,
-                                // 3 triple. With several parts, the kind reflects only the last
-                                // one, but earlier sub-objects stay attached.
+                                // The kind field Coordinates.Kind records the last part seen:
+                                // 1 left, 2 right, 3 triple. With several parts, the kind reflects
+                                // only the last one, but earlier sub-objects stay attached.
                                 if (isLeft)
                                 {
                                     record.Coordinates.Kind = 1;
@@ -172,9 +172,9 @@ namespace App.Import
                                     MarkMatchingName(part.Name.ToLower(), (string)EmbeddedStrings.dcd(), (string)EmbeddedStrings.dce(), (string)EmbeddedStrings.dcf(), ref isValue, ref isSlot, ref isSlotAlt);
                                 }
 
-                                // Each recognised part resets the block kind bct and replaces the
-                                // array for its kind. Values written for an earlier part of the
-                                // same kind are dropped when the array is rebuilt here.
+                                // Each recognised part resets the block kind Handle.Kind and
+                                // replaces the array for its kind. Values written for an earlier
+                                // part of the same kind are dropped when the array is rebuilt here.
                                 if (isValue)
                                 {
                                     record.Handle.Kind = 1;
