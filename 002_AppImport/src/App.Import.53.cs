@@ -138,6 +138,14 @@ namespace App.Import
                         {
                             isUnknown = false;
                         }
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt7720Len22(), true) == 0)
+                        {
+                            isUnknown = false;
+                        }
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt1724Len18(), true) == 0)
+                        {
+                            isUnknown = false;
+                        }
                         if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt21322Len32(), true) == 0)
                         {
                             isUnknown = false;

@@ -873,7 +873,7 @@ namespace App.Import
             points.Sort(CompareByCoordinate);
             for (int i = 1; i < points.Count - 1; i++)
             {
-                if (MathProxy.AbsDouble12(hm(points[0], points[points.Count - 1], points[i])) > 0.0001)
+                if (cde(points[0], points[points.Count - 1], points[i]) > 0.0001)
                 {
                     return true;
                 }

@@ -150,7 +150,7 @@ namespace App.Import
             // The guard does not check that the count and trailing fields are present. For
             // example, n = 4 needs at least 22 fields (indices 0 to 21), otherwise
             // IndexOutOfRangeException is thrown.
-            if (array.Length > 4)
+            if (array.Length > 5)
             {
                 // Called before parsing, so the row is filled from a reset state.
                 row.ku();
@@ -162,8 +162,7 @@ namespace App.Import
                 ProfileLoader.StringOps.TryParseInt3(array[3], out row.kn);
                 ProfileLoader.StringOps.TryParseInt4(array[4], out row.ko);
                 int value = 0;
-                // Reads index 5, which the length > 4 guard does not cover. A record with exactly
-                // five fields throws here.
+                // Index 5 is the last field the length > 5 guard covers.
                 ProfileLoader.StringOps.TryParseInt5(array[5], out value);
                 double value2;
                 double value3;

@@ -10,7 +10,7 @@ namespace App.Import
     internal static class Program
     {
         /// <summary>
-        /// Creates the shared objects, loads the exchange files and the section-name settings,
+        /// Creates the shared objects, loads the section-name settings and the exchange files,
         /// reads the ST-Bridge file given on the command line (with a form as owner of the
         /// progress display) and writes the model. Prints what came back and returns 1 when a step
         /// reports failure.
@@ -21,8 +21,10 @@ namespace App.Import
             ExporterSettings.XmlTools = new XmlHelpers();
             ExporterSettings.Runner = new SetupRunner();
             ExporterSettings.Polygons = new PolygonOps();
-            bool success = ExporterSettings.Runner.Run();
-            success = ExporterSettings.Runner.LoadProfileStrings() && success;
+            // The section-name settings come first: the exchange-file loaders name sections
+            // through them.
+            bool success = ExporterSettings.Runner.LoadProfileStrings();
+            success = ExporterSettings.Runner.Run() && success;
             if (args.Length > 0)
             {
                 using (Form owner = new Form())

@@ -1231,8 +1231,12 @@ namespace App.Import
 					// the Close and returns false.
 					registryKey.Close();
 				}
-				// Export failures are caught below and reported as false.
-				ExporterSettings.XmlTools.ExportToXml(text, null, (string)EmbeddedStrings.deg());
+				// ExportToXml catches its own failures and returns their text, which is reported as
+				// false like an exception here.
+				if (ExporterSettings.XmlTools.ExportToXml(text, null, (string)EmbeddedStrings.deg()) != "")
+				{
+					return false;
+				}
 			}
 			catch
 			{

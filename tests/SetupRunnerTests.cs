@@ -1,0 +1,218 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using App.Import;
+using App.Import.Definitions;
+using STBExporterARCHICAD_Dialog;
+using Xunit;
+
+namespace STBExporterARCHICAD.Tests
+{
+    /// <summary>
+    /// Job 2 (the exchange files: SetupRunner.Run, its loaders and the text readers they rest on)
+    /// and job 3 (the section-name settings: SetupRunner.LoadProfileStrings).
+    /// </summary>
+    public sealed class SetupRunnerTests : IDisposable
+    {
+        private readonly Action restore = StartTests.SaveExporterSettings();
+        private readonly SetupRunner runner = new SetupRunner();
+        private readonly List<string> files = new List<string>();
+        private readonly List<string> folders = new List<string>();
+
+        public SetupRunnerTests()
+        {
+            ExporterSettings.XmlTools = new XmlHelpers();
+        }
+
+        public void Dispose()
+        {
+            files.ForEach(File.Delete);
+            folders.ForEach(folder => Directory.Delete(folder));
+            restore();
+        }
+
+        private static string Hidden(string accessor)
+        {
+            return (string)typeof(EmbeddedStrings).GetMethod(accessor, BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+        }
+
+        private object Call(string method, params object[] args)
+        {
+            try
+            {
+                return typeof(SetupRunner).GetMethod(method, BindingFlags.Static | BindingFlags.Instance | BindingFlags.NonPublic).Invoke(runner, args);
+            }
+            catch (TargetInvocationException ex)
+            {
+                ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// Job 2: with no exchange folder (the blank folder name) Run succeeds and leaves the
+        /// record lists recreated and empty, and the syntax rules reset.
+        /// </summary>
+        [Fact]
+        public void RunWithoutTheExchangeFolderRecreatesEmptyCollections()
+        {
+            ExporterSettings.Configs = new List<ConfigRecord> { new ConfigRecord() };
+
+            Assert.True(runner.Run());
+
+            Assert.Empty(ExporterSettings.Configs);
+            Assert.Empty(ExporterSettings.ItemsA);
+            Assert.Empty(ExporterSettings.ItemsD);
+            Assert.Empty(ExporterSettings.Values);
+            Assert.Empty(ExporterSettings.SectionsByName);
+            Assert.Empty(ExporterSettings.MessageLines);
+            Assert.Empty(ExporterSettings.XmlTools.Context.Body.Footnotes.ListRules);
+        }
+
+        /// <summary>
+        /// Job 2: a present exchange file goes to its loader, which fails on the generated
+        /// encoding name; Run then returns false and leaves the file in place.
+        /// </summary>
+        [Theory]
+        [InlineData(nameof(EmbeddedStrings.dii))]
+        [InlineData(nameof(EmbeddedStrings.did))]
+        [InlineData(nameof(EmbeddedStrings.die))]
+        [InlineData(nameof(EmbeddedStrings.dif))]
+        [InlineData(nameof(EmbeddedStrings.dih))]
+        [InlineData(nameof(EmbeddedStrings.dig))]
+        [InlineData(nameof(EmbeddedStrings.dij))]
+        [InlineData(nameof(EmbeddedStrings.dik))]
+        public void RunStopsAtALoaderThatFailsAndKeepsTheFile(string accessor)
+        {
+            using (new GeneratedTable())
+            {
+                string folder = Path.GetTempPath() + (string)EmbeddedStrings.dic();
+                string file = folder + Hidden(accessor);
+                Directory.CreateDirectory(folder);
+                folders.Add(folder);
+                File.WriteAllText(file, "\n0\n\n");
+                files.Add(file);
+
+                Assert.False(runner.Run());
+                Assert.True(File.Exists(file));
+            }
+        }
+
+        /// <summary>
+        /// Job 2: ReadToken cuts at the first separator, ReadChars takes a length and skips the
+        /// delimiter; both throw when the separator or the delimiter is missing.
+        /// </summary>
+        [Fact]
+        public void ReadTokenAndReadCharsCutTheTextAndNeedTheirDelimiter()
+        {
+            object[] token = { "3,ab,c", ',' };
+            Assert.Equal("3", Call("ReadToken", token));
+            Assert.Equal("ab,c", token[0]);
+            object[] chars = { "he,lo;x", 5 };
+            Assert.Equal("he,lo", Call("ReadChars", chars));
+            Assert.Equal("x", chars[0]);
+
+            Assert.Throws<ArgumentOutOfRangeException>(() => Call("ReadToken", "abc", ','));
+            Assert.Throws<ArgumentOutOfRangeException>(() => Call("ReadChars", "hello", 5));
+        }
+
+        /// <summary>
+        /// Job 2: each setting kind reads its own value form, an unknown kind reads no value, the
+        /// first setting of a key wins, and a count that is no number gives no settings.
+        /// </summary>
+        [Fact]
+        public void ParseProfileSettingsReadsEachKindsValue()
+        {
+            using (new GeneratedTable())
+            {
+                string text = (string)EmbeddedStrings.dhu(), number = (string)EmbeddedStrings.dia(),
+                    integer = (string)EmbeddedStrings.dhv(), flag = (string)EmbeddedStrings.dib(), yes = (string)EmbeddedStrings.dgz();
+                string settings = "7,a,k1,b," + text + ",5 he,lo;a,k2,b," + number + ",2.5,a,k3,b," + integer + ",7,a,k4,b," + flag + "," + yes
+                    + ",a,k1,b," + integer + ",9,a,k5,b,?,a,k6,b," + integer + ",3,";
+
+                var parsed = (Dictionary<string, ProfileSetting>)Call("ParseProfileSettings", settings);
+
+                Assert.Equal(new[] { "k1", "k2", "k3", "k4", "k5", "k6" }, parsed.Keys);
+                Assert.Equal("he,lo", parsed["k1"].lj);
+                Assert.Equal(0, parsed["k1"].lh);
+                Assert.Equal(2.5, parsed["k2"].lg);
+                Assert.Equal(7, parsed["k3"].lh);
+                Assert.True(parsed["k4"].li);
+                Assert.Equal(3, parsed["k6"].lh);
+                Assert.Empty((Dictionary<string, ProfileSetting>)Call("ParseProfileSettings", "x,"));
+            }
+        }
+
+        /// <summary>
+        /// Job 2: text entries are length-prefixed, number kinds (and an unknown kind) read a
+        /// number, the three value-less kinds are skipped without reading a value, and the first
+        /// entry of a name wins.
+        /// </summary>
+        [Fact]
+        public void ParseItemEntriesReadsEachKindsValue()
+        {
+            using (new GeneratedTable())
+            {
+                string entries = "8,t," + (string)EmbeddedStrings.dhu() + ",3 a,b;n," + (string)EmbeddedStrings.dhv() + ",4.5,c,"
+                    + (string)EmbeddedStrings.dhw() + ",1,g," + (string)EmbeddedStrings.dhx() + ",e," + (string)EmbeddedStrings.dhy()
+                    + ",f," + (string)EmbeddedStrings.dhz() + ",u,?,6,t," + (string)EmbeddedStrings.dha() + ",9,";
+
+                var parsed = (Dictionary<string, ItemEntry>)Call("ParseItemEntries", entries);
+
+                Assert.Equal(new[] { "t", "n", "c", "u" }, parsed.Keys);
+                Assert.Equal(ItemKind.b, parsed["t"].ln);
+                Assert.Equal("a,b", parsed["t"].ls);
+                Assert.Equal(0.0, parsed["t"].lp);
+                Assert.Equal(ItemKind.d, parsed["n"].ln);
+                Assert.Equal(4.5, parsed["n"].lp);
+                Assert.Equal(ItemKind.c, parsed["c"].ln);
+                Assert.Equal(1.0, parsed["c"].lp);
+                Assert.Equal(ItemKind.a, parsed["u"].ln);
+                Assert.Equal(6.0, parsed["u"].lp);
+            }
+        }
+
+        /// <summary>
+        /// Job 3: a missing settings file is logged (LogLines and MessageLines) and gives true with
+        /// a new ConvertSetting whose lists are all empty.
+        /// </summary>
+        [Fact]
+        public void LoadProfileStringsLogsAMissingFileAndLeavesEveryListEmpty()
+        {
+            ExporterSettings.MessageLines = new List<string>();
+            ExporterSettings.Profile = new ConvertSetting();
+            ExporterSettings.Profile.ProfileStringH.Add("H-");
+
+            Assert.True(runner.LoadProfileStrings());
+
+            string line = LookupKeys.LookupKeyOne + Environment.GetFolderPath(Environment.SpecialFolder.Personal)
+                + (string)EmbeddedStrings.dga() + (string)EmbeddedStrings.dgc() + LookupKeys.LookupKeySeven;
+            Assert.Equal(new[] { line }, ExporterSettings.LogLines);
+            Assert.Equal(new[] { line }, ExporterSettings.MessageLines);
+            Assert.All(typeof(ConvertSetting).GetProperties(BindingFlags.Instance | BindingFlags.NonPublic),
+                list => Assert.Empty((System.Collections.ICollection)list.GetValue(ExporterSettings.Profile)));
+        }
+
+        /// <summary>
+        /// Job 3: a present settings file in the documents folder is opened with the generated
+        /// encoding name, which fails: false, and nothing logged.
+        /// </summary>
+        [Fact]
+        public void LoadProfileStringsFailsOnThePresentFilesEncoding()
+        {
+            using (new GeneratedTable())
+            {
+                string file = Environment.GetFolderPath(Environment.SpecialFolder.Personal)
+                    + (string)EmbeddedStrings.dga() + (string)EmbeddedStrings.dgc();
+                File.WriteAllText(file, "");
+                files.Add(file);
+
+                Assert.False(runner.LoadProfileStrings());
+                Assert.Empty(ExporterSettings.LogLines);
+            }
+        }
+    }
+}
