@@ -101,19 +101,19 @@ namespace App.Import
                     return;
                 case FlagType.Box:
                 case FlagType.BoxCft:
-                    id = ProfileLoader.zz(kind, text, id, row, true);
+                    id = ProfileLoader.zy(kind, text, id, row, true);
                     return;
                 case FlagType.Pipe:
                 case FlagType.PipeCft:
                     id = ProfileLoader.aaa(kind, text, id, row, true);
                     return;
                 case FlagType.Channel:
-                    id = ProfileLoader.aab(kind, text, id, row, true);
+                    id = ProfileLoader.zy(kind, text, id, row, true);
                     return;
                 case FlagType.LipC:
                     // Unlike the other branches, the return value is dropped here, so id stays
                     // unchanged for LipC.
-                    ProfileLoader.aac(kind, text, id, row, true);
+                    ProfileLoader.zy(kind, text, id, row, true);
                     return;
                 default:
                     // The five cross and T kinds fall through to the shared aad call after the
@@ -215,17 +215,17 @@ namespace App.Import
                         return;
                     case FlagType.Box:
                     case FlagType.BoxCft:
-                        ProfileLoader.zz(kind, row.ki, row.kk, row, false);
+                        ProfileLoader.zy(kind, row.ki, row.kk, row, false);
                         return;
                     case FlagType.Pipe:
                     case FlagType.PipeCft:
                         ProfileLoader.aaa(kind, row.ki, row.kk, row, false);
                         return;
                     case FlagType.Channel:
-                        ProfileLoader.aab(kind, row.ki, row.kk, row, false);
+                        ProfileLoader.zy(kind, row.ki, row.kk, row, false);
                         return;
                     case FlagType.LipC:
-                        ProfileLoader.aac(kind, row.ki, row.kk, row, false);
+                        ProfileLoader.zy(kind, row.ki, row.kk, row, false);
                         return;
                     default:
                         switch (kind)
@@ -291,25 +291,13 @@ namespace App.Import
         }
 
         /// <summary>
-        /// H section: height, width, web thickness and flange thickness. The dimensions read from
-        /// the name become the row's first group, and the row is registered through RegisterEntry,
-        /// whose id is returned.
+        /// The four-dimension sections: H and channel (height, width, web and flange thickness),
+        /// box, plain or concrete-filled (height, width, thickness, corner radius), and lipped
+        /// channel (height, width, lip length, thickness). The dimensions read from the name become
+        /// the row's first group, and the row is registered through RegisterEntry, whose id is
+        /// returned.
         /// </summary>
         internal static int zy(FlagType kind, string name, int id, ConfigRow row, bool resolveExisting)
-        {
-            double[] values = new double[4];
-            if (ProfileLoader.ReadDimensions(name, values))
-            {
-                row.ku(values[0], values[1], values[2], values[3]);
-            }
-            return ProfileLoader.RegisterEntry(name, id, row, resolveExisting);
-        }
-
-        /// <summary>
-        /// Box section, plain or concrete-filled (kind): height, width, thickness and corner
-        /// radius, registered as for the H section.
-        /// </summary>
-        internal static int zz(FlagType kind, string name, int id, ConfigRow row, bool resolveExisting)
         {
             double[] values = new double[4];
             if (ProfileLoader.ReadDimensions(name, values))
@@ -329,32 +317,6 @@ namespace App.Import
             if (ProfileLoader.ReadDimensions(name, values))
             {
                 row.ku(values[0], values[1], 0.0, 0.0);
-            }
-            return ProfileLoader.RegisterEntry(name, id, row, resolveExisting);
-        }
-
-        /// <summary>
-        /// Channel section: height, width, web thickness and flange thickness.
-        /// </summary>
-        internal static int aab(FlagType kind, string name, int id, ConfigRow row, bool resolveExisting)
-        {
-            double[] values = new double[4];
-            if (ProfileLoader.ReadDimensions(name, values))
-            {
-                row.ku(values[0], values[1], values[2], values[3]);
-            }
-            return ProfileLoader.RegisterEntry(name, id, row, resolveExisting);
-        }
-
-        /// <summary>
-        /// Lipped channel section: height, width, lip length and thickness.
-        /// </summary>
-        internal static int aac(FlagType kind, string name, int id, ConfigRow row, bool resolveExisting)
-        {
-            double[] values = new double[4];
-            if (ProfileLoader.ReadDimensions(name, values))
-            {
-                row.ku(values[0], values[1], values[2], values[3]);
             }
             return ProfileLoader.RegisterEntry(name, id, row, resolveExisting);
         }
