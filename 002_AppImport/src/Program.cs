@@ -11,9 +11,9 @@ namespace App.Import
     {
         /// <summary>
         /// Creates the shared objects, loads the section-name settings and the exchange files,
-        /// reads the ST-Bridge file given on the command line (with a form as owner of the
-        /// progress display) and writes the model. Prints what came back and returns 1 when a step
-        /// reports failure.
+        /// runs the geometry checks on them, reads the ST-Bridge file given on the command line
+        /// (with a shown form as owner of the progress display) and writes the model. Prints what
+        /// came back and returns 1 when a step reports failure.
         /// </summary>
         [STAThread]
         internal static int Main(string[] args)
@@ -25,10 +25,14 @@ namespace App.Import
             // through them.
             bool success = ExporterSettings.Runner.LoadProfileStrings();
             success = ExporterSettings.Runner.Run() && success;
+            success = ExporterSettings.Polygons.IsGeometryValid() && success;
+            success = ExporterSettings.Polygons.IsModelValid() && success;
+            success = ExporterSettings.Polygons.ValidatePoints() && success;
             if (args.Length > 0)
             {
                 using (Form owner = new Form())
                 {
+                    owner.Show();
                     string result = ExporterSettings.XmlTools.ConvertFile(args[0], owner);
                     Console.WriteLine(result);
                     success = result == "" && success;
