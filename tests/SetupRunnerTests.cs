@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
+using System.Text;
 using App.Import;
 using App.Import.Definitions;
 using STBExporterARCHICAD_Dialog;
@@ -98,6 +99,65 @@ namespace STBExporterARCHICAD.Tests
 
                 Assert.False(runner.Run());
                 Assert.True(File.Exists(file));
+            }
+        }
+
+        /// <summary>
+        /// Gives UTF-8 for the generated name of the exchange files' encoding and nothing for any
+        /// other name: the test's own encoding for a generated name.
+        /// </summary>
+        private sealed class GeneratedEncodingProvider : EncodingProvider
+        {
+            public override Encoding GetEncoding(string name) => name == (string)EmbeddedStrings.dgy() ? Encoding.UTF8 : null;
+
+            public override Encoding GetEncoding(int codepage) => null;
+        }
+
+        /// <summary>
+        /// Job 2 on good input: the stories file gives the levels and a section name, and the
+        /// segment, member, value and area files land in ExporterSettings; a member whose settings
+        /// name a known section takes that section's id. The files are deleted after the load.
+        /// </summary>
+        [Fact]
+        public void RunLoadsTheExchangeFilesAndDeletesThem()
+        {
+            using (new GeneratedTable())
+            {
+                Encoding.RegisterProvider(new GeneratedEncodingProvider());
+                ExporterSettings.Profile = new ConvertSetting();
+                ExporterSettings.Profile.SplitChar.Add('x');
+                ExporterSettings.Profile.ProfileStringH.Add("H-");
+                string folder = Path.GetTempPath() + (string)EmbeddedStrings.dic();
+                Directory.CreateDirectory(folder);
+                folders.Add(folder);
+                string settings = "1,a," + (string)EmbeddedStrings.djx() + ",b," + (string)EmbeddedStrings.dhu() + ",13 H-300x150x6x9;";
+                var contents = new Dictionary<string, string>
+                {
+                    [nameof(EmbeddedStrings.dii)] = "h\n0\ns\na\nb\n0\ns\na\nb\n1\ns\n7,H-300x150x6x9,0,0,0,0,1,2,3,4,5,6,7,8\na\nb\n2\ns\n1,1F,0\n2,2F,3500\n",
+                    [nameof(EmbeddedStrings.did)] = "h\n2\ns\n1,1,G1,0,0,1000,0\n2,2,G2,0,0,0,2000\n",
+                    [nameof(EmbeddedStrings.die)] = "h\n2\ns\n1,1,C1," + EmbeddedStrings.deh() + ",9,0,0,0,0,0,3500," + settings + "\n2,2,C2,?,9,0,0,0,0,0,3500\n",
+                    [nameof(EmbeddedStrings.dij)] = "h\n1\ns\n1,1,V1,1,t," + (string)EmbeddedStrings.dhv() + ",4.5,\n",
+                    [nameof(EmbeddedStrings.dik)] = "h\n3\ns\n1,1,A\n2,2,A\n3,2,B\n",
+                };
+                foreach (KeyValuePair<string, string> content in contents)
+                {
+                    files.Add(folder + Hidden(content.Key));
+                    File.WriteAllText(files[files.Count - 1], content.Value);
+                }
+
+                Assert.True(runner.Run());
+
+                Assert.Equal(new[] { 1, 2 }, ExporterSettings.LabelRows.Keys);
+                Assert.Equal(3500.0, ExporterSettings.LabelRows[2].kj);
+                Assert.Equal(new[] { "G1", "G2" }, ExporterSettings.Configs.Select(record => record.Name));
+                Assert.Equal(2000.0, ExporterSettings.ConfigGroups[2].Single().EndY);
+                Assert.Equal(new[] { 7, 9 }, ExporterSettings.ItemsA.Select(record => record.SectionId));
+                Assert.Equal(FlagType.a, ExporterSettings.ItemsA[0].Kind);
+                Assert.Equal(3500.0, ExporterSettings.ItemGroupsA[2].Single().EndZ);
+                Assert.Equal(4.5, ExporterSettings.Values.Single().Entries["t"].lp);
+                Assert.Equal(new[] { 1, 2, 3 }, ExporterSettings.Sections.Select(record => record.Id));
+                Assert.Equal(1, ExporterSettings.SectionsByName["A"].Id);
+                Assert.All(files, file => Assert.False(File.Exists(file)));
             }
         }
 
