@@ -760,18 +760,19 @@ namespace App.Import
 			return record;
 		}
 		/// <summary>
-		/// The first member file (unitFile), into ItemGroupsA and ItemsA.
+		/// Reads one member file (ReadExchangeRows, ReadItemRecord) and hands each member to add;
+		/// rows with too few fields are skipped. A read failure gives false, as in LoadTerrainFile.
 		/// </summary>
-		private bool F()
+		private bool LoadItemFile(string path, Action<ItemRecord, int, string> add)
 		{
 			try
 			{
-				foreach (string text in this.ReadExchangeRows(this.unitFile))
+				foreach (string text in this.ReadExchangeRows(path))
 				{
 					ItemRecord record = this.ReadItemRecord(text);
 					if (record != null)
 					{
-						this.AddItemRecord(record, record.Level, record.Name);
+						add(record, record.Level, record.Name);
 					}
 				}
 			}
@@ -780,72 +781,34 @@ namespace App.Import
 				return false;
 			}
 			return true;
+		}
+		/// <summary>
+		/// The first member file (unitFile), into ItemGroupsA and ItemsA.
+		/// </summary>
+		private bool F()
+		{
+			return this.LoadItemFile(this.unitFile, this.AddItemRecord);
 		}
 		/// <summary>
 		/// The second member file (armyFile), into ItemGroupsB and ItemsB.
 		/// </summary>
 		private bool g()
 		{
-			try
-			{
-				foreach (string text in this.ReadExchangeRows(this.armyFile))
-				{
-					ItemRecord record = this.ReadItemRecord(text);
-					if (record != null)
-					{
-						this.AddSecondaryItemRecord(record, record.Level, record.Name);
-					}
-				}
-			}
-			catch
-			{
-				return false;
-			}
-			return true;
+			return this.LoadItemFile(this.armyFile, this.AddSecondaryItemRecord);
 		}
 		/// <summary>
 		/// The third member file (routeFile), into ItemGroupsC and ItemsC.
 		/// </summary>
 		private bool abo()
 		{
-			try
-			{
-				foreach (string text in this.ReadExchangeRows(this.routeFile))
-				{
-					ItemRecord record = this.ReadItemRecord(text);
-					if (record != null)
-					{
-						this.AddTertiaryItemRecord(record, record.Level, record.Name);
-					}
-				}
-			}
-			catch
-			{
-				return false;
-			}
-			return true;
+			return this.LoadItemFile(this.routeFile, this.AddTertiaryItemRecord);
 		}
 		/// <summary>
 		/// The fourth member file (shopFile), into ItemGroupsD and ItemsD.
 		/// </summary>
 		private bool h()
 		{
-			try
-			{
-				foreach (string text in this.ReadExchangeRows(this.shopFile))
-				{
-					ItemRecord record = this.ReadItemRecord(text);
-					if (record != null)
-					{
-						this.AddQuaternaryItemRecord(record, record.Level, record.Name);
-					}
-				}
-			}
-			catch
-			{
-				return false;
-			}
-			return true;
+			return this.LoadItemFile(this.shopFile, this.AddQuaternaryItemRecord);
 		}
 		/// <summary>
 		/// The value file (mapFile): per row the id, the level, the name and then, when present,
