@@ -216,7 +216,7 @@ namespace App.Import {
                                 }
                                 // The only known attribute on an entry is the id key, matching the
                                 // single ReadInteger call made for each entry.
-                                for (int a = 0; a < entryNode.Attributes.Count; a++) {
+                                for (int a = 0; entryNode.Attributes != null && a < entryNode.Attributes.Count; a++) {
                                     unknown = true;
                                     if (string.Compare(entryNode.Attributes[a].Name, (string)EmbeddedStrings.IdKey(), true) == 0) {
                                         unknown = false;

@@ -356,11 +356,13 @@ namespace App.Import
         }
 
         /// <summary>
-        /// A missing, non-numeric or out-of-range value gives 0.
+        /// A missing, non-numeric or out-of-range value gives 0, and so does a text or comment
+        /// node, which has no attributes.
         /// </summary>
         private int ReadInteger(XmlNode node, string name)
         {
             int value = 0;
+            if (node.Attributes == null) return value;
             XmlNode attribute = node.Attributes.GetNamedItem(name);
             if (!this.IgnoreUnknown)
             {

@@ -94,7 +94,7 @@ namespace App.Import {
 							if (flag2) {
 								AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.ddh(), NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k)), m)), n)), EmbeddedStrings.TextAt23348Len2()));
 							}
-							for (int num3 = 0; num3 < NodeAccess.AttributeCount84(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k)), m)), n))); num3++) {
+							for (int num3 = 0; NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k)), m)), n)) != null && num3 < NodeAccess.AttributeCount84(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k)), m)), n))); num3++) {
 								flag2 = true;
 								if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k)), m)), n)), num3)), EmbeddedStrings.cge(), true) == 0) {
 									flag2 = false;
@@ -167,7 +167,7 @@ namespace App.Import {
 							if (flag3) {
 								AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.ddj(), NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, num6)), num8)), num9)), EmbeddedStrings.TextAt23348Len2()));
 							}
-							for (int num10 = 0; num10 < NodeAccess.AttributeCount84(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, num6)), num8)), num9))); num10++) {
+							for (int num10 = 0; NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, num6)), num8)), num9)) != null && num10 < NodeAccess.AttributeCount84(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, num6)), num8)), num9))); num10++) {
 								flag3 = true;
 								if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, num6)), num8)), num9)), num10)), EmbeddedStrings.cge(), true) == 0) {
 									flag3 = false;
@@ -401,7 +401,7 @@ namespace App.Import {
 							if (flag2) {
 								AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.cyn(), NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k)), m)), n)), EmbeddedStrings.TextAt23348Len2()));
 							}
-							for (int num = 0; num < NodeAccess.AttributeCount84(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k)), m)), n))); num++) {
+							for (int num = 0; NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k)), m)), n)) != null && num < NodeAccess.AttributeCount84(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k)), m)), n))); num++) {
 								flag2 = true;
 								if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k)), m)), n)), num)), EmbeddedStrings.cge(), true) == 0) {
 									flag2 = false;
