@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using App.Import.Definitions;
 
 namespace App.Import
@@ -168,10 +169,9 @@ namespace App.Import
                 double value3;
                 double value4;
                 double value5;
-                // The body advances i twice, so value counts single numbers, not pairs. An odd
-                // count reads one extra field past the list. For n = 4, it reads indices 6 to 9
-                // into kq, kr, kq, kr.
-                for (int i = 0; i < value; i++)
+                // value counts pairs and the body advances i twice, once per number. For n = 4,
+                // it reads indices 6 to 13 into kq, kr, kq, kr, ...
+                for (int i = 0; i < value * 2; i++)
                 {
                     ProfileLoader.StringOps.TryParseDouble26(array[5 + i + 1], out value2);
                     // Values are multiplied by 1000, so 0.25 is stored as 250. kq and kr must
@@ -181,9 +181,8 @@ namespace App.Import
                     ProfileLoader.StringOps.TryParseDouble27(array[5 + i + 1], out value2);
                     row.kr.Add(value2 * 1000.0);
                 }
-                // The fixed trailing fields start at 6 + 2n, which assumes two fields per count.
-                // With n = 4 they start at index 14, which is past the four list values that end
-                // at index 9.
+                // The fixed trailing fields start at 6 + 2n, right after the n pairs. With n = 4
+                // they start at index 14.
                 ProfileLoader.StringOps.TryParseDouble28(array[6 + value * 2], out value2);
                 ProfileLoader.StringOps.TryParseDouble29(array[7 + value * 2], out value3);
                 ProfileLoader.StringOps.TryParseDouble30(array[8 + value * 2], out value4);
@@ -406,12 +405,13 @@ namespace App.Import
             }
 
             /// <summary>
-            /// These parse wrappers use the current culture. Under a comma-decimal culture "1.5"
-            /// can fail or misread. On failure the value is 0 and false is returned.
+            /// This wrapper and those that ParseProfileRecord calls use the invariant culture, so
+            /// "1.5" reads as 1.5 on every machine. On failure the value is 0 and false is
+            /// returned.
             /// </summary>
             internal static bool TryParseDouble(string text, out double value)
             {
-                return double.TryParse(text, out value);
+                return double.TryParse(text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value);
             }
 
             internal static int GetLength02(object text)
@@ -950,7 +950,7 @@ namespace App.Import
             }
 
             /// <summary>
-            /// Also culture-dependent. Failure yields 0, which callers of these wrappers do not
+            /// Uses the current culture. Failure yields 0, which callers of these wrappers do not
             /// check.
             /// </summary>
             internal static bool TryParseInt(string text, out int value)
@@ -980,52 +980,52 @@ namespace App.Import
 
             internal static bool TryParseDouble26(string text, out double value)
             {
-                return double.TryParse(text, out value);
+                return double.TryParse(text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value);
             }
 
             internal static bool TryParseDouble27(string text, out double value)
             {
-                return double.TryParse(text, out value);
+                return double.TryParse(text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value);
             }
 
             internal static bool TryParseDouble28(string text, out double value)
             {
-                return double.TryParse(text, out value);
+                return double.TryParse(text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value);
             }
 
             internal static bool TryParseDouble29(string text, out double value)
             {
-                return double.TryParse(text, out value);
+                return double.TryParse(text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value);
             }
 
             internal static bool TryParseDouble30(string text, out double value)
             {
-                return double.TryParse(text, out value);
+                return double.TryParse(text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value);
             }
 
             internal static bool TryParseDouble31(string text, out double value)
             {
-                return double.TryParse(text, out value);
+                return double.TryParse(text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value);
             }
 
             internal static bool TryParseDouble32(string text, out double value)
             {
-                return double.TryParse(text, out value);
+                return double.TryParse(text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value);
             }
 
             internal static bool TryParseDouble33(string text, out double value)
             {
-                return double.TryParse(text, out value);
+                return double.TryParse(text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value);
             }
 
             internal static bool TryParseDouble34(string text, out double value)
             {
-                return double.TryParse(text, out value);
+                return double.TryParse(text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value);
             }
 
             internal static bool TryParseDouble35(string text, out double value)
             {
-                return double.TryParse(text, out value);
+                return double.TryParse(text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value);
             }
         }
     }

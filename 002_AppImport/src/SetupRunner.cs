@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
 using System.IO;
@@ -252,7 +253,7 @@ namespace App.Import
 				}
 				else if (kind == (string)EmbeddedStrings.dia())
 				{
-					double.TryParse(ReadToken(ref rest, ','), out value.lg);
+					double.TryParse(ReadToken(ref rest, ','), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value.lg);
 				}
 				else if (kind == (string)EmbeddedStrings.dhv())
 				{
@@ -329,7 +330,7 @@ namespace App.Import
 					{
 						continue;
 					}
-					double.TryParse(ReadToken(ref rest, ','), out value.lp);
+					double.TryParse(ReadToken(ref rest, ','), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value.lp);
 				}
 				if (!dictionary.ContainsKey(value.lt))
 				{
@@ -449,7 +450,7 @@ namespace App.Import
 					{
 						int.TryParse(array3[0], out value.kk);
 						value.ki = array3[1];
-						double.TryParse(array3[2], out value.kj);
+						double.TryParse(array3[2], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value.kj);
 						if (ExporterSettings.LabelRows.ContainsKey(value.kk))
 						{
 							ExporterSettings.LabelRows[value.kk] = value;
@@ -518,7 +519,7 @@ namespace App.Import
 					{
 						int.TryParse(array5[0], out value.kk);
 						value.ki = array5[1];
-						double.TryParse(array5[2], out value.kj);
+						double.TryParse(array5[2], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value.kj);
 						int.TryParse(array5[3], out value.km);
 						int.TryParse(array5[4], out value.kn);
 						int.TryParse(array5[5], out value.ko);
@@ -708,10 +709,10 @@ namespace App.Import
 						int.TryParse(array[0], out record.Id);
 						int.TryParse(array[1], out record.Level);
 						record.Name = array[2];
-						double.TryParse(array[3], out record.StartX);
-						double.TryParse(array[4], out record.StartY);
-						double.TryParse(array[5], out record.EndX);
-						double.TryParse(array[6], out record.EndY);
+						double.TryParse(array[3], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.StartX);
+						double.TryParse(array[4], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.StartY);
+						double.TryParse(array[5], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.EndX);
+						double.TryParse(array[6], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.EndY);
 						this.AddConfigRecord(record, record.Level, record.Name);
 					}
 				}
@@ -747,12 +748,12 @@ namespace App.Import
 			record.Name = array[2];
 			record.Kind = SetupRunner.ParseFlagType(array[3]);
 			int.TryParse(array[4], out record.SectionId);
-			double.TryParse(array[5], out record.StartX);
-			double.TryParse(array[6], out record.StartY);
-			double.TryParse(array[7], out record.StartZ);
-			double.TryParse(array[8], out record.EndX);
-			double.TryParse(array[9], out record.EndY);
-			double.TryParse(array[10], out record.EndZ);
+			double.TryParse(array[5], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.StartX);
+			double.TryParse(array[6], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.StartY);
+			double.TryParse(array[7], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.StartZ);
+			double.TryParse(array[8], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.EndX);
+			double.TryParse(array[9], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.EndY);
+			double.TryParse(array[10], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.EndZ);
 			if (array.Length > 11)
 			{
 				ProfileLoader.ApplyKindFromDictionary(this.ParseProfileSettings(array[11]), ref record.SectionId);
