@@ -33,7 +33,7 @@ namespace App.Import
 					record.Description = ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, itemIndex), EmbeddedStrings.cmb());
 					for (int childIndex = 0; childIndex < XmlHelpers.NodeAccess.ChildCount89(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, itemIndex))); childIndex++)
 					{
-						bool isKnownChild = true;
+						bool isKnownChild = false;
 						string childName = XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, itemIndex)), childIndex));
 						string nameToMatch = childName;
 						if (childName != null && XmlHelpers.NodeAccess.TextEquals1522(nameToMatch, EmbeddedStrings.cmc()))
@@ -60,7 +60,7 @@ namespace App.Import
 					for (int partIndex = 0; partIndex < XmlHelpers.NodeAccess.ChildCount89(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, itemIndex))); partIndex++)
 					{
 						XmlNode partNode = null;
-						bool isKnownPart = true;
+						bool isKnownPart = false;
 						string partName = XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, itemIndex)), partIndex));
 						string partNameToMatch = partName;
 						if (partName != null && XmlHelpers.NodeAccess.TextEquals1522(partNameToMatch, EmbeddedStrings.cmc()))
