@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml;
@@ -331,8 +332,8 @@ namespace App.Import
 
         /// <summary>
         /// A missing or unparsable value gives 0, because TryParse sets the out value to 0 on
-        /// failure. Parsing uses the current culture, so the decimal separator depends on the
-        /// machine's settings.
+        /// failure. Parsing uses the invariant culture, so the decimal separator is always a dot
+        /// whatever the machine's settings.
         /// </summary>
         private double ReadNumber(XmlNode node, string name)
         {
@@ -351,7 +352,7 @@ namespace App.Import
                         }
             }
             if (attribute != null)
-                double.TryParse(attribute.Value, out value);
+                double.TryParse(attribute.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value);
             return value;
         }
 
