@@ -54,6 +54,31 @@ namespace STBExporterARCHICAD.Tests
         }
 
         [Fact]
+        public void ParseProfileRecord_ReadsEveryOutlinePointBeforeTheTrailingNumbers()
+        {
+            ProfileLoader.ParseProfileRecord(Record(7, "H-300x150x6x9", "2,1,2,3,4"), default(ConfigRow));
+
+            ItemDetail detail = ExporterSettings.ItemDetails[7];
+            Assert.Equal(new double[] { 1000, 3000 }, detail.bxv);
+            Assert.Equal(new double[] { 2000, 4000 }, detail.bxw);
+            Assert.Equal(new double[] { 5, 6, 7, 8 }, detail.bxy);
+        }
+
+        [Fact]
+        public void ParseProfileRecord_ReadsDotDecimalsUnderACommaCulture()
+        {
+            using (new CommaCulture())
+            {
+                ProfileLoader.ParseProfileRecord(Record(7, "H-300x150x6.5x9", "1,0.25,0.5"), default(ConfigRow));
+            }
+
+            ItemDetail detail = ExporterSettings.ItemDetails[7];
+            Assert.Equal(new double[] { 300, 150, 6.5, 9 }, detail.bxx);
+            Assert.Equal(new double[] { 250 }, detail.bxv);
+            Assert.Equal(new double[] { 500 }, detail.bxw);
+        }
+
+        [Fact]
         public void DetectProfileKind_LaterShapeWinsAndEmptyPatternsMatchNothing()
         {
             ExporterSettings.Profile.ProfileStringRC.Add("");

@@ -91,6 +91,51 @@ namespace STBExporterARCHICAD.Tests
         }
 
         [Fact]
+        public void ConvertFile_ReadsDotDecimalsUnderACommaCulture()
+        {
+            using (new GeneratedTable())
+            using (new CommaCulture())
+            {
+                XmlHelpers reader = new XmlHelpers();
+                string path = Save(S(EmbeddedStrings.ddt()), FillModel);
+
+                Assert.Equal("", reader.ConvertFile(path));
+
+                Assert.Equal(new[] { 1.5, 2.5 }, new[] { reader.Context.Header.Shapes[0].OffsetX, reader.Context.Header.Shapes[0].OffsetY });
+            }
+        }
+
+        /// <summary>
+        /// A comment among a chart's entries is read as an entry with no id; a child of a record
+        /// that is not a part element fills no item slot.
+        /// </summary>
+        [Fact]
+        public void ConvertFile_SkipsCommentsAndUnknownChildrenInsideEntriesAndRecords()
+        {
+            using (new GeneratedTable())
+            {
+                XmlHelpers reader = new XmlHelpers();
+                string path = Save(S(EmbeddedStrings.ddt()), root =>
+                {
+                    XmlElement entries = Add(Add(root, EmbeddedStrings.TextAt15094Len14()), EmbeddedStrings.TextAt19030Len28());
+                    Add(entries, EmbeddedStrings.TextAt18246Len18(), EmbeddedStrings.IdKey(), "7");
+                    entries.AppendChild(root.OwnerDocument.CreateComment("note"));
+                    XmlElement record = Add(root, EmbeddedStrings.clz(), EmbeddedStrings.cge(), "3");
+                    Add(record, EmbeddedStrings.cmc(), EmbeddedStrings.cgl(), EmbeddedStrings.TextAt416Len12(), EmbeddedStrings.cmd(), "v");
+                    Add(record, "other");
+                });
+
+                Assert.Equal("", reader.ConvertFile(path));
+
+                Assert.Equal(new[] { 7, 0 }, reader.Context.Header.Charts[0].Children.ConvertAll(entry => entry.Index));
+                var items = reader.Context.Body.ImportRecords[0].Items;
+                Assert.Equal("v", items[1].Value);
+                Assert.Null(items[0]);
+                Assert.Null(items[2]);
+            }
+        }
+
+        [Fact]
         public void ConvertFile_EndsEarlyOnAMissingFileARefusedRootAndABrokenFile()
         {
             using (new GeneratedTable())

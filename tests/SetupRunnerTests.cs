@@ -236,6 +236,22 @@ namespace STBExporterARCHICAD.Tests
         }
 
         /// <summary>
+        /// Job 2: the exchange files' numbers have a dot decimal separator, whatever the
+        /// machine's culture.
+        /// </summary>
+        [Fact]
+        public void ParseItemEntriesReadsDotDecimalsUnderACommaCulture()
+        {
+            using (new GeneratedTable())
+            using (new CommaCulture())
+            {
+                var parsed = (Dictionary<string, ItemEntry>)Call("ParseItemEntries", "1,n," + (string)EmbeddedStrings.dhv() + ",4.5,");
+
+                Assert.Equal(4.5, parsed["n"].lp);
+            }
+        }
+
+        /// <summary>
         /// Job 3: a missing settings file is logged (LogLines and MessageLines) and gives true with
         /// a new ConvertSetting whose lists are all empty.
         /// </summary>
