@@ -7,7 +7,7 @@ using Cell = App.Import.XmlHelpers.ImportContext.Section.AltRowData.AltCellData;
 namespace STBExporterARCHICAD.Tests
 {
     /// <summary>
-    /// Job 8: model comparisons. ExporterSettings.Compare* tell whether two model objects of the
+    /// Model comparisons. ExporterSettings.Compare* tell whether two model objects of the
     /// same kind are the same: by name and by id only when asked, then every other field, the
     /// kind-dependent parts and the part arrays, matched by index.
     /// </summary>

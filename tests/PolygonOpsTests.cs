@@ -7,7 +7,7 @@ using Xunit;
 namespace STBExporterARCHICAD.Tests
 {
     /// <summary>
-    /// Job 9: geometry. The checks work on the segments of the exchange files
+    /// Geometry. The checks work on the segments of the exchange files
     /// (ExporterSettings.Configs, ConfigGroups) and the levels of the stories file (LabelRows).
     /// </summary>
     public class PolygonOpsTests : IDisposable

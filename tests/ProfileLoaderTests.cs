@@ -8,7 +8,7 @@ using Xunit;
 namespace STBExporterARCHICAD.Tests
 {
     /// <summary>
-    /// Job 4: section names. The patterns come from ExporterSettings.Profile (a ConvertSetting, as
+    /// Section names. The patterns come from ExporterSettings.Profile (a ConvertSetting, as
     /// LoadProfileStrings fills it); the rows and dimension entries go to TertiaryRows and
     /// ItemDetails, as LoadTerrainFile and ReadItemRecord use them.
     /// </summary>

@@ -8,7 +8,7 @@ using Xunit;
 namespace STBExporterARCHICAD.Tests
 {
     /// <summary>
-    /// Job 7: the progress display that ConvertFile puts on its owner form, placed and sized by
+    /// The progress display that ConvertFile puts on its owner form, placed and sized by
     /// SetPageMargins.
     /// </summary>
     public class ProgressTests

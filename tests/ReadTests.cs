@@ -8,7 +8,7 @@ using Xunit;
 namespace STBExporterARCHICAD.Tests
 {
     /// <summary>
-    /// Job 5: reading an ST-Bridge file (XmlHelpers.ConvertFile, ConvertXmlString) and the
+    /// Reading an ST-Bridge file (XmlHelpers.ConvertFile, ConvertXmlString) and the
     /// warnings collected through AddUnique. Files are written with the element and attribute
     /// names taken from the accessors, under the generated table.
     /// </summary>

@@ -8,7 +8,7 @@ using Xunit;
 namespace STBExporterARCHICAD.Tests
 {
     /// <summary>
-    /// Job 10: setting values and labels (ProfileValues, ExporterSettings' label and registry
+    /// Setting values and labels (ProfileValues, ExporterSettings' label and registry
     /// readers, SaveSetting).
     /// </summary>
     public sealed class SettingsTests : IDisposable
@@ -23,7 +23,7 @@ namespace STBExporterARCHICAD.Tests
         }
 
         /// <summary>
-        /// Job 10: the getters read a present entry (numbers truncated for the int and flag
+        /// The getters read a present entry (numbers truncated for the int and flag
         /// readers, a flag only at exactly 1) and give 0, false or "" for a missing one.
         /// </summary>
         [Fact]
@@ -52,7 +52,7 @@ namespace STBExporterARCHICAD.Tests
         }
 
         /// <summary>
-        /// Job 10: GetFormatName gives 0 and Unknown their label, each of the three groups its own
+        /// GetFormatName gives 0 and Unknown their label, each of the three groups its own
         /// label, and "" to a kind in none of them.
         /// </summary>
         [Fact]
@@ -75,7 +75,7 @@ namespace STBExporterARCHICAD.Tests
         }
 
         /// <summary>
-        /// Job 10: MapFormatCode renames Type2 to Type7 and nothing else, once for all; a renamed
+        /// MapFormatCode renames Type2 to Type7 and nothing else, once for all; a renamed
         /// kind can change its format group.
         /// </summary>
         [Fact]
@@ -93,7 +93,7 @@ namespace STBExporterARCHICAD.Tests
         }
 
         /// <summary>
-        /// Job 10: GetLabelByCode gives the name of a level row and "" for an absent code.
+        /// GetLabelByCode gives the name of a level row and "" for an absent code.
         /// </summary>
         [Fact]
         public void GetLabelByCodeGivesTheLevelName()
@@ -105,7 +105,7 @@ namespace STBExporterARCHICAD.Tests
         }
 
         /// <summary>
-        /// Job 10: the registry readers take a value only under its exact name and of their own
+        /// The registry readers take a value only under its exact name and of their own
         /// type: a missing (or differently cased) name gives "" or 0, the other type throws.
         /// </summary>
         [Fact]
@@ -126,7 +126,7 @@ namespace STBExporterARCHICAD.Tests
         }
 
         /// <summary>
-        /// Job 10: SaveSetting keeps every line in LogLines and a level-b line also in
+        /// SaveSetting keeps every line in LogLines and a level-b line also in
         /// MessageLines, when that list exists.
         /// </summary>
         [Fact]

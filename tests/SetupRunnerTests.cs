@@ -13,8 +13,8 @@ using Xunit;
 namespace STBExporterARCHICAD.Tests
 {
     /// <summary>
-    /// Job 2 (the exchange files: SetupRunner.Run, its loaders and the text readers they rest on)
-    /// and job 3 (the section-name settings: SetupRunner.LoadProfileStrings).
+    /// The exchange files (SetupRunner.Run, its loaders and the text readers they rest on) and the
+    /// section-name settings (SetupRunner.LoadProfileStrings).
     /// </summary>
     public sealed class SetupRunnerTests : IDisposable
     {
@@ -54,7 +54,7 @@ namespace STBExporterARCHICAD.Tests
         }
 
         /// <summary>
-        /// Job 2: with no exchange folder (the blank folder name) Run succeeds and leaves the
+        /// With no exchange folder (the blank folder name) Run succeeds and leaves the
         /// record lists recreated and empty, and the syntax rules reset.
         /// </summary>
         [Fact]
@@ -74,7 +74,7 @@ namespace STBExporterARCHICAD.Tests
         }
 
         /// <summary>
-        /// Job 2: a present exchange file goes to its loader, which fails on the generated
+        /// A present exchange file goes to its loader, which fails on the generated
         /// encoding name; Run then returns false and leaves the file in place.
         /// </summary>
         [Theory]
@@ -114,7 +114,7 @@ namespace STBExporterARCHICAD.Tests
         }
 
         /// <summary>
-        /// Job 2 on good input: the stories file gives the levels and a section name, and the
+        /// On good input: the stories file gives the levels and a section name, and the
         /// segment, member, value and area files land in ExporterSettings; a member whose settings
         /// name a known section takes that section's id. The files are deleted after the load.
         /// </summary>
@@ -162,7 +162,7 @@ namespace STBExporterARCHICAD.Tests
         }
 
         /// <summary>
-        /// Job 2: ReadToken cuts at the first separator, ReadChars takes a length and skips the
+        /// ReadToken cuts at the first separator, ReadChars takes a length and skips the
         /// delimiter; both throw when the separator or the delimiter is missing.
         /// </summary>
         [Fact]
@@ -180,7 +180,7 @@ namespace STBExporterARCHICAD.Tests
         }
 
         /// <summary>
-        /// Job 2: each setting kind reads its own value form, an unknown kind reads no value, the
+        /// Each setting kind reads its own value form, an unknown kind reads no value, the
         /// first setting of a key wins, and a count that is no number gives no settings.
         /// </summary>
         [Fact]
@@ -207,7 +207,7 @@ namespace STBExporterARCHICAD.Tests
         }
 
         /// <summary>
-        /// Job 2: text entries are length-prefixed, number kinds (and an unknown kind) read a
+        /// Text entries are length-prefixed, number kinds (and an unknown kind) read a
         /// number, the three value-less kinds are skipped without reading a value, and the first
         /// entry of a name wins.
         /// </summary>
@@ -236,7 +236,7 @@ namespace STBExporterARCHICAD.Tests
         }
 
         /// <summary>
-        /// Job 2: the exchange files' numbers have a dot decimal separator, whatever the
+        /// The exchange files' numbers have a dot decimal separator, whatever the
         /// machine's culture.
         /// </summary>
         [Fact]
@@ -252,7 +252,7 @@ namespace STBExporterARCHICAD.Tests
         }
 
         /// <summary>
-        /// Job 3: a missing settings file is logged (LogLines and MessageLines) and gives true with
+        /// A missing settings file is logged (LogLines and MessageLines) and gives true with
         /// a new ConvertSetting whose lists are all empty.
         /// </summary>
         [Fact]
@@ -273,7 +273,7 @@ namespace STBExporterARCHICAD.Tests
         }
 
         /// <summary>
-        /// Job 3: a present settings file in the documents folder is opened with the generated
+        /// A present settings file in the documents folder is opened with the generated
         /// encoding name, which fails: false, and nothing logged.
         /// </summary>
         [Fact]

@@ -9,7 +9,7 @@ using Xunit;
 namespace STBExporterARCHICAD.Tests
 {
     /// <summary>
-    /// Job 1: the program's start, Program.Main, on an ST-Bridge file the test makes.
+    /// The program's start, Program.Main, on an ST-Bridge file the test makes.
     /// </summary>
     public sealed class StartTests : IDisposable
     {

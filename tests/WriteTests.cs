@@ -12,7 +12,7 @@ using Xunit;
 namespace STBExporterARCHICAD.Tests
 {
     /// <summary>
-    /// Job 6: writing the model as ST-Bridge (XmlHelpers.ExportToXml and the two-argument writers
+    /// Writing the model as ST-Bridge (XmlHelpers.ExportToXml and the two-argument writers
     /// it calls).
     /// </summary>
     public class WriteTests : IDisposable
