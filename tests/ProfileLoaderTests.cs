@@ -45,12 +45,12 @@ namespace STBExporterARCHICAD.Tests
         {
             ProfileLoader.ParseProfileRecord(Record(7, "H-300x150x6x9", "1,1,2"), default(ConfigRow));
 
-            Assert.Equal("H-300x150x6x9", ExporterSettings.TertiaryRows[7].ki);
+            Assert.Equal("H-300x150x6x9", ExporterSettings.TertiaryRows[7].Name);
             ItemDetail detail = ExporterSettings.ItemDetails[7];
-            Assert.Equal(new double[] { 300, 150, 6, 9 }, detail.bxx);
-            Assert.Equal(new double[] { 5, 6, 7, 8 }, detail.bxy);
-            Assert.Equal(new double[] { 1000 }, detail.bxv);
-            Assert.Equal(new double[] { 2000 }, detail.bxw);
+            Assert.Equal(new double[] { 300, 150, 6, 9 }, detail.FirstDimensions);
+            Assert.Equal(new double[] { 5, 6, 7, 8 }, detail.SecondDimensions);
+            Assert.Equal(new double[] { 1000 }, detail.OutlineX);
+            Assert.Equal(new double[] { 2000 }, detail.OutlineY);
         }
 
         [Fact]
@@ -59,9 +59,9 @@ namespace STBExporterARCHICAD.Tests
             ProfileLoader.ParseProfileRecord(Record(7, "H-300x150x6x9", "2,1,2,3,4"), default(ConfigRow));
 
             ItemDetail detail = ExporterSettings.ItemDetails[7];
-            Assert.Equal(new double[] { 1000, 3000 }, detail.bxv);
-            Assert.Equal(new double[] { 2000, 4000 }, detail.bxw);
-            Assert.Equal(new double[] { 5, 6, 7, 8 }, detail.bxy);
+            Assert.Equal(new double[] { 1000, 3000 }, detail.OutlineX);
+            Assert.Equal(new double[] { 2000, 4000 }, detail.OutlineY);
+            Assert.Equal(new double[] { 5, 6, 7, 8 }, detail.SecondDimensions);
         }
 
         [Fact]
@@ -73,9 +73,9 @@ namespace STBExporterARCHICAD.Tests
             }
 
             ItemDetail detail = ExporterSettings.ItemDetails[7];
-            Assert.Equal(new double[] { 300, 150, 6.5, 9 }, detail.bxx);
-            Assert.Equal(new double[] { 250 }, detail.bxv);
-            Assert.Equal(new double[] { 500 }, detail.bxw);
+            Assert.Equal(new double[] { 300, 150, 6.5, 9 }, detail.FirstDimensions);
+            Assert.Equal(new double[] { 250 }, detail.OutlineX);
+            Assert.Equal(new double[] { 500 }, detail.OutlineY);
         }
 
         [Fact]
@@ -96,8 +96,8 @@ namespace STBExporterARCHICAD.Tests
         {
             ProfileLoader.ParseProfileRecord(Record(3, name), default(ConfigRow));
 
-            Assert.Equal(first, ExporterSettings.ItemDetails[3].bxx);
-            Assert.Equal(second, ExporterSettings.ItemDetails[3].bxy);
+            Assert.Equal(first, ExporterSettings.ItemDetails[3].FirstDimensions);
+            Assert.Equal(second, ExporterSettings.ItemDetails[3].SecondDimensions);
         }
 
         [Fact]
@@ -106,8 +106,8 @@ namespace STBExporterARCHICAD.Tests
             ProfileLoader.ParseProfileRecord(Record(4, "H-300x150x6x9"), default(ConfigRow));
             ProfileLoader.ParseProfileRecord(Record(4, "H-200x100x5x8"), default(ConfigRow));
 
-            Assert.Equal("H-200x100x5x8", ExporterSettings.TertiaryRows[4].ki);
-            Assert.Equal(new double[] { 300, 150, 6, 9 }, ExporterSettings.ItemDetails[4].bxx);
+            Assert.Equal("H-200x100x5x8", ExporterSettings.TertiaryRows[4].Name);
+            Assert.Equal(new double[] { 300, 150, 6, 9 }, ExporterSettings.ItemDetails[4].FirstDimensions);
         }
 
         [Fact]
@@ -124,14 +124,14 @@ namespace STBExporterARCHICAD.Tests
         {
             ProfileLoader.ParseProfileRecord(Record(12, "H-300x150x6x9"), default(ConfigRow));
             string key = (string)EmbeddedStrings.djx();
-            var settings = new Dictionary<string, ProfileSetting> { { key, new ProfileSetting { lj = "H-300x150x6x9" } } };
+            var settings = new Dictionary<string, ProfileSetting> { { key, new ProfileSetting { Text = "H-300x150x6x9" } } };
 
             int id = 1;
             ProfileLoader.ApplyKindFromDictionary(settings, ref id);
             Assert.Equal(12, id);
             Assert.Single(ExporterSettings.ItemDetails);
 
-            settings[key] = new ProfileSetting { lj = "P-100x5" };
+            settings[key] = new ProfileSetting { Text = "P-100x5" };
             id = 1;
             ProfileLoader.ApplyKindFromDictionary(settings, ref id);
             Assert.Equal(13, id);

@@ -31,11 +31,11 @@ namespace STBExporterARCHICAD.Tests
         {
             var entries = new Dictionary<string, ItemEntry>
             {
-                ["one"] = new ItemEntry { lp = 1.9 },
-                ["almost"] = new ItemEntry { lp = 0.99 },
-                ["two"] = new ItemEntry { lp = 2 },
-                ["minus"] = new ItemEntry { lp = -2.7 },
-                ["text"] = new ItemEntry { ls = "abc" },
+                ["one"] = new ItemEntry { Number = 1.9 },
+                ["almost"] = new ItemEntry { Number = 0.99 },
+                ["two"] = new ItemEntry { Number = 2 },
+                ["minus"] = new ItemEntry { Number = -2.7 },
+                ["text"] = new ItemEntry { Text = "abc" },
             };
 
             Assert.True(ProfileValues.IsFlagSet(entries, "one"));
@@ -98,7 +98,7 @@ namespace STBExporterARCHICAD.Tests
         [Fact]
         public void GetLabelByCodeGivesTheLevelName()
         {
-            ExporterSettings.LabelRows = new Dictionary<int, ConfigRow> { [3] = new ConfigRow { kk = 3, ki = "3F" } };
+            ExporterSettings.LabelRows = new Dictionary<int, ConfigRow> { [3] = new ConfigRow { Id = 3, Name = "3F" } };
 
             Assert.Equal("3F", ExporterSettings.GetLabelByCode(3));
             Assert.Equal("", ExporterSettings.GetLabelByCode(4));

@@ -148,13 +148,13 @@ namespace STBExporterARCHICAD.Tests
                 Assert.True(runner.Run());
 
                 Assert.Equal(new[] { 1, 2 }, ExporterSettings.LabelRows.Keys);
-                Assert.Equal(3500.0, ExporterSettings.LabelRows[2].kj);
+                Assert.Equal(3500.0, ExporterSettings.LabelRows[2].Height);
                 Assert.Equal(new[] { "G1", "G2" }, ExporterSettings.Configs.Select(record => record.Name));
                 Assert.Equal(2000.0, ExporterSettings.ConfigGroups[2].Single().EndY);
                 Assert.Equal(new[] { 7, 9 }, ExporterSettings.ItemsA.Select(record => record.SectionId));
                 Assert.Equal(FlagType.a, ExporterSettings.ItemsA[0].Kind);
                 Assert.Equal(3500.0, ExporterSettings.ItemGroupsA[2].Single().EndZ);
-                Assert.Equal(4.5, ExporterSettings.Values.Single().Entries["t"].lp);
+                Assert.Equal(4.5, ExporterSettings.Values.Single().Entries["t"].Number);
                 Assert.Equal(new[] { 1, 2, 3 }, ExporterSettings.Sections.Select(record => record.Id));
                 Assert.Equal(1, ExporterSettings.SectionsByName["A"].Id);
                 Assert.All(files, file => Assert.False(File.Exists(file)));
@@ -196,12 +196,12 @@ namespace STBExporterARCHICAD.Tests
                 var parsed = (Dictionary<string, ProfileSetting>)Call("ParseProfileSettings", settings);
 
                 Assert.Equal(new[] { "k1", "k2", "k3", "k4", "k5", "k6" }, parsed.Keys);
-                Assert.Equal("he,lo", parsed["k1"].lj);
-                Assert.Equal(0, parsed["k1"].lh);
-                Assert.Equal(2.5, parsed["k2"].lg);
-                Assert.Equal(7, parsed["k3"].lh);
-                Assert.True(parsed["k4"].li);
-                Assert.Equal(3, parsed["k6"].lh);
+                Assert.Equal("he,lo", parsed["k1"].Text);
+                Assert.Equal(0, parsed["k1"].Integer);
+                Assert.Equal(2.5, parsed["k2"].Number);
+                Assert.Equal(7, parsed["k3"].Integer);
+                Assert.True(parsed["k4"].Flag);
+                Assert.Equal(3, parsed["k6"].Integer);
                 Assert.Empty((Dictionary<string, ProfileSetting>)Call("ParseProfileSettings", "x,"));
             }
         }
@@ -223,15 +223,15 @@ namespace STBExporterARCHICAD.Tests
                 var parsed = (Dictionary<string, ItemEntry>)Call("ParseItemEntries", entries);
 
                 Assert.Equal(new[] { "t", "n", "c", "u" }, parsed.Keys);
-                Assert.Equal(ItemKind.b, parsed["t"].ln);
-                Assert.Equal("a,b", parsed["t"].ls);
-                Assert.Equal(0.0, parsed["t"].lp);
-                Assert.Equal(ItemKind.d, parsed["n"].ln);
-                Assert.Equal(4.5, parsed["n"].lp);
-                Assert.Equal(ItemKind.c, parsed["c"].ln);
-                Assert.Equal(1.0, parsed["c"].lp);
-                Assert.Equal(ItemKind.a, parsed["u"].ln);
-                Assert.Equal(6.0, parsed["u"].lp);
+                Assert.Equal(ItemKind.b, parsed["t"].Kind);
+                Assert.Equal("a,b", parsed["t"].Text);
+                Assert.Equal(0.0, parsed["t"].Number);
+                Assert.Equal(ItemKind.d, parsed["n"].Kind);
+                Assert.Equal(4.5, parsed["n"].Number);
+                Assert.Equal(ItemKind.c, parsed["c"].Kind);
+                Assert.Equal(1.0, parsed["c"].Number);
+                Assert.Equal(ItemKind.a, parsed["u"].Kind);
+                Assert.Equal(6.0, parsed["u"].Number);
             }
         }
 
@@ -247,7 +247,7 @@ namespace STBExporterARCHICAD.Tests
             {
                 var parsed = (Dictionary<string, ItemEntry>)Call("ParseItemEntries", "1,n," + (string)EmbeddedStrings.dhv() + ",4.5,");
 
-                Assert.Equal(4.5, parsed["n"].lp);
+                Assert.Equal(4.5, parsed["n"].Number);
             }
         }
 

@@ -132,62 +132,62 @@ namespace App.Import.Definitions
     /// <summary>
     /// One row of the stories file (SetupRunner.LoadTerrainFile) or of a profile record
     /// (ProfileLoader.ParseProfileRecord). It is a struct, and the loaders reuse one value for
-    /// every row: ku() resets it.
+    /// every row: Reset clears it.
     /// </summary>
     internal struct ConfigRow
     {
         /// <summary>The name, for example of a level or a section.</summary>
-        internal string ki;
+        internal string Name;
         /// <summary>A number of the row, for example the height of a level.</summary>
-        internal double kj;
+        internal double Height;
         /// <summary>The id, the key of the row in its table.</summary>
-        internal int kk;
+        internal int Id;
         internal int km;
         internal int kn;
         internal int ko;
         internal int kp;
         /// <summary>The x values of the section outline, in millimetres.</summary>
-        internal List<double> kq;
+        internal List<double> OutlineX;
         /// <summary>The y values of the section outline, in millimetres.</summary>
-        internal List<double> kr;
-        /// <summary>The first group of four dimensions (ku with four values).</summary>
-        internal double[] ks;
-        /// <summary>The second group of four dimensions (kv).</summary>
-        internal double[] kt;
+        internal List<double> OutlineY;
+        /// <summary>The first group of four dimensions (SetFirstDimensions).</summary>
+        internal double[] FirstDimensions;
+        /// <summary>The second group of four dimensions (SetSecondDimensions).</summary>
+        internal double[] SecondDimensions;
 
         /// <summary>
         /// Resets every field: empty name, zero numbers, new empty outline lists and zero
         /// dimensions.
         /// </summary>
-        internal void ku()
+        internal void Reset()
         {
-            this.ki = "";
-            this.kj = 0.0;
-            this.kk = 0;
+            this.Name = "";
+            this.Height = 0.0;
+            this.Id = 0;
             this.km = 0;
             this.kn = 0;
             this.ko = 0;
             this.kp = 0;
-            this.kq = new List<double>();
-            this.kr = new List<double>();
-            this.ks = new double[4];
-            this.kt = new double[4];
+            this.OutlineX = new List<double>();
+            this.OutlineY = new List<double>();
+            this.FirstDimensions = new double[4];
+            this.SecondDimensions = new double[4];
         }
 
         /// <summary>
         /// Sets the first group of four dimensions.
         /// </summary>
-        internal void ku(double first, double second, double third, double fourth)
+        internal void SetFirstDimensions(double first, double second, double third, double fourth)
         {
-            this.ks = new double[] { first, second, third, fourth };
+            this.FirstDimensions = new double[] { first, second, third, fourth };
         }
 
         /// <summary>
         /// Sets the second group of four dimensions.
         /// </summary>
-        internal void kv(double first, double second, double third, double fourth)
+        internal void SetSecondDimensions(double first, double second, double third, double fourth)
         {
-            this.kt = new double[] { first, second, third, fourth };
+            this.SecondDimensions = new double[] { first, second, third, fourth };
         }
     }
 
@@ -199,12 +199,12 @@ namespace App.Import.Definitions
     {
         internal string lb;
         /// <summary>The key of the setting in its dictionary.</summary>
-        internal string lc;
+        internal string Key;
         internal string le;
-        internal double lg;
-        internal int lh;
-        internal bool li;
-        internal string lj;
+        internal double Number;
+        internal int Integer;
+        internal bool Flag;
+        internal string Text;
     }
 
     /// <summary>
@@ -212,12 +212,12 @@ namespace App.Import.Definitions
     /// </summary>
     internal struct ItemEntry
     {
-        internal ItemKind ln;
+        internal ItemKind Kind;
         /// <summary>The numeric value.</summary>
-        internal double lp;
+        internal double Number;
         /// <summary>The text value.</summary>
-        internal string ls;
+        internal string Text;
         /// <summary>The name, the key of the entry in its dictionary.</summary>
-        internal string lt;
+        internal string Name;
     }
 }

@@ -21,7 +21,7 @@ namespace App.Import
         /// True when both ends lie within tolerance of the other segment's ends. With
         /// eitherDirection, the other segment may also run the opposite way.
         /// </summary>
-        internal bool vt(ConfigRecord other, double tolerance, bool eitherDirection)
+        internal bool Matches(ConfigRecord other, double tolerance, bool eitherDirection)
         {
             if (System.Math.Abs(this.StartX - other.StartX) <= tolerance && System.Math.Abs(this.StartY - other.StartY) <= tolerance
                 && System.Math.Abs(this.EndX - other.EndX) <= tolerance && System.Math.Abs(this.EndY - other.EndY) <= tolerance)
@@ -106,16 +106,16 @@ namespace App.Import
 
     /// <summary>
     /// The dimension entry of a section (ProfileLoader.RegisterEntry, kept in
-    /// ExporterSettings.ItemDetails under Id): the outline (bxv holds the x values, bxw the y
-    /// values) and the two groups of four dimensions (bxx, bxy).
+    /// ExporterSettings.ItemDetails under Id): the outline (OutlineX holds the x values, OutlineY the y
+    /// values) and the two groups of four dimensions (FirstDimensions, SecondDimensions).
     /// </summary>
     internal class ItemDetail
     {
         internal int Id;
-        internal List<double> bxv;
-        internal List<double> bxw;
-        internal double[] bxx;
-        internal double[] bxy;
+        internal List<double> OutlineX;
+        internal List<double> OutlineY;
+        internal double[] FirstDimensions;
+        internal double[] SecondDimensions;
 
         internal ItemDetail(int id)
         {
@@ -127,23 +127,23 @@ namespace App.Import
         /// or a default row) becomes empty, so a stored entry has both outline lists and both
         /// dimension groups.
         /// </summary>
-        internal void cdi()
+        internal void Complete()
         {
-            if (this.bxv == null)
+            if (this.OutlineX == null)
             {
-                this.bxv = new List<double>();
+                this.OutlineX = new List<double>();
             }
-            if (this.bxw == null)
+            if (this.OutlineY == null)
             {
-                this.bxw = new List<double>();
+                this.OutlineY = new List<double>();
             }
-            if (this.bxx == null)
+            if (this.FirstDimensions == null)
             {
-                this.bxx = new double[4];
+                this.FirstDimensions = new double[4];
             }
-            if (this.bxy == null)
+            if (this.SecondDimensions == null)
             {
-                this.bxy = new double[4];
+                this.SecondDimensions = new double[4];
             }
         }
     }

@@ -229,14 +229,14 @@ namespace App.Import
         }
 
         /// <summary>
-        /// Returns the ki text of the LabelRows row for code, or "" when code is absent. LabelRows
+        /// Returns the Name of the LabelRows row for code, or "" when code is absent. LabelRows
         /// must already be assigned, since this method does not create it.
         /// </summary>
         internal static string GetLabelByCode(int code)
         {
             if (LabelRows.ContainsKey(code))
             {
-                return LabelRows[code].ki;
+                return LabelRows[code].Name;
             }
             return "";
         }

@@ -4,51 +4,51 @@ using App.Import.Definitions;
 namespace App.Import
 {
     /// <summary>
-    /// A point of PolygonOps: bya is x, byb is y and byc is z.
+    /// A point of PolygonOps.
     /// </summary>
     internal struct Point2D
     {
-        internal double bya;
-        internal double byb;
-        internal double byc;
+        internal double X;
+        internal double Y;
+        internal double Z;
 
         internal Point2D(double x, double y, double z)
         {
-            this.bya = x;
-            this.byb = y;
-            this.byc = z;
+            this.X = x;
+            this.Y = y;
+            this.Z = z;
         }
 
         /// <summary>
         /// The distance to other in the plane (z is not used).
         /// </summary>
-        internal double rr(Point2D other)
+        internal double DistanceTo(Point2D other)
         {
-            return Math.Sqrt(((this.bya - other.bya) * (this.bya - other.bya)) + ((this.byb - other.byb) * (this.byb - other.byb)));
+            return Math.Sqrt(((this.X - other.X) * (this.X - other.X)) + ((this.Y - other.Y) * (this.Y - other.Y)));
         }
     }
 
     /// <summary>
-    /// A directed edge of a path (PolygonOps.TryAppendVertex): it runs from rf to rg, and ri is its
-    /// side.
+    /// A directed edge of a path (PolygonOps.TryAppendVertex): it runs from Start to End on its
+    /// Side.
     /// </summary>
     internal class Vertex
     {
-        internal Point2D rf;
-        internal Point2D rg;
-        internal Side ri;
+        internal Point2D Start;
+        internal Point2D End;
+        internal Side Side;
 
         /// <summary>
         /// True when both ends lie within PolygonOps.Tolerance of other's ends. With
         /// eitherDirection, other may also run the opposite way.
         /// </summary>
-        internal bool rj(Vertex other, bool eitherDirection = false)
+        internal bool Matches(Vertex other, bool eitherDirection = false)
         {
-            if (this.rf.rr(other.rf) <= PolygonOps.Tolerance && this.rg.rr(other.rg) <= PolygonOps.Tolerance)
+            if (this.Start.DistanceTo(other.Start) <= PolygonOps.Tolerance && this.End.DistanceTo(other.End) <= PolygonOps.Tolerance)
             {
                 return true;
             }
-            return eitherDirection && this.rf.rr(other.rg) <= PolygonOps.Tolerance && this.rg.rr(other.rf) <= PolygonOps.Tolerance;
+            return eitherDirection && this.Start.DistanceTo(other.End) <= PolygonOps.Tolerance && this.End.DistanceTo(other.Start) <= PolygonOps.Tolerance;
         }
     }
 }

@@ -129,18 +129,18 @@ namespace App.Import
         {
             // The last path is tested first, so a repeat of its own start never counts as closing
             // the first path.
-            if (paths[paths.Count - 1][0].rj(vertex, true))
+            if (paths[paths.Count - 1][0].Matches(vertex, true))
             {
                 return 0;
             }
-            if (MathProxy.AbsDouble11(paths[0][0].rf.rr(vertex.rg)) < 0.0001)
+            if (MathProxy.AbsDouble11(paths[0][0].Start.DistanceTo(vertex.End)) < 0.0001)
             {
                 current.Add(vertex);
                 return 1;
             }
             for (int k = paths.Count - 2; k >= 0; k--)
             {
-                if (paths[k][0].rj(vertex))
+                if (paths[k][0].Matches(vertex))
                 {
                     return -1;
                 }
@@ -149,7 +149,7 @@ namespace App.Import
             {
                 for (int j = 0; j < finished[i].Count; j++)
                 {
-                    if (finished[i][j].rj(vertex, false))
+                    if (finished[i][j].Matches(vertex, false))
                     {
                         return 0;
                     }
@@ -171,7 +171,7 @@ namespace App.Import
             for (int i = 0; i < paths.Count; i++)
             {
                 item.Add(paths[i][0]);
-                if (paths[i][0].ri != t.Side.Q)
+                if (paths[i][0].Side != t.Side.Q)
                 {
                     hasOtherKind = true;
                 }
@@ -191,7 +191,7 @@ namespace App.Import
             bool isNew = true;
             for (int i = 0; i < records.Count; i++)
             {
-                if (records[i].vt(record, 0.0001, true))
+                if (records[i].Matches(record, 0.0001, true))
                 {
                     isNew = false;
                     break;
@@ -238,16 +238,16 @@ namespace App.Import
         }
 
         /// <summary>
-        /// Orders ascending by bya for use as a sort comparison. NaN compares equal to everything,
+        /// Orders ascending by X for use as a sort comparison. NaN compares equal to everything,
         /// which can make a sort's order unstable.
         /// </summary>
         private static int CompareByCoordinate(Point2D first, Point2D second)
         {
-            if (first.bya > second.bya)
+            if (first.X > second.X)
             {
                 return 1;
             }
-            if (first.bya < second.bya)
+            if (first.X < second.X)
             {
                 return -1;
             }
@@ -830,7 +830,7 @@ namespace App.Import
             double area = 0.0;
             for (int i = 1; i < vertices.Count - 1; i++)
             {
-                area += hm(vertices[0].rf, vertices[i].rf, vertices[i + 1].rf);
+                area += hm(vertices[0].Start, vertices[i].Start, vertices[i + 1].Start);
             }
             if (area > 0.0001)
             {
@@ -854,7 +854,7 @@ namespace App.Import
                 Point2D[] ends = new Point2D[] { new Point2D(record.StartX, record.StartY, 0.0), new Point2D(record.EndX, record.EndY, 0.0) };
                 foreach (Point2D end in ends)
                 {
-                    if (!points.Exists(point => point.rr(end) <= 0.0001))
+                    if (!points.Exists(point => point.DistanceTo(end) <= 0.0001))
                     {
                         points.Add(end);
                     }
@@ -887,7 +887,7 @@ namespace App.Import
         /// </summary>
         internal static double hm(Point2D a, Point2D b, Point2D c)
         {
-            return (((b.bya - a.bya) * (c.byb - a.byb)) - ((c.bya - a.bya) * (b.byb - a.byb))) / 2.0;
+            return (((b.X - a.X) * (c.Y - a.Y)) - ((c.X - a.X) * (b.Y - a.Y))) / 2.0;
         }
 
         /// <summary>
@@ -896,16 +896,16 @@ namespace App.Import
         /// </summary>
         internal static double cde(Point2D start, Point2D end, Point2D point)
         {
-            double dx = end.bya - start.bya;
-            double dy = end.byb - start.byb;
+            double dx = end.X - start.X;
+            double dy = end.Y - start.Y;
             double lengthSquared = (dx * dx) + (dy * dy);
             if (lengthSquared <= 1E-06 * 1E-06)
             {
                 return cdc(start, point);
             }
-            double ratio = (((point.bya - start.bya) * dx) + ((point.byb - start.byb) * dy)) / lengthSquared;
+            double ratio = (((point.X - start.X) * dx) + ((point.Y - start.Y) * dy)) / lengthSquared;
             ratio = MathProxy.MaxDouble10(0.0, MathProxy.MinDouble9(1.0, ratio));
-            return cdc(new Point2D(start.bya + (ratio * dx), start.byb + (ratio * dy), 0.0), point);
+            return cdc(new Point2D(start.X + (ratio * dx), start.Y + (ratio * dy), 0.0), point);
         }
 
         /// <summary>
@@ -914,7 +914,7 @@ namespace App.Import
         /// </summary>
         internal static double cdc(Point2D first, Point2D second)
         {
-            return MathProxy.SqrtDouble(((second.bya - first.bya) * (second.bya - first.bya)) + ((second.byb - first.byb) * (second.byb - first.byb)));
+            return MathProxy.SqrtDouble(((second.X - first.X) * (second.X - first.X)) + ((second.Y - first.Y) * (second.Y - first.Y)));
         }
 
         /// <summary>

@@ -31,18 +31,18 @@ namespace App.Import
             // overwrite it, unlike TertiaryRows in ParseProfileRecord, which keeps the last row.
             if (!ExporterSettings.ItemDetails.ContainsKey(id))
             {
-                // The point lists are copied only when kq exists, so a row without them registers
-                // an entry with bxv and bxw left at their defaults.
-                if (row.kq != null)
+                // The point lists are copied only when OutlineX exists, so a row without them registers
+                // an entry with OutlineX and OutlineY left at their defaults.
+                if (row.OutlineX != null)
                 {
-                    detail.bxv = row.kq;
-                    detail.bxw = row.kr;
+                    detail.OutlineX = row.OutlineX;
+                    detail.OutlineY = row.OutlineY;
                 }
-                detail.bxx = row.ks;
-                detail.bxy = row.kt;
-                // cdi runs after all four fields are assigned and before the entry is added, so
+                detail.FirstDimensions = row.FirstDimensions;
+                detail.SecondDimensions = row.SecondDimensions;
+                // Complete runs after all four fields are assigned and before the entry is added, so
                 // the stored entry has already been through it.
-                detail.cdi();
+                detail.Complete();
                 ExporterSettings.ItemDetails.Add(id, detail);
             }
             return id;
@@ -89,7 +89,7 @@ namespace App.Import
             string text = "";
             if (settings.ContainsKey((string)EmbeddedStrings.djx()))
             {
-                text = settings[(string)EmbeddedStrings.djx()].lj;
+                text = settings[(string)EmbeddedStrings.djx()].Text;
             }
             FlagType kind = ProfileLoader.DetectProfileKind(text);
             switch (kind)
@@ -139,7 +139,7 @@ namespace App.Import
 
         /// <summary>
         /// Expected layout: id, name, three ints, a count n, then n values that alternate between
-        /// kq and kr, then two groups of four doubles. Records with five or fewer fields are
+        /// OutlineX and OutlineY, then two groups of four doubles. Records with five or fewer fields are
         /// ignored without any error.
         /// </summary>
         internal static void ParseProfileRecord(string line, ConfigRow row)
@@ -154,11 +154,11 @@ namespace App.Import
             if (array.Length > 5)
             {
                 // Called before parsing, so the row is filled from a reset state.
-                row.ku();
+                row.Reset();
                 // A TryParse failure is not checked and leaves 0 in the out field, so an
                 // unparsable id becomes key 0.
-                ProfileLoader.StringOps.TryParseInt(array[0], out row.kk);
-                row.ki = array[1];
+                ProfileLoader.StringOps.TryParseInt(array[0], out row.Id);
+                row.Name = array[1];
                 ProfileLoader.StringOps.TryParseInt2(array[2], out row.km);
                 ProfileLoader.StringOps.TryParseInt3(array[3], out row.kn);
                 ProfileLoader.StringOps.TryParseInt4(array[4], out row.ko);
@@ -170,16 +170,16 @@ namespace App.Import
                 double value4;
                 double value5;
                 // value counts pairs and the body advances i twice, once per number. For n = 4,
-                // it reads indices 6 to 13 into kq, kr, kq, kr, ...
+                // it reads indices 6 to 13 into OutlineX, OutlineY, OutlineX, OutlineY, ...
                 for (int i = 0; i < value * 2; i++)
                 {
                     ProfileLoader.StringOps.TryParseDouble26(array[5 + i + 1], out value2);
-                    // Values are multiplied by 1000, so 0.25 is stored as 250. kq and kr must
+                    // Values are multiplied by 1000, so 0.25 is stored as 250. OutlineX and OutlineY must
                     // already be non-null at this point.
-                    row.kq.Add(value2 * 1000.0);
+                    row.OutlineX.Add(value2 * 1000.0);
                     i++;
                     ProfileLoader.StringOps.TryParseDouble27(array[5 + i + 1], out value2);
-                    row.kr.Add(value2 * 1000.0);
+                    row.OutlineY.Add(value2 * 1000.0);
                 }
                 // The fixed trailing fields start at 6 + 2n, right after the n pairs. With n = 4
                 // they start at index 14.
@@ -187,44 +187,44 @@ namespace App.Import
                 ProfileLoader.StringOps.TryParseDouble29(array[7 + value * 2], out value3);
                 ProfileLoader.StringOps.TryParseDouble30(array[8 + value * 2], out value4);
                 ProfileLoader.StringOps.TryParseDouble31(array[9 + value * 2], out value5);
-                row.ku(value2, value3, value4, value5);
+                row.SetFirstDimensions(value2, value3, value4, value5);
                 ProfileLoader.StringOps.TryParseDouble32(array[10 + value * 2], out value2);
                 ProfileLoader.StringOps.TryParseDouble33(array[11 + value * 2], out value3);
                 ProfileLoader.StringOps.TryParseDouble34(array[12 + value * 2], out value4);
                 ProfileLoader.StringOps.TryParseDouble35(array[13 + value * 2], out value5);
-                row.kv(value2, value3, value4, value5);
+                row.SetSecondDimensions(value2, value3, value4, value5);
                 // A later record with the same id replaces the earlier one in TertiaryRows, while
                 // RegisterEntry keeps the first dimension entry.
-                if (ExporterSettings.TertiaryRows.ContainsKey(row.kk))
+                if (ExporterSettings.TertiaryRows.ContainsKey(row.Id))
                 {
-                    ExporterSettings.TertiaryRows[row.kk] = row;
+                    ExporterSettings.TertiaryRows[row.Id] = row;
                 }
                 else
                 {
-                    ExporterSettings.TertiaryRows.Add(row.kk, row);
+                    ExporterSettings.TertiaryRows.Add(row.Id, row);
                 }
-                FlagType kind = ProfileLoader.DetectProfileKind(row.ki);
+                FlagType kind = ProfileLoader.DetectProfileKind(row.Name);
                 switch (kind)
                 {
                     case FlagType.RC:
-                        ProfileLoader.RegisterEntry(row.ki, row.kk, row, false);
+                        ProfileLoader.RegisterEntry(row.Name, row.Id, row, false);
                         return;
                     case FlagType.H:
-                        ProfileLoader.zy(kind, row.ki, row.kk, row, false);
+                        ProfileLoader.zy(kind, row.Name, row.Id, row, false);
                         return;
                     case FlagType.Box:
                     case FlagType.BoxCft:
-                        ProfileLoader.zy(kind, row.ki, row.kk, row, false);
+                        ProfileLoader.zy(kind, row.Name, row.Id, row, false);
                         return;
                     case FlagType.Pipe:
                     case FlagType.PipeCft:
-                        ProfileLoader.aaa(kind, row.ki, row.kk, row, false);
+                        ProfileLoader.aaa(kind, row.Name, row.Id, row, false);
                         return;
                     case FlagType.Channel:
-                        ProfileLoader.zy(kind, row.ki, row.kk, row, false);
+                        ProfileLoader.zy(kind, row.Name, row.Id, row, false);
                         return;
                     case FlagType.LipC:
-                        ProfileLoader.zy(kind, row.ki, row.kk, row, false);
+                        ProfileLoader.zy(kind, row.Name, row.Id, row, false);
                         return;
                     default:
                         switch (kind)
@@ -244,7 +244,7 @@ namespace App.Import
                 }
                 // Reached only by the cross and T kinds. Registration here never resolves existing
                 // names, because resolveExisting is false.
-                ProfileLoader.aad(kind, row.ki, row.kk, row, false);
+                ProfileLoader.aad(kind, row.Name, row.Id, row, false);
             }
         }
 
@@ -258,7 +258,7 @@ namespace App.Import
             int maxId = 0;
             foreach (KeyValuePair<int, ConfigRow> pair in ExporterSettings.TertiaryRows)
             {
-                if (ProfileLoader.StringOps.AreEqual(pair.Value.ki, name))
+                if (ProfileLoader.StringOps.AreEqual(pair.Value.Name, name))
                 {
                     return new Tuple<bool, int>(true, pair.Key);
                 }
@@ -301,7 +301,7 @@ namespace App.Import
             double[] values = new double[4];
             if (ProfileLoader.ReadDimensions(name, values))
             {
-                row.ku(values[0], values[1], values[2], values[3]);
+                row.SetFirstDimensions(values[0], values[1], values[2], values[3]);
             }
             return ProfileLoader.RegisterEntry(name, id, row, resolveExisting);
         }
@@ -315,7 +315,7 @@ namespace App.Import
             double[] values = new double[2];
             if (ProfileLoader.ReadDimensions(name, values))
             {
-                row.ku(values[0], values[1], 0.0, 0.0);
+                row.SetFirstDimensions(values[0], values[1], 0.0, 0.0);
             }
             return ProfileLoader.RegisterEntry(name, id, row, resolveExisting);
         }
@@ -329,8 +329,8 @@ namespace App.Import
             double[] values = new double[8];
             if (ProfileLoader.ReadDimensions(name, values))
             {
-                row.ku(values[0], values[1], values[2], values[3]);
-                row.kv(values[4], values[5], values[6], values[7]);
+                row.SetFirstDimensions(values[0], values[1], values[2], values[3]);
+                row.SetSecondDimensions(values[4], values[5], values[6], values[7]);
             }
             return ProfileLoader.RegisterEntry(name, id, row, resolveExisting);
         }

@@ -19,7 +19,7 @@ namespace App.Import
             {
                 // The cast truncates toward zero, so values between 1.0 and just below 2.0 count
                 // as set and 0.99 does not.
-                int num = (int)entries[key].lp;
+                int num = (int)entries[key].Number;
                 if (num != 1)
                 {
                     result = false;
@@ -46,7 +46,7 @@ namespace App.Import
             {
                 // Truncates rather than rounds: 2.7 becomes 2 and -2.7 becomes -2. A value outside
                 // int range gives an unspecified result in an unchecked context.
-                int num = (int)entries[key].lp;
+                int num = (int)entries[key].Number;
                 result = num;
             }
             else
@@ -64,7 +64,7 @@ namespace App.Import
             double result;
             if (entries.ContainsKey(key))
             {
-                double num = entries[key].lp;
+                double num = entries[key].Number;
                 result = num;
             }
             else
@@ -75,7 +75,7 @@ namespace App.Import
         }
 
         /// <summary>
-        /// A missing key gives the empty string rather than null. A present key returns ls as
+        /// A missing key gives the empty string rather than null. A present key returns Text as
         /// stored, which may itself be null.
         /// </summary>
         internal static string GetStringValue(Dictionary<string, ItemEntry> entries, string key)
@@ -83,7 +83,7 @@ namespace App.Import
             string result;
             if (entries.ContainsKey(key))
             {
-                string text = entries[key].ls;
+                string text = entries[key].Text;
                 result = text;
             }
             else

@@ -241,7 +241,7 @@ namespace App.Import
 			{
 				Definitions.ProfileSetting value = default(Definitions.ProfileSetting);
 				value.lb = ReadToken(ref rest, ',');
-				value.lc = ReadToken(ref rest, ',');
+				value.Key = ReadToken(ref rest, ',');
 				value.le = ReadToken(ref rest, ',');
 				string kind = ReadToken(ref rest, ',');
 				// This kind carries a length-prefixed string: the length, a space, the text, then
@@ -249,25 +249,25 @@ namespace App.Import
 				if (kind == (string)EmbeddedStrings.dhu())
 				{
 					int length = int.Parse(ReadToken(ref rest, ' '));
-					value.lj = ReadChars(ref rest, length);
+					value.Text = ReadChars(ref rest, length);
 				}
 				else if (kind == (string)EmbeddedStrings.dia())
 				{
-					double.TryParse(ReadToken(ref rest, ','), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value.lg);
+					double.TryParse(ReadToken(ref rest, ','), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value.Number);
 				}
 				else if (kind == (string)EmbeddedStrings.dhv())
 				{
-					int.TryParse(ReadToken(ref rest, ','), out value.lh);
+					int.TryParse(ReadToken(ref rest, ','), out value.Integer);
 				}
 				else if (kind == (string)EmbeddedStrings.dib())
 				{
-					value.li = ReadToken(ref rest, ',') == (string)EmbeddedStrings.dgz();
+					value.Flag = ReadToken(ref rest, ',') == (string)EmbeddedStrings.dgz();
 				}
 				// For duplicate keys the first record wins. A kind that matches no branch reads no
 				// value, so the next token is taken as the start of the next record.
-				if (!dictionary.ContainsKey(value.lc))
+				if (!dictionary.ContainsKey(value.Key))
 				{
-					dictionary.Add(value.lc, value);
+					dictionary.Add(value.Key, value);
 				}
 			}
 			return dictionary;
@@ -285,56 +285,56 @@ namespace App.Import
 			for (int i = 0; i < num; i++)
 			{
 				Definitions.ItemEntry value = default(Definitions.ItemEntry);
-				value.lt = ReadToken(ref rest, ',');
+				value.Name = ReadToken(ref rest, ',');
 				string kind = ReadToken(ref rest, ',');
 				if (kind == (string)EmbeddedStrings.dhu())
 				{
-					value.ln = Definitions.ItemKind.b;
+					value.Kind = Definitions.ItemKind.b;
 				}
 				else if (kind == (string)EmbeddedStrings.dhv())
 				{
-					value.ln = Definitions.ItemKind.d;
+					value.Kind = Definitions.ItemKind.d;
 				}
 				else if (kind == (string)EmbeddedStrings.dha())
 				{
-					value.ln = Definitions.ItemKind.a;
+					value.Kind = Definitions.ItemKind.a;
 				}
 				else if (kind == (string)EmbeddedStrings.dhw())
 				{
-					value.ln = Definitions.ItemKind.c;
+					value.Kind = Definitions.ItemKind.c;
 				}
 				else if (kind == (string)EmbeddedStrings.dhx())
 				{
-					value.ln = Definitions.ItemKind.g;
+					value.Kind = Definitions.ItemKind.g;
 				}
 				else if (kind == (string)EmbeddedStrings.dhy())
 				{
-					value.ln = Definitions.ItemKind.e;
+					value.Kind = Definitions.ItemKind.e;
 				}
 				else if (kind == (string)EmbeddedStrings.dhz())
 				{
-					value.ln = Definitions.ItemKind.f;
+					value.Kind = Definitions.ItemKind.f;
 				}
-				// A kind that matches none of the strings above leaves ln at the enum's default
+				// A kind that matches none of the strings above leaves Kind at the enum's default
 				// value, and the entry is then handled by whichever branch that value selects.
-				if (value.ln == Definitions.ItemKind.b)
+				if (value.Kind == Definitions.ItemKind.b)
 				{
 					int length = int.Parse(ReadToken(ref rest, ' '));
-					value.ls = ReadChars(ref rest, length);
+					value.Text = ReadChars(ref rest, length);
 				}
 				else
 				{
 					// Kinds g, e and f carry no value. They are skipped and never added, and no
 					// token is consumed for a value.
-					if (value.ln != Definitions.ItemKind.a && value.ln != Definitions.ItemKind.d && value.ln != Definitions.ItemKind.c)
+					if (value.Kind != Definitions.ItemKind.a && value.Kind != Definitions.ItemKind.d && value.Kind != Definitions.ItemKind.c)
 					{
 						continue;
 					}
-					double.TryParse(ReadToken(ref rest, ','), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value.lp);
+					double.TryParse(ReadToken(ref rest, ','), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value.Number);
 				}
-				if (!dictionary.ContainsKey(value.lt))
+				if (!dictionary.ContainsKey(value.Name))
 				{
-					dictionary.Add(value.lt, value);
+					dictionary.Add(value.Name, value);
 				}
 			}
 			return dictionary;
@@ -359,9 +359,9 @@ namespace App.Import
 				ExporterSettings.SpareRows = new Dictionary<int, Definitions.ConfigRow>();
 				ExporterSettings.ItemDetails = new Dictionary<int, ItemDetail>();
 				// One struct is reused for every row. Fields that a row does not set keep the
-				// previous row's values until ku is called, and ku is called before each section.
+				// previous row's values until Reset is called, and Reset is called before each section.
 				Definitions.ConfigRow value = default(Definitions.ConfigRow);
-				value.ku();
+				value.Reset();
 				string text = streamReader.ReadLine();
 				text = streamReader.ReadLine();
 				int num;
@@ -378,19 +378,19 @@ namespace App.Import
 					// section a repeated id overwrites the earlier row.
 					if (array.Length > 1)
 					{
-						int.TryParse(array[0], out value.kk);
-						value.ki = array[1];
-						if (ExporterSettings.PrimaryRows.ContainsKey(value.kk))
+						int.TryParse(array[0], out value.Id);
+						value.Name = array[1];
+						if (ExporterSettings.PrimaryRows.ContainsKey(value.Id))
 						{
-							ExporterSettings.PrimaryRows[value.kk] = value;
+							ExporterSettings.PrimaryRows[value.Id] = value;
 						}
 						else
 						{
-							ExporterSettings.PrimaryRows.Add(value.kk, value);
+							ExporterSettings.PrimaryRows.Add(value.Id, value);
 						}
 					}
 				}
-				value.ku();
+				value.Reset();
 				// Sections after the first have three lines before the count: two skipped lines
 				// plus the count line itself.
 				text = streamReader.ReadLine();
@@ -407,19 +407,19 @@ namespace App.Import
 					});
 					if (array2.Length > 1)
 					{
-						int.TryParse(array2[0], out value.kk);
-						value.ki = array2[1];
-						if (ExporterSettings.SecondaryRows.ContainsKey(value.kk))
+						int.TryParse(array2[0], out value.Id);
+						value.Name = array2[1];
+						if (ExporterSettings.SecondaryRows.ContainsKey(value.Id))
 						{
-							ExporterSettings.SecondaryRows[value.kk] = value;
+							ExporterSettings.SecondaryRows[value.Id] = value;
 						}
 						else
 						{
-							ExporterSettings.SecondaryRows.Add(value.kk, value);
+							ExporterSettings.SecondaryRows.Add(value.Id, value);
 						}
 					}
 				}
-				value.ku();
+				value.Reset();
 				text = streamReader.ReadLine();
 				text = streamReader.ReadLine();
 				text = streamReader.ReadLine();
@@ -431,7 +431,7 @@ namespace App.Import
 					// This section's rows are parsed by ProfileLoader, not inline.
 					ProfileLoader.ParseProfileRecord(text, value);
 				}
-				value.ku();
+				value.Reset();
 				text = streamReader.ReadLine();
 				text = streamReader.ReadLine();
 				text = streamReader.ReadLine();
@@ -444,37 +444,37 @@ namespace App.Import
 					{
 						','
 					});
-					// This is the level section: id, name, and a numeric value in kj. Only ids
+					// This is the level section: id, name, and a numeric value in Height. Only ids
 					// seen for the first time get their per-level lists.
 					if (array3.Length > 2)
 					{
-						int.TryParse(array3[0], out value.kk);
-						value.ki = array3[1];
-						double.TryParse(array3[2], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value.kj);
-						if (ExporterSettings.LabelRows.ContainsKey(value.kk))
+						int.TryParse(array3[0], out value.Id);
+						value.Name = array3[1];
+						double.TryParse(array3[2], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value.Height);
+						if (ExporterSettings.LabelRows.ContainsKey(value.Id))
 						{
-							ExporterSettings.LabelRows[value.kk] = value;
+							ExporterSettings.LabelRows[value.Id] = value;
 						}
 						else
 						{
-							ExporterSettings.LabelRows.Add(value.kk, value);
-							this.InitializeLevel(value.kk);
+							ExporterSettings.LabelRows.Add(value.Id, value);
+							this.InitializeLevel(value.Id);
 						}
 					}
 				}
 				// A single level is padded with a second, synthetic one. It gets the next id, the
-				// name plus a suffix, and kj raised by 3000. For example, level 5 with kj 0
-				// becomes level 6 with kj 3000. value still holds the last row read, because ku
+				// name plus a suffix, and Height raised by 3000. For example, level 5 with Height 0
+				// becomes level 6 with Height 3000. value still holds the last row read, because Reset
 				// has not yet been called again.
 				if (ExporterSettings.LabelRows.Count == 1)
 				{
-					value.kk = value.kk + 1;
-					value.ki = value.ki + (string)EmbeddedStrings.dht();
-					value.kj += 3000.0;
-					ExporterSettings.LabelRows.Add(value.kk, value);
-					this.InitializeLevel(value.kk);
+					value.Id = value.Id + 1;
+					value.Name = value.Name + (string)EmbeddedStrings.dht();
+					value.Height += 3000.0;
+					ExporterSettings.LabelRows.Add(value.Id, value);
+					this.InitializeLevel(value.Id);
 				}
-				value.ku();
+				value.Reset();
 				text = streamReader.ReadLine();
 				text = streamReader.ReadLine();
 				text = streamReader.ReadLine();
@@ -489,19 +489,19 @@ namespace App.Import
 					});
 					if (array4.Length > 1)
 					{
-						int.TryParse(array4[0], out value.kk);
-						value.ki = array4[1];
-						if (ExporterSettings.ExtraRows.ContainsKey(value.kk))
+						int.TryParse(array4[0], out value.Id);
+						value.Name = array4[1];
+						if (ExporterSettings.ExtraRows.ContainsKey(value.Id))
 						{
-							ExporterSettings.ExtraRows[value.kk] = value;
+							ExporterSettings.ExtraRows[value.Id] = value;
 						}
 						else
 						{
-							ExporterSettings.ExtraRows.Add(value.kk, value);
+							ExporterSettings.ExtraRows.Add(value.Id, value);
 						}
 					}
 				}
-				value.ku();
+				value.Reset();
 				text = streamReader.ReadLine();
 				text = streamReader.ReadLine();
 				text = streamReader.ReadLine();
@@ -514,23 +514,23 @@ namespace App.Import
 					{
 						','
 					});
-					// This section needs at least seven fields: id, name, kj and four integers.
+					// This section needs at least seven fields: id, name, Height and four integers.
 					if (array5.Length > 6)
 					{
-						int.TryParse(array5[0], out value.kk);
-						value.ki = array5[1];
-						double.TryParse(array5[2], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value.kj);
+						int.TryParse(array5[0], out value.Id);
+						value.Name = array5[1];
+						double.TryParse(array5[2], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value.Height);
 						int.TryParse(array5[3], out value.km);
 						int.TryParse(array5[4], out value.kn);
 						int.TryParse(array5[5], out value.ko);
 						int.TryParse(array5[6], out value.kp);
-						if (ExporterSettings.SpareRows.ContainsKey(value.kk))
+						if (ExporterSettings.SpareRows.ContainsKey(value.Id))
 						{
-							ExporterSettings.SpareRows[value.kk] = value;
+							ExporterSettings.SpareRows[value.Id] = value;
 						}
 						else
 						{
-							ExporterSettings.SpareRows.Add(value.kk, value);
+							ExporterSettings.SpareRows.Add(value.Id, value);
 						}
 					}
 				}
