@@ -20,18 +20,18 @@ namespace App.Import
         internal const double MaximumLimit = 500.0;
 
         /// <summary>
-        /// Runs hn and then ho. It stops at the first false, and any exception is turned into
-        /// false, so callers never see a throw from these checks.
+        /// Runs SegmentsHaveLength and then SegmentsLieOnLevels. It stops at the first false, and
+        /// any exception is turned into false, so callers never see a throw from these checks.
         /// </summary>
         internal bool IsGeometryValid()
         {
             try
             {
-                if (!this.hn())
+                if (!this.SegmentsHaveLength())
                 {
                     return false;
                 }
-                if (!this.ho())
+                if (!this.SegmentsLieOnLevels())
                 {
                     return false;
                 }
@@ -74,14 +74,14 @@ namespace App.Import
         }
 
         /// <summary>
-        /// Same pattern as IsGeometryValid: hr must pass before ProcessSides runs. Exceptions
+        /// Same pattern as IsGeometryValid: HasLevels must pass before ProcessSides runs. Exceptions
         /// become false.
         /// </summary>
         internal bool IsModelValid()
         {
             try
             {
-                if (!this.hr())
+                if (!this.HasLevels())
                 {
                     return false;
                 }
@@ -105,12 +105,12 @@ namespace App.Import
                 double lowB = double.MinValue;
                 double highA = double.MaxValue;
                 double highB = double.MaxValue;
-                this.hm(ref lowA, ref lowB, ref highA, ref highB, t.Side.I);
-                this.hm(ref lowA, ref lowB, ref highA, ref highB, t.Side.Q);
-                this.hn(t.Side.I);
-                this.hn(t.Side.Q);
-                this.hm(t.Side.I);
-                this.hm(t.Side.Q);
+                this.NarrowToExtent(ref lowA, ref lowB, ref highA, ref highB, t.Side.I);
+                this.NarrowToExtent(ref lowA, ref lowB, ref highA, ref highB, t.Side.Q);
+                this.OrientSegments(t.Side.I);
+                this.OrientSegments(t.Side.Q);
+                this.DropRepeatedSegments(t.Side.I);
+                this.DropRepeatedSegments(t.Side.Q);
             }
             catch
             {
@@ -161,7 +161,7 @@ namespace App.Import
 
         /// <summary>
         /// The first vertex of every path is gathered into one list. The list is kept only if at
-        /// least one of them is not of kind Q and hm accepts it with 1. An empty paths list yields
+        /// least one of them is not of kind Q and GetTurn gives 1 for it. An empty paths list yields
         /// nothing.
         /// </summary>
         private void CollectFirstVertices(List<List<Vertex>> paths, List<List<Vertex>> result, List<ConfigRecord> records)
@@ -176,7 +176,7 @@ namespace App.Import
                     hasOtherKind = true;
                 }
             }
-            if (hasOtherKind && (this.hm(item) == 1))
+            if (hasOtherKind && (this.GetTurn(item) == 1))
             {
                 result.Add(item);
             }
@@ -204,13 +204,13 @@ namespace App.Import
         }
 
         /// <summary>
-        /// The list is filled by the first hm through ref. The second check runs only when the
+        /// The list is filled by CollectSegmentEnds through ref. The second check runs only when the
         /// first succeeds.
         /// </summary>
         internal bool ValidatePoints()
         {
             List<Point2D> points = new List<Point2D>();
-            return this.hm(ref points) && this.hm(points);
+            return this.CollectSegmentEnds(ref points) && this.SpansArea(points);
         }
 
         /// <summary>
@@ -305,12 +305,12 @@ namespace App.Import
         }
 
         internal static double SignedTriangleArea(double x1, double y1, double x2, double y2, double x3, double y3) =>
-            hm(new Point2D(x1, y1, 0.0), new Point2D(x2, y2, 0.0), new Point2D(x3, y3, 0.0));
+            SignedArea(new Point2D(x1, y1, 0.0), new Point2D(x2, y2, 0.0), new Point2D(x3, y3, 0.0));
 
         private double PointSegmentDistance(double x1, double y1, double x2, double y2, double px, double py) =>
-            cde(new Point2D(x1, y1, 0.0), new Point2D(x2, y2, 0.0), new Point2D(px, py, 0.0));
+            DistanceToSegment(new Point2D(x1, y1, 0.0), new Point2D(x2, y2, 0.0), new Point2D(px, py, 0.0));
 
-        internal static double SignedCross(double x1, double y1, double x2, double y2) => cdc(new Point2D(x1, y1, 0.0), new Point2D(x2, y2, 0.0));
+        internal static double Distance(double x1, double y1, double x2, double y2) => Distance(new Point2D(x1, y1, 0.0), new Point2D(x2, y2, 0.0));
 
         /// <summary>
         /// Midpoints round away from zero, for example RoundTo(2.5, 0) gives 3, not the even 2 that
@@ -453,9 +453,9 @@ namespace App.Import
             selectedCount = 0;
             // The bounds cover indices 1..Length-1 only, matching the 1-based vertex layout.
             ComputeBounds(xs.Length - 1, xs, ys, ref minX, ref maxX, ref minY, ref maxY);
-            // The ray length comes from the value SignedCross gives for the bounding-box corners,
+            // The ray length comes from the Distance between the bounding-box corners,
             // doubled, so each ray is meant to run past the far side of the polygon.
-            rayLength = SignedCross(minX, minY, maxX, maxY) * 2.0;
+            rayLength = Distance(minX, minY, maxX, maxY) * 2.0;
             for (int i = 1; i <= (xs.Length - 1); i++)
             {
                 int current = i;
@@ -481,9 +481,9 @@ namespace App.Import
                 // <= the point's x.
                 if (MathProxy.AbsDouble50(SignedTriangleArea(xs[current], ys[current], xs[next], ys[next], x, y)) <= 0.0001)
                 {
-                    double segmentLength = SignedCross(xs[current], ys[current], xs[next], ys[next]);
-                    double startDistance = SignedCross(xs[current], ys[current], x, y);
-                    double endDistance = SignedCross(xs[next], ys[next], x, y);
+                    double segmentLength = Distance(xs[current], ys[current], xs[next], ys[next]);
+                    double startDistance = Distance(xs[current], ys[current], x, y);
+                    double endDistance = Distance(xs[next], ys[next], x, y);
                     if ((((startDistance + endDistance) - segmentLength) <= 0.0001) && ((x >= xs[current]) || (x >= xs[next])))
                     {
                         leftCount++;
@@ -502,7 +502,7 @@ namespace App.Import
                     }
                     else if (code == 1)
                     {
-                        if ((MathProxy.AbsDouble51(SignedCross(xs[current], ys[current], hitX, hitY)) <= 0.0001) || (MathProxy.AbsDouble52(SignedCross(xs[next], ys[next], hitX, hitY)) <= 0.0001))
+                        if ((MathProxy.AbsDouble51(Distance(xs[current], ys[current], hitX, hitY)) <= 0.0001) || (MathProxy.AbsDouble52(Distance(xs[next], ys[next], hitX, hitY)) <= 0.0001))
                         {
                             if (MathProxy.AbsDouble53(PointSegmentDistance(x, y, rayX, rayY, hitX, hitY)) <= 0.0001)
                             {
@@ -517,9 +517,9 @@ namespace App.Import
                 rayY = y;
                 if (MathProxy.AbsDouble54(SignedTriangleArea(xs[current], ys[current], xs[next], ys[next], x, y)) <= 0.0001)
                 {
-                    double segmentLength = SignedCross(xs[current], ys[current], xs[next], ys[next]);
-                    double startDistance = SignedCross(xs[current], ys[current], x, y);
-                    double endDistance = SignedCross(xs[next], ys[next], x, y);
+                    double segmentLength = Distance(xs[current], ys[current], xs[next], ys[next]);
+                    double startDistance = Distance(xs[current], ys[current], x, y);
+                    double endDistance = Distance(xs[next], ys[next], x, y);
                     if ((((startDistance + endDistance) - segmentLength) <= 0.0001) && ((x <= xs[current]) || (x <= xs[next])))
                     {
                         rightCount++;
@@ -534,7 +534,7 @@ namespace App.Import
                     }
                     else if (code == 1)
                     {
-                        if ((MathProxy.AbsDouble55(SignedCross(xs[current], ys[current], hitX, hitY)) <= 0.0001) || (MathProxy.AbsDouble56(SignedCross(xs[next], ys[next], hitX, hitY)) <= 0.0001))
+                        if ((MathProxy.AbsDouble55(Distance(xs[current], ys[current], hitX, hitY)) <= 0.0001) || (MathProxy.AbsDouble56(Distance(xs[next], ys[next], hitX, hitY)) <= 0.0001))
                         {
                             if (MathProxy.AbsDouble57(PointSegmentDistance(x, y, rayX, rayY, hitX, hitY)) <= 0.0001)
                             {
@@ -548,9 +548,9 @@ namespace App.Import
                 rayY = y - rayLength;
                 if (MathProxy.AbsDouble58(SignedTriangleArea(xs[current], ys[current], xs[next], ys[next], x, y)) <= 0.0001)
                 {
-                    double segmentLength = SignedCross(xs[current], ys[current], xs[next], ys[next]);
-                    double startDistance = SignedCross(xs[current], ys[current], x, y);
-                    double endDistance = SignedCross(xs[next], ys[next], x, y);
+                    double segmentLength = Distance(xs[current], ys[current], xs[next], ys[next]);
+                    double startDistance = Distance(xs[current], ys[current], x, y);
+                    double endDistance = Distance(xs[next], ys[next], x, y);
                     if ((((startDistance + endDistance) - segmentLength) <= 0.0001) && ((y >= ys[current]) || (y >= ys[next])))
                     {
                         downCount++;
@@ -565,7 +565,7 @@ namespace App.Import
                     }
                     else if (code == 1)
                     {
-                        if ((MathProxy.AbsDouble59(SignedCross(xs[current], ys[current], hitX, hitY)) <= 0.0001) || (MathProxy.AbsDouble60(SignedCross(xs[next], ys[next], hitX, hitY)) <= 0.0001))
+                        if ((MathProxy.AbsDouble59(Distance(xs[current], ys[current], hitX, hitY)) <= 0.0001) || (MathProxy.AbsDouble60(Distance(xs[next], ys[next], hitX, hitY)) <= 0.0001))
                         {
                             if (MathProxy.AbsDouble61(PointSegmentDistance(x, y, rayX, rayY, hitX, hitY)) <= 0.0001)
                             {
@@ -580,9 +580,9 @@ namespace App.Import
                 rayY = y + rayLength;
                 if (MathProxy.AbsDouble62(SignedTriangleArea(xs[current], ys[current], xs[next], ys[next], x, y)) <= 0.0001)
                 {
-                    double segmentLength = SignedCross(xs[current], ys[current], xs[next], ys[next]);
-                    double startDistance = SignedCross(xs[current], ys[current], x, y);
-                    double endDistance = SignedCross(xs[next], ys[next], x, y);
+                    double segmentLength = Distance(xs[current], ys[current], xs[next], ys[next]);
+                    double startDistance = Distance(xs[current], ys[current], x, y);
+                    double endDistance = Distance(xs[next], ys[next], x, y);
                     if ((((startDistance + endDistance) - segmentLength) <= 0.0001) && ((y <= ys[current]) || (y <= ys[next])))
                     {
                         upCount++;
@@ -600,7 +600,7 @@ namespace App.Import
                     {
                         continue;
                     }
-                    if ((MathProxy.AbsDouble63(SignedCross(xs[current], ys[current], hitX, hitY)) <= 0.0001) || (MathProxy.AbsDouble64(SignedCross(xs[next], ys[next], hitX, hitY)) <= 0.0001))
+                    if ((MathProxy.AbsDouble63(Distance(xs[current], ys[current], hitX, hitY)) <= 0.0001) || (MathProxy.AbsDouble64(Distance(xs[next], ys[next], hitX, hitY)) <= 0.0001))
                     {
                         if (MathProxy.AbsDouble65(PointSegmentDistance(x, y, rayX, rayY, hitX, hitY)) <= 0.0001)
                         {
@@ -675,11 +675,11 @@ namespace App.Import
         /// The geometry that these checks work on is the segments of the exchange files
         /// (ExporterSettings.Configs). True when every segment is longer than Tolerance.
         /// </summary>
-        private bool hn()
+        private bool SegmentsHaveLength()
         {
             foreach (ConfigRecord record in ExporterSettings.Configs)
             {
-                if (cdc(new Point2D(record.StartX, record.StartY, 0.0), new Point2D(record.EndX, record.EndY, 0.0)) <= 0.0001)
+                if (Distance(new Point2D(record.StartX, record.StartY, 0.0), new Point2D(record.EndX, record.EndY, 0.0)) <= 0.0001)
                 {
                     return false;
                 }
@@ -690,7 +690,7 @@ namespace App.Import
         /// <summary>
         /// True when every segment lies on a level of the stories file (ExporterSettings.LabelRows).
         /// </summary>
-        private bool ho()
+        private bool SegmentsLieOnLevels()
         {
             foreach (ConfigRecord record in ExporterSettings.Configs)
             {
@@ -705,7 +705,7 @@ namespace App.Import
         /// <summary>
         /// True when the stories file gave at least one level, so there is a model to process.
         /// </summary>
-        private bool hr()
+        private bool HasLevels()
         {
             return ExporterSettings.LabelRows.Count > 0;
         }
@@ -729,7 +729,7 @@ namespace App.Import
         /// side without segments leaves them as they are. ProcessSides starts from the widest
         /// range, so after both sides they hold the overlap of the two extents.
         /// </summary>
-        private void hm(ref double lowA, ref double lowB, ref double highA, ref double highB, t.Side side)
+        private void NarrowToExtent(ref double lowA, ref double lowB, ref double highA, ref double highB, t.Side side)
         {
             bool found = false;
             double minX = double.MaxValue;
@@ -762,7 +762,7 @@ namespace App.Import
         /// Turns each segment of side so that it runs towards larger x (side I) or larger y (side
         /// Q), as SegmentIntersect orders its segments.
         /// </summary>
-        private void hn(t.Side side)
+        private void OrientSegments(t.Side side)
         {
             foreach (ConfigRecord record in ExporterSettings.Configs)
             {
@@ -788,7 +788,7 @@ namespace App.Import
         /// same level, in either direction, leaves Configs and its level's list in ConfigGroups
         /// (AddUnique). The first one is kept and the order does not change.
         /// </summary>
-        private void hm(t.Side side)
+        private void DropRepeatedSegments(t.Side side)
         {
             Dictionary<int, List<ConfigRecord>> unique = new Dictionary<int, List<ConfigRecord>>();
             HashSet<ConfigRecord> dropped = new HashSet<ConfigRecord>();
@@ -821,7 +821,7 @@ namespace App.Import
         /// counter-clockwise, -1 when it runs clockwise, 0 when it has fewer than three points or
         /// encloses no area (within Tolerance).
         /// </summary>
-        private int hm(List<Vertex> vertices)
+        private int GetTurn(List<Vertex> vertices)
         {
             if (vertices.Count < 3)
             {
@@ -830,7 +830,7 @@ namespace App.Import
             double area = 0.0;
             for (int i = 1; i < vertices.Count - 1; i++)
             {
-                area += hm(vertices[0].Start, vertices[i].Start, vertices[i + 1].Start);
+                area += SignedArea(vertices[0].Start, vertices[i].Start, vertices[i + 1].Start);
             }
             if (area > 0.0001)
             {
@@ -847,7 +847,7 @@ namespace App.Import
         /// Fills points with the ends of the segments, each point once (within Tolerance). False
         /// when there is none.
         /// </summary>
-        private bool hm(ref List<Point2D> points)
+        private bool CollectSegmentEnds(ref List<Point2D> points)
         {
             foreach (ConfigRecord record in ExporterSettings.Configs)
             {
@@ -868,12 +868,12 @@ namespace App.Import
         /// when some point lies off the line through the first and the last by more than
         /// Tolerance.
         /// </summary>
-        private bool hm(List<Point2D> points)
+        private bool SpansArea(List<Point2D> points)
         {
             points.Sort(CompareByCoordinate);
             for (int i = 1; i < points.Count - 1; i++)
             {
-                if (cde(points[0], points[points.Count - 1], points[i]) > 0.0001)
+                if (DistanceToSegment(points[0], points[points.Count - 1], points[i]) > 0.0001)
                 {
                     return true;
                 }
@@ -885,7 +885,7 @@ namespace App.Import
         /// The signed area of the triangle a, b, c: positive when the three run
         /// counter-clockwise, 0 when they lie on one line.
         /// </summary>
-        internal static double hm(Point2D a, Point2D b, Point2D c)
+        internal static double SignedArea(Point2D a, Point2D b, Point2D c)
         {
             return (((b.X - a.X) * (c.Y - a.Y)) - ((c.X - a.X) * (b.Y - a.Y))) / 2.0;
         }
@@ -894,25 +894,25 @@ namespace App.Import
         /// The distance from point to the segment from start to end. A segment shorter than
         /// Epsilon counts as the point start.
         /// </summary>
-        internal static double cde(Point2D start, Point2D end, Point2D point)
+        internal static double DistanceToSegment(Point2D start, Point2D end, Point2D point)
         {
             double dx = end.X - start.X;
             double dy = end.Y - start.Y;
             double lengthSquared = (dx * dx) + (dy * dy);
             if (lengthSquared <= 1E-06 * 1E-06)
             {
-                return cdc(start, point);
+                return Distance(start, point);
             }
             double ratio = (((point.X - start.X) * dx) + ((point.Y - start.Y) * dy)) / lengthSquared;
             ratio = MathProxy.MaxDouble10(0.0, MathProxy.MinDouble9(1.0, ratio));
-            return cdc(new Point2D(start.X + (ratio * dx), start.Y + (ratio * dy), 0.0), point);
+            return Distance(new Point2D(start.X + (ratio * dx), start.Y + (ratio * dy), 0.0), point);
         }
 
         /// <summary>
         /// The distance between two points in the plane. IsInsidePolygon uses it, through
-        /// SignedCross, for segment lengths and the ray length.
+        /// the Distance of four numbers, for segment lengths and the ray length.
         /// </summary>
-        internal static double cdc(Point2D first, Point2D second)
+        internal static double Distance(Point2D first, Point2D second)
         {
             return MathProxy.SqrtDouble(((second.X - first.X) * (second.X - first.X)) + ((second.Y - first.Y) * (second.Y - first.Y)));
         }
