@@ -133,7 +133,7 @@ namespace App.Import
             {
                 return 0;
             }
-            if (MathProxy.AbsDouble11(paths[0][0].Start.DistanceTo(vertex.End)) < 0.0001)
+            if (MathProxy.AbsDouble11(paths[0][0].Start.DistanceTo(vertex.End)) < Tolerance)
             {
                 current.Add(vertex);
                 return 1;
@@ -191,7 +191,7 @@ namespace App.Import
             bool isNew = true;
             for (int i = 0; i < records.Count; i++)
             {
-                if (records[i].Matches(record, 0.0001, true))
+                if (records[i].Matches(record, Tolerance, true))
                 {
                     isNew = false;
                     break;
@@ -285,7 +285,7 @@ namespace App.Import
         {
             // Input of 2*pi or more is not wrapped, so mode 0 can still return values above 180,
             // for example 540 - 360 = 180 for 3*pi.
-            double degrees = (radians * 180.0) / 3.1415926535897931;
+            double degrees = (radians * 180.0) / Math.PI;
             degrees = MathProxy.RoundWithMode(degrees, 3, MidpointRounding.AwayFromZero);
             degrees = MathProxy.RoundWithMode2(degrees, 1, MidpointRounding.AwayFromZero);
             if ((degrees > 180.0) && (mode == 0))
@@ -300,7 +300,7 @@ namespace App.Import
         /// </summary>
         internal static double ToRadians(double degrees)
         {
-            double radians = (degrees / 180.0) * 3.1415926535897931;
+            double radians = (degrees / 180.0) * Math.PI;
             return radians;
         }
 
@@ -371,7 +371,7 @@ namespace App.Import
             double determinant = (a1 * b2) - (a2 * b1);
             // A near-zero determinant covers both parallel and collinear lines. Collinear overlap
             // is not told apart from a plain parallel case here.
-            if (MathProxy.AbsDouble44(determinant) <= 1E-06)
+            if (MathProxy.AbsDouble44(determinant) <= Epsilon)
             {
                 result = -1;
                 pointX = x1;
@@ -389,14 +389,14 @@ namespace App.Import
                 a1 = MathProxy.SqrtDouble4(((x1 - pointX) * (x1 - pointX)) + ((y1 - pointY) * (y1 - pointY)));
                 b1 = MathProxy.SqrtDouble5(((x2 - pointX) * (x2 - pointX)) + ((y2 - pointY) * (y2 - pointY)));
                 c1 = MathProxy.SqrtDouble6(((x2 - x1) * (x2 - x1)) + ((y2 - y1) * (y2 - y1)));
-                if (MathProxy.AbsDouble45(c1 - (a1 + b1)) <= 1E-06)
+                if (MathProxy.AbsDouble45(c1 - (a1 + b1)) <= Epsilon)
                 {
                     onFirst = 1;
                 }
                 a2 = MathProxy.SqrtDouble7(((x3 - pointX) * (x3 - pointX)) + ((y3 - pointY) * (y3 - pointY)));
                 b2 = MathProxy.SqrtDouble8(((x4 - pointX) * (x4 - pointX)) + ((y4 - pointY) * (y4 - pointY)));
                 c2 = MathProxy.SqrtDouble9(((x4 - x3) * (x4 - x3)) + ((y4 - y3) * (y4 - y3)));
-                if (MathProxy.AbsDouble46(c2 - (a2 + b2)) <= 1E-06)
+                if (MathProxy.AbsDouble46(c2 - (a2 + b2)) <= Epsilon)
                 {
                     onSecond = 1;
                 }
@@ -467,7 +467,7 @@ namespace App.Import
                 }
                 // The edge test runs first so a point on the boundary never reaches the parity
                 // logic below.
-                if (MathProxy.AbsDouble49(PointSegmentDistance(xs[current], ys[current], xs[next], ys[next], x, y)) <= 0.0001)
+                if (MathProxy.AbsDouble49(PointSegmentDistance(xs[current], ys[current], xs[next], ys[next], x, y)) <= Tolerance)
                 {
                     inside = onEdgeResult;
                     onEdge = true;
@@ -479,12 +479,12 @@ namespace App.Import
                 // parallel lines (-1). So the edge is counted directly if the point lies within
                 // its span and the edge reaches the ray's side: here, at least one endpoint has x
                 // <= the point's x.
-                if (MathProxy.AbsDouble50(SignedTriangleArea(xs[current], ys[current], xs[next], ys[next], x, y)) <= 0.0001)
+                if (MathProxy.AbsDouble50(SignedTriangleArea(xs[current], ys[current], xs[next], ys[next], x, y)) <= Tolerance)
                 {
                     double segmentLength = Distance(xs[current], ys[current], xs[next], ys[next]);
                     double startDistance = Distance(xs[current], ys[current], x, y);
                     double endDistance = Distance(xs[next], ys[next], x, y);
-                    if ((((startDistance + endDistance) - segmentLength) <= 0.0001) && ((x >= xs[current]) || (x >= xs[next])))
+                    if ((((startDistance + endDistance) - segmentLength) <= Tolerance) && ((x >= xs[current]) || (x >= xs[next])))
                     {
                         leftCount++;
                     }
@@ -502,9 +502,9 @@ namespace App.Import
                     }
                     else if (code == 1)
                     {
-                        if ((MathProxy.AbsDouble51(Distance(xs[current], ys[current], hitX, hitY)) <= 0.0001) || (MathProxy.AbsDouble52(Distance(xs[next], ys[next], hitX, hitY)) <= 0.0001))
+                        if ((MathProxy.AbsDouble51(Distance(xs[current], ys[current], hitX, hitY)) <= Tolerance) || (MathProxy.AbsDouble52(Distance(xs[next], ys[next], hitX, hitY)) <= Tolerance))
                         {
-                            if (MathProxy.AbsDouble53(PointSegmentDistance(x, y, rayX, rayY, hitX, hitY)) <= 0.0001)
+                            if (MathProxy.AbsDouble53(PointSegmentDistance(x, y, rayX, rayY, hitX, hitY)) <= Tolerance)
                             {
                                 leftCount++;
                             }
@@ -515,12 +515,12 @@ namespace App.Import
                 // x >= the point's x.
                 rayX = x + rayLength;
                 rayY = y;
-                if (MathProxy.AbsDouble54(SignedTriangleArea(xs[current], ys[current], xs[next], ys[next], x, y)) <= 0.0001)
+                if (MathProxy.AbsDouble54(SignedTriangleArea(xs[current], ys[current], xs[next], ys[next], x, y)) <= Tolerance)
                 {
                     double segmentLength = Distance(xs[current], ys[current], xs[next], ys[next]);
                     double startDistance = Distance(xs[current], ys[current], x, y);
                     double endDistance = Distance(xs[next], ys[next], x, y);
-                    if ((((startDistance + endDistance) - segmentLength) <= 0.0001) && ((x <= xs[current]) || (x <= xs[next])))
+                    if ((((startDistance + endDistance) - segmentLength) <= Tolerance) && ((x <= xs[current]) || (x <= xs[next])))
                     {
                         rightCount++;
                     }
@@ -534,9 +534,9 @@ namespace App.Import
                     }
                     else if (code == 1)
                     {
-                        if ((MathProxy.AbsDouble55(Distance(xs[current], ys[current], hitX, hitY)) <= 0.0001) || (MathProxy.AbsDouble56(Distance(xs[next], ys[next], hitX, hitY)) <= 0.0001))
+                        if ((MathProxy.AbsDouble55(Distance(xs[current], ys[current], hitX, hitY)) <= Tolerance) || (MathProxy.AbsDouble56(Distance(xs[next], ys[next], hitX, hitY)) <= Tolerance))
                         {
-                            if (MathProxy.AbsDouble57(PointSegmentDistance(x, y, rayX, rayY, hitX, hitY)) <= 0.0001)
+                            if (MathProxy.AbsDouble57(PointSegmentDistance(x, y, rayX, rayY, hitX, hitY)) <= Tolerance)
                             {
                                 rightCount++;
                             }
@@ -546,12 +546,12 @@ namespace App.Import
                 // Downward ray. The collinear case counts when an endpoint has y <= the point's y.
                 rayX = x;
                 rayY = y - rayLength;
-                if (MathProxy.AbsDouble58(SignedTriangleArea(xs[current], ys[current], xs[next], ys[next], x, y)) <= 0.0001)
+                if (MathProxy.AbsDouble58(SignedTriangleArea(xs[current], ys[current], xs[next], ys[next], x, y)) <= Tolerance)
                 {
                     double segmentLength = Distance(xs[current], ys[current], xs[next], ys[next]);
                     double startDistance = Distance(xs[current], ys[current], x, y);
                     double endDistance = Distance(xs[next], ys[next], x, y);
-                    if ((((startDistance + endDistance) - segmentLength) <= 0.0001) && ((y >= ys[current]) || (y >= ys[next])))
+                    if ((((startDistance + endDistance) - segmentLength) <= Tolerance) && ((y >= ys[current]) || (y >= ys[next])))
                     {
                         downCount++;
                     }
@@ -565,9 +565,9 @@ namespace App.Import
                     }
                     else if (code == 1)
                     {
-                        if ((MathProxy.AbsDouble59(Distance(xs[current], ys[current], hitX, hitY)) <= 0.0001) || (MathProxy.AbsDouble60(Distance(xs[next], ys[next], hitX, hitY)) <= 0.0001))
+                        if ((MathProxy.AbsDouble59(Distance(xs[current], ys[current], hitX, hitY)) <= Tolerance) || (MathProxy.AbsDouble60(Distance(xs[next], ys[next], hitX, hitY)) <= Tolerance))
                         {
-                            if (MathProxy.AbsDouble61(PointSegmentDistance(x, y, rayX, rayY, hitX, hitY)) <= 0.0001)
+                            if (MathProxy.AbsDouble61(PointSegmentDistance(x, y, rayX, rayY, hitX, hitY)) <= Tolerance)
                             {
                                 downCount++;
                             }
@@ -578,12 +578,12 @@ namespace App.Import
                 // than falling through.
                 rayX = x;
                 rayY = y + rayLength;
-                if (MathProxy.AbsDouble62(SignedTriangleArea(xs[current], ys[current], xs[next], ys[next], x, y)) <= 0.0001)
+                if (MathProxy.AbsDouble62(SignedTriangleArea(xs[current], ys[current], xs[next], ys[next], x, y)) <= Tolerance)
                 {
                     double segmentLength = Distance(xs[current], ys[current], xs[next], ys[next]);
                     double startDistance = Distance(xs[current], ys[current], x, y);
                     double endDistance = Distance(xs[next], ys[next], x, y);
-                    if ((((startDistance + endDistance) - segmentLength) <= 0.0001) && ((y <= ys[current]) || (y <= ys[next])))
+                    if ((((startDistance + endDistance) - segmentLength) <= Tolerance) && ((y <= ys[current]) || (y <= ys[next])))
                     {
                         upCount++;
                     }
@@ -600,9 +600,9 @@ namespace App.Import
                     {
                         continue;
                     }
-                    if ((MathProxy.AbsDouble63(Distance(xs[current], ys[current], hitX, hitY)) <= 0.0001) || (MathProxy.AbsDouble64(Distance(xs[next], ys[next], hitX, hitY)) <= 0.0001))
+                    if ((MathProxy.AbsDouble63(Distance(xs[current], ys[current], hitX, hitY)) <= Tolerance) || (MathProxy.AbsDouble64(Distance(xs[next], ys[next], hitX, hitY)) <= Tolerance))
                     {
-                        if (MathProxy.AbsDouble65(PointSegmentDistance(x, y, rayX, rayY, hitX, hitY)) <= 0.0001)
+                        if (MathProxy.AbsDouble65(PointSegmentDistance(x, y, rayX, rayY, hitX, hitY)) <= Tolerance)
                         {
                             upCount++;
                         }
@@ -679,7 +679,7 @@ namespace App.Import
         {
             foreach (ConfigRecord record in ExporterSettings.Configs)
             {
-                if (Distance(new Point2D(record.StartX, record.StartY, 0.0), new Point2D(record.EndX, record.EndY, 0.0)) <= 0.0001)
+                if (Distance(new Point2D(record.StartX, record.StartY, 0.0), new Point2D(record.EndX, record.EndY, 0.0)) <= Tolerance)
                 {
                     return false;
                 }
@@ -832,11 +832,11 @@ namespace App.Import
             {
                 area += SignedArea(vertices[0].Start, vertices[i].Start, vertices[i + 1].Start);
             }
-            if (area > 0.0001)
+            if (area > Tolerance)
             {
                 return 1;
             }
-            if (area < -0.0001)
+            if (area < -Tolerance)
             {
                 return -1;
             }
@@ -854,7 +854,7 @@ namespace App.Import
                 Point2D[] ends = new Point2D[] { new Point2D(record.StartX, record.StartY, 0.0), new Point2D(record.EndX, record.EndY, 0.0) };
                 foreach (Point2D end in ends)
                 {
-                    if (!points.Exists(point => point.DistanceTo(end) <= 0.0001))
+                    if (!points.Exists(point => point.DistanceTo(end) <= Tolerance))
                     {
                         points.Add(end);
                     }
@@ -873,7 +873,7 @@ namespace App.Import
             points.Sort(CompareByCoordinate);
             for (int i = 1; i < points.Count - 1; i++)
             {
-                if (DistanceToSegment(points[0], points[points.Count - 1], points[i]) > 0.0001)
+                if (DistanceToSegment(points[0], points[points.Count - 1], points[i]) > Tolerance)
                 {
                     return true;
                 }
@@ -899,7 +899,7 @@ namespace App.Import
             double dx = end.X - start.X;
             double dy = end.Y - start.Y;
             double lengthSquared = (dx * dx) + (dy * dy);
-            if (lengthSquared <= 1E-06 * 1E-06)
+            if (lengthSquared <= Epsilon * Epsilon)
             {
                 return Distance(start, point);
             }
