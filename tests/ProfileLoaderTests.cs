@@ -10,7 +10,7 @@ namespace STBExporterARCHICAD.Tests
     /// <summary>
     /// Section names. The patterns come from ExporterSettings.Profile (a ConvertSetting, as
     /// LoadProfileStrings fills it); the rows and dimension entries go to TertiaryRows and
-    /// ItemDetails, as LoadTerrainFile and ReadItemRecord use them.
+    /// ItemDetails, as LoadStoriesFile and ReadItemRecord use them.
     /// </summary>
     public class ProfileLoaderTests : IDisposable
     {

@@ -130,7 +130,7 @@ namespace App.Import.Definitions
     }
 
     /// <summary>
-    /// One row of the stories file (SetupRunner.LoadTerrainFile) or of a profile record
+    /// One row of the stories file (SetupRunner.LoadStoriesFile) or of a profile record
     /// (ProfileLoader.ParseProfileRecord). It is a struct, and the loaders reuse one value for
     /// every row: Reset clears it.
     /// </summary>

@@ -4,7 +4,7 @@ using App.Import.Definitions;
 namespace App.Import
 {
     /// <summary>
-    /// A segment on a level, one row of the exchange file that SetupRunner.f reads (kept in
+    /// A segment on a level, one row of the exchange file that SetupRunner.LoadSegmentFile reads (kept in
     /// ExporterSettings.ConfigGroups and Configs). PolygonOps works on these segments.
     /// </summary>
     internal class ConfigRecord
@@ -38,9 +38,9 @@ namespace App.Import
     }
 
     /// <summary>
-    /// A member between two points, one row of the exchange files that SetupRunner.F, g, abo and
-    /// h read (kept in ExporterSettings.ItemGroupsA to D and ItemsA to D). SectionId is the id of
-    /// its section in ItemDetails.
+    /// A member between two points, one row of the four member files that SetupRunner reads
+    /// (LoadItemFile; kept in ExporterSettings.ItemGroupsA to D and ItemsA to D). SectionId is the
+    /// id of its section in ItemDetails.
     /// </summary>
     internal class ItemRecord
     {
@@ -58,7 +58,7 @@ namespace App.Import
     }
 
     /// <summary>
-    /// A named set of item entries, one row of the exchange file that SetupRunner.G reads (kept in
+    /// A named set of item entries, one row of the exchange file that SetupRunner.LoadValueFile reads (kept in
     /// ExporterSettings.ValueGroups and Values). ProfileValues reads the entries.
     /// </summary>
     internal class ValueRecord
@@ -70,7 +70,7 @@ namespace App.Import
     }
 
     /// <summary>
-    /// A named area on a level, one row of the exchange file that SetupRunner.i reads (kept in
+    /// A named area on a level, one row of the exchange file that SetupRunner.LoadAreaFile reads (kept in
     /// ExporterSettings.SectionGroups, Sections and SectionsByName).
     /// </summary>
     internal class SectionRecord

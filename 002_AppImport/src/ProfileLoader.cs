@@ -9,7 +9,7 @@ namespace App.Import
     {
         /// <summary>
         /// Registers a dimension entry for id unless one already exists, and returns the id that
-        /// ends up in use. With resolveExisting, the name is first looked up through zy: if Item1
+        /// ends up in use. With resolveExisting, the name is first looked up through FindSectionId: if Item1
         /// is true its Item2 is returned at once and nothing is added, otherwise Item2 replaces the
         /// incoming id.
         /// </summary>
@@ -20,7 +20,7 @@ namespace App.Import
             ItemDetail detail = new ItemDetail(id);
             if (resolveExisting)
             {
-                Tuple<bool, int> tuple = ProfileLoader.zy(name);
+                Tuple<bool, int> tuple = ProfileLoader.FindSectionId(name);
                 if (tuple.Item1)
                 {
                     return tuple.Item2;
@@ -49,7 +49,7 @@ namespace App.Import
         }
 
         /// <summary>
-        /// Each zy call may overwrite result and text, so the order of these calls sets precedence
+        /// Each MatchPatterns call may overwrite result and text, so the order of these calls sets precedence
         /// whenever a name matches more than one configured pattern. If nothing matches, the result
         /// stays 0.
         /// </summary>
@@ -57,24 +57,24 @@ namespace App.Import
         {
             FlagType result = 0;
             string text = "";
-            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringRC, FlagType.RC, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringH, FlagType.H, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringBox, FlagType.Box, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringBox_CFT, FlagType.BoxCft, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringPipe, FlagType.Pipe, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringPipe_CFT, FlagType.PipeCft, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringChannel, FlagType.Channel, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringRoll_LipC, FlagType.LipC, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringRoll_Bar, FlagType.BraceR, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringRoll_C, FlagType.BraceM, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringRoll_C2, FlagType.Brace2M, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringRoll_L, FlagType.BraceL, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringRoll_L2, FlagType.Brace2L, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringCrossH, FlagType.Cross, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringXH_UT, FlagType.XHUT, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringXH_DT, FlagType.XHDT, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringYH_RT, FlagType.YHRT, ref result, ref text);
-            ProfileLoader.zy(name, ExporterSettings.Profile.ProfileStringYH_LT, FlagType.YHLT, ref result, ref text);
+            ProfileLoader.MatchPatterns(name, ExporterSettings.Profile.ProfileStringRC, FlagType.RC, ref result, ref text);
+            ProfileLoader.MatchPatterns(name, ExporterSettings.Profile.ProfileStringH, FlagType.H, ref result, ref text);
+            ProfileLoader.MatchPatterns(name, ExporterSettings.Profile.ProfileStringBox, FlagType.Box, ref result, ref text);
+            ProfileLoader.MatchPatterns(name, ExporterSettings.Profile.ProfileStringBox_CFT, FlagType.BoxCft, ref result, ref text);
+            ProfileLoader.MatchPatterns(name, ExporterSettings.Profile.ProfileStringPipe, FlagType.Pipe, ref result, ref text);
+            ProfileLoader.MatchPatterns(name, ExporterSettings.Profile.ProfileStringPipe_CFT, FlagType.PipeCft, ref result, ref text);
+            ProfileLoader.MatchPatterns(name, ExporterSettings.Profile.ProfileStringChannel, FlagType.Channel, ref result, ref text);
+            ProfileLoader.MatchPatterns(name, ExporterSettings.Profile.ProfileStringRoll_LipC, FlagType.LipC, ref result, ref text);
+            ProfileLoader.MatchPatterns(name, ExporterSettings.Profile.ProfileStringRoll_Bar, FlagType.BraceR, ref result, ref text);
+            ProfileLoader.MatchPatterns(name, ExporterSettings.Profile.ProfileStringRoll_C, FlagType.BraceM, ref result, ref text);
+            ProfileLoader.MatchPatterns(name, ExporterSettings.Profile.ProfileStringRoll_C2, FlagType.Brace2M, ref result, ref text);
+            ProfileLoader.MatchPatterns(name, ExporterSettings.Profile.ProfileStringRoll_L, FlagType.BraceL, ref result, ref text);
+            ProfileLoader.MatchPatterns(name, ExporterSettings.Profile.ProfileStringRoll_L2, FlagType.Brace2L, ref result, ref text);
+            ProfileLoader.MatchPatterns(name, ExporterSettings.Profile.ProfileStringCrossH, FlagType.Cross, ref result, ref text);
+            ProfileLoader.MatchPatterns(name, ExporterSettings.Profile.ProfileStringXH_UT, FlagType.XHUT, ref result, ref text);
+            ProfileLoader.MatchPatterns(name, ExporterSettings.Profile.ProfileStringXH_DT, FlagType.XHDT, ref result, ref text);
+            ProfileLoader.MatchPatterns(name, ExporterSettings.Profile.ProfileStringYH_RT, FlagType.YHRT, ref result, ref text);
+            ProfileLoader.MatchPatterns(name, ExporterSettings.Profile.ProfileStringYH_LT, FlagType.YHLT, ref result, ref text);
             return result;
         }
 
@@ -98,26 +98,26 @@ namespace App.Import
                     id = ProfileLoader.RegisterEntry(text, id, row, true);
                     return;
                 case FlagType.H:
-                    id = ProfileLoader.zy(kind, text, id, row, true);
+                    id = ProfileLoader.RegisterFourDimensions(kind, text, id, row, true);
                     return;
                 case FlagType.Box:
                 case FlagType.BoxCft:
-                    id = ProfileLoader.zy(kind, text, id, row, true);
+                    id = ProfileLoader.RegisterFourDimensions(kind, text, id, row, true);
                     return;
                 case FlagType.Pipe:
                 case FlagType.PipeCft:
-                    id = ProfileLoader.aaa(kind, text, id, row, true);
+                    id = ProfileLoader.RegisterPipe(kind, text, id, row, true);
                     return;
                 case FlagType.Channel:
-                    id = ProfileLoader.zy(kind, text, id, row, true);
+                    id = ProfileLoader.RegisterFourDimensions(kind, text, id, row, true);
                     return;
                 case FlagType.LipC:
                     // Unlike the other branches, the return value is dropped here, so id stays
                     // unchanged for LipC.
-                    ProfileLoader.zy(kind, text, id, row, true);
+                    ProfileLoader.RegisterFourDimensions(kind, text, id, row, true);
                     return;
                 default:
-                    // The five cross and T kinds fall through to the shared aad call after the
+                    // The five cross and T kinds fall through to the shared RegisterTwoSections call after the
                     // switch. Reserved, 0 and any other kind return without registering anything.
                     switch (kind)
                     {
@@ -134,7 +134,7 @@ namespace App.Import
                     }
                     break;
             }
-            id = ProfileLoader.aad(kind, text, id, row, true);
+            id = ProfileLoader.RegisterTwoSections(kind, text, id, row, true);
         }
 
         /// <summary>
@@ -210,21 +210,21 @@ namespace App.Import
                         ProfileLoader.RegisterEntry(row.Name, row.Id, row, false);
                         return;
                     case FlagType.H:
-                        ProfileLoader.zy(kind, row.Name, row.Id, row, false);
+                        ProfileLoader.RegisterFourDimensions(kind, row.Name, row.Id, row, false);
                         return;
                     case FlagType.Box:
                     case FlagType.BoxCft:
-                        ProfileLoader.zy(kind, row.Name, row.Id, row, false);
+                        ProfileLoader.RegisterFourDimensions(kind, row.Name, row.Id, row, false);
                         return;
                     case FlagType.Pipe:
                     case FlagType.PipeCft:
-                        ProfileLoader.aaa(kind, row.Name, row.Id, row, false);
+                        ProfileLoader.RegisterPipe(kind, row.Name, row.Id, row, false);
                         return;
                     case FlagType.Channel:
-                        ProfileLoader.zy(kind, row.Name, row.Id, row, false);
+                        ProfileLoader.RegisterFourDimensions(kind, row.Name, row.Id, row, false);
                         return;
                     case FlagType.LipC:
-                        ProfileLoader.zy(kind, row.Name, row.Id, row, false);
+                        ProfileLoader.RegisterFourDimensions(kind, row.Name, row.Id, row, false);
                         return;
                     default:
                         switch (kind)
@@ -244,7 +244,7 @@ namespace App.Import
                 }
                 // Reached only by the cross and T kinds. Registration here never resolves existing
                 // names, because resolveExisting is false.
-                ProfileLoader.aad(kind, row.Name, row.Id, row, false);
+                ProfileLoader.RegisterTwoSections(kind, row.Name, row.Id, row, false);
             }
         }
 
@@ -253,7 +253,7 @@ namespace App.Import
         /// row with that name gives (true, its id). Otherwise the result is (false, an unused id):
         /// one more than the highest id in TertiaryRows and ItemDetails.
         /// </summary>
-        internal static Tuple<bool, int> zy(string name)
+        internal static Tuple<bool, int> FindSectionId(string name)
         {
             int maxId = 0;
             foreach (KeyValuePair<int, ConfigRow> pair in ExporterSettings.TertiaryRows)
@@ -276,7 +276,7 @@ namespace App.Import
         /// of them, result becomes kind and text that pattern. Empty patterns match nothing. A
         /// match overwrites what an earlier call found, so DetectProfileKind's later shapes win.
         /// </summary>
-        internal static void zy(string name, List<string> patterns, FlagType kind, ref FlagType result, ref string text)
+        internal static void MatchPatterns(string name, List<string> patterns, FlagType kind, ref FlagType result, ref string text)
         {
             foreach (string pattern in patterns)
             {
@@ -296,7 +296,7 @@ namespace App.Import
         /// the row's first group, and the row is registered through RegisterEntry, whose id is
         /// returned.
         /// </summary>
-        internal static int zy(FlagType kind, string name, int id, ConfigRow row, bool resolveExisting)
+        internal static int RegisterFourDimensions(FlagType kind, string name, int id, ConfigRow row, bool resolveExisting)
         {
             double[] values = new double[4];
             if (ProfileLoader.ReadDimensions(name, values))
@@ -310,7 +310,7 @@ namespace App.Import
         /// Pipe section, plain or concrete-filled (kind): diameter and thickness, the first two
         /// values of the first group.
         /// </summary>
-        internal static int aaa(FlagType kind, string name, int id, ConfigRow row, bool resolveExisting)
+        internal static int RegisterPipe(FlagType kind, string name, int id, ConfigRow row, bool resolveExisting)
         {
             double[] values = new double[2];
             if (ProfileLoader.ReadDimensions(name, values))
@@ -324,7 +324,7 @@ namespace App.Import
         /// Cross and T sections (kind), made of two H sections: the first four dimensions are the
         /// first H (the first group), the next four the second H (the second group).
         /// </summary>
-        internal static int aad(FlagType kind, string name, int id, ConfigRow row, bool resolveExisting)
+        internal static int RegisterTwoSections(FlagType kind, string name, int id, ConfigRow row, bool resolveExisting)
         {
             double[] values = new double[8];
             if (ProfileLoader.ReadDimensions(name, values))

@@ -12,14 +12,14 @@ namespace App.Import
 	internal partial class SetupRunner
 	{
 		private string workFolder;
-		private string cityFile;
-		private string mapFile;
-		private string zoneFile;
-		private string unitFile;
-		private string armyFile;
-		private string shopFile;
-		private string routeFile;
-		private string terrainFile;
+		private string segmentFile;
+		private string valueFile;
+		private string areaFile;
+		private string firstMemberFile;
+		private string secondMemberFile;
+		private string fourthMemberFile;
+		private string thirdMemberFile;
+		private string storiesFile;
 
 		private void InitializeCollections()
 		{
@@ -104,57 +104,57 @@ namespace App.Import
 				this.InitializeCollections();
 				this.InitializeSyntaxDefinitions();
 				this.workFolder = Path.GetTempPath() + (string)EmbeddedStrings.dic();
-				this.cityFile = this.workFolder + (string)EmbeddedStrings.did();
-				this.unitFile = this.workFolder + (string)EmbeddedStrings.die();
-				this.armyFile = this.workFolder + (string)EmbeddedStrings.dif();
-				this.shopFile = this.workFolder + (string)EmbeddedStrings.dig();
-				this.routeFile = this.workFolder + (string)EmbeddedStrings.dih();
-				this.terrainFile = this.workFolder + (string)EmbeddedStrings.dii();
-				this.mapFile = this.workFolder + (string)EmbeddedStrings.dij();
-				this.zoneFile = this.workFolder + (string)EmbeddedStrings.dik();
+				this.segmentFile = this.workFolder + (string)EmbeddedStrings.did();
+				this.firstMemberFile = this.workFolder + (string)EmbeddedStrings.die();
+				this.secondMemberFile = this.workFolder + (string)EmbeddedStrings.dif();
+				this.fourthMemberFile = this.workFolder + (string)EmbeddedStrings.dig();
+				this.thirdMemberFile = this.workFolder + (string)EmbeddedStrings.dih();
+				this.storiesFile = this.workFolder + (string)EmbeddedStrings.dii();
+				this.valueFile = this.workFolder + (string)EmbeddedStrings.dij();
+				this.areaFile = this.workFolder + (string)EmbeddedStrings.dik();
 				// The exchange folder is optional. When it is absent nothing is loaded and the run
 				// still counts as a success.
 				if (Directory.Exists(this.workFolder))
 				{
-					// The terrain file is loaded first because it rebuilds the level table and
+					// The stories file is loaded first because it rebuilds the level table and
 					// calls InitializeLevel for each level. Each check loads a file only when it
 					// exists, and stops at the first loader that reports failure.
-					if (File.Exists(this.terrainFile) && !this.LoadTerrainFile())
+					if (File.Exists(this.storiesFile) && !this.LoadStoriesFile())
 					{
 						bool result = false;
 						return result;
 					}
-					if (File.Exists(this.cityFile) && !this.f())
+					if (File.Exists(this.segmentFile) && !this.LoadSegmentFile())
 					{
 						bool result = false;
 						return result;
 					}
-					if (File.Exists(this.unitFile) && !this.F())
+					if (File.Exists(this.firstMemberFile) && !this.LoadFirstMemberFile())
 					{
 						bool result = false;
 						return result;
 					}
-					if (File.Exists(this.armyFile) && !this.g())
+					if (File.Exists(this.secondMemberFile) && !this.LoadSecondMemberFile())
 					{
 						bool result = false;
 						return result;
 					}
-					if (File.Exists(this.routeFile) && !this.abo())
+					if (File.Exists(this.thirdMemberFile) && !this.LoadThirdMemberFile())
 					{
 						bool result = false;
 						return result;
 					}
-					if (File.Exists(this.shopFile) && !this.h())
+					if (File.Exists(this.fourthMemberFile) && !this.LoadFourthMemberFile())
 					{
 						bool result = false;
 						return result;
 					}
-					if (File.Exists(this.mapFile) && !this.G())
+					if (File.Exists(this.valueFile) && !this.LoadValueFile())
 					{
 						bool result = false;
 						return result;
 					}
-					if (File.Exists(this.zoneFile) && !this.i())
+					if (File.Exists(this.areaFile) && !this.LoadAreaFile())
 					{
 						bool result = false;
 						return result;
@@ -162,37 +162,37 @@ namespace App.Import
 					// Deletion happens only after every present file has loaded. An early return
 					// above leaves all the exchange files in place, so they can be read again on a
 					// later run.
-					if (File.Exists(this.terrainFile))
+					if (File.Exists(this.storiesFile))
 					{
-						File.Delete(this.terrainFile);
+						File.Delete(this.storiesFile);
 					}
-					if (File.Exists(this.unitFile))
+					if (File.Exists(this.firstMemberFile))
 					{
-						File.Delete(this.unitFile);
+						File.Delete(this.firstMemberFile);
 					}
-					if (File.Exists(this.cityFile))
+					if (File.Exists(this.segmentFile))
 					{
-						File.Delete(this.cityFile);
+						File.Delete(this.segmentFile);
 					}
-					if (File.Exists(this.mapFile))
+					if (File.Exists(this.valueFile))
 					{
-						File.Delete(this.mapFile);
+						File.Delete(this.valueFile);
 					}
-					if (File.Exists(this.armyFile))
+					if (File.Exists(this.secondMemberFile))
 					{
-						File.Delete(this.armyFile);
+						File.Delete(this.secondMemberFile);
 					}
-					if (File.Exists(this.shopFile))
+					if (File.Exists(this.fourthMemberFile))
 					{
-						File.Delete(this.shopFile);
+						File.Delete(this.fourthMemberFile);
 					}
-					if (File.Exists(this.routeFile))
+					if (File.Exists(this.thirdMemberFile))
 					{
-						File.Delete(this.routeFile);
+						File.Delete(this.thirdMemberFile);
 					}
-					if (File.Exists(this.zoneFile))
+					if (File.Exists(this.areaFile))
 					{
-						File.Delete(this.zoneFile);
+						File.Delete(this.areaFile);
 					}
 				}
 				bool result2 = true;
@@ -344,13 +344,13 @@ namespace App.Import
 		/// more skipped line, and then count comma-separated rows. If the file ends early, ReadLine
 		/// returns null, Split throws, and the method returns false.
 		/// </summary>
-		private bool LoadTerrainFile()
+		private bool LoadStoriesFile()
 		{
 			StreamReader streamReader = null;
 			bool result;
 			try
 			{
-				streamReader = new StreamReader(this.terrainFile, Encoding.GetEncoding((string)EmbeddedStrings.dgy()));
+				streamReader = new StreamReader(this.storiesFile, Encoding.GetEncoding((string)EmbeddedStrings.dgy()));
 				ExporterSettings.PrimaryRows = new Dictionary<int, Definitions.ConfigRow>();
 				ExporterSettings.SecondaryRows = new Dictionary<int, Definitions.ConfigRow>();
 				ExporterSettings.TertiaryRows = new Dictionary<int, Definitions.ConfigRow>();
@@ -657,7 +657,7 @@ namespace App.Import
 		}
 		/// <summary>
 		/// Reads the rows of one exchange file, laid out like a section of the stories file
-		/// (LoadTerrainFile): a header line, a count line, one skipped line, then count
+		/// (LoadStoriesFile): a header line, a count line, one skipped line, then count
 		/// comma-separated rows, in the stories file's encoding. A file that ends early leaves
 		/// null rows, and the loader that splits them fails.
 		/// </summary>
@@ -689,15 +689,15 @@ namespace App.Import
 			return rows;
 		}
 		/// <summary>
-		/// The segment file (cityFile): per row the id, the level, the name and the two ends (x and
+		/// The segment file (segmentFile): per row the id, the level, the name and the two ends (x and
 		/// y of the start, x and y of the end), one ConfigRecord each. Rows with fewer than seven
-		/// fields are skipped but still count. A read failure gives false, as in LoadTerrainFile.
+		/// fields are skipped but still count. A read failure gives false, as in LoadStoriesFile.
 		/// </summary>
-		private bool f()
+		private bool LoadSegmentFile()
 		{
 			try
 			{
-				foreach (string text in this.ReadExchangeRows(this.cityFile))
+				foreach (string text in this.ReadExchangeRows(this.segmentFile))
 				{
 					string[] array = text.Split(new char[]
 					{
@@ -762,7 +762,7 @@ namespace App.Import
 		}
 		/// <summary>
 		/// Reads one member file (ReadExchangeRows, ReadItemRecord) and hands each member to add;
-		/// rows with too few fields are skipped. A read failure gives false, as in LoadTerrainFile.
+		/// rows with too few fields are skipped. A read failure gives false, as in LoadStoriesFile.
 		/// </summary>
 		private bool LoadItemFile(string path, Action<ItemRecord, int, string> add)
 		{
@@ -784,43 +784,43 @@ namespace App.Import
 			return true;
 		}
 		/// <summary>
-		/// The first member file (unitFile), into ItemGroupsA and ItemsA.
+		/// The first member file (firstMemberFile), into ItemGroupsA and ItemsA.
 		/// </summary>
-		private bool F()
+		private bool LoadFirstMemberFile()
 		{
-			return this.LoadItemFile(this.unitFile, this.AddItemRecord);
+			return this.LoadItemFile(this.firstMemberFile, this.AddItemRecord);
 		}
 		/// <summary>
-		/// The second member file (armyFile), into ItemGroupsB and ItemsB.
+		/// The second member file (secondMemberFile), into ItemGroupsB and ItemsB.
 		/// </summary>
-		private bool g()
+		private bool LoadSecondMemberFile()
 		{
-			return this.LoadItemFile(this.armyFile, this.AddSecondaryItemRecord);
+			return this.LoadItemFile(this.secondMemberFile, this.AddSecondaryItemRecord);
 		}
 		/// <summary>
-		/// The third member file (routeFile), into ItemGroupsC and ItemsC.
+		/// The third member file (thirdMemberFile), into ItemGroupsC and ItemsC.
 		/// </summary>
-		private bool abo()
+		private bool LoadThirdMemberFile()
 		{
-			return this.LoadItemFile(this.routeFile, this.AddTertiaryItemRecord);
+			return this.LoadItemFile(this.thirdMemberFile, this.AddTertiaryItemRecord);
 		}
 		/// <summary>
-		/// The fourth member file (shopFile), into ItemGroupsD and ItemsD.
+		/// The fourth member file (fourthMemberFile), into ItemGroupsD and ItemsD.
 		/// </summary>
-		private bool h()
+		private bool LoadFourthMemberFile()
 		{
-			return this.LoadItemFile(this.shopFile, this.AddQuaternaryItemRecord);
+			return this.LoadItemFile(this.fourthMemberFile, this.AddQuaternaryItemRecord);
 		}
 		/// <summary>
-		/// The value file (mapFile): per row the id, the level, the name and then, when present,
+		/// The value file (valueFile): per row the id, the level, the name and then, when present,
 		/// the item entries (ParseItemEntries), one ValueRecord each into ValueGroups and Values.
 		/// Rows with fewer than three fields are skipped.
 		/// </summary>
-		private bool G()
+		private bool LoadValueFile()
 		{
 			try
 			{
-				foreach (string text in this.ReadExchangeRows(this.mapFile))
+				foreach (string text in this.ReadExchangeRows(this.valueFile))
 				{
 					string[] array = text.Split(new char[]
 					{
@@ -844,16 +844,16 @@ namespace App.Import
 			return true;
 		}
 		/// <summary>
-		/// The area file (zoneFile): per row the id, the level and the name, one SectionRecord each
+		/// The area file (areaFile): per row the id, the level and the name, one SectionRecord each
 		/// into the level's list in SectionGroups (made when the level has none, as the Add
 		/// methods do), into Sections and into SectionsByName, where the first area of a name is
 		/// kept. Rows with fewer than three fields are skipped.
 		/// </summary>
-		private bool i()
+		private bool LoadAreaFile()
 		{
 			try
 			{
-				foreach (string text in this.ReadExchangeRows(this.zoneFile))
+				foreach (string text in this.ReadExchangeRows(this.areaFile))
 				{
 					string[] array = text.Split(new char[]
 					{
