@@ -49,8 +49,7 @@ namespace App.Import
         private t.FlagType ConvertFlag(t.FlagType flag)
         {
             t.FlagType result = flag;
-            t.FlagType current = flag;
-            switch (current)
+            switch (flag)
             {
                 case t.FlagType.K:
                     return t.FlagType.K;
@@ -300,8 +299,7 @@ namespace App.Import
         /// </summary>
         internal static double ToRadians(double degrees)
         {
-            double radians = (degrees / 180.0) * Math.PI;
-            return radians;
+            return (degrees / 180.0) * Math.PI;
         }
 
         internal static double SignedTriangleArea(double x1, double y1, double x2, double y2, double x3, double y3) =>

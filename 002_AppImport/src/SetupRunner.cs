@@ -121,43 +121,35 @@ namespace App.Import
 					// exists, and stops at the first loader that reports failure.
 					if (File.Exists(this.storiesFile) && !this.LoadStoriesFile())
 					{
-						bool result = false;
-						return result;
+						return false;
 					}
 					if (File.Exists(this.segmentFile) && !this.LoadSegmentFile())
 					{
-						bool result = false;
-						return result;
+						return false;
 					}
 					if (File.Exists(this.firstMemberFile) && !this.LoadFirstMemberFile())
 					{
-						bool result = false;
-						return result;
+						return false;
 					}
 					if (File.Exists(this.secondMemberFile) && !this.LoadSecondMemberFile())
 					{
-						bool result = false;
-						return result;
+						return false;
 					}
 					if (File.Exists(this.thirdMemberFile) && !this.LoadThirdMemberFile())
 					{
-						bool result = false;
-						return result;
+						return false;
 					}
 					if (File.Exists(this.fourthMemberFile) && !this.LoadFourthMemberFile())
 					{
-						bool result = false;
-						return result;
+						return false;
 					}
 					if (File.Exists(this.valueFile) && !this.LoadValueFile())
 					{
-						bool result = false;
-						return result;
+						return false;
 					}
 					if (File.Exists(this.areaFile) && !this.LoadAreaFile())
 					{
-						bool result = false;
-						return result;
+						return false;
 					}
 					// Deletion happens only after every present file has loaded. An early return
 					// above leaves all the exchange files in place, so they can be read again on a
@@ -195,14 +187,12 @@ namespace App.Import
 						File.Delete(this.areaFile);
 					}
 				}
-				bool result2 = true;
-				return result2;
+				return true;
 			}
 			catch
 			{
 			}
-			bool result3 = false;
-			return result3;
+			return false;
 		}
 		/// <summary>
 		/// Returns the text before the first separator and drops both that text and the separator
@@ -1084,14 +1074,12 @@ namespace App.Import
 				{
 					ExporterSettings.SaveSetting(LookupKeys.LookupKeyOne, path + LookupKeys.LookupKeySeven, Definitions.MessageLevel.b);
 				}
-				bool result = true;
-				return result;
+				return true;
 			}
 			catch
 			{
 			}
-			bool result2 = false;
-			return result2;
+			return false;
 		}
 		// 基本フォルダ
 		internal static string GetDataFolder()
@@ -1204,11 +1192,9 @@ namespace App.Import
 			}
 			catch
 			{
-				bool result = false;
-				return result;
+				return false;
 			}
-			bool result2 = true;
-			return result2;
+			return true;
 		}
 	}
 }
