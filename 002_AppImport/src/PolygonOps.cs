@@ -48,7 +48,6 @@ namespace App.Import
         /// </summary>
         private t.FlagType ConvertFlag(t.FlagType flag)
         {
-            t.FlagType result = flag;
             switch (flag)
             {
                 case t.FlagType.K:
@@ -69,7 +68,7 @@ namespace App.Import
                 case t.FlagType.m:
                     return t.FlagType.m;
             }
-            return result;
+            return flag;
         }
 
         /// <summary>
