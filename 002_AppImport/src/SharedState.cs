@@ -26,7 +26,7 @@ namespace App.Import
     }
 
     /// <summary>
-    /// The keyword tables of the syntax reader (XmlHelpers.16.cs): each maps a keyword to its
+    /// The keyword tables of the syntax reader (XmlHelpers.BodyFootnotes.cs): each maps a keyword to its
     /// kind, and the reader builds each one on its first use.
     /// </summary>
     internal static class KeywordCaches

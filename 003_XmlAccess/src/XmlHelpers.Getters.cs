@@ -6,7 +6,7 @@ namespace XmlAccess {
     #endregion Namespaces
 
     internal partial class XmlHelpers {
-        internal partial class Ҹ {
+        internal partial class Getters {
             /// <summary>
             /// Each helper takes an object and casts it to the expected System.Xml type, so the
             /// caller needs no casts. If the argument is the wrong type, the cast throws
