@@ -2,19 +2,20 @@ namespace App.Import
 {
     using System;
     using System.Collections.Generic;
-    using t = App.Import.Definitions;
+    using App.Import.Definitions;
 
     internal partial class PolygonOps
     {
-        /// <summary>
-        /// Tolerance matches the 0.0001 literal used in the edge and vertex tests below. Epsilon
-        /// matches the 1E-06 used in SegmentIntersect.
-        /// </summary>
         internal const int SearchDepth = 3;
         /// <summary>
         /// Both limits hold the same 500.0.
         /// </summary>
         private const double DefaultLimit = 500.0;
+        /// <summary>
+        /// Epsilon is the determinant below which SegmentIntersect takes two segments as
+        /// parallel; Tolerance the distance within which the edge and vertex tests take two
+        /// points as one.
+        /// </summary>
         internal const double Epsilon = 1E-06;
         internal const double Tolerance = 0.0001;
         internal const double MaximumLimit = 500.0;
@@ -46,27 +47,27 @@ namespace App.Import
         /// <summary>
         /// Only z is remapped, to M. Every other value, listed or not, comes back unchanged.
         /// </summary>
-        private t.FlagType ConvertFlag(t.FlagType flag)
+        private FlagType ConvertFlag(FlagType flag)
         {
             switch (flag)
             {
-                case t.FlagType.K:
-                    return t.FlagType.K;
+                case FlagType.K:
+                    return FlagType.K;
 
-                case t.FlagType.l:
-                    return t.FlagType.l;
+                case FlagType.l:
+                    return FlagType.l;
 
-                case t.FlagType.z:
-                    return t.FlagType.M;
+                case FlagType.z:
+                    return FlagType.M;
 
-                case t.FlagType.k:
-                    return t.FlagType.k;
+                case FlagType.k:
+                    return FlagType.k;
 
-                case t.FlagType.L:
-                    return t.FlagType.L;
+                case FlagType.L:
+                    return FlagType.L;
 
-                case t.FlagType.m:
-                    return t.FlagType.m;
+                case FlagType.m:
+                    return FlagType.m;
             }
             return flag;
         }
@@ -103,12 +104,12 @@ namespace App.Import
                 double lowB = double.MinValue;
                 double highA = double.MaxValue;
                 double highB = double.MaxValue;
-                this.NarrowToExtent(ref lowA, ref lowB, ref highA, ref highB, t.Side.I);
-                this.NarrowToExtent(ref lowA, ref lowB, ref highA, ref highB, t.Side.Q);
-                this.OrientSegments(t.Side.I);
-                this.OrientSegments(t.Side.Q);
-                this.DropRepeatedSegments(t.Side.I);
-                this.DropRepeatedSegments(t.Side.Q);
+                this.NarrowToExtent(ref lowA, ref lowB, ref highA, ref highB, Side.I);
+                this.NarrowToExtent(ref lowA, ref lowB, ref highA, ref highB, Side.Q);
+                this.OrientSegments(Side.I);
+                this.OrientSegments(Side.Q);
+                this.DropRepeatedSegments(Side.I);
+                this.DropRepeatedSegments(Side.Q);
             }
             catch
             {
@@ -169,7 +170,7 @@ namespace App.Import
             for (int i = 0; i < paths.Count; i++)
             {
                 item.Add(paths[i][0]);
-                if (paths[i][0].Side != t.Side.Q)
+                if (paths[i][0].Side != Side.Q)
                 {
                     hasOtherKind = true;
                 }
@@ -214,17 +215,17 @@ namespace App.Import
         /// <summary>
         /// U, N, Ø and Ù each get their own text. Any other kind falls back to dqe.
         /// </summary>
-        private string GetLabelText(t.LabelKind kind)
+        private string GetLabelText(LabelKind kind)
         {
-            if (kind != t.LabelKind.U)
+            if (kind != LabelKind.U)
             {
-                if (kind != t.LabelKind.N)
+                if (kind != LabelKind.N)
                 {
-                    if (kind == t.LabelKind.Ø)
+                    if (kind == LabelKind.Ø)
                     {
                         return EmbeddedStrings.dqc();
                     }
-                    if (kind == t.LabelKind.Ù)
+                    if (kind == LabelKind.Ù)
                     {
                         return EmbeddedStrings.dqd();
                     }
@@ -711,14 +712,14 @@ namespace App.Import
         /// The side of a segment: I when it runs within 45 degrees of the x axis, in either
         /// direction, Q otherwise (IsDiagonalAngle).
         /// </summary>
-        private t.Side GetSide(ConfigRecord record)
+        private Side GetSide(ConfigRecord record)
         {
             double angle = NormalizeAngle(Math.Atan2(record.EndY - record.StartY, record.EndX - record.StartX), 1);
             if (angle < 0.0)
             {
                 angle += 360.0;
             }
-            return this.IsDiagonalAngle(angle) ? t.Side.Q : t.Side.I;
+            return this.IsDiagonalAngle(angle) ? Side.Q : Side.I;
         }
 
         /// <summary>
@@ -726,7 +727,7 @@ namespace App.Import
         /// side without segments leaves them as they are. ProcessSides starts from the widest
         /// range, so after both sides they hold the overlap of the two extents.
         /// </summary>
-        private void NarrowToExtent(ref double lowA, ref double lowB, ref double highA, ref double highB, t.Side side)
+        private void NarrowToExtent(ref double lowA, ref double lowB, ref double highA, ref double highB, Side side)
         {
             bool found = false;
             double minX = double.MaxValue;
@@ -759,7 +760,7 @@ namespace App.Import
         /// Turns each segment of side so that it runs towards larger x (side I) or larger y (side
         /// Q), as SegmentIntersect orders its segments.
         /// </summary>
-        private void OrientSegments(t.Side side)
+        private void OrientSegments(Side side)
         {
             foreach (ConfigRecord record in ExporterSettings.Configs)
             {
@@ -767,7 +768,7 @@ namespace App.Import
                 {
                     continue;
                 }
-                bool reversed = (side == t.Side.I) ? (record.StartX > record.EndX) : (record.StartY > record.EndY);
+                bool reversed = (side == Side.I) ? (record.StartX > record.EndX) : (record.StartY > record.EndY);
                 if (reversed)
                 {
                     double x = record.StartX;
@@ -785,7 +786,7 @@ namespace App.Import
         /// same level, in either direction, leaves Configs and its level's list in ConfigGroups
         /// (AddUnique). The first one is kept and the order does not change.
         /// </summary>
-        private void DropRepeatedSegments(t.Side side)
+        private void DropRepeatedSegments(Side side)
         {
             Dictionary<int, List<ConfigRecord>> unique = new Dictionary<int, List<ConfigRecord>>();
             HashSet<ConfigRecord> dropped = new HashSet<ConfigRecord>();

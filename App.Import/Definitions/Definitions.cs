@@ -5,9 +5,8 @@ namespace App.Import.Definitions
     /// <summary>
     /// The kinds that the section names, the exchange files and the format labels use. The files
     /// name the same kinds differently: SetupRunner and ModelData write Definitions.FlagType,
-    /// PolygonOps t.FlagType (t is an alias of this namespace there), ExporterSettings,
-    /// ProfileLoader and ProfileValues the bare FlagType. Each kind has one value, and two names
-    /// share a value only where the code maps them as one kind.
+    /// ExporterSettings, PolygonOps, ProfileLoader and ProfileValues the bare FlagType. Each kind
+    /// has one value, and two names share a value only where the code maps them as one kind.
     /// </summary>
     internal enum FlagType
     {
