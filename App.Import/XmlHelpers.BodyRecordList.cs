@@ -437,32 +437,32 @@ namespace App.Import
                 {
                     for (int attributeIndex = 0; recordNodes[nodeIndex].Attributes.Count > attributeIndex; attributeIndex++)
                     {
-                        // isKnown is true when the attribute matched none of the names below. In
+                        // isUnknown is true when the attribute matched none of the names below. In
                         // that case a warning is recorded.
-                        bool isKnown = true;
+                        bool isUnknown = true;
                         // The five names listed here are the attributes the parse pass reads from
                         // a record.
                         if (string.Compare(recordNodes[nodeIndex].Attributes[attributeIndex].Name, (string)EmbeddedStrings.RecordKeyAttribute(), true) == 0)
                         {
-                          isKnown = false;
+                          isUnknown = false;
                         }
                         if (string.Compare(recordNodes[nodeIndex].Attributes[attributeIndex].Name, (string)EmbeddedStrings.RecordLabelAttribute(), true) == 0)
                         {
-                          isKnown = false;
+                          isUnknown = false;
                         }
                         if (string.Compare(recordNodes[nodeIndex].Attributes[attributeIndex].Name, (string)EmbeddedStrings.RecordDescriptionAttribute(), true) == 0)
                         {
-                          isKnown = false;
+                          isUnknown = false;
                         }
                         if (string.Compare(recordNodes[nodeIndex].Attributes[attributeIndex].Name, (string)EmbeddedStrings.RecordFirstValueAttribute(), true) == 0)
                         {
-                          isKnown = false;
+                          isUnknown = false;
                         }
                         if (string.Compare(recordNodes[nodeIndex].Attributes[attributeIndex].Name, (string)EmbeddedStrings.RecordSecondValueAttribute(), true) == 0)
                         {
-                          isKnown = false;
+                          isUnknown = false;
                         }
-                        if (isKnown)
+                        if (isUnknown)
                         {
                             // Each message is built as section name, then the unknown-attribute
                             // text, then the attribute name, then a fixed suffix, and passed to
