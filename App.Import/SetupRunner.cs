@@ -225,9 +225,9 @@ namespace App.Import
 		{
 			Dictionary<string, Definitions.ProfileSetting> dictionary = new Dictionary<string, Definitions.ProfileSetting>();
 			string rest = text;
-			int num = 0;
-			int.TryParse(ReadToken(ref rest, ','), out num);
-			for (int i = 0; i < num; i++)
+			int count = 0;
+			int.TryParse(ReadToken(ref rest, ','), out count);
+			for (int i = 0; i < count; i++)
 			{
 				Definitions.ProfileSetting value = default(Definitions.ProfileSetting);
 				value.lb = ReadToken(ref rest, ',');
@@ -270,9 +270,9 @@ namespace App.Import
 		{
 			Dictionary<string, Definitions.ItemEntry> dictionary = new Dictionary<string, Definitions.ItemEntry>();
 			string rest = text;
-			int num = 0;
-			int.TryParse(ReadToken(ref rest, ','), out num);
-			for (int i = 0; i < num; i++)
+			int count = 0;
+			int.TryParse(ReadToken(ref rest, ','), out count);
+			for (int i = 0; i < count; i++)
 			{
 				Definitions.ItemEntry value = default(Definitions.ItemEntry);
 				value.Name = ReadToken(ref rest, ',');
@@ -352,24 +352,24 @@ namespace App.Import
 				// previous row's values until Reset is called, and Reset is called before each section.
 				Definitions.ConfigRow value = default(Definitions.ConfigRow);
 				value.Reset();
-				string text = streamReader.ReadLine();
-				text = streamReader.ReadLine();
-				int num;
-				int.TryParse(text, out num);
-				text = streamReader.ReadLine();
-				for (int i = 0; i < num; i++)
+				string line = streamReader.ReadLine();
+				line = streamReader.ReadLine();
+				int count;
+				int.TryParse(line, out count);
+				line = streamReader.ReadLine();
+				for (int i = 0; i < count; i++)
 				{
-					text = streamReader.ReadLine();
-					string[] array = text.Split(new char[]
+					line = streamReader.ReadLine();
+					string[] fields = line.Split(new char[]
 					{
 						','
 					});
-					// Rows with too few fields are skipped but still count toward num. Within a
+					// Rows with too few fields are skipped but still count toward count. Within a
 					// section a repeated id overwrites the earlier row.
-					if (array.Length > 1)
+					if (fields.Length > 1)
 					{
-						int.TryParse(array[0], out value.Id);
-						value.Name = array[1];
+						int.TryParse(fields[0], out value.Id);
+						value.Name = fields[1];
 						if (ExporterSettings.PrimaryRows.ContainsKey(value.Id))
 						{
 							ExporterSettings.PrimaryRows[value.Id] = value;
@@ -383,22 +383,22 @@ namespace App.Import
 				value.Reset();
 				// Sections after the first have three lines before the count: two skipped lines
 				// plus the count line itself.
-				text = streamReader.ReadLine();
-				text = streamReader.ReadLine();
-				text = streamReader.ReadLine();
-				int.TryParse(text, out num);
-				text = streamReader.ReadLine();
-				for (int i = 0; i < num; i++)
+				line = streamReader.ReadLine();
+				line = streamReader.ReadLine();
+				line = streamReader.ReadLine();
+				int.TryParse(line, out count);
+				line = streamReader.ReadLine();
+				for (int i = 0; i < count; i++)
 				{
-					text = streamReader.ReadLine();
-					string[] array2 = text.Split(new char[]
+					line = streamReader.ReadLine();
+					string[] fields = line.Split(new char[]
 					{
 						','
 					});
-					if (array2.Length > 1)
+					if (fields.Length > 1)
 					{
-						int.TryParse(array2[0], out value.Id);
-						value.Name = array2[1];
+						int.TryParse(fields[0], out value.Id);
+						value.Name = fields[1];
 						if (ExporterSettings.SecondaryRows.ContainsKey(value.Id))
 						{
 							ExporterSettings.SecondaryRows[value.Id] = value;
@@ -410,37 +410,37 @@ namespace App.Import
 					}
 				}
 				value.Reset();
-				text = streamReader.ReadLine();
-				text = streamReader.ReadLine();
-				text = streamReader.ReadLine();
-				int.TryParse(text, out num);
-				text = streamReader.ReadLine();
-				for (int i = 0; i < num; i++)
+				line = streamReader.ReadLine();
+				line = streamReader.ReadLine();
+				line = streamReader.ReadLine();
+				int.TryParse(line, out count);
+				line = streamReader.ReadLine();
+				for (int i = 0; i < count; i++)
 				{
-					text = streamReader.ReadLine();
+					line = streamReader.ReadLine();
 					// This section's rows are parsed by ProfileLoader, not inline.
-					ProfileLoader.ParseProfileRecord(text, value);
+					ProfileLoader.ParseProfileRecord(line, value);
 				}
 				value.Reset();
-				text = streamReader.ReadLine();
-				text = streamReader.ReadLine();
-				text = streamReader.ReadLine();
-				int.TryParse(text, out num);
-				text = streamReader.ReadLine();
-				for (int i = 0; i < num; i++)
+				line = streamReader.ReadLine();
+				line = streamReader.ReadLine();
+				line = streamReader.ReadLine();
+				int.TryParse(line, out count);
+				line = streamReader.ReadLine();
+				for (int i = 0; i < count; i++)
 				{
-					text = streamReader.ReadLine();
-					string[] array3 = text.Split(new char[]
+					line = streamReader.ReadLine();
+					string[] fields = line.Split(new char[]
 					{
 						','
 					});
 					// This is the level section: id, name, and a numeric value in Height. Only ids
 					// seen for the first time get their per-level lists.
-					if (array3.Length > 2)
+					if (fields.Length > 2)
 					{
-						int.TryParse(array3[0], out value.Id);
-						value.Name = array3[1];
-						double.TryParse(array3[2], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value.Height);
+						int.TryParse(fields[0], out value.Id);
+						value.Name = fields[1];
+						double.TryParse(fields[2], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value.Height);
 						if (ExporterSettings.LabelRows.ContainsKey(value.Id))
 						{
 							ExporterSettings.LabelRows[value.Id] = value;
@@ -465,22 +465,22 @@ namespace App.Import
 					this.InitializeLevel(value.Id);
 				}
 				value.Reset();
-				text = streamReader.ReadLine();
-				text = streamReader.ReadLine();
-				text = streamReader.ReadLine();
-				int.TryParse(text, out num);
-				text = streamReader.ReadLine();
-				for (int i = 0; i < num; i++)
+				line = streamReader.ReadLine();
+				line = streamReader.ReadLine();
+				line = streamReader.ReadLine();
+				int.TryParse(line, out count);
+				line = streamReader.ReadLine();
+				for (int i = 0; i < count; i++)
 				{
-					text = streamReader.ReadLine();
-					string[] array4 = text.Split(new char[]
+					line = streamReader.ReadLine();
+					string[] fields = line.Split(new char[]
 					{
 						','
 					});
-					if (array4.Length > 1)
+					if (fields.Length > 1)
 					{
-						int.TryParse(array4[0], out value.Id);
-						value.Name = array4[1];
+						int.TryParse(fields[0], out value.Id);
+						value.Name = fields[1];
 						if (ExporterSettings.ExtraRows.ContainsKey(value.Id))
 						{
 							ExporterSettings.ExtraRows[value.Id] = value;
@@ -492,28 +492,28 @@ namespace App.Import
 					}
 				}
 				value.Reset();
-				text = streamReader.ReadLine();
-				text = streamReader.ReadLine();
-				text = streamReader.ReadLine();
-				int.TryParse(text, out num);
-				text = streamReader.ReadLine();
-				for (int i = 0; i < num; i++)
+				line = streamReader.ReadLine();
+				line = streamReader.ReadLine();
+				line = streamReader.ReadLine();
+				int.TryParse(line, out count);
+				line = streamReader.ReadLine();
+				for (int i = 0; i < count; i++)
 				{
-					text = streamReader.ReadLine();
-					string[] array5 = text.Split(new char[]
+					line = streamReader.ReadLine();
+					string[] fields = line.Split(new char[]
 					{
 						','
 					});
 					// This section needs at least seven fields: id, name, Height and four integers.
-					if (array5.Length > 6)
+					if (fields.Length > 6)
 					{
-						int.TryParse(array5[0], out value.Id);
-						value.Name = array5[1];
-						double.TryParse(array5[2], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value.Height);
-						int.TryParse(array5[3], out value.km);
-						int.TryParse(array5[4], out value.kn);
-						int.TryParse(array5[5], out value.ko);
-						int.TryParse(array5[6], out value.kp);
+						int.TryParse(fields[0], out value.Id);
+						value.Name = fields[1];
+						double.TryParse(fields[2], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value.Height);
+						int.TryParse(fields[3], out value.km);
+						int.TryParse(fields[4], out value.kn);
+						int.TryParse(fields[5], out value.ko);
+						int.TryParse(fields[6], out value.kp);
 						if (ExporterSettings.SpareRows.ContainsKey(value.Id))
 						{
 							ExporterSettings.SpareRows[value.Id] = value;
@@ -658,12 +658,12 @@ namespace App.Import
 			try
 			{
 				streamReader = new StreamReader(path, Encoding.GetEncoding((string)EmbeddedStrings.dgy()));
-				string text = streamReader.ReadLine();
-				text = streamReader.ReadLine();
-				int num;
-				int.TryParse(text, out num);
-				text = streamReader.ReadLine();
-				for (int i = 0; i < num; i++)
+				string line = streamReader.ReadLine();
+				line = streamReader.ReadLine();
+				int count;
+				int.TryParse(line, out count);
+				line = streamReader.ReadLine();
+				for (int i = 0; i < count; i++)
 				{
 					rows.Add(streamReader.ReadLine());
 				}
@@ -689,20 +689,20 @@ namespace App.Import
 			{
 				foreach (string text in this.ReadExchangeRows(this.segmentFile))
 				{
-					string[] array = text.Split(new char[]
+					string[] fields = text.Split(new char[]
 					{
 						','
 					});
-					if (array.Length > 6)
+					if (fields.Length > 6)
 					{
 						ConfigRecord record = new ConfigRecord();
-						int.TryParse(array[0], out record.Id);
-						int.TryParse(array[1], out record.Level);
-						record.Name = array[2];
-						double.TryParse(array[3], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.StartX);
-						double.TryParse(array[4], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.StartY);
-						double.TryParse(array[5], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.EndX);
-						double.TryParse(array[6], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.EndY);
+						int.TryParse(fields[0], out record.Id);
+						int.TryParse(fields[1], out record.Level);
+						record.Name = fields[2];
+						double.TryParse(fields[3], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.StartX);
+						double.TryParse(fields[4], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.StartY);
+						double.TryParse(fields[5], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.EndX);
+						double.TryParse(fields[6], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.EndY);
 						this.AddConfigRecord(record, record.Level, record.Name);
 					}
 				}
@@ -724,29 +724,29 @@ namespace App.Import
 		{
 			// The settings may hold commas themselves, so the row is cut into at most twelve
 			// fields and the twelfth is the whole settings text.
-			string[] array = text.Split(new char[]
+			string[] fields = text.Split(new char[]
 			{
 				','
 			}, 12);
-			if (array.Length < 11)
+			if (fields.Length < 11)
 			{
 				return null;
 			}
 			ItemRecord record = new ItemRecord();
-			int.TryParse(array[0], out record.Id);
-			int.TryParse(array[1], out record.Level);
-			record.Name = array[2];
-			record.Kind = SetupRunner.ParseFlagType(array[3]);
-			int.TryParse(array[4], out record.SectionId);
-			double.TryParse(array[5], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.StartX);
-			double.TryParse(array[6], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.StartY);
-			double.TryParse(array[7], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.StartZ);
-			double.TryParse(array[8], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.EndX);
-			double.TryParse(array[9], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.EndY);
-			double.TryParse(array[10], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.EndZ);
-			if (array.Length > 11)
+			int.TryParse(fields[0], out record.Id);
+			int.TryParse(fields[1], out record.Level);
+			record.Name = fields[2];
+			record.Kind = SetupRunner.ParseFlagType(fields[3]);
+			int.TryParse(fields[4], out record.SectionId);
+			double.TryParse(fields[5], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.StartX);
+			double.TryParse(fields[6], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.StartY);
+			double.TryParse(fields[7], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.StartZ);
+			double.TryParse(fields[8], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.EndX);
+			double.TryParse(fields[9], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.EndY);
+			double.TryParse(fields[10], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.EndZ);
+			if (fields.Length > 11)
 			{
-				ProfileLoader.ApplyKindFromDictionary(this.ParseProfileSettings(array[11]), ref record.SectionId);
+				ProfileLoader.ApplyKindFromDictionary(this.ParseProfileSettings(fields[11]), ref record.SectionId);
 			}
 			return record;
 		}
@@ -812,17 +812,17 @@ namespace App.Import
 			{
 				foreach (string text in this.ReadExchangeRows(this.valueFile))
 				{
-					string[] array = text.Split(new char[]
+					string[] fields = text.Split(new char[]
 					{
 						','
 					}, 4);
-					if (array.Length > 2)
+					if (fields.Length > 2)
 					{
 						ValueRecord record = new ValueRecord();
-						int.TryParse(array[0], out record.Id);
-						int.TryParse(array[1], out record.Level);
-						record.Name = array[2];
-						record.Entries = (array.Length > 3) ? this.ParseItemEntries(array[3]) : new Dictionary<string, Definitions.ItemEntry>();
+						int.TryParse(fields[0], out record.Id);
+						int.TryParse(fields[1], out record.Level);
+						record.Name = fields[2];
+						record.Entries = (fields.Length > 3) ? this.ParseItemEntries(fields[3]) : new Dictionary<string, Definitions.ItemEntry>();
 						this.AddValueRecord(record, record.Level, record.Name);
 					}
 				}
@@ -845,16 +845,16 @@ namespace App.Import
 			{
 				foreach (string text in this.ReadExchangeRows(this.areaFile))
 				{
-					string[] array = text.Split(new char[]
+					string[] fields = text.Split(new char[]
 					{
 						','
 					});
-					if (array.Length > 2)
+					if (fields.Length > 2)
 					{
 						SectionRecord record = new SectionRecord();
-						int.TryParse(array[0], out record.Id);
-						int.TryParse(array[1], out record.Level);
-						record.Name = array[2];
+						int.TryParse(fields[0], out record.Id);
+						int.TryParse(fields[1], out record.Level);
+						record.Name = fields[2];
 						if (!ExporterSettings.SectionGroups.ContainsKey(record.Level))
 						{
 							ExporterSettings.SectionGroups.Add(record.Level, new List<SectionRecord>());
@@ -883,23 +883,23 @@ namespace App.Import
 			try
 			{
 				ExporterSettings.Profile = new ConvertSetting();
-				string text = SetupRunner.GetPersonalFolder();
-				string path = text + (string)EmbeddedStrings.dgc();
+				string folder = SetupRunner.GetPersonalFolder();
+				string path = folder + (string)EmbeddedStrings.dgc();
 				// A missing file is logged through SaveSetting but still returns true, which
 				// leaves every mapping list empty.
 				if (File.Exists(path))
 				{
-					string text2 = File.ReadAllText(path, Encoding.GetEncoding((string)EmbeddedStrings.deg()));
-					string[] array = text2.Split(new char[]
+					string content = File.ReadAllText(path, Encoding.GetEncoding((string)EmbeddedStrings.deg()));
+					string[] lines = content.Split(new char[]
 					{
 						'\n'
 					});
-					for (int i = 0; i < array.Length; i++)
+					for (int i = 0; i < lines.Length; i++)
 					{
 						// Lines are split on '\n' only. This removal strips a leftover character
 						// from each line before the fields are split.
-						array[i] = array[i].Replace((string)EmbeddedStrings.dgd(), "");
-						string[] array2 = array[i].Split(new char[]
+						lines[i] = lines[i].Replace((string)EmbeddedStrings.dgd(), "");
+						string[] fields = lines[i].Split(new char[]
 						{
 							','
 						});
@@ -907,161 +907,161 @@ namespace App.Import
 						// dge suffix names the target list, and the remaining fields are its
 						// entries. The checks are independent, so they do not stop at the first
 						// match.
-						if (array2.Length >= 2)
+						if (fields.Length >= 2)
 						{
-							bool flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgf();
-							if (flag)
+							bool matches = fields[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgf();
+							if (matches)
 							{
-								for (int j = 1; j < array2.Length; j++)
+								for (int j = 1; j < fields.Length; j++)
 								{
-									ExporterSettings.Profile.ProfileStringH.Add(array2[j]);
+									ExporterSettings.Profile.ProfileStringH.Add(fields[j]);
 								}
 							}
-							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgg();
-							if (flag)
+							matches = fields[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgg();
+							if (matches)
 							{
-								for (int k = 1; k < array2.Length; k++)
+								for (int j = 1; j < fields.Length; j++)
 								{
-									ExporterSettings.Profile.ProfileStringBox.Add(array2[k]);
+									ExporterSettings.Profile.ProfileStringBox.Add(fields[j]);
 								}
 							}
-							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgh();
-							if (flag)
+							matches = fields[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgh();
+							if (matches)
 							{
-								for (int l = 1; l < array2.Length; l++)
+								for (int j = 1; j < fields.Length; j++)
 								{
-									ExporterSettings.Profile.ProfileStringBox_CFT.Add(array2[l]);
+									ExporterSettings.Profile.ProfileStringBox_CFT.Add(fields[j]);
 								}
 							}
-							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgi();
-							if (flag)
+							matches = fields[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgi();
+							if (matches)
 							{
-								for (int m = 1; m < array2.Length; m++)
+								for (int j = 1; j < fields.Length; j++)
 								{
-									ExporterSettings.Profile.ProfileStringPipe.Add(array2[m]);
+									ExporterSettings.Profile.ProfileStringPipe.Add(fields[j]);
 								}
 							}
-							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgj();
-							if (flag)
+							matches = fields[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgj();
+							if (matches)
 							{
-								for (int n = 1; n < array2.Length; n++)
+								for (int j = 1; j < fields.Length; j++)
 								{
-									ExporterSettings.Profile.ProfileStringPipe_CFT.Add(array2[n]);
+									ExporterSettings.Profile.ProfileStringPipe_CFT.Add(fields[j]);
 								}
 							}
-							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgk();
-							if (flag)
+							matches = fields[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgk();
+							if (matches)
 							{
-								for (int num = 1; num < array2.Length; num++)
+								for (int j = 1; j < fields.Length; j++)
 								{
-									ExporterSettings.Profile.ProfileStringChannel.Add(array2[num]);
+									ExporterSettings.Profile.ProfileStringChannel.Add(fields[j]);
 								}
 							}
-							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgl();
-							if (flag)
+							matches = fields[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgl();
+							if (matches)
 							{
-								for (int num2 = 1; num2 < array2.Length; num2++)
+								for (int j = 1; j < fields.Length; j++)
 								{
-									ExporterSettings.Profile.ProfileStringRoll_LipC.Add(array2[num2]);
+									ExporterSettings.Profile.ProfileStringRoll_LipC.Add(fields[j]);
 								}
 							}
-							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgm();
-							if (flag)
+							matches = fields[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgm();
+							if (matches)
 							{
-								for (int num3 = 1; num3 < array2.Length; num3++)
+								for (int j = 1; j < fields.Length; j++)
 								{
-									ExporterSettings.Profile.ProfileStringRoll_Bar.Add(array2[num3]);
+									ExporterSettings.Profile.ProfileStringRoll_Bar.Add(fields[j]);
 								}
 							}
-							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgn();
-							if (flag)
+							matches = fields[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgn();
+							if (matches)
 							{
-								for (int num4 = 1; num4 < array2.Length; num4++)
+								for (int j = 1; j < fields.Length; j++)
 								{
-									ExporterSettings.Profile.ProfileStringRoll_C2.Add(array2[num4]);
+									ExporterSettings.Profile.ProfileStringRoll_C2.Add(fields[j]);
 								}
 							}
-							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgo();
-							if (flag)
+							matches = fields[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgo();
+							if (matches)
 							{
-								for (int num5 = 1; num5 < array2.Length; num5++)
+								for (int j = 1; j < fields.Length; j++)
 								{
-									ExporterSettings.Profile.ProfileStringRoll_C.Add(array2[num5]);
+									ExporterSettings.Profile.ProfileStringRoll_C.Add(fields[j]);
 								}
 							}
-							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgp();
-							if (flag)
+							matches = fields[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgp();
+							if (matches)
 							{
-								for (int num6 = 1; num6 < array2.Length; num6++)
+								for (int j = 1; j < fields.Length; j++)
 								{
-									ExporterSettings.Profile.ProfileStringRoll_L2.Add(array2[num6]);
+									ExporterSettings.Profile.ProfileStringRoll_L2.Add(fields[j]);
 								}
 							}
-							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgq();
-							if (flag)
+							matches = fields[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgq();
+							if (matches)
 							{
-								for (int num7 = 1; num7 < array2.Length; num7++)
+								for (int j = 1; j < fields.Length; j++)
 								{
-									ExporterSettings.Profile.ProfileStringRoll_L.Add(array2[num7]);
+									ExporterSettings.Profile.ProfileStringRoll_L.Add(fields[j]);
 								}
 							}
-							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgr();
-							if (flag)
+							matches = fields[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgr();
+							if (matches)
 							{
-								for (int num8 = 1; num8 < array2.Length; num8++)
+								for (int j = 1; j < fields.Length; j++)
 								{
-									ExporterSettings.Profile.ProfileStringCrossH.Add(array2[num8]);
+									ExporterSettings.Profile.ProfileStringCrossH.Add(fields[j]);
 								}
 							}
-							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgs();
-							if (flag)
+							matches = fields[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgs();
+							if (matches)
 							{
-								for (int num9 = 1; num9 < array2.Length; num9++)
+								for (int j = 1; j < fields.Length; j++)
 								{
-									ExporterSettings.Profile.ProfileStringXH_UT.Add(array2[num9]);
+									ExporterSettings.Profile.ProfileStringXH_UT.Add(fields[j]);
 								}
 							}
-							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgt();
-							if (flag)
+							matches = fields[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgt();
+							if (matches)
 							{
-								for (int num10 = 1; num10 < array2.Length; num10++)
+								for (int j = 1; j < fields.Length; j++)
 								{
-									ExporterSettings.Profile.ProfileStringXH_DT.Add(array2[num10]);
+									ExporterSettings.Profile.ProfileStringXH_DT.Add(fields[j]);
 								}
 							}
-							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgu();
-							if (flag)
+							matches = fields[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgu();
+							if (matches)
 							{
-								for (int num11 = 1; num11 < array2.Length; num11++)
+								for (int j = 1; j < fields.Length; j++)
 								{
-									ExporterSettings.Profile.ProfileStringYH_RT.Add(array2[num11]);
+									ExporterSettings.Profile.ProfileStringYH_RT.Add(fields[j]);
 								}
 							}
-							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgv();
-							if (flag)
+							matches = fields[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgv();
+							if (matches)
 							{
-								for (int num12 = 1; num12 < array2.Length; num12++)
+								for (int j = 1; j < fields.Length; j++)
 								{
-									ExporterSettings.Profile.ProfileStringYH_LT.Add(array2[num12]);
+									ExporterSettings.Profile.ProfileStringYH_LT.Add(fields[j]);
 								}
 							}
-							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgw();
-							if (flag)
+							matches = fields[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgw();
+							if (matches)
 							{
-								for (int num13 = 1; num13 < array2.Length; num13++)
+								for (int j = 1; j < fields.Length; j++)
 								{
-									ExporterSettings.Profile.ProfileStringRC.Add(array2[num13]);
+									ExporterSettings.Profile.ProfileStringRC.Add(fields[j]);
 								}
 							}
-							flag = array2[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgx();
-							if (flag)
+							matches = fields[0] + (string)EmbeddedStrings.dge() == (string)EmbeddedStrings.dgx();
+							if (matches)
 							{
-								for (int num14 = 1; num14 < array2.Length; num14++)
+								for (int j = 1; j < fields.Length; j++)
 								{
 									char item;
 									// char.TryParse accepts only one-character strings. Longer or
 									// empty entries are dropped silently.
-									if (char.TryParse(array2[num14], out item))
+									if (char.TryParse(fields[j], out item))
 									{
 										ExporterSettings.Profile.SplitChar.Add(item);
 									}
@@ -1090,8 +1090,8 @@ namespace App.Import
 		// ユーザプロファイル
 		internal static string GetPersonalFolder()
 		{
-			string text = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
-			return text + (string)EmbeddedStrings.dga();
+			string folder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
+			return folder + (string)EmbeddedStrings.dga();
 		}
 		/// <summary>
 		/// Maps a text code to a FlagType. Any unmatched value, including an empty one, gives k.
@@ -1170,22 +1170,22 @@ namespace App.Import
 			try
 			{
 				RegistryKey registryKey = Registry.CurrentUser.OpenSubKey((string)EmbeddedStrings.deb());
-				string text;
+				string folder;
 				if (registryKey == null)
 				{
-					string text2 = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
-					text = text2 + (string)EmbeddedStrings.dee();
+					string personalFolder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
+					folder = personalFolder + (string)EmbeddedStrings.dee();
 				}
 				else
 				{
-					text = ExporterSettings.ReadStringValue(registryKey, (string)EmbeddedStrings.def());
+					folder = ExporterSettings.ReadStringValue(registryKey, (string)EmbeddedStrings.def());
 					// The key is closed only on this path. An exception from ReadStringValue skips
 					// the Close and returns false.
 					registryKey.Close();
 				}
 				// ExportToXml catches its own failures and returns their text, which is reported as
 				// false like an exception here.
-				if (ExporterSettings.XmlTools.ExportToXml(text, null, (string)EmbeddedStrings.deg()) != "")
+				if (ExporterSettings.XmlTools.ExportToXml(folder, null, (string)EmbeddedStrings.deg()) != "")
 				{
 					return false;
 				}
