@@ -364,7 +364,7 @@ namespace App.Import
 					{
 						','
 					});
-					// Rows with too few fields are skipped but still count toward count. Within a
+					// Rows with too few fields are skipped but still counted. Within a
 					// section a repeated id overwrites the earlier row.
 					if (fields.Length > 1)
 					{
