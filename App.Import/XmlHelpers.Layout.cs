@@ -15,8 +15,8 @@ namespace App.Import {
 			// Total node count across all three kinds, used as the shared denominator so one
 			// progress bar runs over columns, rows and grids together. If all three lists are
 			// empty, no loop body runs, so this never divides by zero.
-			int num = NodeAccess.ChildCount89(columnNodes) + NodeAccess.ChildCount89(rowNodes) + NodeAccess.ChildCount89(gridNodes);
-			int num2 = 0;
+			int total = NodeAccess.ChildCount89(columnNodes) + NodeAccess.ChildCount89(rowNodes) + NodeAccess.ChildCount89(gridNodes);
+			int done = 0;
 			if (Context.Layout == null) {
 				Context.Layout = new ImportContext.EntrySet();
 			}
@@ -25,10 +25,10 @@ namespace App.Import {
 					Context.Layout.Columns = new System.Collections.Generic.List<ImportContext.EntrySet.Entry>();
 				}
 				for (int i = 0; i < NodeAccess.ChildCount89(columnNodes); i++) {
-					num2++;
-					// num2 is incremented before reporting, so the first of 4 total nodes reports
+					done++;
+					// done is incremented before reporting, so the first of 4 total nodes reports
 					// 25 and the last reports 100. The cast truncates, so 1 of 3 reports 33.
-					ReportProgress(NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), (int)((double)num2 / (double)num * 100.0));
+					ReportProgress(NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), (int)((double)done / (double)total * 100.0));
 					ImportContext.EntrySet.Entry item = new ImportContext.EntrySet.Entry {
 						Index = ReadInteger(NodeAccess.NodeAt117(columnNodes, i), EmbeddedStrings.cge()),
 						Name = ReadText(NodeAccess.NodeAt117(columnNodes, i), EmbeddedStrings.cgx()),
@@ -37,11 +37,11 @@ namespace App.Import {
 					};
 					// Only the first child node's own children are read as child references. A
 					// null list means there are no references, and Items stays empty.
-					System.Xml.XmlNodeList xmlNodeList = NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, i)), 0));
-					if (xmlNodeList != null) {
-						for (int j = 0; j < NodeAccess.ChildCount89(xmlNodeList); j++) {
+					System.Xml.XmlNodeList childNodes = NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, i)), 0));
+					if (childNodes != null) {
+						for (int j = 0; j < NodeAccess.ChildCount89(childNodes); j++) {
 							ChildEntry child = new ChildEntry {
-								Index = ReadInteger(NodeAccess.NodeAt117(xmlNodeList, j), EmbeddedStrings.cge())
+								Index = ReadInteger(NodeAccess.NodeAt117(childNodes, j), EmbeddedStrings.cge())
 							};
 							item.Items.Add(child);
 						}
@@ -57,75 +57,75 @@ namespace App.Import {
 				// at each nesting level differ, so keep them aligned with the XML layout.
 				for (int k = 0; k < NodeAccess.ChildCount89(columnNodes); k++) {
 					for (int l = 0; l < NodeAccess.AttributeCount84(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(columnNodes, k))); l++) {
-						// flag starts true and any one match clears it, so AddUnique runs only
+						// isUnknown starts true and any one match clears it, so AddUnique runs only
 						// when the attribute equals none of the expected names, compared
 						// case-insensitively.
-						bool flag = true;
+						bool isUnknown = true;
 						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(columnNodes, k)), l)), EmbeddedStrings.cge(), true) == 0) {
-							flag = false;
+							isUnknown = false;
 						}
 						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(columnNodes, k)), l)), EmbeddedStrings.cgx(), true) == 0) {
-							flag = false;
+							isUnknown = false;
 						}
 						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(columnNodes, k)), l)), EmbeddedStrings.TextAt19766Len16(), true) == 0) {
-							flag = false;
+							isUnknown = false;
 						}
-						if (flag) {
+						if (isUnknown) {
 							// AddUnique implies that the same mismatching attribute, seen on many
 							// nodes, is reported once.
 							AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.ddg(), NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(columnNodes, k)), l)), EmbeddedStrings.TextAt23348Len2()));
 						}
 					}
 					for (int m = 0; m < NodeAccess.ChildCount89(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k))); m++) {
-						bool flag2 = true;
+						bool isUnknown = true;
 						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k)), m)), EmbeddedStrings.TextAt19030Len28(), true) == 0) {
-							flag2 = false;
+							isUnknown = false;
 						}
-						if (flag2) {
+						if (isUnknown) {
 							AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.ddh(), NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k)), m)), EmbeddedStrings.TextAt23348Len2()));
 						}
-						// flag2 is reset for each inner level, so a failure at an outer level does
+						// isUnknown is reset for each inner level, so a failure at an outer level does
 						// not suppress reports at deeper levels.
 						for (int n = 0; n < NodeAccess.ChildCount89(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k)), m))); n++) {
-							flag2 = true;
+							isUnknown = true;
 							if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k)), m)), n)), EmbeddedStrings.TextAt18246Len18(), true) == 0) {
-								flag2 = false;
+								isUnknown = false;
 							}
-							if (flag2) {
+							if (isUnknown) {
 								AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.ddh(), NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k)), m)), n)), EmbeddedStrings.TextAt23348Len2()));
 							}
-							for (int num3 = 0; NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k)), m)), n)) != null && num3 < NodeAccess.AttributeCount84(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k)), m)), n))); num3++) {
-								flag2 = true;
-								if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k)), m)), n)), num3)), EmbeddedStrings.cge(), true) == 0) {
-									flag2 = false;
+							for (int a = 0; NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k)), m)), n)) != null && a < NodeAccess.AttributeCount84(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k)), m)), n))); a++) {
+								isUnknown = true;
+								if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k)), m)), n)), a)), EmbeddedStrings.cge(), true) == 0) {
+									isUnknown = false;
 								}
-								if (flag2) {
-									AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.ddg(), NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k)), m)), n)), num3)), EmbeddedStrings.TextAt23348Len2()));
+								if (isUnknown) {
+									AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.ddg(), NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k)), m)), n)), a)), EmbeddedStrings.TextAt23348Len2()));
 								}
 							}
 						}
 					}
 				}
 			}
-			// Row handling mirrors columns exactly. num2 keeps counting from where columns
+			// Row handling mirrors columns exactly. done keeps counting from where columns
 			// stopped, so progress continues rising instead of restarting.
 			if (NodeAccess.ChildCount89(rowNodes) > 0) {
 				if (Context.Layout.Rows == null) {
 					Context.Layout.Rows = new System.Collections.Generic.List<ImportContext.EntrySet.Entry>();
 				}
-				for (int num4 = 0; num4 < NodeAccess.ChildCount89(rowNodes); num4++) {
-					num2++;
-					ReportProgress(NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), (int)((double)num2 / (double)num * 100.0));
+				for (int i = 0; i < NodeAccess.ChildCount89(rowNodes); i++) {
+					done++;
+					ReportProgress(NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), (int)((double)done / (double)total * 100.0));
 					var row = new ImportContext.EntrySet.Entry();
-					row.Index = ReadInteger(NodeAccess.NodeAt117(rowNodes, num4), EmbeddedStrings.cge());
-					row.Name = ReadText(NodeAccess.NodeAt117(rowNodes, num4), EmbeddedStrings.cgx());
-					row.Weight = ReadNumber(NodeAccess.NodeAt117(rowNodes, num4), EmbeddedStrings.TextAt19766Len16());
+					row.Index = ReadInteger(NodeAccess.NodeAt117(rowNodes, i), EmbeddedStrings.cge());
+					row.Name = ReadText(NodeAccess.NodeAt117(rowNodes, i), EmbeddedStrings.cgx());
+					row.Weight = ReadNumber(NodeAccess.NodeAt117(rowNodes, i), EmbeddedStrings.TextAt19766Len16());
 					row.Items = new System.Collections.Generic.List<ChildEntry>();
-					System.Xml.XmlNodeList xmlNodeList2 = NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, num4)), 0));
-					if (xmlNodeList2 != null) {
-						for (int num5 = 0; num5 < NodeAccess.ChildCount89(xmlNodeList2); num5++) {
+					System.Xml.XmlNodeList childNodes = NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, i)), 0));
+					if (childNodes != null) {
+						for (int j = 0; j < NodeAccess.ChildCount89(childNodes); j++) {
 							ChildEntry child = new ChildEntry {
-								Index = ReadInteger(NodeAccess.NodeAt117(xmlNodeList2, num5), EmbeddedStrings.cge())
+								Index = ReadInteger(NodeAccess.NodeAt117(childNodes, j), EmbeddedStrings.cge())
 							};
 							row.Items.Add(child);
 						}
@@ -135,45 +135,45 @@ namespace App.Import {
 				// Sorts by Weight with the same comparer as columns. Entries with equal weight are
 				// not guaranteed to keep their original order, because List.Sort is unstable.
 				Context.Layout.Rows.Sort(CompareEntries);
-				for (int num6 = 0; num6 < NodeAccess.ChildCount89(rowNodes); num6++) {
-					for (int num7 = 0; num7 < NodeAccess.AttributeCount84(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(rowNodes, num6))); num7++) {
-						bool flag = true;
-						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(rowNodes, num6)), num7)), EmbeddedStrings.cge(), true) == 0) {
-							flag = false;
+				for (int k = 0; k < NodeAccess.ChildCount89(rowNodes); k++) {
+					for (int l = 0; l < NodeAccess.AttributeCount84(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(rowNodes, k))); l++) {
+						bool isUnknown = true;
+						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(rowNodes, k)), l)), EmbeddedStrings.cge(), true) == 0) {
+							isUnknown = false;
 						}
-						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(rowNodes, num6)), num7)), EmbeddedStrings.cgx(), true) == 0) {
-							flag = false;
+						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(rowNodes, k)), l)), EmbeddedStrings.cgx(), true) == 0) {
+							isUnknown = false;
 						}
-						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(rowNodes, num6)), num7)), EmbeddedStrings.TextAt19766Len16(), true) == 0) {
-							flag = false;
+						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(rowNodes, k)), l)), EmbeddedStrings.TextAt19766Len16(), true) == 0) {
+							isUnknown = false;
 						}
-						if (flag) {
-							AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.ddi(), NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(rowNodes, num6)), num7)), EmbeddedStrings.TextAt23348Len2()));
+						if (isUnknown) {
+							AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.ddi(), NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(rowNodes, k)), l)), EmbeddedStrings.TextAt23348Len2()));
 						}
 					}
-					for (int num8 = 0; num8 < NodeAccess.ChildCount89(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, num6))); num8++) {
-						bool flag3 = true;
-						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, num6)), num8)), EmbeddedStrings.TextAt19030Len28(), true) == 0) {
-							flag3 = false;
+					for (int m = 0; m < NodeAccess.ChildCount89(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, k))); m++) {
+						bool isUnknown = true;
+						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, k)), m)), EmbeddedStrings.TextAt19030Len28(), true) == 0) {
+							isUnknown = false;
 						}
-						if (flag3) {
-							AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.ddj(), NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, num6)), num8)), EmbeddedStrings.TextAt23348Len2()));
+						if (isUnknown) {
+							AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.ddj(), NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, k)), m)), EmbeddedStrings.TextAt23348Len2()));
 						}
-						for (int num9 = 0; num9 < NodeAccess.ChildCount89(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, num6)), num8))); num9++) {
-							flag3 = true;
-							if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, num6)), num8)), num9)), EmbeddedStrings.TextAt18246Len18(), true) == 0) {
-								flag3 = false;
+						for (int n = 0; n < NodeAccess.ChildCount89(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, k)), m))); n++) {
+							isUnknown = true;
+							if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, k)), m)), n)), EmbeddedStrings.TextAt18246Len18(), true) == 0) {
+								isUnknown = false;
 							}
-							if (flag3) {
-								AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.ddj(), NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, num6)), num8)), num9)), EmbeddedStrings.TextAt23348Len2()));
+							if (isUnknown) {
+								AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.ddj(), NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, k)), m)), n)), EmbeddedStrings.TextAt23348Len2()));
 							}
-							for (int num10 = 0; NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, num6)), num8)), num9)) != null && num10 < NodeAccess.AttributeCount84(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, num6)), num8)), num9))); num10++) {
-								flag3 = true;
-								if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, num6)), num8)), num9)), num10)), EmbeddedStrings.cge(), true) == 0) {
-									flag3 = false;
+							for (int a = 0; NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, k)), m)), n)) != null && a < NodeAccess.AttributeCount84(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, k)), m)), n))); a++) {
+								isUnknown = true;
+								if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, k)), m)), n)), a)), EmbeddedStrings.cge(), true) == 0) {
+									isUnknown = false;
 								}
-								if (flag3) {
-									AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.ddi(), NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, num6)), num8)), num9)), num10)), EmbeddedStrings.TextAt23348Len2()));
+								if (isUnknown) {
+									AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.ddi(), NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, k)), m)), n)), a)), EmbeddedStrings.TextAt23348Len2()));
 								}
 							}
 						}
@@ -186,38 +186,38 @@ namespace App.Import {
 				if (Context.Layout.Grids == null) {
 					Context.Layout.Grids = new System.Collections.Generic.List<ImportContext.EntrySet.Grid>();
 				}
-				for (int num11 = 0; num11 < NodeAccess.ChildCount89(gridNodes); num11++) {
-					num2++;
-					// After the last grid, num2 equals num, so this reports 100.
-					ReportProgress(NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), (int)((double)num2 / (double)num * 100.0));
+				for (int i = 0; i < NodeAccess.ChildCount89(gridNodes); i++) {
+					done++;
+					// After the last grid, done equals total, so this reports 100.
+					ReportProgress(NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), (int)((double)done / (double)total * 100.0));
 					var grid = new ImportContext.EntrySet.Grid();
-					grid.Label = ReadText(NodeAccess.NodeAt117(gridNodes, num11), EmbeddedStrings.cgx());
-					grid.Left = ReadNumber(NodeAccess.NodeAt117(gridNodes, num11), EmbeddedStrings.TextAt16936Len14());
-					grid.Top = ReadNumber(NodeAccess.NodeAt117(gridNodes, num11), EmbeddedStrings.TextAt16848Len14());
-					grid.Right = ReadNumber(NodeAccess.NodeAt117(gridNodes, num11), EmbeddedStrings.TextAt22084Len10());
-					grid.Bottom = ReadNumber(NodeAccess.NodeAt117(gridNodes, num11), EmbeddedStrings.TextAt16536Len10());
+					grid.Label = ReadText(NodeAccess.NodeAt117(gridNodes, i), EmbeddedStrings.cgx());
+					grid.Left = ReadNumber(NodeAccess.NodeAt117(gridNodes, i), EmbeddedStrings.TextAt16936Len14());
+					grid.Top = ReadNumber(NodeAccess.NodeAt117(gridNodes, i), EmbeddedStrings.TextAt16848Len14());
+					grid.Right = ReadNumber(NodeAccess.NodeAt117(gridNodes, i), EmbeddedStrings.TextAt22084Len10());
+					grid.Bottom = ReadNumber(NodeAccess.NodeAt117(gridNodes, i), EmbeddedStrings.TextAt16536Len10());
 					Context.Layout.Grids.Add(grid);
 				}
-				for (int num12 = 0; num12 < NodeAccess.ChildCount89(gridNodes); num12++) {
-					for (int num13 = 0; num13 < NodeAccess.AttributeCount84(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(gridNodes, num12))); num13++) {
-						bool flag = true;
-						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(gridNodes, num12)), num13)), EmbeddedStrings.cgx(), true) == 0) {
-							flag = false;
+				for (int k = 0; k < NodeAccess.ChildCount89(gridNodes); k++) {
+					for (int l = 0; l < NodeAccess.AttributeCount84(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(gridNodes, k))); l++) {
+						bool isUnknown = true;
+						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(gridNodes, k)), l)), EmbeddedStrings.cgx(), true) == 0) {
+							isUnknown = false;
 						}
-						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(gridNodes, num12)), num13)), EmbeddedStrings.TextAt16936Len14(), true) == 0) {
-							flag = false;
+						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(gridNodes, k)), l)), EmbeddedStrings.TextAt16936Len14(), true) == 0) {
+							isUnknown = false;
 						}
-						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(gridNodes, num12)), num13)), EmbeddedStrings.TextAt16848Len14(), true) == 0) {
-							flag = false;
+						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(gridNodes, k)), l)), EmbeddedStrings.TextAt16848Len14(), true) == 0) {
+							isUnknown = false;
 						}
-						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(gridNodes, num12)), num13)), EmbeddedStrings.TextAt22084Len10(), true) == 0) {
-							flag = false;
+						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(gridNodes, k)), l)), EmbeddedStrings.TextAt22084Len10(), true) == 0) {
+							isUnknown = false;
 						}
-						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(gridNodes, num12)), num13)), EmbeddedStrings.TextAt16536Len10(), true) == 0) {
-							flag = false;
+						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(gridNodes, k)), l)), EmbeddedStrings.TextAt16536Len10(), true) == 0) {
+							isUnknown = false;
 						}
-						if (flag) {
-							AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.ddk(), NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(gridNodes, num12)), num13)), EmbeddedStrings.TextAt23348Len2()));
+						if (isUnknown) {
+							AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.ddk(), NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(gridNodes, k)), l)), EmbeddedStrings.TextAt23348Len2()));
 						}
 					}
 				}
@@ -349,11 +349,11 @@ namespace App.Import {
 						Tags = new System.Collections.Generic.List<ChildEntry>()
 					};
 					// As with entries, tags come only from the children of the first child node.
-					System.Xml.XmlNodeList xmlNodeList = NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, i)), 0));
-					if (xmlNodeList != null) {
-						for (int j = 0; j < NodeAccess.ChildCount89(xmlNodeList); j++) {
+					System.Xml.XmlNodeList childNodes = NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, i)), 0));
+					if (childNodes != null) {
+						for (int j = 0; j < NodeAccess.ChildCount89(childNodes); j++) {
 							ChildEntry child = new ChildEntry {
-								Index = ReadInteger(NodeAccess.NodeAt117(xmlNodeList, j), EmbeddedStrings.cge())
+								Index = ReadInteger(NodeAccess.NodeAt117(childNodes, j), EmbeddedStrings.cge())
 							};
 							group.Tags.Add(child);
 						}
@@ -365,49 +365,49 @@ namespace App.Import {
 				Context.Images.Sort(CompareSections);
 				for (int k = 0; k < NodeAccess.ChildCount89(groupNodes); k++) {
 					for (int l = 0; l < NodeAccess.AttributeCount84(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(groupNodes, k))); l++) {
-						bool flag = true;
+						bool isUnknown = true;
 						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(groupNodes, k)), l)), EmbeddedStrings.cge(), true) == 0) {
-							flag = false;
+							isUnknown = false;
 						}
 						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(groupNodes, k)), l)), EmbeddedStrings.cgx(), true) == 0) {
-							flag = false;
+							isUnknown = false;
 						}
 						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(groupNodes, k)), l)), EmbeddedStrings.TextAt17464Len12(), true) == 0) {
-							flag = false;
+							isUnknown = false;
 						}
 						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(groupNodes, k)), l)), EmbeddedStrings.TextAt1714Len8(), true) == 0) {
-							flag = false;
+							isUnknown = false;
 						}
 						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(groupNodes, k)), l)), EmbeddedStrings.TextAt2832Len34(), true) == 0) {
-							flag = false;
+							isUnknown = false;
 						}
-						if (flag) {
+						if (isUnknown) {
 							AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.cyo(), NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(groupNodes, k)), l)), EmbeddedStrings.TextAt23348Len2()));
 						}
 					}
 					for (int m = 0; m < NodeAccess.ChildCount89(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k))); m++) {
-						bool flag2 = true;
+						bool isUnknown = true;
 						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k)), m)), EmbeddedStrings.TextAt19030Len28(), true) == 0) {
-							flag2 = false;
+							isUnknown = false;
 						}
-						if (flag2) {
+						if (isUnknown) {
 							AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.cyn(), NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k)), m)), EmbeddedStrings.TextAt23348Len2()));
 						}
 						for (int n = 0; n < NodeAccess.ChildCount89(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k)), m))); n++) {
-							flag2 = true;
+							isUnknown = true;
 							if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k)), m)), n)), EmbeddedStrings.TextAt18246Len18(), true) == 0) {
-								flag2 = false;
+								isUnknown = false;
 							}
-							if (flag2) {
+							if (isUnknown) {
 								AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.cyn(), NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k)), m)), n)), EmbeddedStrings.TextAt23348Len2()));
 							}
-							for (int num = 0; NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k)), m)), n)) != null && num < NodeAccess.AttributeCount84(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k)), m)), n))); num++) {
-								flag2 = true;
-								if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k)), m)), n)), num)), EmbeddedStrings.cge(), true) == 0) {
-									flag2 = false;
+							for (int a = 0; NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k)), m)), n)) != null && a < NodeAccess.AttributeCount84(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k)), m)), n))); a++) {
+								isUnknown = true;
+								if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k)), m)), n)), a)), EmbeddedStrings.cge(), true) == 0) {
+									isUnknown = false;
 								}
-								if (flag2) {
-									AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.cyo(), NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k)), m)), n)), num)), EmbeddedStrings.TextAt23348Len2()));
+								if (isUnknown) {
+									AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.cyo(), NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k)), m)), n)), a)), EmbeddedStrings.TextAt23348Len2()));
 								}
 							}
 						}
