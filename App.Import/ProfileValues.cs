@@ -19,8 +19,7 @@ namespace App.Import
             {
                 // The cast truncates toward zero, so values between 1.0 and just below 2.0 count
                 // as set and 0.99 does not.
-                int num = (int)entries[key].Number;
-                if (num != 1)
+                if ((int)entries[key].Number != 1)
                 {
                     result = false;
                 }
@@ -46,8 +45,7 @@ namespace App.Import
             {
                 // Truncates rather than rounds: 2.7 becomes 2 and -2.7 becomes -2. A value outside
                 // int range gives an unspecified result in an unchecked context.
-                int num = (int)entries[key].Number;
-                result = num;
+                result = (int)entries[key].Number;
             }
             else
             {
@@ -64,8 +62,7 @@ namespace App.Import
             double result;
             if (entries.ContainsKey(key))
             {
-                double num = entries[key].Number;
-                result = num;
+                result = entries[key].Number;
             }
             else
             {
@@ -83,8 +80,7 @@ namespace App.Import
             string result;
             if (entries.ContainsKey(key))
             {
-                string text = entries[key].Text;
-                result = text;
+                result = entries[key].Text;
             }
             else
             {

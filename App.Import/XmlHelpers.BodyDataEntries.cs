@@ -47,11 +47,11 @@ namespace App.Import
                     // slot has been filled yet.
                     for (int j2 = 0; j2 < node.ChildNodes.Count; j2++)
                     {
-                        bool flag = false;
+                        bool isOption = false;
                         string name = node.ChildNodes[j2].LocalName;
                         if (name != null && name == EmbeddedStrings.cob())
                         {
-                            flag = true;
+                            isOption = true;
                         }
                         // When unknown items are not ignored, a child is also accepted by its
                         // namespace alone, whatever its local name.
@@ -60,10 +60,10 @@ namespace App.Import
                             name = node.ChildNodes[j2].NamespaceURI;
                             if (name != null && name == EmbeddedStrings.dcc())
                             {
-                                flag = true;
+                                isOption = true;
                             }
                         }
-                        if (flag)
+                        if (isOption)
                         {
                             entry.Choices = new ImportContext.Section.Entry2.Choice[5];
                         }
@@ -73,21 +73,21 @@ namespace App.Import
                     for (int j2 = 0; j2 < node.ChildNodes.Count; j2++)
                     {
                         XmlNode xmlNode = null;
-                        bool flag2 = false;
+                        bool isOption = false;
                         string name = node.ChildNodes[j2].LocalName;
                         if (name != null && name == EmbeddedStrings.cob())
                         {
-                            flag2 = true;
+                            isOption = true;
                         }
                         if (!this.IgnoreUnknown)
                         {
                             name = node.ChildNodes[j2].NamespaceURI;
                             if (name != null && name == EmbeddedStrings.dcc())
                             {
-                                flag2 = true;
+                                isOption = true;
                             }
                         }
-                        if (flag2)
+                        if (isOption)
                         {
                             xmlNode = node.ChildNodes[j2];
                             string kind = this.ReadText(xmlNode, EmbeddedStrings.cgl());

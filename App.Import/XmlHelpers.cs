@@ -312,7 +312,7 @@ namespace App.Import
         /// </summary>
         private bool ReadFlag(XmlNode node, string name)
         {
-            bool flag = false;
+            bool value = false;
             XmlNode attribute = node.Attributes.GetNamedItem(name);
             if (!this.IgnoreUnknown)
             {
@@ -326,8 +326,8 @@ namespace App.Import
                             break;
                         }
             }
-            if (attribute != null && attribute.Value.ToLower() == (string)EmbeddedStrings.ddl()) flag = true;
-            return flag;
+            if (attribute != null && attribute.Value.ToLower() == (string)EmbeddedStrings.ddl()) value = true;
+            return value;
         }
 
         /// <summary>
