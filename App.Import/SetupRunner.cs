@@ -1099,55 +1099,55 @@ namespace App.Import
 		private static Definitions.FlagType ParseFlagType(string value)
 		{
 			Definitions.FlagType result = Definitions.FlagType.k;
-			if (value == (string)EmbeddedStrings.deh())
+			if (value == EmbeddedStrings.deh())
 			{
 				result = Definitions.FlagType.a;
 			}
 			else
 			{
-				if (value == (string)EmbeddedStrings.dei())
+				if (value == EmbeddedStrings.dei())
 				{
 					result = Definitions.FlagType.f;
 				}
 				else
 				{
-					if (value == (string)EmbeddedStrings.dej())
+					if (value == EmbeddedStrings.dej())
 					{
 						result = Definitions.FlagType.h;
 					}
 					else
 					{
-						if (value == (string)EmbeddedStrings.dek())
+						if (value == EmbeddedStrings.dek())
 						{
 							result = Definitions.FlagType.F;
 						}
 						else
 						{
-							if (value == (string)EmbeddedStrings.del())
+							if (value == EmbeddedStrings.del())
 							{
 								result = Definitions.FlagType.A;
 							}
 							else
 							{
-								if (value == (string)EmbeddedStrings.dem())
+								if (value == EmbeddedStrings.dem())
 								{
 									result = Definitions.FlagType.B;
 								}
 								else
 								{
-									if (value == (string)EmbeddedStrings.den())
+									if (value == EmbeddedStrings.den())
 									{
 										result = Definitions.FlagType.c;
 									}
 									else
 									{
-										if (value == (string)EmbeddedStrings.deo())
+										if (value == EmbeddedStrings.deo())
 										{
 											result = Definitions.FlagType.b;
 										}
 										else
 										{
-											if (value == (string)EmbeddedStrings.dep())
+											if (value == EmbeddedStrings.dep())
 											{
 												result = Definitions.FlagType.D;
 											}

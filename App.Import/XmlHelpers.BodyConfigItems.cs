@@ -651,7 +651,7 @@ namespace App.Import
 
                             if (variant.QuadData != null && (variant.Kind == 4) == (pass == 1))
                             {
-                                XmlElement part = document.CreateElement((string)EmbeddedStrings.ElementD());
+                                XmlElement part = document.CreateElement(EmbeddedStrings.ElementD());
                                 part.SetAttribute(EmbeddedStrings.AttributeF(), variant.QuadData.X.ToString());
                                 part.SetAttribute(EmbeddedStrings.AttributeG(), variant.QuadData.Y.ToString());
                                 part.SetAttribute(EmbeddedStrings.AttributeC(), variant.QuadData.Z.ToString());
@@ -699,7 +699,7 @@ namespace App.Import
                         {
                             if (listing.EntriesOne != null && (listing.Kind == 1) == (pass == 1))
                             {
-                                string[] slots = new string[] { (string)EmbeddedStrings.SlotOne0(), (string)EmbeddedStrings.SlotOne1(), (string)EmbeddedStrings.SlotOne2(), (string)EmbeddedStrings.SlotOne3(), (string)EmbeddedStrings.SlotAll() };
+                                string[] slots = new string[] { EmbeddedStrings.SlotOne0(), EmbeddedStrings.SlotOne1(), EmbeddedStrings.SlotOne2(), EmbeddedStrings.SlotOne3(), EmbeddedStrings.SlotAll() };
                                 for (int slotIndex = 0; slotIndex < listing.EntriesOne.Length && slotIndex < slots.Length; slotIndex++)
                                 {
                                     if (listing.EntriesOne[slotIndex] == null)
@@ -718,7 +718,7 @@ namespace App.Import
 
                             if (listing.EntriesTwo != null && (listing.Kind == 2) == (pass == 1))
                             {
-                                string[] slots = new string[] { (string)EmbeddedStrings.Slot0(), (string)EmbeddedStrings.Slot1(), (string)EmbeddedStrings.Slot2(), (string)EmbeddedStrings.Slot3(), (string)EmbeddedStrings.SlotAll() };
+                                string[] slots = new string[] { EmbeddedStrings.Slot0(), EmbeddedStrings.Slot1(), EmbeddedStrings.Slot2(), EmbeddedStrings.Slot3(), EmbeddedStrings.SlotAll() };
                                 for (int slotIndex = 0; slotIndex < listing.EntriesTwo.Length && slotIndex < slots.Length; slotIndex++)
                                 {
                                     if (listing.EntriesTwo[slotIndex] == null)
@@ -737,7 +737,7 @@ namespace App.Import
 
                             if (listing.EntriesThree != null && (listing.Kind == 3) == (pass == 1))
                             {
-                                string[] slots = new string[] { (string)EmbeddedStrings.Slot0(), (string)EmbeddedStrings.Slot1(), (string)EmbeddedStrings.Slot2Alt(), (string)EmbeddedStrings.Slot3Alt(), (string)EmbeddedStrings.SlotAll() };
+                                string[] slots = new string[] { EmbeddedStrings.Slot0(), EmbeddedStrings.Slot1(), EmbeddedStrings.Slot2Alt(), EmbeddedStrings.Slot3Alt(), EmbeddedStrings.SlotAll() };
                                 for (int slotIndex = 0; slotIndex < listing.EntriesThree.Length && slotIndex < slots.Length; slotIndex++)
                                 {
                                     if (listing.EntriesThree[slotIndex] == null)
@@ -756,7 +756,7 @@ namespace App.Import
 
                             if (listing.EntriesFour != null && (listing.Kind == 4) == (pass == 1))
                             {
-                                string[] slots = new string[] { (string)EmbeddedStrings.Slot0(), (string)EmbeddedStrings.Slot1(), (string)EmbeddedStrings.Slot2(), (string)EmbeddedStrings.Slot3(), (string)EmbeddedStrings.SlotAll() };
+                                string[] slots = new string[] { EmbeddedStrings.Slot0(), EmbeddedStrings.Slot1(), EmbeddedStrings.Slot2(), EmbeddedStrings.Slot3(), EmbeddedStrings.SlotAll() };
                                 for (int slotIndex = 0; slotIndex < listing.EntriesFour.Length && slotIndex < slots.Length; slotIndex++)
                                 {
                                     if (listing.EntriesFour[slotIndex] == null)

@@ -14,7 +14,7 @@ namespace App.Import
         {
             filePath = (string)EmbeddedStrings.cmg();
             // Progress starts at 0 before the record list is searched.
-            ReportProgress(filePath + (string)EmbeddedStrings.cyg(), 0);
+            ReportProgress(filePath + EmbeddedStrings.cyg(), 0);
             XmlNodeList records = FindNodeList(document, (string)EmbeddedStrings.cmh());
             // With no records nothing is added, the list is left as it is, and no final 100 is
             // reported.
@@ -32,18 +32,18 @@ namespace App.Import
                     // Progress goes from 1 to 100 over the records. For example, record 1 of 3
                     // gives 1/3*100 = 33.3, which truncates to 33, and the last record gives
                     // exactly 100. Division is done in double so it does not truncate to 0.
-                    ReportProgress(filePath + (string)EmbeddedStrings.cyg(), (int)((double)(i + 1) / (double)records.Count * 100d));
+                    ReportProgress(filePath + EmbeddedStrings.cyg(), (int)((double)(i + 1) / (double)records.Count * 100d));
                     XmlNode recordNode = records[i];
                     ImportContext.Section.Record3 record = new ImportContext.Section.Record3();
                     // Each attribute name is read with its own typed reader. The same names appear
                     // again in the unknown-attribute list below, and the two lists must match.
-                    record.Id = ReadInteger(recordNode, (string)EmbeddedStrings.cge());
-                    record.Name = ReadText(recordNode, (string)EmbeddedStrings.cgx());
-                    record.Type = ReadText(recordNode, (string)EmbeddedStrings.cma());
-                    record.Layer = ReadText(recordNode, (string)EmbeddedStrings.cmi());
+                    record.Id = ReadInteger(recordNode, EmbeddedStrings.cge());
+                    record.Name = ReadText(recordNode, EmbeddedStrings.cgx());
+                    record.Type = ReadText(recordNode, EmbeddedStrings.cma());
+                    record.Layer = ReadText(recordNode, EmbeddedStrings.cmi());
                     record.IsVisible = ReadFlag(recordNode, (string)EmbeddedStrings.clp());
-                    record.IsLocked = ReadFlag(recordNode, (string)EmbeddedStrings.clr());
-                    record.IsSelected = ReadFlag(recordNode, (string)EmbeddedStrings.cmj());
+                    record.IsLocked = ReadFlag(recordNode, EmbeddedStrings.clr());
+                    record.IsSelected = ReadFlag(recordNode, EmbeddedStrings.cmj());
                     record.Code = ReadText(recordNode, (string)EmbeddedStrings.cmk());
                     record.Material = ReadText(recordNode, (string)EmbeddedStrings.cml());
                     record.Story = ReadText(recordNode, (string)EmbeddedStrings.cmm());
@@ -75,10 +75,10 @@ namespace App.Import
                         // This comparison is exact and case-sensitive. The lowercase comparison
                         // below adds other names only when unknown names are not being ignored, so
                         // IgnoreUnknown narrows which spellings create a block.
-                        MarkMatchingName(child.Name, (string)EmbeddedStrings.cja(), (string)EmbeddedStrings.cii(), (string)EmbeddedStrings.cob(), ref isRefBlock, ref isConstBlock, ref isModeMap);
+                        MarkMatchingName(child.Name, (string)EmbeddedStrings.cja(), EmbeddedStrings.cii(), EmbeddedStrings.cob(), ref isRefBlock, ref isConstBlock, ref isModeMap);
                         if (!IgnoreUnknown)
                         {
-                            MarkMatchingName(child.Name.ToLower(), (string)EmbeddedStrings.czz(), (string)EmbeddedStrings.czc(), (string)EmbeddedStrings.dcc(), ref isRefBlock, ref isConstBlock, ref isModeMap);
+                            MarkMatchingName(child.Name.ToLower(), (string)EmbeddedStrings.czz(), EmbeddedStrings.czc(), EmbeddedStrings.dcc(), ref isRefBlock, ref isConstBlock, ref isModeMap);
                         }
 
                         if (isRefBlock)
@@ -102,10 +102,10 @@ namespace App.Import
                     {
                         bool isRefBlock = false, isConstBlock = false, isModeMap = false;
                         XmlNode child = recordNode.ChildNodes[childIndex];
-                        MarkMatchingName(child.Name, (string)EmbeddedStrings.cja(), (string)EmbeddedStrings.cii(), (string)EmbeddedStrings.cob(), ref isRefBlock, ref isConstBlock, ref isModeMap);
+                        MarkMatchingName(child.Name, (string)EmbeddedStrings.cja(), EmbeddedStrings.cii(), EmbeddedStrings.cob(), ref isRefBlock, ref isConstBlock, ref isModeMap);
                         if (!IgnoreUnknown)
                         {
-                            MarkMatchingName(child.Name.ToLower(), (string)EmbeddedStrings.czz(), (string)EmbeddedStrings.czc(), (string)EmbeddedStrings.dcc(), ref isRefBlock, ref isConstBlock, ref isModeMap);
+                            MarkMatchingName(child.Name.ToLower(), (string)EmbeddedStrings.czz(), EmbeddedStrings.czc(), EmbeddedStrings.dcc(), ref isRefBlock, ref isConstBlock, ref isModeMap);
                         }
 
                         // The block was allocated in the first pass for this same child name,
@@ -228,20 +228,20 @@ namespace App.Import
                                 }
                                 if (isSlot)
                                 {
-                                    string mode = ReadText(part, (string)EmbeddedStrings.cgl());
+                                    string mode = ReadText(part, EmbeddedStrings.cgl());
                                     // An unrecognised mode falls back to slot 0, so two unknown
                                     // parts overwrite each other there. Indexes 0..2 match the
                                     // length-3 array allocated in the first sub-pass.
                                     slot = 0;
-                                    if (mode == (string)EmbeddedStrings.TextAt1764Len10())
+                                    if (mode == EmbeddedStrings.TextAt1764Len10())
                                     {
                                         slot = 0;
                                     }
-                                    if (mode == (string)EmbeddedStrings.TextAt416Len12())
+                                    if (mode == EmbeddedStrings.TextAt416Len12())
                                     {
                                         slot = 1;
                                     }
-                                    if (mode == (string)EmbeddedStrings.TextAt1790Len6())
+                                    if (mode == EmbeddedStrings.TextAt1790Len6())
                                     {
                                         slot = 2;
                                     }
@@ -250,15 +250,15 @@ namespace App.Import
                                     // tested last and wins over the others.
                                     if (!IgnoreUnknown)
                                     {
-                                        if (mode.ToLower() == (string)EmbeddedStrings.TextAt1764Len10())
+                                        if (mode.ToLower() == EmbeddedStrings.TextAt1764Len10())
                                         {
                                             slot = 0;
                                         }
-                                        if (mode.ToLower() == (string)EmbeddedStrings.TextAt416Len12())
+                                        if (mode.ToLower() == EmbeddedStrings.TextAt416Len12())
                                         {
                                             slot = 1;
                                         }
-                                        if (mode.ToLower() == (string)EmbeddedStrings.TextAt1790Len6())
+                                        if (mode.ToLower() == EmbeddedStrings.TextAt1790Len6())
                                         {
                                             slot = 2;
                                         }
@@ -287,27 +287,27 @@ namespace App.Import
                                 }
                                 if (isSlotAlt)
                                 {
-                                    string mode = ReadText(part, (string)EmbeddedStrings.cgl());
+                                    string mode = ReadText(part, EmbeddedStrings.cgl());
                                     // An unrecognised mode falls back to slot 0 and overwrites
                                     // whatever an earlier part stored there. The array built in
                                     // the first sub-pass has length 2, so the only valid indexes
                                     // are 0 and 1.
                                     slot = 0;
-                                    if (mode == (string)EmbeddedStrings.TextAt1764Len10())
+                                    if (mode == EmbeddedStrings.TextAt1764Len10())
                                     {
                                         slot = 0;
                                     }
-                                    if (mode == (string)EmbeddedStrings.TextAt1790Len6())
+                                    if (mode == EmbeddedStrings.TextAt1790Len6())
                                     {
                                         slot = 1;
                                     }
                                     if (!IgnoreUnknown)
                                     {
-                                        if (mode.ToLower() == (string)EmbeddedStrings.TextAt1764Len10())
+                                        if (mode.ToLower() == EmbeddedStrings.TextAt1764Len10())
                                         {
                                             slot = 0;
                                         }
-                                        if (mode.ToLower() == (string)EmbeddedStrings.TextAt1790Len6())
+                                        if (mode.ToLower() == EmbeddedStrings.TextAt1790Len6())
                                         {
                                             slot = 1;
                                         }
@@ -337,71 +337,71 @@ namespace App.Import
 
                         if (isModeMap)
                         {
-                            string mode = ReadText(child, (string)EmbeddedStrings.cgl());
+                            string mode = ReadText(child, EmbeddedStrings.cgl());
                             int firstSlot = 0;
                             // The default range 0..4 stays in force when the mode matches none of
                             // the known texts, so an unrecognised mode fills every slot. Later
                             // matches below override earlier ones, and the lowercase checks run
                             // last.
                             int lastSlot = 4;
-                            if (mode == (string)EmbeddedStrings.ckv())
+                            if (mode == EmbeddedStrings.ckv())
                             {
                                 firstSlot = 0;
                                 lastSlot = 4;
                             }
-                            if (mode == (string)EmbeddedStrings.TextAt1764Len10())
+                            if (mode == EmbeddedStrings.TextAt1764Len10())
                             {
                                 firstSlot = 0;
                                 lastSlot = 0;
                             }
-                            if (mode == (string)EmbeddedStrings.TextAt416Len12())
+                            if (mode == EmbeddedStrings.TextAt416Len12())
                             {
                                 firstSlot = 1;
                                 lastSlot = 1;
                             }
-                            if (mode == (string)EmbeddedStrings.TextAt1790Len6())
+                            if (mode == EmbeddedStrings.TextAt1790Len6())
                             {
                                 firstSlot = 2;
                                 lastSlot = 2;
                             }
-                            if (mode == (string)EmbeddedStrings.dcg())
+                            if (mode == EmbeddedStrings.dcg())
                             {
                                 firstSlot = 3;
                                 lastSlot = 3;
                             }
-                            if (mode == (string)EmbeddedStrings.dch())
+                            if (mode == EmbeddedStrings.dch())
                             {
                                 firstSlot = 4;
                                 lastSlot = 4;
                             }
                             if (!IgnoreUnknown)
                             {
-                                if (mode.ToLower() == (string)EmbeddedStrings.ckv())
+                                if (mode.ToLower() == EmbeddedStrings.ckv())
                                 {
                                     firstSlot = 0;
                                     lastSlot = 4;
                                 }
-                                if (mode.ToLower() == (string)EmbeddedStrings.TextAt1764Len10())
+                                if (mode.ToLower() == EmbeddedStrings.TextAt1764Len10())
                                 {
                                     firstSlot = 0;
                                     lastSlot = 0;
                                 }
-                                if (mode.ToLower() == (string)EmbeddedStrings.TextAt416Len12())
+                                if (mode.ToLower() == EmbeddedStrings.TextAt416Len12())
                                 {
                                     firstSlot = 1;
                                     lastSlot = 1;
                                 }
-                                if (mode.ToLower() == (string)EmbeddedStrings.TextAt1790Len6())
+                                if (mode.ToLower() == EmbeddedStrings.TextAt1790Len6())
                                 {
                                     firstSlot = 2;
                                     lastSlot = 2;
                                 }
-                                if (mode.ToLower() == (string)EmbeddedStrings.dcg())
+                                if (mode.ToLower() == EmbeddedStrings.dcg())
                                 {
                                     firstSlot = 3;
                                     lastSlot = 3;
                                 }
-                                if (mode.ToLower() == (string)EmbeddedStrings.dch())
+                                if (mode.ToLower() == EmbeddedStrings.dch())
                                 {
                                     firstSlot = 4;
                                     lastSlot = 4;
@@ -416,9 +416,9 @@ namespace App.Import
                             {
                                 record.Modes[slot] = new ImportContext.Section.Record3.ModeMap();
                                 record.Modes[slot].Name = mode;
-                                record.Modes[slot].Value = ReadText(child, (string)EmbeddedStrings.cmd());
-                                record.Modes[slot].Label = ReadText(child, (string)EmbeddedStrings.cme());
-                                record.Modes[slot].Description = ReadText(child, (string)EmbeddedStrings.cmf());
+                                record.Modes[slot].Value = ReadText(child, EmbeddedStrings.cmd());
+                                record.Modes[slot].Label = ReadText(child, EmbeddedStrings.cme());
+                                record.Modes[slot].Description = ReadText(child, EmbeddedStrings.cmf());
                             }
                         }
                     }
@@ -441,7 +441,7 @@ namespace App.Import
                 // it gives 18 names: the mode at index 0, then the 17 value names in the same
                 // order.
                 string[] slotAttributes = new string[valueAttributes.Length + 1];
-                slotAttributes[0] = (string)EmbeddedStrings.cgl();
+                slotAttributes[0] = EmbeddedStrings.cgl();
                 valueAttributes.CopyTo(slotAttributes, 1);
 
                 for (int i = 0; i < records.Count; i++)
@@ -450,9 +450,9 @@ namespace App.Import
                     // This list must stay in step with the attributes read for the record above,
                     // or attributes that are read will be reported as unknown.
                     ReportUnknownAttributes(recordNode,
-                        (string)EmbeddedStrings.cge(), (string)EmbeddedStrings.cgx(), (string)EmbeddedStrings.cma(),
-                        (string)EmbeddedStrings.cmi(), (string)EmbeddedStrings.clp(), (string)EmbeddedStrings.clr(),
-                        (string)EmbeddedStrings.cmj(), (string)EmbeddedStrings.cmk(), (string)EmbeddedStrings.cml(),
+                        EmbeddedStrings.cge(), EmbeddedStrings.cgx(), EmbeddedStrings.cma(),
+                        EmbeddedStrings.cmi(), (string)EmbeddedStrings.clp(), EmbeddedStrings.clr(),
+                        EmbeddedStrings.cmj(), (string)EmbeddedStrings.cmk(), (string)EmbeddedStrings.cml(),
                         (string)EmbeddedStrings.cmm(), (string)EmbeddedStrings.cmn(), (string)EmbeddedStrings.cmo(),
                         (string)EmbeddedStrings.cif(), (string)EmbeddedStrings.cmp(), (string)EmbeddedStrings.cmq(),
                         (string)EmbeddedStrings.cmr(), (string)EmbeddedStrings.cms(), (string)EmbeddedStrings.cmt(),
@@ -465,7 +465,7 @@ namespace App.Import
                         XmlNode child = recordNode.ChildNodes[childIndex];
                         // The warning fires for any child whose name is not one of the three block
                         // names, including non-element nodes whose Name is not among them.
-                        ReportUnknownNode(child, (string)EmbeddedStrings.cja(), (string)EmbeddedStrings.cii(), (string)EmbeddedStrings.cob());
+                        ReportUnknownNode(child, (string)EmbeddedStrings.cja(), EmbeddedStrings.cii(), EmbeddedStrings.cob());
 
                         // Nested parts are checked only under a recognised ref block. Children of
                         // an unknown element are reported once, as a whole, and not descended
@@ -491,7 +491,7 @@ namespace App.Import
                             }
                         }
 
-                        if (string.Compare(child.Name, (string)EmbeddedStrings.cii(), true) == 0)
+                        if (string.Compare(child.Name, EmbeddedStrings.cii(), true) == 0)
                         {
                             for (int partIndex = 0; partIndex < child.ChildNodes.Count; partIndex++)
                             {
@@ -514,17 +514,17 @@ namespace App.Import
                             }
                         }
 
-                        if (string.Compare(child.Name, (string)EmbeddedStrings.cob(), true) == 0)
+                        if (string.Compare(child.Name, EmbeddedStrings.cob(), true) == 0)
                         {
                             // The mode map has no nested parts, so only its attributes are
                             // checked: the mode and the three text fields.
-                            ReportUnknownAttributes(child, (string)EmbeddedStrings.cgl(), (string)EmbeddedStrings.cmd(), (string)EmbeddedStrings.cme(), (string)EmbeddedStrings.cmf());
+                            ReportUnknownAttributes(child, EmbeddedStrings.cgl(), EmbeddedStrings.cmd(), EmbeddedStrings.cme(), EmbeddedStrings.cmf());
                         }
                     }
                 }
                 // The final report is always 100, after the warnings are collected, so the bar
                 // does not show complete while reporting is still running.
-                ReportProgress(filePath + (string)EmbeddedStrings.cyg(), 100);
+                ReportProgress(filePath + EmbeddedStrings.cyg(), 100);
             }
         }
 
@@ -538,30 +538,30 @@ namespace App.Import
         private void ImportDocument6(XmlDocument document, XmlElement parent)
         {
             filePath = (string)EmbeddedStrings.cmg();
-            ReportProgress(filePath + (string)EmbeddedStrings.cyg(), 0);
+            ReportProgress(filePath + EmbeddedStrings.cyg(), 0);
             if (Context.Body.DataCollections != null && Context.Body.DataCollections.Count > 0)
             {
                 for (int i = 0; i < Context.Body.DataCollections.Count; i++)
                 {
-                    ReportProgress(filePath + (string)EmbeddedStrings.cyg(), (int)((double)(i + 1) / (double)Context.Body.DataCollections.Count * 100d));
+                    ReportProgress(filePath + EmbeddedStrings.cyg(), (int)((double)(i + 1) / (double)Context.Body.DataCollections.Count * 100d));
                     ImportContext.Section.Record3 record = Context.Body.DataCollections[i];
                     NormalizeDataCollections(record);
                     XmlElement recordNode = document.CreateElement((string)EmbeddedStrings.cmh());
-                    recordNode.SetAttribute((string)EmbeddedStrings.cge(), record.Id.ToString());
-                    recordNode.SetAttribute((string)EmbeddedStrings.cgx(), record.Name ?? "");
-                    recordNode.SetAttribute((string)EmbeddedStrings.cma(), record.Type ?? "");
-                    recordNode.SetAttribute((string)EmbeddedStrings.cmi(), record.Layer ?? "");
+                    recordNode.SetAttribute(EmbeddedStrings.cge(), record.Id.ToString());
+                    recordNode.SetAttribute(EmbeddedStrings.cgx(), record.Name ?? "");
+                    recordNode.SetAttribute(EmbeddedStrings.cma(), record.Type ?? "");
+                    recordNode.SetAttribute(EmbeddedStrings.cmi(), record.Layer ?? "");
                     if (record.IsVisible)
                     {
                         recordNode.SetAttribute((string)EmbeddedStrings.clp(), (string)EmbeddedStrings.ddl());
                     }
                     if (record.IsLocked)
                     {
-                        recordNode.SetAttribute((string)EmbeddedStrings.clr(), (string)EmbeddedStrings.ddl());
+                        recordNode.SetAttribute(EmbeddedStrings.clr(), (string)EmbeddedStrings.ddl());
                     }
                     if (record.IsSelected)
                     {
-                        recordNode.SetAttribute((string)EmbeddedStrings.cmj(), (string)EmbeddedStrings.ddl());
+                        recordNode.SetAttribute(EmbeddedStrings.cmj(), (string)EmbeddedStrings.ddl());
                     }
                     recordNode.SetAttribute((string)EmbeddedStrings.cmk(), record.Code ?? "");
                     recordNode.SetAttribute((string)EmbeddedStrings.cml(), record.Material ?? "");
@@ -628,7 +628,7 @@ namespace App.Import
                     // written with the mode text the reader maps to that slot.
                     if (record.Handle != null)
                     {
-                        XmlElement constNode = document.CreateElement((string)EmbeddedStrings.cii());
+                        XmlElement constNode = document.CreateElement(EmbeddedStrings.cii());
                         for (int pass = 0; pass < 2; pass++)
                         {
                             if (record.Handle.Header != null && (record.Handle.Kind == 1) == (pass == 1))
@@ -656,7 +656,7 @@ namespace App.Import
                             }
                             if (record.Handle.Slots != null && (record.Handle.Kind == 2) == (pass == 1))
                             {
-                                string[] modes = { (string)EmbeddedStrings.TextAt1764Len10(), (string)EmbeddedStrings.TextAt416Len12(), (string)EmbeddedStrings.TextAt1790Len6() };
+                                string[] modes = { EmbeddedStrings.TextAt1764Len10(), EmbeddedStrings.TextAt416Len12(), EmbeddedStrings.TextAt1790Len6() };
                                 for (int slot = 0; slot < record.Handle.Slots.Length && slot < modes.Length; slot++)
                                 {
                                     ImportContext.Section.Record3.ConstBlock.ConstSlot value = record.Handle.Slots[slot];
@@ -665,7 +665,7 @@ namespace App.Import
                                         continue;
                                     }
                                     XmlElement part = document.CreateElement((string)EmbeddedStrings.cnz());
-                                    part.SetAttribute((string)EmbeddedStrings.cgl(), modes[slot]);
+                                    part.SetAttribute(EmbeddedStrings.cgl(), modes[slot]);
                                     part.SetAttribute((string)EmbeddedStrings.cni(), value.Value1.ToString());
                                     part.SetAttribute((string)EmbeddedStrings.cnj(), value.Value2.ToString());
                                     part.SetAttribute((string)EmbeddedStrings.cnk(), value.Value3.ToString());
@@ -688,7 +688,7 @@ namespace App.Import
                             }
                             if (record.Handle.AltSlots != null && (record.Handle.Kind == 3) == (pass == 1))
                             {
-                                string[] modes = { (string)EmbeddedStrings.TextAt1764Len10(), (string)EmbeddedStrings.TextAt1790Len6() };
+                                string[] modes = { EmbeddedStrings.TextAt1764Len10(), EmbeddedStrings.TextAt1790Len6() };
                                 for (int slot = 0; slot < record.Handle.AltSlots.Length && slot < modes.Length; slot++)
                                 {
                                     ImportContext.Section.Record3.ConstBlock.ConstSlotAlt value = record.Handle.AltSlots[slot];
@@ -697,7 +697,7 @@ namespace App.Import
                                         continue;
                                     }
                                     XmlElement part = document.CreateElement((string)EmbeddedStrings.coa());
-                                    part.SetAttribute((string)EmbeddedStrings.cgl(), modes[slot]);
+                                    part.SetAttribute(EmbeddedStrings.cgl(), modes[slot]);
                                     part.SetAttribute((string)EmbeddedStrings.cni(), value.Value1.ToString());
                                     part.SetAttribute((string)EmbeddedStrings.cnj(), value.Value2.ToString());
                                     part.SetAttribute((string)EmbeddedStrings.cnk(), value.Value3.ToString());
@@ -729,7 +729,7 @@ namespace App.Import
                     // element of that mode (slot -1 below), ahead of the others.
                     if (record.Modes != null)
                     {
-                        string[] modes = { (string)EmbeddedStrings.TextAt1764Len10(), (string)EmbeddedStrings.TextAt416Len12(), (string)EmbeddedStrings.TextAt1790Len6(), (string)EmbeddedStrings.dcg(), (string)EmbeddedStrings.dch() };
+                        string[] modes = { EmbeddedStrings.TextAt1764Len10(), EmbeddedStrings.TextAt416Len12(), EmbeddedStrings.TextAt1790Len6(), EmbeddedStrings.dcg(), EmbeddedStrings.dch() };
                         ImportContext.Section.Record3.ModeMap whole = null;
                         bool filled = record.Modes.Length == modes.Length;
                         for (int slot = 0; filled && slot < modes.Length; slot++)
@@ -739,7 +739,7 @@ namespace App.Import
                             {
                                 filled = false;
                             }
-                            else if (mode.Name == (string)EmbeddedStrings.ckv())
+                            else if (mode.Name == EmbeddedStrings.ckv())
                             {
                                 if (whole == null)
                                 {
@@ -758,22 +758,22 @@ namespace App.Import
                         for (int slot = -1; slot < record.Modes.Length && slot < modes.Length; slot++)
                         {
                             ImportContext.Section.Record3.ModeMap mode = slot < 0 ? whole : record.Modes[slot];
-                            if (mode == null || (slot >= 0 && whole != null && mode.Name == (string)EmbeddedStrings.ckv()))
+                            if (mode == null || (slot >= 0 && whole != null && mode.Name == EmbeddedStrings.ckv()))
                             {
                                 continue;
                             }
-                            XmlElement child = document.CreateElement((string)EmbeddedStrings.cob());
-                            child.SetAttribute((string)EmbeddedStrings.cgl(), slot < 0 ? (string)EmbeddedStrings.ckv() : modes[slot]);
-                            child.SetAttribute((string)EmbeddedStrings.cmd(), mode.Value ?? "");
-                            child.SetAttribute((string)EmbeddedStrings.cme(), mode.Label ?? "");
-                            child.SetAttribute((string)EmbeddedStrings.cmf(), mode.Description ?? "");
+                            XmlElement child = document.CreateElement(EmbeddedStrings.cob());
+                            child.SetAttribute(EmbeddedStrings.cgl(), slot < 0 ? EmbeddedStrings.ckv() : modes[slot]);
+                            child.SetAttribute(EmbeddedStrings.cmd(), mode.Value ?? "");
+                            child.SetAttribute(EmbeddedStrings.cme(), mode.Label ?? "");
+                            child.SetAttribute(EmbeddedStrings.cmf(), mode.Description ?? "");
                             recordNode.AppendChild(child);
                         }
                     }
 
                     parent.AppendChild(recordNode);
                 }
-                ReportProgress(filePath + (string)EmbeddedStrings.cyg(), 100);
+                ReportProgress(filePath + EmbeddedStrings.cyg(), 100);
             }
         }
 
@@ -826,7 +826,7 @@ namespace App.Import
         {
             if (!MatchesAnyName(node.Name, knownNames))
             {
-                AddUnique(filePath + (string)EmbeddedStrings.cyn() + node.Name + (string)EmbeddedStrings.TextAt23348Len2());
+                AddUnique(filePath + EmbeddedStrings.cyn() + node.Name + EmbeddedStrings.TextAt23348Len2());
             }
         }
     }

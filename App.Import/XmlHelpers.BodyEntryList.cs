@@ -45,8 +45,8 @@ namespace App.Import
                     // Each read here needs a matching name in the known-attribute checks of the
                     // validation pass. Otherwise the attribute is loaded and also reported as
                     // unknown.
-                    entry.Id = ReadInteger(entryNode, (string)EmbeddedStrings.IdAttribute());
-                    entry.Name = ReadText(entryNode, (string)EmbeddedStrings.NameAttribute());
+                    entry.Id = ReadInteger(entryNode, EmbeddedStrings.IdAttribute());
+                    entry.Name = ReadText(entryNode, EmbeddedStrings.NameAttribute());
                     entry.Type = ReadText(entryNode, (string)EmbeddedStrings.CaptionAttribute());
                     entry.Enabled = ReadFlag(entryNode, (string)EmbeddedStrings.FlagAttribute());
                     entry.X = ReadNumber(entryNode, (string)EmbeddedStrings.ValueAttribute1());
@@ -310,7 +310,7 @@ namespace App.Import
                                     }
                                     entry.Actions.PrimaryActions[slot] = new SectionEntry.ActionSet.PrimaryAction();
                                     entry.Actions.PrimaryActions[slot].Name = side;
-                                    entry.Actions.PrimaryActions[slot].Label = ReadText(actionNode, (string)EmbeddedStrings.TextAttribute());
+                                    entry.Actions.PrimaryActions[slot].Label = ReadText(actionNode, EmbeddedStrings.TextAttribute());
                                     entry.Actions.PrimaryActions[slot].Unit = ReadText(actionNode, (string)EmbeddedStrings.DetailAttribute());
                                     entry.Actions.PrimaryActions[slot].Value = ReadNumber(actionNode, (string)EmbeddedStrings.AmountAttribute());
                                 }
@@ -327,7 +327,7 @@ namespace App.Import
                                     }
                                     entry.Actions.SecondaryActions[slot] = new SectionEntry.ActionSet.SecondaryAction();
                                     entry.Actions.SecondaryActions[slot].Name = side;
-                                    entry.Actions.SecondaryActions[slot].Label = ReadText(actionNode, (string)EmbeddedStrings.TextAttribute());
+                                    entry.Actions.SecondaryActions[slot].Label = ReadText(actionNode, EmbeddedStrings.TextAttribute());
                                     entry.Actions.SecondaryActions[slot].Unit = ReadText(actionNode, (string)EmbeddedStrings.DetailAttribute());
                                     entry.Actions.SecondaryActions[slot].Value = ReadNumber(actionNode, (string)EmbeddedStrings.AmountAttribute());
                                 }
@@ -344,7 +344,7 @@ namespace App.Import
                                     }
                                     entry.Actions.TertiaryActions[slot] = new SectionEntry.ActionSet.TertiaryAction();
                                     entry.Actions.TertiaryActions[slot].Name = side;
-                                    entry.Actions.TertiaryActions[slot].Label = ReadText(actionNode, (string)EmbeddedStrings.TextAttribute());
+                                    entry.Actions.TertiaryActions[slot].Label = ReadText(actionNode, EmbeddedStrings.TextAttribute());
                                     entry.Actions.TertiaryActions[slot].Unit = ReadText(actionNode, (string)EmbeddedStrings.DetailAttribute());
                                     entry.Actions.TertiaryActions[slot].Value = ReadNumber(actionNode, (string)EmbeddedStrings.AmountAttribute());
                                 }
@@ -364,7 +364,7 @@ namespace App.Import
                                     }
                                     entry.Actions.QuaternaryActions[slot] = new SectionEntry.ActionSet.QuaternaryAction();
                                     entry.Actions.QuaternaryActions[slot].Name = side;
-                                    entry.Actions.QuaternaryActions[slot].Label = ReadText(actionNode, (string)EmbeddedStrings.TextAttribute());
+                                    entry.Actions.QuaternaryActions[slot].Label = ReadText(actionNode, EmbeddedStrings.TextAttribute());
                                     entry.Actions.QuaternaryActions[slot].Unit = ReadText(actionNode, (string)EmbeddedStrings.DetailAttribute());
                                     entry.Actions.QuaternaryActions[slot].Value = ReadNumber(actionNode, (string)EmbeddedStrings.AmountAttribute());
                                     entry.Actions.QuaternaryActions[slot].Count = ReadInteger(actionNode, (string)EmbeddedStrings.CountAttribute());
@@ -393,7 +393,7 @@ namespace App.Import
                                     }
                                     entry.Actions.QuinaryActions[slot] = new SectionEntry.ActionSet.QuinaryAction();
                                     entry.Actions.QuinaryActions[slot].Name = side;
-                                    entry.Actions.QuinaryActions[slot].Label = ReadText(actionNode, (string)EmbeddedStrings.TextAttribute());
+                                    entry.Actions.QuinaryActions[slot].Label = ReadText(actionNode, EmbeddedStrings.TextAttribute());
                                     entry.Actions.QuinaryActions[slot].Unit = ReadText(actionNode, (string)EmbeddedStrings.DetailAttribute());
                                     entry.Actions.QuinaryActions[slot].Value = ReadInteger(actionNode, (string)EmbeddedStrings.CountAttribute());
                                 }
@@ -417,11 +417,11 @@ namespace App.Import
                     {
                         string attributeName = entryNode.Attributes[attributeIndex].Name;
                         bool unknown = true;
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.IdAttribute(), true) == 0)
+                        if (string.Compare(attributeName, EmbeddedStrings.IdAttribute(), true) == 0)
                         {
                             unknown = false;
                         }
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.NameAttribute(), true) == 0)
+                        if (string.Compare(attributeName, EmbeddedStrings.NameAttribute(), true) == 0)
                         {
                             unknown = false;
                         }
@@ -474,7 +474,7 @@ namespace App.Import
                             // AddUnique keeps a warning that repeats across entries to a single
                             // line. The same unknown attribute name on many entries produces one
                             // warning.
-                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributePrefix() + attributeName + (string)EmbeddedStrings.TextAt23348Len2());
+                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributePrefix() + attributeName + EmbeddedStrings.TextAt23348Len2());
                         }
                     }
 
@@ -490,7 +490,7 @@ namespace App.Import
                         }
                         if (unknown)
                         {
-                            AddUnique(filePath + (string)EmbeddedStrings.UnknownElementPrefix() + childNode.Name + (string)EmbeddedStrings.TextAt23348Len2());
+                            AddUnique(filePath + (string)EmbeddedStrings.UnknownElementPrefix() + childNode.Name + EmbeddedStrings.TextAt23348Len2());
                         }
 
                         // Action children are checked only inside an actions element whose name
@@ -523,7 +523,7 @@ namespace App.Import
                                 }
                                 if (unknown)
                                 {
-                                    AddUnique(filePath + (string)EmbeddedStrings.UnknownElementPrefix() + actionNode.Name + (string)EmbeddedStrings.TextAt23348Len2());
+                                    AddUnique(filePath + (string)EmbeddedStrings.UnknownElementPrefix() + actionNode.Name + EmbeddedStrings.TextAt23348Len2());
                                 }
 
                                 // Primary, secondary and tertiary accept side, text, detail and
@@ -539,7 +539,7 @@ namespace App.Import
                                         {
                                             unknown = false;
                                         }
-                                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAttribute(), true) == 0)
+                                        if (string.Compare(attributeName, EmbeddedStrings.TextAttribute(), true) == 0)
                                         {
                                             unknown = false;
                                         }
@@ -553,7 +553,7 @@ namespace App.Import
                                         }
                                         if (unknown)
                                         {
-                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributePrefix() + attributeName + (string)EmbeddedStrings.TextAt23348Len2());
+                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributePrefix() + attributeName + EmbeddedStrings.TextAt23348Len2());
                                         }
                                     }
                                 }
@@ -568,7 +568,7 @@ namespace App.Import
                                         {
                                             unknown = false;
                                         }
-                                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAttribute(), true) == 0)
+                                        if (string.Compare(attributeName, EmbeddedStrings.TextAttribute(), true) == 0)
                                         {
                                             unknown = false;
                                         }
@@ -582,7 +582,7 @@ namespace App.Import
                                         }
                                         if (unknown)
                                         {
-                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributePrefix() + attributeName + (string)EmbeddedStrings.TextAt23348Len2());
+                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributePrefix() + attributeName + EmbeddedStrings.TextAt23348Len2());
                                         }
                                     }
                                 }
@@ -597,7 +597,7 @@ namespace App.Import
                                         {
                                             unknown = false;
                                         }
-                                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAttribute(), true) == 0)
+                                        if (string.Compare(attributeName, EmbeddedStrings.TextAttribute(), true) == 0)
                                         {
                                             unknown = false;
                                         }
@@ -611,7 +611,7 @@ namespace App.Import
                                         }
                                         if (unknown)
                                         {
-                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributePrefix() + attributeName + (string)EmbeddedStrings.TextAt23348Len2());
+                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributePrefix() + attributeName + EmbeddedStrings.TextAt23348Len2());
                                         }
                                     }
                                 }
@@ -628,7 +628,7 @@ namespace App.Import
                                         {
                                             unknown = false;
                                         }
-                                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAttribute(), true) == 0)
+                                        if (string.Compare(attributeName, EmbeddedStrings.TextAttribute(), true) == 0)
                                         {
                                             unknown = false;
                                         }
@@ -646,7 +646,7 @@ namespace App.Import
                                         }
                                         if (unknown)
                                         {
-                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributePrefix() + attributeName + (string)EmbeddedStrings.TextAt23348Len2());
+                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributePrefix() + attributeName + EmbeddedStrings.TextAt23348Len2());
                                         }
                                     }
                                 }
@@ -663,7 +663,7 @@ namespace App.Import
                                         {
                                             unknown = false;
                                         }
-                                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAttribute(), true) == 0)
+                                        if (string.Compare(attributeName, EmbeddedStrings.TextAttribute(), true) == 0)
                                         {
                                             unknown = false;
                                         }
@@ -677,7 +677,7 @@ namespace App.Import
                                         }
                                         if (unknown)
                                         {
-                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributePrefix() + attributeName + (string)EmbeddedStrings.TextAt23348Len2());
+                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributePrefix() + attributeName + EmbeddedStrings.TextAt23348Len2());
                                         }
                                     }
                                 }
@@ -713,8 +713,8 @@ namespace App.Import
 
                     SectionEntry entry = Context.Body.EntryList[entryIndex];
                     XmlElement entryNode = document.CreateElement((string)EmbeddedStrings.EntryListPath());
-                    entryNode.SetAttribute((string)EmbeddedStrings.IdAttribute(), entry.Id.ToString());
-                    entryNode.SetAttribute((string)EmbeddedStrings.NameAttribute(), entry.Name ?? "");
+                    entryNode.SetAttribute(EmbeddedStrings.IdAttribute(), entry.Id.ToString());
+                    entryNode.SetAttribute(EmbeddedStrings.NameAttribute(), entry.Name ?? "");
                     entryNode.SetAttribute((string)EmbeddedStrings.CaptionAttribute(), entry.Type ?? "");
                     // The reader sets the flag only for the true text, so a false flag is left out.
                     if (entry.Enabled)
@@ -763,7 +763,7 @@ namespace App.Import
                                     }
                                     XmlElement actionNode = document.CreateElement((string)EmbeddedStrings.PrimaryElement());
                                     actionNode.SetAttribute((string)EmbeddedStrings.SideAttribute(), entry.Actions.PrimaryActions[slot].Name ?? "");
-                                    actionNode.SetAttribute((string)EmbeddedStrings.TextAttribute(), entry.Actions.PrimaryActions[slot].Label ?? "");
+                                    actionNode.SetAttribute(EmbeddedStrings.TextAttribute(), entry.Actions.PrimaryActions[slot].Label ?? "");
                                     actionNode.SetAttribute((string)EmbeddedStrings.DetailAttribute(), entry.Actions.PrimaryActions[slot].Unit ?? "");
                                     actionNode.SetAttribute((string)EmbeddedStrings.AmountAttribute(), entry.Actions.PrimaryActions[slot].Value.ToString());
                                     actionsNode.AppendChild(actionNode);
@@ -780,7 +780,7 @@ namespace App.Import
                                     }
                                     XmlElement actionNode = document.CreateElement((string)EmbeddedStrings.SecondaryElement());
                                     actionNode.SetAttribute((string)EmbeddedStrings.SideAttribute(), entry.Actions.SecondaryActions[slot].Name ?? "");
-                                    actionNode.SetAttribute((string)EmbeddedStrings.TextAttribute(), entry.Actions.SecondaryActions[slot].Label ?? "");
+                                    actionNode.SetAttribute(EmbeddedStrings.TextAttribute(), entry.Actions.SecondaryActions[slot].Label ?? "");
                                     actionNode.SetAttribute((string)EmbeddedStrings.DetailAttribute(), entry.Actions.SecondaryActions[slot].Unit ?? "");
                                     actionNode.SetAttribute((string)EmbeddedStrings.AmountAttribute(), entry.Actions.SecondaryActions[slot].Value.ToString());
                                     actionsNode.AppendChild(actionNode);
@@ -797,7 +797,7 @@ namespace App.Import
                                     }
                                     XmlElement actionNode = document.CreateElement((string)EmbeddedStrings.TertiaryElement());
                                     actionNode.SetAttribute((string)EmbeddedStrings.SideAttribute(), entry.Actions.TertiaryActions[slot].Name ?? "");
-                                    actionNode.SetAttribute((string)EmbeddedStrings.TextAttribute(), entry.Actions.TertiaryActions[slot].Label ?? "");
+                                    actionNode.SetAttribute(EmbeddedStrings.TextAttribute(), entry.Actions.TertiaryActions[slot].Label ?? "");
                                     actionNode.SetAttribute((string)EmbeddedStrings.DetailAttribute(), entry.Actions.TertiaryActions[slot].Unit ?? "");
                                     actionNode.SetAttribute((string)EmbeddedStrings.AmountAttribute(), entry.Actions.TertiaryActions[slot].Value.ToString());
                                     actionsNode.AppendChild(actionNode);
@@ -815,7 +815,7 @@ namespace App.Import
                                 }
                                 XmlElement actionNode = document.CreateElement((string)EmbeddedStrings.QuaternaryElement());
                                 actionNode.SetAttribute((string)EmbeddedStrings.SideAttribute(), entry.Actions.QuaternaryActions[slot].Name ?? "");
-                                actionNode.SetAttribute((string)EmbeddedStrings.TextAttribute(), entry.Actions.QuaternaryActions[slot].Label ?? "");
+                                actionNode.SetAttribute(EmbeddedStrings.TextAttribute(), entry.Actions.QuaternaryActions[slot].Label ?? "");
                                 actionNode.SetAttribute((string)EmbeddedStrings.DetailAttribute(), entry.Actions.QuaternaryActions[slot].Unit ?? "");
                                 actionNode.SetAttribute((string)EmbeddedStrings.AmountAttribute(), entry.Actions.QuaternaryActions[slot].Value.ToString());
                                 actionNode.SetAttribute((string)EmbeddedStrings.CountAttribute(), entry.Actions.QuaternaryActions[slot].Count.ToString());
@@ -835,7 +835,7 @@ namespace App.Import
                                 }
                                 XmlElement actionNode = document.CreateElement((string)EmbeddedStrings.QuinaryElement());
                                 actionNode.SetAttribute((string)EmbeddedStrings.SideAttribute(), entry.Actions.QuinaryActions[slot].Name ?? "");
-                                actionNode.SetAttribute((string)EmbeddedStrings.TextAttribute(), entry.Actions.QuinaryActions[slot].Label ?? "");
+                                actionNode.SetAttribute(EmbeddedStrings.TextAttribute(), entry.Actions.QuinaryActions[slot].Label ?? "");
                                 actionNode.SetAttribute((string)EmbeddedStrings.DetailAttribute(), entry.Actions.QuinaryActions[slot].Unit ?? "");
                                 actionNode.SetAttribute((string)EmbeddedStrings.CountAttribute(), entry.Actions.QuinaryActions[slot].Value.ToString());
                                 actionsNode.AppendChild(actionNode);

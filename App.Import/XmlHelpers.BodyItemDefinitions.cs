@@ -17,7 +17,7 @@ namespace App.Import
             // filePath is a field, so the prefix set here also reaches any other method of this
             // class that reads filePath after this call.
             filePath = (string)EmbeddedStrings.cks();
-            this.ReportProgress(filePath + (string)EmbeddedStrings.cyg(), 0);
+            this.ReportProgress(filePath + EmbeddedStrings.cyg(), 0);
             // When this list is empty, nothing below runs. An existing Context.Body.ItemDefinitions
             // is left as it was, and no warnings are recorded.
             XmlNodeList elementsByTagName = this.FindNodeList(document, (string)EmbeddedStrings.ckt());
@@ -34,10 +34,10 @@ namespace App.Import
                     // Progress is the share of definitions reached so far, counted from 1. With 4
                     // elements the values are 25, 50, 75 and 100. The casts to double keep the
                     // division from truncating to 0 before the multiply.
-                    this.ReportProgress(filePath + (string)EmbeddedStrings.cyg(), (int)((double)(i + 1) / (double)elementsByTagName.Count * 100d));
+                    this.ReportProgress(filePath + EmbeddedStrings.cyg(), (int)((double)(i + 1) / (double)elementsByTagName.Count * 100d));
                     ImportContext.Section.ItemDefinition item = new ImportContext.Section.ItemDefinition();
-                    item.Id = ReadInteger(elementsByTagName[i], (string)EmbeddedStrings.cge());
-                    item.Name = ReadText(elementsByTagName[i], (string)EmbeddedStrings.cgx());
+                    item.Id = ReadInteger(elementsByTagName[i], EmbeddedStrings.cge());
+                    item.Name = ReadText(elementsByTagName[i], EmbeddedStrings.cgx());
                     item.Width = ReadNumber(elementsByTagName[i], (string)EmbeddedStrings.ckb());
                     item.Type = ReadText(elementsByTagName[i], (string)EmbeddedStrings.cif());
                     item.Height = ReadNumber(elementsByTagName[i], (string)EmbeddedStrings.cig());
@@ -48,7 +48,7 @@ namespace App.Import
                     for (int j = 0; j < elementsByTagName[i].ChildNodes.Count; j++)
                     {
                         bool found = false;
-                        if (elementsByTagName[i].ChildNodes[j].Name == (string)EmbeddedStrings.cii())
+                        if (elementsByTagName[i].ChildNodes[j].Name == EmbeddedStrings.cii())
                         {
                             found = true;
                         }
@@ -56,7 +56,7 @@ namespace App.Import
                         // ToLower. When it is true, only the exact-case name counts.
                         if (!IgnoreUnknown)
                         {
-                            if (elementsByTagName[i].ChildNodes[j].Name.ToLower() == (string)EmbeddedStrings.czc())
+                            if (elementsByTagName[i].ChildNodes[j].Name.ToLower() == EmbeddedStrings.czc())
                             {
                                 found = true;
                             }
@@ -83,13 +83,13 @@ namespace App.Import
                         bool isMatrix = false;
                         bool isQuad = false;
                         bool isTriple = false;
-                        if (elementsByTagName[i].ChildNodes[k].Name == (string)EmbeddedStrings.cii())
+                        if (elementsByTagName[i].ChildNodes[k].Name == EmbeddedStrings.cii())
                         {
                             found = true;
                         }
                         if (!IgnoreUnknown)
                         {
-                            if (elementsByTagName[i].ChildNodes[k].Name.ToLower() == (string)EmbeddedStrings.czc())
+                            if (elementsByTagName[i].ChildNodes[k].Name.ToLower() == EmbeddedStrings.czc())
                             {
                                 found = true;
                             }
@@ -131,7 +131,7 @@ namespace App.Import
                                 {
                                     isQuad = true;
                                 }
-                                else if (layerName == (string)EmbeddedStrings.civ())
+                                else if (layerName == EmbeddedStrings.civ())
                                 {
                                     isTriple = true;
                                 }
@@ -161,7 +161,7 @@ namespace App.Import
                                     {
                                         isQuad = true;
                                     }
-                                    else if (lowerName == (string)EmbeddedStrings.czr())
+                                    else if (lowerName == EmbeddedStrings.czr())
                                     {
                                         isTriple = true;
                                     }
@@ -208,7 +208,7 @@ namespace App.Import
                                 int index = 0;
                                 // Surrounding whitespace is stripped from type and use before they
                                 // are compared, and the trimmed type is what gets stored.
-                                type = ReadText(layers[m], (string)EmbeddedStrings.cgl()).Trim();
+                                type = ReadText(layers[m], EmbeddedStrings.cgl()).Trim();
                                 use = ReadText(layers[m], (string)EmbeddedStrings.cla()).Trim();
                                 isSingle = false;
                                 isList = false;
@@ -237,7 +237,7 @@ namespace App.Import
                                 {
                                     isQuad = true;
                                 }
-                                else if (layerName == (string)EmbeddedStrings.civ())
+                                else if (layerName == EmbeddedStrings.civ())
                                 {
                                     isTriple = true;
                                 }
@@ -264,7 +264,7 @@ namespace App.Import
                                     {
                                         isQuad = true;
                                     }
-                                    else if (lowerName == (string)EmbeddedStrings.czr())
+                                    else if (lowerName == EmbeddedStrings.czr())
                                     {
                                         isTriple = true;
                                     }
@@ -273,50 +273,50 @@ namespace App.Import
                                 // one replaces the earlier in that slot.
                                 if (isSingle)
                                 {
-                                    if (type == (string)EmbeddedStrings.czi())
+                                    if (type == EmbeddedStrings.czi())
                                     {
                                         index = 0;
                                     }
-                                    if (type == (string)EmbeddedStrings.czj())
+                                    if (type == EmbeddedStrings.czj())
                                     {
                                         index = 1;
                                     }
                                     item.Options.SingleArguments[index] = new ImportContext.Section.ItemDefinition.ItemOptions.SingleArgument();
                                     item.Options.SingleArguments[index].Name = type;
-                                    item.Options.SingleArguments[index].Label = ReadText(layers[m], (string)EmbeddedStrings.cik());
-                                    item.Options.SingleArguments[index].Unit = ReadText(layers[m], (string)EmbeddedStrings.chj());
+                                    item.Options.SingleArguments[index].Label = ReadText(layers[m], EmbeddedStrings.cik());
+                                    item.Options.SingleArguments[index].Unit = ReadText(layers[m], EmbeddedStrings.chj());
                                     item.Options.SingleArguments[index].Value = ReadNumber(layers[m], (string)EmbeddedStrings.cil());
                                 }
                                 if (isList)
                                 {
-                                    if (type == (string)EmbeddedStrings.czi())
+                                    if (type == EmbeddedStrings.czi())
                                     {
                                         index = 0;
                                     }
-                                    if (type == (string)EmbeddedStrings.czj())
+                                    if (type == EmbeddedStrings.czj())
                                     {
                                         index = 1;
                                     }
                                     item.Options.ListArguments[index] = new ImportContext.Section.ItemDefinition.ItemOptions.ListArgument();
                                     item.Options.ListArguments[index].Name = type;
-                                    item.Options.ListArguments[index].Label = ReadText(layers[m], (string)EmbeddedStrings.cik());
-                                    item.Options.ListArguments[index].Unit = ReadText(layers[m], (string)EmbeddedStrings.chj());
+                                    item.Options.ListArguments[index].Label = ReadText(layers[m], EmbeddedStrings.cik());
+                                    item.Options.ListArguments[index].Unit = ReadText(layers[m], EmbeddedStrings.chj());
                                     item.Options.ListArguments[index].Value = ReadNumber(layers[m], (string)EmbeddedStrings.cil());
                                 }
                                 if (isRange)
                                 {
-                                    if (type == (string)EmbeddedStrings.czi())
+                                    if (type == EmbeddedStrings.czi())
                                     {
                                         index = 0;
                                     }
-                                    if (type == (string)EmbeddedStrings.czj())
+                                    if (type == EmbeddedStrings.czj())
                                     {
                                         index = 1;
                                     }
                                     item.Options.RangeArguments[index] = new ImportContext.Section.ItemDefinition.ItemOptions.RangeArgument();
                                     item.Options.RangeArguments[index].Name = type;
-                                    item.Options.RangeArguments[index].Label = ReadText(layers[m], (string)EmbeddedStrings.cik());
-                                    item.Options.RangeArguments[index].Unit = ReadText(layers[m], (string)EmbeddedStrings.chj());
+                                    item.Options.RangeArguments[index].Label = ReadText(layers[m], EmbeddedStrings.cik());
+                                    item.Options.RangeArguments[index].Unit = ReadText(layers[m], EmbeddedStrings.chj());
                                     item.Options.RangeArguments[index].Value = ReadNumber(layers[m], (string)EmbeddedStrings.cil());
                                 }
                                 if (isMatrix)
@@ -325,7 +325,7 @@ namespace App.Import
                                     // all three slots of a group.
                                     if (use == "")
                                     {
-                                        use = (string)EmbeddedStrings.ckv();
+                                        use = EmbeddedStrings.ckv();
                                     }
                                     // The 12 matrix slots form four groups of three, picked by
                                     // type. For example, the second type with the all-value use
@@ -336,7 +336,7 @@ namespace App.Import
                                     int last = 0;
                                     if (type == (string)EmbeddedStrings.cku())
                                     {
-                                        if (use == (string)EmbeddedStrings.ckv())
+                                        if (use == EmbeddedStrings.ckv())
                                         {
                                             first = 0;
                                             last = 2;
@@ -359,7 +359,7 @@ namespace App.Import
                                     }
                                     if (type == (string)EmbeddedStrings.ckw())
                                     {
-                                        if (use == (string)EmbeddedStrings.ckv())
+                                        if (use == EmbeddedStrings.ckv())
                                         {
                                             first = 3;
                                             last = 5;
@@ -382,7 +382,7 @@ namespace App.Import
                                     }
                                     if (type == (string)EmbeddedStrings.ckx())
                                     {
-                                        if (use == (string)EmbeddedStrings.ckv())
+                                        if (use == EmbeddedStrings.ckv())
                                         {
                                             first = 6;
                                             last = 8;
@@ -405,7 +405,7 @@ namespace App.Import
                                     }
                                     if (type == (string)EmbeddedStrings.cky())
                                     {
-                                        if (use == (string)EmbeddedStrings.ckv())
+                                        if (use == EmbeddedStrings.ckv())
                                         {
                                             first = 9;
                                             last = 11;
@@ -434,8 +434,8 @@ namespace App.Import
                                         item.Options.MatrixArguments[index] = new ImportContext.Section.ItemDefinition.ItemOptions.MatrixArgument();
                                         item.Options.MatrixArguments[index].Name = type;
                                         item.Options.MatrixArguments[index].Group = use;
-                                        item.Options.MatrixArguments[index].Label = ReadText(layers[m], (string)EmbeddedStrings.cik());
-                                        item.Options.MatrixArguments[index].Unit = ReadText(layers[m], (string)EmbeddedStrings.chj());
+                                        item.Options.MatrixArguments[index].Label = ReadText(layers[m], EmbeddedStrings.cik());
+                                        item.Options.MatrixArguments[index].Unit = ReadText(layers[m], EmbeddedStrings.chj());
                                         item.Options.MatrixArguments[index].Value = ReadNumber(layers[m], (string)EmbeddedStrings.cil());
                                     }
                                 }
@@ -463,32 +463,32 @@ namespace App.Import
                                     }
                                     item.Options.QuadArguments[index] = new ImportContext.Section.ItemDefinition.ItemOptions.QuadArgument();
                                     item.Options.QuadArguments[index].Name = type;
-                                    item.Options.QuadArguments[index].Label = ReadText(layers[m], (string)EmbeddedStrings.cik());
-                                    item.Options.QuadArguments[index].Unit = ReadText(layers[m], (string)EmbeddedStrings.chj());
-                                    item.Options.QuadArguments[index].Value = ReadInteger(layers[m], (string)EmbeddedStrings.cip());
+                                    item.Options.QuadArguments[index].Label = ReadText(layers[m], EmbeddedStrings.cik());
+                                    item.Options.QuadArguments[index].Unit = ReadText(layers[m], EmbeddedStrings.chj());
+                                    item.Options.QuadArguments[index].Value = ReadInteger(layers[m], EmbeddedStrings.cip());
                                 }
                                 if (isTriple)
                                 {
                                     // Triple uses the same two type values as single, list and
                                     // range plus a third, which maps to slot 2.
-                                    if (type == (string)EmbeddedStrings.czi())
+                                    if (type == EmbeddedStrings.czi())
                                     {
                                         index = 0;
                                     }
-                                    if (type == (string)EmbeddedStrings.czj())
+                                    if (type == EmbeddedStrings.czj())
                                     {
                                         index = 1;
                                     }
-                                    if (type == (string)EmbeddedStrings.czy())
+                                    if (type == EmbeddedStrings.czy())
                                     {
                                         index = 2;
                                     }
                                     item.Options.TripleArguments[index] = new ImportContext.Section.ItemDefinition.ItemOptions.TripleArgument();
                                     item.Options.TripleArguments[index].Name = type;
-                                    item.Options.TripleArguments[index].Label = ReadText(layers[m], (string)EmbeddedStrings.cik());
-                                    item.Options.TripleArguments[index].Unit = ReadText(layers[m], (string)EmbeddedStrings.chj());
-                                    item.Options.TripleArguments[index].Count = ReadInteger(layers[m], (string)EmbeddedStrings.cip());
-                                    item.Options.TripleArguments[index].Step = ReadNumber(layers[m], (string)EmbeddedStrings.ciu());
+                                    item.Options.TripleArguments[index].Label = ReadText(layers[m], EmbeddedStrings.cik());
+                                    item.Options.TripleArguments[index].Unit = ReadText(layers[m], EmbeddedStrings.chj());
+                                    item.Options.TripleArguments[index].Count = ReadInteger(layers[m], EmbeddedStrings.cip());
+                                    item.Options.TripleArguments[index].Step = ReadNumber(layers[m], EmbeddedStrings.ciu());
                                 }
                             }
                         }
@@ -510,8 +510,8 @@ namespace App.Import
                         string attributeName = element.Attributes[attributeIndex].Name;
                         // These six names are the ones the read step above looks up on the
                         // definition element. Any other attribute produces a warning.
-                        bool unknown = string.Compare(attributeName, (string)EmbeddedStrings.cge(), true) != 0
-                            && string.Compare(attributeName, (string)EmbeddedStrings.cgx(), true) != 0
+                        bool unknown = string.Compare(attributeName, EmbeddedStrings.cge(), true) != 0
+                            && string.Compare(attributeName, EmbeddedStrings.cgx(), true) != 0
                             && string.Compare(attributeName, (string)EmbeddedStrings.ckb(), true) != 0
                             && string.Compare(attributeName, (string)EmbeddedStrings.cif(), true) != 0
                             && string.Compare(attributeName, (string)EmbeddedStrings.cig(), true) != 0
@@ -520,7 +520,7 @@ namespace App.Import
                         {
                             // AddUnique keeps the warning from being recorded twice when the same
                             // unknown name appears on many elements.
-                            this.AddUnique(filePath + (string)EmbeddedStrings.cyo() + attributeName + (string)EmbeddedStrings.TextAt23348Len2());
+                            this.AddUnique(filePath + EmbeddedStrings.cyo() + attributeName + EmbeddedStrings.TextAt23348Len2());
                         }
                     }
                     for (int childIndex = 0; childIndex < element.ChildNodes.Count; childIndex++)
@@ -529,12 +529,12 @@ namespace App.Import
                         // Every child other than the options element produces a warning, and that
                         // includes text and comment nodes, which reach this loop under their DOM
                         // node names.
-                        bool unknownChild = string.Compare(child.Name, (string)EmbeddedStrings.cii(), true) != 0;
+                        bool unknownChild = string.Compare(child.Name, EmbeddedStrings.cii(), true) != 0;
                         if (unknownChild)
                         {
-                            this.AddUnique(filePath + (string)EmbeddedStrings.cyn() + child.Name + (string)EmbeddedStrings.TextAt23348Len2());
+                            this.AddUnique(filePath + EmbeddedStrings.cyn() + child.Name + EmbeddedStrings.TextAt23348Len2());
                         }
-                        if (string.Compare(child.Name, (string)EmbeddedStrings.cii(), true) == 0)
+                        if (string.Compare(child.Name, EmbeddedStrings.cii(), true) == 0)
                         {
                             for (int layerIndex = 0; layerIndex < child.ChildNodes.Count; layerIndex++)
                             {
@@ -544,10 +544,10 @@ namespace App.Import
                                     && string.Compare(layer.Name, (string)EmbeddedStrings.cin(), true) != 0
                                     && string.Compare(layer.Name, (string)EmbeddedStrings.ckz(), true) != 0
                                     && string.Compare(layer.Name, (string)EmbeddedStrings.clb(), true) != 0
-                                    && string.Compare(layer.Name, (string)EmbeddedStrings.civ(), true) != 0;
+                                    && string.Compare(layer.Name, EmbeddedStrings.civ(), true) != 0;
                                 if (unknownLayer)
                                 {
-                                    this.AddUnique(filePath + (string)EmbeddedStrings.cyn() + layer.Name + (string)EmbeddedStrings.TextAt23348Len2());
+                                    this.AddUnique(filePath + EmbeddedStrings.cyn() + layer.Name + EmbeddedStrings.TextAt23348Len2());
                                 }
                                 // Each layer kind has its own list of allowed attributes, matching
                                 // what the filling loop reads for that kind. Only matrix allows
@@ -558,13 +558,13 @@ namespace App.Import
                                     for (int a = 0; a < layer.Attributes.Count; a++)
                                     {
                                         string attributeName = layer.Attributes[a].Name;
-                                        bool unknown = string.Compare(attributeName, (string)EmbeddedStrings.cgl(), true) != 0
-                                            && string.Compare(attributeName, (string)EmbeddedStrings.cik(), true) != 0
-                                            && string.Compare(attributeName, (string)EmbeddedStrings.chj(), true) != 0
+                                        bool unknown = string.Compare(attributeName, EmbeddedStrings.cgl(), true) != 0
+                                            && string.Compare(attributeName, EmbeddedStrings.cik(), true) != 0
+                                            && string.Compare(attributeName, EmbeddedStrings.chj(), true) != 0
                                             && string.Compare(attributeName, (string)EmbeddedStrings.cil(), true) != 0;
                                         if (unknown)
                                         {
-                                            this.AddUnique(filePath + (string)EmbeddedStrings.cyo() + attributeName + (string)EmbeddedStrings.TextAt23348Len2());
+                                            this.AddUnique(filePath + EmbeddedStrings.cyo() + attributeName + EmbeddedStrings.TextAt23348Len2());
                                         }
                                     }
                                 }
@@ -573,13 +573,13 @@ namespace App.Import
                                     for (int a = 0; a < layer.Attributes.Count; a++)
                                     {
                                         string attributeName = layer.Attributes[a].Name;
-                                        bool unknown = string.Compare(attributeName, (string)EmbeddedStrings.cgl(), true) != 0
-                                            && string.Compare(attributeName, (string)EmbeddedStrings.cik(), true) != 0
-                                            && string.Compare(attributeName, (string)EmbeddedStrings.chj(), true) != 0
+                                        bool unknown = string.Compare(attributeName, EmbeddedStrings.cgl(), true) != 0
+                                            && string.Compare(attributeName, EmbeddedStrings.cik(), true) != 0
+                                            && string.Compare(attributeName, EmbeddedStrings.chj(), true) != 0
                                             && string.Compare(attributeName, (string)EmbeddedStrings.cil(), true) != 0;
                                         if (unknown)
                                         {
-                                            this.AddUnique(filePath + (string)EmbeddedStrings.cyo() + attributeName + (string)EmbeddedStrings.TextAt23348Len2());
+                                            this.AddUnique(filePath + EmbeddedStrings.cyo() + attributeName + EmbeddedStrings.TextAt23348Len2());
                                         }
                                     }
                                 }
@@ -588,13 +588,13 @@ namespace App.Import
                                     for (int a = 0; a < layer.Attributes.Count; a++)
                                     {
                                         string attributeName = layer.Attributes[a].Name;
-                                        bool unknown = string.Compare(attributeName, (string)EmbeddedStrings.cgl(), true) != 0
-                                            && string.Compare(attributeName, (string)EmbeddedStrings.cik(), true) != 0
-                                            && string.Compare(attributeName, (string)EmbeddedStrings.chj(), true) != 0
+                                        bool unknown = string.Compare(attributeName, EmbeddedStrings.cgl(), true) != 0
+                                            && string.Compare(attributeName, EmbeddedStrings.cik(), true) != 0
+                                            && string.Compare(attributeName, EmbeddedStrings.chj(), true) != 0
                                             && string.Compare(attributeName, (string)EmbeddedStrings.cil(), true) != 0;
                                         if (unknown)
                                         {
-                                            this.AddUnique(filePath + (string)EmbeddedStrings.cyo() + attributeName + (string)EmbeddedStrings.TextAt23348Len2());
+                                            this.AddUnique(filePath + EmbeddedStrings.cyo() + attributeName + EmbeddedStrings.TextAt23348Len2());
                                         }
                                     }
                                 }
@@ -603,14 +603,14 @@ namespace App.Import
                                     for (int a = 0; a < layer.Attributes.Count; a++)
                                     {
                                         string attributeName = layer.Attributes[a].Name;
-                                        bool unknown = string.Compare(attributeName, (string)EmbeddedStrings.cgl(), true) != 0
+                                        bool unknown = string.Compare(attributeName, EmbeddedStrings.cgl(), true) != 0
                                             && string.Compare(attributeName, (string)EmbeddedStrings.cla(), true) != 0
-                                            && string.Compare(attributeName, (string)EmbeddedStrings.cik(), true) != 0
-                                            && string.Compare(attributeName, (string)EmbeddedStrings.chj(), true) != 0
+                                            && string.Compare(attributeName, EmbeddedStrings.cik(), true) != 0
+                                            && string.Compare(attributeName, EmbeddedStrings.chj(), true) != 0
                                             && string.Compare(attributeName, (string)EmbeddedStrings.cil(), true) != 0;
                                         if (unknown)
                                         {
-                                            this.AddUnique(filePath + (string)EmbeddedStrings.cyo() + attributeName + (string)EmbeddedStrings.TextAt23348Len2());
+                                            this.AddUnique(filePath + EmbeddedStrings.cyo() + attributeName + EmbeddedStrings.TextAt23348Len2());
                                         }
                                     }
                                 }
@@ -619,29 +619,29 @@ namespace App.Import
                                     for (int a = 0; a < layer.Attributes.Count; a++)
                                     {
                                         string attributeName = layer.Attributes[a].Name;
-                                        bool unknown = string.Compare(attributeName, (string)EmbeddedStrings.cgl(), true) != 0
-                                            && string.Compare(attributeName, (string)EmbeddedStrings.cik(), true) != 0
-                                            && string.Compare(attributeName, (string)EmbeddedStrings.chj(), true) != 0
-                                            && string.Compare(attributeName, (string)EmbeddedStrings.cip(), true) != 0;
+                                        bool unknown = string.Compare(attributeName, EmbeddedStrings.cgl(), true) != 0
+                                            && string.Compare(attributeName, EmbeddedStrings.cik(), true) != 0
+                                            && string.Compare(attributeName, EmbeddedStrings.chj(), true) != 0
+                                            && string.Compare(attributeName, EmbeddedStrings.cip(), true) != 0;
                                         if (unknown)
                                         {
-                                            this.AddUnique(filePath + (string)EmbeddedStrings.cyo() + attributeName + (string)EmbeddedStrings.TextAt23348Len2());
+                                            this.AddUnique(filePath + EmbeddedStrings.cyo() + attributeName + EmbeddedStrings.TextAt23348Len2());
                                         }
                                     }
                                 }
-                                if (string.Compare(layer.Name, (string)EmbeddedStrings.civ(), true) == 0)
+                                if (string.Compare(layer.Name, EmbeddedStrings.civ(), true) == 0)
                                 {
                                     for (int a = 0; a < layer.Attributes.Count; a++)
                                     {
                                         string attributeName = layer.Attributes[a].Name;
-                                        bool unknown = string.Compare(attributeName, (string)EmbeddedStrings.cgl(), true) != 0
-                                            && string.Compare(attributeName, (string)EmbeddedStrings.cik(), true) != 0
-                                            && string.Compare(attributeName, (string)EmbeddedStrings.chj(), true) != 0
-                                            && string.Compare(attributeName, (string)EmbeddedStrings.cip(), true) != 0
-                                            && string.Compare(attributeName, (string)EmbeddedStrings.ciu(), true) != 0;
+                                        bool unknown = string.Compare(attributeName, EmbeddedStrings.cgl(), true) != 0
+                                            && string.Compare(attributeName, EmbeddedStrings.cik(), true) != 0
+                                            && string.Compare(attributeName, EmbeddedStrings.chj(), true) != 0
+                                            && string.Compare(attributeName, EmbeddedStrings.cip(), true) != 0
+                                            && string.Compare(attributeName, EmbeddedStrings.ciu(), true) != 0;
                                         if (unknown)
                                         {
-                                            this.AddUnique(filePath + (string)EmbeddedStrings.cyo() + attributeName + (string)EmbeddedStrings.TextAt23348Len2());
+                                            this.AddUnique(filePath + EmbeddedStrings.cyo() + attributeName + EmbeddedStrings.TextAt23348Len2());
                                         }
                                     }
                                 }
@@ -651,7 +651,7 @@ namespace App.Import
                 }
                 // Sent after validation, so the bar reaches 100 only once the warning checks are
                 // finished, even though the last read step already reported 100.
-                this.ReportProgress(filePath + (string)EmbeddedStrings.cyg(), 100);
+                this.ReportProgress(filePath + EmbeddedStrings.cyg(), 100);
             }
         }
 
@@ -665,16 +665,16 @@ namespace App.Import
         private void ImportDocument8(XmlDocument document, XmlElement parent)
         {
             filePath = (string)EmbeddedStrings.cks();
-            this.ReportProgress(filePath + (string)EmbeddedStrings.cyg(), 0);
+            this.ReportProgress(filePath + EmbeddedStrings.cyg(), 0);
             if (Context.Body.ItemDefinitions != null && Context.Body.ItemDefinitions.Count > 0)
             {
                 for (int i = 0; i < Context.Body.ItemDefinitions.Count; i++)
                 {
-                    this.ReportProgress(filePath + (string)EmbeddedStrings.cyg(), (int)((double)(i + 1) / (double)Context.Body.ItemDefinitions.Count * 100d));
+                    this.ReportProgress(filePath + EmbeddedStrings.cyg(), (int)((double)(i + 1) / (double)Context.Body.ItemDefinitions.Count * 100d));
                     ImportContext.Section.ItemDefinition item = Context.Body.ItemDefinitions[i];
                     XmlElement element = document.CreateElement((string)EmbeddedStrings.ckt());
-                    element.SetAttribute((string)EmbeddedStrings.cge(), item.Id.ToString());
-                    element.SetAttribute((string)EmbeddedStrings.cgx(), item.Name ?? "");
+                    element.SetAttribute(EmbeddedStrings.cge(), item.Id.ToString());
+                    element.SetAttribute(EmbeddedStrings.cgx(), item.Name ?? "");
                     element.SetAttribute((string)EmbeddedStrings.ckb(), item.Width.ToString());
                     element.SetAttribute((string)EmbeddedStrings.cif(), item.Type ?? "");
                     element.SetAttribute((string)EmbeddedStrings.cig(), item.Height.ToString());
@@ -682,7 +682,7 @@ namespace App.Import
                     if (item.Options != null)
                     {
                         ImportContext.Section.ItemDefinition.ItemOptions options = item.Options;
-                        XmlElement optionsElement = document.CreateElement((string)EmbeddedStrings.cii());
+                        XmlElement optionsElement = document.CreateElement(EmbeddedStrings.cii());
                         // The reader sets Kind from the last single, list, range or matrix layer,
                         // so the first pass writes every other layer and the second pass writes
                         // the kind that Kind names. Quad and triple layers never set Kind and are
@@ -691,7 +691,7 @@ namespace App.Import
                         {
                             if (options.SingleArguments != null && (options.Kind == 1) == (pass == 1))
                             {
-                                string[] types = new string[] { (string)EmbeddedStrings.czi(), (string)EmbeddedStrings.czj() };
+                                string[] types = new string[] { EmbeddedStrings.czi(), EmbeddedStrings.czj() };
                                 for (int index = 0; index < options.SingleArguments.Length && index < types.Length; index++)
                                 {
                                     if (options.SingleArguments[index] == null)
@@ -699,16 +699,16 @@ namespace App.Import
                                         continue;
                                     }
                                     XmlElement layer = document.CreateElement((string)EmbeddedStrings.cij());
-                                    layer.SetAttribute((string)EmbeddedStrings.cgl(), types[index]);
-                                    layer.SetAttribute((string)EmbeddedStrings.cik(), options.SingleArguments[index].Label ?? "");
-                                    layer.SetAttribute((string)EmbeddedStrings.chj(), options.SingleArguments[index].Unit ?? "");
+                                    layer.SetAttribute(EmbeddedStrings.cgl(), types[index]);
+                                    layer.SetAttribute(EmbeddedStrings.cik(), options.SingleArguments[index].Label ?? "");
+                                    layer.SetAttribute(EmbeddedStrings.chj(), options.SingleArguments[index].Unit ?? "");
                                     layer.SetAttribute((string)EmbeddedStrings.cil(), options.SingleArguments[index].Value.ToString());
                                     optionsElement.AppendChild(layer);
                                 }
                             }
                             if (options.ListArguments != null && (options.Kind == 2) == (pass == 1))
                             {
-                                string[] types = new string[] { (string)EmbeddedStrings.czi(), (string)EmbeddedStrings.czj() };
+                                string[] types = new string[] { EmbeddedStrings.czi(), EmbeddedStrings.czj() };
                                 for (int index = 0; index < options.ListArguments.Length && index < types.Length; index++)
                                 {
                                     if (options.ListArguments[index] == null)
@@ -716,16 +716,16 @@ namespace App.Import
                                         continue;
                                     }
                                     XmlElement layer = document.CreateElement((string)EmbeddedStrings.cim());
-                                    layer.SetAttribute((string)EmbeddedStrings.cgl(), types[index]);
-                                    layer.SetAttribute((string)EmbeddedStrings.cik(), options.ListArguments[index].Label ?? "");
-                                    layer.SetAttribute((string)EmbeddedStrings.chj(), options.ListArguments[index].Unit ?? "");
+                                    layer.SetAttribute(EmbeddedStrings.cgl(), types[index]);
+                                    layer.SetAttribute(EmbeddedStrings.cik(), options.ListArguments[index].Label ?? "");
+                                    layer.SetAttribute(EmbeddedStrings.chj(), options.ListArguments[index].Unit ?? "");
                                     layer.SetAttribute((string)EmbeddedStrings.cil(), options.ListArguments[index].Value.ToString());
                                     optionsElement.AppendChild(layer);
                                 }
                             }
                             if (options.RangeArguments != null && (options.Kind == 3) == (pass == 1))
                             {
-                                string[] types = new string[] { (string)EmbeddedStrings.czi(), (string)EmbeddedStrings.czj() };
+                                string[] types = new string[] { EmbeddedStrings.czi(), EmbeddedStrings.czj() };
                                 for (int index = 0; index < options.RangeArguments.Length && index < types.Length; index++)
                                 {
                                     if (options.RangeArguments[index] == null)
@@ -733,9 +733,9 @@ namespace App.Import
                                         continue;
                                     }
                                     XmlElement layer = document.CreateElement((string)EmbeddedStrings.cin());
-                                    layer.SetAttribute((string)EmbeddedStrings.cgl(), types[index]);
-                                    layer.SetAttribute((string)EmbeddedStrings.cik(), options.RangeArguments[index].Label ?? "");
-                                    layer.SetAttribute((string)EmbeddedStrings.chj(), options.RangeArguments[index].Unit ?? "");
+                                    layer.SetAttribute(EmbeddedStrings.cgl(), types[index]);
+                                    layer.SetAttribute(EmbeddedStrings.cik(), options.RangeArguments[index].Label ?? "");
+                                    layer.SetAttribute(EmbeddedStrings.chj(), options.RangeArguments[index].Unit ?? "");
                                     layer.SetAttribute((string)EmbeddedStrings.cil(), options.RangeArguments[index].Value.ToString());
                                     optionsElement.AppendChild(layer);
                                 }
@@ -755,7 +755,7 @@ namespace App.Import
                                     {
                                         ImportContext.Section.ItemDefinition.ItemOptions.MatrixArgument first = options.MatrixArguments[group * 3];
                                         ImportContext.Section.ItemDefinition.ItemOptions.MatrixArgument argument = options.MatrixArguments[group * 3 + place];
-                                        if (argument == null || first == null || argument.Group != (string)EmbeddedStrings.ckv()
+                                        if (argument == null || first == null || argument.Group != EmbeddedStrings.ckv()
                                             || argument.Label != first.Label || argument.Unit != first.Unit || argument.Value != first.Value)
                                         {
                                             whole = false;
@@ -769,10 +769,10 @@ namespace App.Import
                                             continue;
                                         }
                                         XmlElement layer = document.CreateElement((string)EmbeddedStrings.ckz());
-                                        layer.SetAttribute((string)EmbeddedStrings.cgl(), types[group]);
-                                        layer.SetAttribute((string)EmbeddedStrings.cla(), whole ? (string)EmbeddedStrings.ckv() : uses[place]);
-                                        layer.SetAttribute((string)EmbeddedStrings.cik(), argument.Label ?? "");
-                                        layer.SetAttribute((string)EmbeddedStrings.chj(), argument.Unit ?? "");
+                                        layer.SetAttribute(EmbeddedStrings.cgl(), types[group]);
+                                        layer.SetAttribute((string)EmbeddedStrings.cla(), whole ? EmbeddedStrings.ckv() : uses[place]);
+                                        layer.SetAttribute(EmbeddedStrings.cik(), argument.Label ?? "");
+                                        layer.SetAttribute(EmbeddedStrings.chj(), argument.Unit ?? "");
                                         layer.SetAttribute((string)EmbeddedStrings.cil(), argument.Value.ToString());
                                         optionsElement.AppendChild(layer);
                                     }
@@ -788,28 +788,28 @@ namespace App.Import
                                         continue;
                                     }
                                     XmlElement layer = document.CreateElement((string)EmbeddedStrings.clb());
-                                    layer.SetAttribute((string)EmbeddedStrings.cgl(), types[index]);
-                                    layer.SetAttribute((string)EmbeddedStrings.cik(), options.QuadArguments[index].Label ?? "");
-                                    layer.SetAttribute((string)EmbeddedStrings.chj(), options.QuadArguments[index].Unit ?? "");
-                                    layer.SetAttribute((string)EmbeddedStrings.cip(), options.QuadArguments[index].Value.ToString());
+                                    layer.SetAttribute(EmbeddedStrings.cgl(), types[index]);
+                                    layer.SetAttribute(EmbeddedStrings.cik(), options.QuadArguments[index].Label ?? "");
+                                    layer.SetAttribute(EmbeddedStrings.chj(), options.QuadArguments[index].Unit ?? "");
+                                    layer.SetAttribute(EmbeddedStrings.cip(), options.QuadArguments[index].Value.ToString());
                                     optionsElement.AppendChild(layer);
                                 }
                             }
                             if (options.TripleArguments != null && pass == 0)
                             {
-                                string[] types = new string[] { (string)EmbeddedStrings.czi(), (string)EmbeddedStrings.czj(), (string)EmbeddedStrings.czy() };
+                                string[] types = new string[] { EmbeddedStrings.czi(), EmbeddedStrings.czj(), EmbeddedStrings.czy() };
                                 for (int index = 0; index < options.TripleArguments.Length && index < types.Length; index++)
                                 {
                                     if (options.TripleArguments[index] == null)
                                     {
                                         continue;
                                     }
-                                    XmlElement layer = document.CreateElement((string)EmbeddedStrings.civ());
-                                    layer.SetAttribute((string)EmbeddedStrings.cgl(), types[index]);
-                                    layer.SetAttribute((string)EmbeddedStrings.cik(), options.TripleArguments[index].Label ?? "");
-                                    layer.SetAttribute((string)EmbeddedStrings.chj(), options.TripleArguments[index].Unit ?? "");
-                                    layer.SetAttribute((string)EmbeddedStrings.cip(), options.TripleArguments[index].Count.ToString());
-                                    layer.SetAttribute((string)EmbeddedStrings.ciu(), options.TripleArguments[index].Step.ToString());
+                                    XmlElement layer = document.CreateElement(EmbeddedStrings.civ());
+                                    layer.SetAttribute(EmbeddedStrings.cgl(), types[index]);
+                                    layer.SetAttribute(EmbeddedStrings.cik(), options.TripleArguments[index].Label ?? "");
+                                    layer.SetAttribute(EmbeddedStrings.chj(), options.TripleArguments[index].Unit ?? "");
+                                    layer.SetAttribute(EmbeddedStrings.cip(), options.TripleArguments[index].Count.ToString());
+                                    layer.SetAttribute(EmbeddedStrings.ciu(), options.TripleArguments[index].Step.ToString());
                                     optionsElement.AppendChild(layer);
                                 }
                             }
@@ -818,7 +818,7 @@ namespace App.Import
                     }
                     parent.AppendChild(element);
                 }
-                this.ReportProgress(filePath + (string)EmbeddedStrings.cyg(), 100);
+                this.ReportProgress(filePath + EmbeddedStrings.cyg(), 100);
             }
         }
     }

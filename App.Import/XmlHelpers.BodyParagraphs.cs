@@ -627,7 +627,7 @@ namespace App.Import {
                                     // The reader puts a row named FirstSlotName in slot 0 and a row
                                     // with any other name in slot 1.
                                     if (slot == 0) {
-                                        item.SetAttribute(EmbeddedStrings.NameKey(), (string)EmbeddedStrings.FirstSlotName());
+                                        item.SetAttribute(EmbeddedStrings.NameKey(), EmbeddedStrings.FirstSlotName());
                                     } else {
                                         item.SetAttribute(EmbeddedStrings.NameKey(), row.Name ?? "");
                                     }
@@ -670,7 +670,7 @@ namespace App.Import {
                                     XmlElement item = document.CreateElement(EmbeddedStrings.TextAt22466Len56());
                                     // Same two-slot rule as the rows.
                                     if (slot == 0) {
-                                        item.SetAttribute(EmbeddedStrings.NameKey(), (string)EmbeddedStrings.FirstSlotName());
+                                        item.SetAttribute(EmbeddedStrings.NameKey(), EmbeddedStrings.FirstSlotName());
                                     } else {
                                         item.SetAttribute(EmbeddedStrings.NameKey(), range.Text ?? "");
                                     }

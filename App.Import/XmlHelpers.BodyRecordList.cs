@@ -370,11 +370,11 @@ namespace App.Import
                                 {
                                     // The side comparisons are independent ifs. The last one that
                                     // matches sets the slot.
-                                    if (side == (string)EmbeddedStrings.TextAt3580Len6())
+                                    if (side == EmbeddedStrings.TextAt3580Len6())
                                     {
                                         slot = 0;
                                     }
-                                    if (side == (string)EmbeddedStrings.TextAt394Len12())
+                                    if (side == EmbeddedStrings.TextAt394Len12())
                                     {
                                         slot = 1;
                                     }
@@ -397,15 +397,15 @@ namespace App.Import
                                 // other side falls back to slot 0.
                                 if (isThird)
                                 {
-                                    if (side == (string)EmbeddedStrings.TextAt3580Len6())
+                                    if (side == EmbeddedStrings.TextAt3580Len6())
                                     {
                                         slot = 0;
                                     }
-                                    if (side == (string)EmbeddedStrings.TextAt416Len12())
+                                    if (side == EmbeddedStrings.TextAt416Len12())
                                     {
                                         slot = 1;
                                     }
-                                    if (side == (string)EmbeddedStrings.TextAt394Len12())
+                                    if (side == EmbeddedStrings.TextAt394Len12())
                                     {
                                         slot = 2;
                                     }
@@ -467,7 +467,7 @@ namespace App.Import
                             // Each message is built as section name, then the unknown-attribute
                             // text, then the attribute name, then a fixed suffix, and passed to
                             // AddUnique.
-                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeMessage() + recordNodes[nodeIndex].Attributes[attributeIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeMessage() + recordNodes[nodeIndex].Attributes[attributeIndex].Name + EmbeddedStrings.TextAt23348Len2());
                         }
                     }
                     // Every child of a record other than a choice or alternate element produces an
@@ -488,7 +488,7 @@ namespace App.Import
                         }
                         if (isExpected)
                         {
-                            AddUnique(filePath + (string)EmbeddedStrings.UnknownElementMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+                            AddUnique(filePath + (string)EmbeddedStrings.UnknownElementMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].Name + EmbeddedStrings.TextAt23348Len2());
                         }
                         // Only choice elements are checked further, one level down, for their
                         // variant names and attributes.
@@ -517,7 +517,7 @@ namespace App.Import
                                 }
                                 if (isExpected)
                                 {
-                                    AddUnique(filePath + (string)EmbeddedStrings.UnknownElementMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+                                    AddUnique(filePath + (string)EmbeddedStrings.UnknownElementMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Name + EmbeddedStrings.TextAt23348Len2());
                                 }
                                 // A simple choice may carry only the value attribute.
                                 if (string.Compare(recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Name, (string)EmbeddedStrings.SimpleChoiceElement(), true) == 0)
@@ -530,7 +530,7 @@ namespace App.Import
                                         }
                                         if (isExpected)
                                         {
-                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Attributes[simpleAttributeIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Attributes[simpleAttributeIndex].Name + EmbeddedStrings.TextAt23348Len2());
                                         }
                                     }
                                 }
@@ -549,7 +549,7 @@ namespace App.Import
                                         }
                                         if (isExpected)
                                         {
-                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Attributes[pairAttributeIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Attributes[pairAttributeIndex].Name + EmbeddedStrings.TextAt23348Len2());
                                         }
                                     }
                                 }
@@ -569,7 +569,7 @@ namespace App.Import
                                         }
                                         if (isExpected)
                                         {
-                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Attributes[tripleAttributeIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Attributes[tripleAttributeIndex].Name + EmbeddedStrings.TextAt23348Len2());
                                         }
                                     }
                                 }
@@ -592,7 +592,7 @@ namespace App.Import
                                         }
                                         if (isExpected)
                                         {
-                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Attributes[quadAttributeIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[optionIndex].Attributes[quadAttributeIndex].Name + EmbeddedStrings.TextAt23348Len2());
                                         }
                                     }
                                 }
@@ -618,7 +618,7 @@ namespace App.Import
                                 }
                                 if (isExpected)
                                 {
-                                    AddUnique(filePath + (string)EmbeddedStrings.UnknownElementMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+                                    AddUnique(filePath + (string)EmbeddedStrings.UnknownElementMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Name + EmbeddedStrings.TextAt23348Len2());
                                 }
                                 // A single alternate accepts the nine field attributes but not the
                                 // side attribute. A side on a single detail is therefore reported
@@ -665,7 +665,7 @@ namespace App.Import
                                         }
                                         if (isExpected)
                                         {
-                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[singleAttributeIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[singleAttributeIndex].Name + EmbeddedStrings.TextAt23348Len2());
                                         }
                                     }
                                 }
@@ -717,7 +717,7 @@ namespace App.Import
                                         }
                                         if (isExpected)
                                         {
-                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[pairSideAttributeIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[pairSideAttributeIndex].Name + EmbeddedStrings.TextAt23348Len2());
                                         }
                                     }
                                 }
@@ -767,7 +767,7 @@ namespace App.Import
                                         }
                                         if (isExpected)
                                         {
-                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[tripleSideAttributeIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+                                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeMessage() + recordNodes[nodeIndex].ChildNodes[elementIndex].ChildNodes[variantIndex].Attributes[tripleSideAttributeIndex].Name + EmbeddedStrings.TextAt23348Len2());
                                         }
                                     }
                                 }
@@ -866,7 +866,7 @@ namespace App.Import
                         }
                         if (record.Alternative.Kind == 2 && record.Alternative.Pairs != null)
                         {
-                            string[] pairSides = { (string)EmbeddedStrings.TextAt3580Len6(), (string)EmbeddedStrings.TextAt394Len12() };
+                            string[] pairSides = { EmbeddedStrings.TextAt3580Len6(), EmbeddedStrings.TextAt394Len12() };
                             for (int slot = 0; pairSides.Length > slot && record.Alternative.Pairs.Length > slot; slot++)
                             {
                                 if (record.Alternative.Pairs[slot] == null)
@@ -889,7 +889,7 @@ namespace App.Import
                         }
                         if (record.Alternative.Kind == 3 && record.Alternative.Triples != null)
                         {
-                            string[] tripleSides = { (string)EmbeddedStrings.TextAt3580Len6(), (string)EmbeddedStrings.TextAt416Len12(), (string)EmbeddedStrings.TextAt394Len12() };
+                            string[] tripleSides = { EmbeddedStrings.TextAt3580Len6(), EmbeddedStrings.TextAt416Len12(), EmbeddedStrings.TextAt394Len12() };
                             for (int slot = 0; tripleSides.Length > slot && record.Alternative.Triples.Length > slot; slot++)
                             {
                                 if (record.Alternative.Triples[slot] == null)

@@ -43,7 +43,7 @@ namespace App.Import
                     // A new record is made for every matched node, and it is added even when all
                     // of its attributes are missing.
                     ImportContext.Section.Record2 record = new ImportContext.Section.Record2();
-                    record.Id = ReadInteger(node, (string)EmbeddedStrings.IdAttribute());
+                    record.Id = ReadInteger(node, EmbeddedStrings.IdAttribute());
                     record.Name = ReadText(node, (string)EmbeddedStrings.Text1Attribute());
                     record.Type = ReadText(node, (string)EmbeddedStrings.Text2Attribute());
                     record.Layer = ReadText(node, (string)EmbeddedStrings.Text3Attribute());
@@ -61,9 +61,9 @@ namespace App.Import
                     record.ExtraText2 = ReadText(node, (string)EmbeddedStrings.Text12Attribute());
                     record.ExtraText3 = ReadText(node, (string)EmbeddedStrings.Text13Attribute());
                     record.ExtraText4 = ReadText(node, (string)EmbeddedStrings.Text14Attribute());
-                    record.X = ReadNumber(node, (string)EmbeddedStrings.Value1Attribute());
-                    record.Y = ReadNumber(node, (string)EmbeddedStrings.Value2Attribute());
-                    record.Z = ReadNumber(node, (string)EmbeddedStrings.Value3Attribute());
+                    record.X = ReadNumber(node, EmbeddedStrings.Value1Attribute());
+                    record.Y = ReadNumber(node, EmbeddedStrings.Value2Attribute());
+                    record.Z = ReadNumber(node, EmbeddedStrings.Value3Attribute());
                     record.Width = ReadNumber(node, (string)EmbeddedStrings.Value4Attribute());
                     record.Height = ReadNumber(node, (string)EmbeddedStrings.Value5Attribute());
                     record.Depth = ReadNumber(node, (string)EmbeddedStrings.Value6Attribute());
@@ -208,15 +208,15 @@ namespace App.Import
                                     // positions, write to the same slot, and the later item
                                     // replaces the earlier one.
                                     int slot = 0;
-                                    if (position == (string)EmbeddedStrings.TextAt1764Len10())
+                                    if (position == EmbeddedStrings.TextAt1764Len10())
                                     {
                                         slot = 0;
                                     }
-                                    if (position == (string)EmbeddedStrings.TextAt416Len12())
+                                    if (position == EmbeddedStrings.TextAt416Len12())
                                     {
                                         slot = 1;
                                     }
-                                    if (position == (string)EmbeddedStrings.TextAt1790Len6())
+                                    if (position == EmbeddedStrings.TextAt1790Len6())
                                     {
                                         slot = 2;
                                     }
@@ -225,15 +225,15 @@ namespace App.Import
                                     // texts compared against are expected in lower case.
                                     if (!IgnoreUnknown)
                                     {
-                                        if (position.ToLower() == (string)EmbeddedStrings.TextAt1764Len10())
+                                        if (position.ToLower() == EmbeddedStrings.TextAt1764Len10())
                                         {
                                             slot = 0;
                                         }
-                                        if (position.ToLower() == (string)EmbeddedStrings.TextAt416Len12())
+                                        if (position.ToLower() == EmbeddedStrings.TextAt416Len12())
                                         {
                                             slot = 1;
                                         }
-                                        if (position.ToLower() == (string)EmbeddedStrings.TextAt1790Len6())
+                                        if (position.ToLower() == EmbeddedStrings.TextAt1790Len6())
                                         {
                                             slot = 2;
                                         }
@@ -269,21 +269,21 @@ namespace App.Import
                                     // position text that ItemsA uses for its third slot, so an
                                     // index taken from one array does not carry over to the other.
                                     int slot = 0;
-                                    if (position == (string)EmbeddedStrings.TextAt1764Len10())
+                                    if (position == EmbeddedStrings.TextAt1764Len10())
                                     {
                                         slot = 0;
                                     }
-                                    if (position == (string)EmbeddedStrings.TextAt1790Len6())
+                                    if (position == EmbeddedStrings.TextAt1790Len6())
                                     {
                                         slot = 1;
                                     }
                                     if (!IgnoreUnknown)
                                     {
-                                        if (position.ToLower() == (string)EmbeddedStrings.TextAt1764Len10())
+                                        if (position.ToLower() == EmbeddedStrings.TextAt1764Len10())
                                         {
                                             slot = 0;
                                         }
-                                        if (position.ToLower() == (string)EmbeddedStrings.TextAt1790Len6())
+                                        if (position.ToLower() == EmbeddedStrings.TextAt1790Len6())
                                         {
                                             slot = 1;
                                         }
@@ -328,13 +328,13 @@ namespace App.Import
                 // not listed here is logged as unknown, even if it was read.
                 string[] recordAttributes =
                 {
-                    (string)EmbeddedStrings.IdAttribute(), (string)EmbeddedStrings.Text1Attribute(), (string)EmbeddedStrings.Text2Attribute(),
+                    EmbeddedStrings.IdAttribute(), (string)EmbeddedStrings.Text1Attribute(), (string)EmbeddedStrings.Text2Attribute(),
                     (string)EmbeddedStrings.Text3Attribute(), (string)EmbeddedStrings.Flag1Attribute(), (string)EmbeddedStrings.Flag2Attribute(),
                     (string)EmbeddedStrings.Flag3Attribute(), (string)EmbeddedStrings.Text4Attribute(), (string)EmbeddedStrings.Text5Attribute(),
                     (string)EmbeddedStrings.Text6Attribute(), (string)EmbeddedStrings.Text7Attribute(), (string)EmbeddedStrings.Text8Attribute(),
                     (string)EmbeddedStrings.Text9Attribute(), (string)EmbeddedStrings.Text10Attribute(), (string)EmbeddedStrings.Text11Attribute(),
                     (string)EmbeddedStrings.Text12Attribute(), (string)EmbeddedStrings.Text13Attribute(), (string)EmbeddedStrings.Text14Attribute(),
-                    (string)EmbeddedStrings.Value1Attribute(), (string)EmbeddedStrings.Value2Attribute(), (string)EmbeddedStrings.Value3Attribute(),
+                    EmbeddedStrings.Value1Attribute(), EmbeddedStrings.Value2Attribute(), EmbeddedStrings.Value3Attribute(),
                     (string)EmbeddedStrings.Value4Attribute(), (string)EmbeddedStrings.Value5Attribute(), (string)EmbeddedStrings.Value6Attribute(),
                     (string)EmbeddedStrings.Value7Attribute()
                 };
@@ -451,7 +451,7 @@ namespace App.Import
                     this.ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), (int)((double)(index + 1) / (double)Context.Body.SecondRecords.Count * 100d));
                     ImportContext.Section.Record2 record = Context.Body.SecondRecords[index];
                     XmlElement node = document.CreateElement((string)EmbeddedStrings.TextAt10888Len26());
-                    node.SetAttribute((string)EmbeddedStrings.IdAttribute(), record.Id.ToString());
+                    node.SetAttribute(EmbeddedStrings.IdAttribute(), record.Id.ToString());
                     node.SetAttribute((string)EmbeddedStrings.Text1Attribute(), record.Name);
                     node.SetAttribute((string)EmbeddedStrings.Text2Attribute(), record.Type);
                     node.SetAttribute((string)EmbeddedStrings.Text3Attribute(), record.Layer);
@@ -480,9 +480,9 @@ namespace App.Import
                     node.SetAttribute((string)EmbeddedStrings.Text12Attribute(), record.ExtraText2);
                     node.SetAttribute((string)EmbeddedStrings.Text13Attribute(), record.ExtraText3);
                     node.SetAttribute((string)EmbeddedStrings.Text14Attribute(), record.ExtraText4);
-                    node.SetAttribute((string)EmbeddedStrings.Value1Attribute(), record.X.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.Value2Attribute(), record.Y.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.Value3Attribute(), record.Z.ToString());
+                    node.SetAttribute(EmbeddedStrings.Value1Attribute(), record.X.ToString());
+                    node.SetAttribute(EmbeddedStrings.Value2Attribute(), record.Y.ToString());
+                    node.SetAttribute(EmbeddedStrings.Value3Attribute(), record.Z.ToString());
                     node.SetAttribute((string)EmbeddedStrings.Value4Attribute(), record.Width.ToString());
                     node.SetAttribute((string)EmbeddedStrings.Value5Attribute(), record.Height.ToString());
                     node.SetAttribute((string)EmbeddedStrings.Value6Attribute(), record.Depth.ToString());
@@ -563,7 +563,7 @@ namespace App.Import
                                 // The position picks the slot. Slots 1 and 2 have one text each;
                                 // slot 0 also takes any unknown text, so it keeps its own name
                                 // unless that name would lead to another slot.
-                                string[] positions = { (string)EmbeddedStrings.TextAt1764Len10(), (string)EmbeddedStrings.TextAt416Len12(), (string)EmbeddedStrings.TextAt1790Len6() };
+                                string[] positions = { EmbeddedStrings.TextAt1764Len10(), EmbeddedStrings.TextAt416Len12(), EmbeddedStrings.TextAt1790Len6() };
                                 for (int slot = 0; slot < geometry.Items.Length && slot < positions.Length; slot++)
                                 {
                                     ImportContext.Section.Record2.Group.GroupItemA entry = geometry.Items[slot];
@@ -602,7 +602,7 @@ namespace App.Import
                             {
                                 // Same rule with two slots: slot 0 keeps its own name unless that
                                 // name would lead to slot 1.
-                                string[] positions = { (string)EmbeddedStrings.TextAt1764Len10(), (string)EmbeddedStrings.TextAt1790Len6() };
+                                string[] positions = { EmbeddedStrings.TextAt1764Len10(), EmbeddedStrings.TextAt1790Len6() };
                                 for (int slot = 0; slot < geometry.AltItems.Length && slot < positions.Length; slot++)
                                 {
                                     ImportContext.Section.Record2.Group.GroupItemB entry = geometry.AltItems[slot];
@@ -705,7 +705,7 @@ namespace App.Import
         {
             if (!IsListedName(node.Name, names))
             {
-                AddUnique(filePath + (string)EmbeddedStrings.UnknownElementText() + node.Name + (string)EmbeddedStrings.TextAt23348Len2());
+                AddUnique(filePath + (string)EmbeddedStrings.UnknownElementText() + node.Name + EmbeddedStrings.TextAt23348Len2());
             }
         }
 
@@ -718,7 +718,7 @@ namespace App.Import
                 string name = node.Attributes[attribute].Name;
                 if (!IsListedName(name, names))
                 {
-                    AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeText() + name + (string)EmbeddedStrings.TextAt23348Len2());
+                    AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeText() + name + EmbeddedStrings.TextAt23348Len2());
                 }
             }
         }

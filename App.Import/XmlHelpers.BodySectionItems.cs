@@ -11,7 +11,7 @@ namespace App.Import{
 		/// </summary>
 		private void ImportDocument7(XmlDocument n){
 filePath = (string)EmbeddedStrings.cln();
-this.ReportProgress(filePath + (string)EmbeddedStrings.cyg(), 0);
+this.ReportProgress(filePath + EmbeddedStrings.cyg(), 0);
 XmlNodeList nodes = this.FindNodeList(n, (string)EmbeddedStrings.clo());
 if (nodes.Count > 0)
 {
@@ -41,13 +41,13 @@ for (index = 0; index < nodes.Count; index++)
 {
 // Progress is the share of item nodes handled so far, counted from one. With 4 nodes the reports
 // are 25, 50, 75 and 100.
-this.ReportProgress(filePath + (string)EmbeddedStrings.cyg(), (int)((double)(index + 1) / (double)nodes.Count * 100d));
+this.ReportProgress(filePath + EmbeddedStrings.cyg(), (int)((double)(index + 1) / (double)nodes.Count * 100d));
 item = new ImportContext.Section.SectionItem();
-item.Id = ReadInteger(nodes[index], (string)EmbeddedStrings.cge());
-item.Name = ReadText(nodes[index], (string)EmbeddedStrings.cgx());
+item.Id = ReadInteger(nodes[index], EmbeddedStrings.cge());
+item.Name = ReadText(nodes[index], EmbeddedStrings.cgx());
 item.IsVisible = this.ReadFlag(nodes[index], (string)EmbeddedStrings.clp());
 item.IsLocked = this.ReadFlag(nodes[index], (string)EmbeddedStrings.clq());
-item.IsSelected = this.ReadFlag(nodes[index], (string)EmbeddedStrings.clr());
+item.IsSelected = this.ReadFlag(nodes[index], EmbeddedStrings.clr());
 item.Type = ReadText(nodes[index], (string)EmbeddedStrings.cif());
 item.Width = ReadNumber(nodes[index], (string)EmbeddedStrings.ciz());
 item.Height = ReadNumber(nodes[index], (string)EmbeddedStrings.cjw());
@@ -62,7 +62,7 @@ if (childName == (string)EmbeddedStrings.cja())
 {
 isBinding = true;
 }
-else if (childName == (string)EmbeddedStrings.cii())
+else if (childName == EmbeddedStrings.cii())
 {
 isSchedule = true;
 }
@@ -75,7 +75,7 @@ if (alternateName == (string)EmbeddedStrings.czz())
 {
 isBinding = true;
 }
-else if (alternateName == (string)EmbeddedStrings.czc())
+else if (alternateName == EmbeddedStrings.czc())
 {
 isSchedule = true;
 }
@@ -105,7 +105,7 @@ if (elementName == (string)EmbeddedStrings.cja())
 {
 first = true;
 }
-else if (elementName == (string)EmbeddedStrings.cii())
+else if (elementName == EmbeddedStrings.cii())
 {
 second = true;
 }
@@ -116,7 +116,7 @@ if (alternateName == (string)EmbeddedStrings.czz())
 {
 first = true;
 }
-else if (alternateName == (string)EmbeddedStrings.czc())
+else if (alternateName == EmbeddedStrings.czc())
 {
 second = true;
 }
@@ -267,7 +267,7 @@ for (entryIndex = 0; entryIndex < children.Count; entryIndex++)
 key = "";
 slot = 0;
 // The key is lower-cased, so the slot names it is compared against match only in lower case.
-key = ReadText(children[entryIndex], (string)EmbeddedStrings.cgl()).ToLower();
+key = ReadText(children[entryIndex], EmbeddedStrings.cgl()).ToLower();
 first = false;
 second = false;
 third = false;
@@ -365,8 +365,8 @@ slot = 11;
 // this same list.
 item.Schedule.Months[slot] = new ImportContext.Section.SectionItem.ScheduleData.MonthRule();
 item.Schedule.Months[slot].Name = key;
-item.Schedule.Months[slot].Start = ReadText(children[entryIndex], (string)EmbeddedStrings.cik());
-item.Schedule.Months[slot].End = ReadText(children[entryIndex], (string)EmbeddedStrings.chj());
+item.Schedule.Months[slot].Start = ReadText(children[entryIndex], EmbeddedStrings.cik());
+item.Schedule.Months[slot].End = ReadText(children[entryIndex], EmbeddedStrings.chj());
 item.Schedule.Months[slot].Value = ReadNumber(children[entryIndex], (string)EmbeddedStrings.cil());
 }
 if (second)
@@ -389,8 +389,8 @@ slot = 3;
 }
 item.Schedule.Seasons[slot] = new ImportContext.Section.SectionItem.ScheduleData.SeasonRule();
 item.Schedule.Seasons[slot].Name = key;
-item.Schedule.Seasons[slot].Start = ReadText(children[entryIndex], (string)EmbeddedStrings.cik());
-item.Schedule.Seasons[slot].End = ReadText(children[entryIndex], (string)EmbeddedStrings.chj());
+item.Schedule.Seasons[slot].Start = ReadText(children[entryIndex], EmbeddedStrings.cik());
+item.Schedule.Seasons[slot].End = ReadText(children[entryIndex], EmbeddedStrings.chj());
 item.Schedule.Seasons[slot].Value = ReadNumber(children[entryIndex], (string)EmbeddedStrings.cil());
 }
 if (third)
@@ -413,8 +413,8 @@ slot = 3;
 }
 item.Schedule.Quarters[slot] = new ImportContext.Section.SectionItem.ScheduleData.QuarterRule();
 item.Schedule.Quarters[slot].Name = key;
-item.Schedule.Quarters[slot].Start = ReadText(children[entryIndex], (string)EmbeddedStrings.cik());
-item.Schedule.Quarters[slot].End = ReadText(children[entryIndex], (string)EmbeddedStrings.chj());
+item.Schedule.Quarters[slot].Start = ReadText(children[entryIndex], EmbeddedStrings.cik());
+item.Schedule.Quarters[slot].End = ReadText(children[entryIndex], EmbeddedStrings.chj());
 item.Schedule.Quarters[slot].Value = ReadNumber(children[entryIndex], (string)EmbeddedStrings.cil());
 }
 if (fourth)
@@ -446,8 +446,8 @@ slot = 5;
 }
 item.Schedule.Periods[slot] = new ImportContext.Section.SectionItem.ScheduleData.PeriodRule();
 item.Schedule.Periods[slot].Name = key;
-item.Schedule.Periods[slot].Start = ReadText(children[entryIndex], (string)EmbeddedStrings.cik());
-item.Schedule.Periods[slot].End = ReadText(children[entryIndex], (string)EmbeddedStrings.chj());
+item.Schedule.Periods[slot].Start = ReadText(children[entryIndex], EmbeddedStrings.cik());
+item.Schedule.Periods[slot].End = ReadText(children[entryIndex], EmbeddedStrings.chj());
 item.Schedule.Periods[slot].Value = ReadNumber(children[entryIndex], (string)EmbeddedStrings.cil());
 }
 }
@@ -480,11 +480,11 @@ for (attributeIndex = 0; attributeIndex < nodes[nodeIndex].Attributes.Count; att
 // The flag is true while the name is unmatched, so it reads as "unknown" even though it is named
 // knownAttribute.
 knownAttribute = true;
-if (String.Compare(nodes[nodeIndex].Attributes[attributeIndex].Name, (string)EmbeddedStrings.cge(), true) == 0)
+if (String.Compare(nodes[nodeIndex].Attributes[attributeIndex].Name, EmbeddedStrings.cge(), true) == 0)
 {
 knownAttribute = false;
 }
-if (String.Compare(nodes[nodeIndex].Attributes[attributeIndex].Name, (string)EmbeddedStrings.cgx(), true) == 0)
+if (String.Compare(nodes[nodeIndex].Attributes[attributeIndex].Name, EmbeddedStrings.cgx(), true) == 0)
 {
 knownAttribute = false;
 }
@@ -496,7 +496,7 @@ if (String.Compare(nodes[nodeIndex].Attributes[attributeIndex].Name, (string)Emb
 {
 knownAttribute = false;
 }
-if (String.Compare(nodes[nodeIndex].Attributes[attributeIndex].Name, (string)EmbeddedStrings.clr(), true) == 0)
+if (String.Compare(nodes[nodeIndex].Attributes[attributeIndex].Name, EmbeddedStrings.clr(), true) == 0)
 {
 knownAttribute = false;
 }
@@ -516,7 +516,7 @@ if (knownAttribute)
 {
 // Each message joins filePath, a marker for attributes, the name and a closing text. AddUnique
 // takes it, so the same unknown name on many records can be listed once.
-AddUnique(filePath + (string)EmbeddedStrings.cyo() + nodes[nodeIndex].Attributes[attributeIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+AddUnique(filePath + EmbeddedStrings.cyo() + nodes[nodeIndex].Attributes[attributeIndex].Name + EmbeddedStrings.TextAt23348Len2());
 }
 }
 for (childNodeIndex = 0; childNodeIndex < nodes[nodeIndex].ChildNodes.Count; childNodeIndex++)
@@ -526,7 +526,7 @@ if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].Name, (string)Emb
 {
 known = false;
 }
-if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].Name, (string)EmbeddedStrings.cii(), true) == 0)
+if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].Name, EmbeddedStrings.cii(), true) == 0)
 {
 known = false;
 }
@@ -534,7 +534,7 @@ if (known)
 {
 // A different marker from the one used for attributes labels unknown elements. Text and whitespace
 // nodes have names such as "#text", so they are reported here too.
-AddUnique(filePath + (string)EmbeddedStrings.cyn() + nodes[nodeIndex].ChildNodes[childNodeIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+AddUnique(filePath + EmbeddedStrings.cyn() + nodes[nodeIndex].ChildNodes[childNodeIndex].Name + EmbeddedStrings.TextAt23348Len2());
 }
 if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].Name, (string)EmbeddedStrings.cja(), true) == 0)
 {
@@ -555,7 +555,7 @@ known = false;
 }
 if (known)
 {
-AddUnique(filePath + (string)EmbeddedStrings.cyn() + nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[bindingNodeIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+AddUnique(filePath + EmbeddedStrings.cyn() + nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[bindingNodeIndex].Name + EmbeddedStrings.TextAt23348Len2());
 }
 if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[bindingNodeIndex].Name, (string)EmbeddedStrings.cjb(), true) == 0)
 {
@@ -569,7 +569,7 @@ known = false;
 }
 if (known)
 {
-AddUnique(filePath + (string)EmbeddedStrings.cyo() + nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[bindingNodeIndex].Attributes[singleIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+AddUnique(filePath + EmbeddedStrings.cyo() + nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[bindingNodeIndex].Attributes[singleIndex].Name + EmbeddedStrings.TextAt23348Len2());
 }
 }
 }
@@ -588,7 +588,7 @@ known = false;
 }
 if (known)
 {
-AddUnique(filePath + (string)EmbeddedStrings.cyo() + nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[bindingNodeIndex].Attributes[pairIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+AddUnique(filePath + EmbeddedStrings.cyo() + nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[bindingNodeIndex].Attributes[pairIndex].Name + EmbeddedStrings.TextAt23348Len2());
 }
 }
 }
@@ -611,13 +611,13 @@ known = false;
 }
 if (known)
 {
-AddUnique(filePath + (string)EmbeddedStrings.cyo() + nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[bindingNodeIndex].Attributes[tripleIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+AddUnique(filePath + EmbeddedStrings.cyo() + nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[bindingNodeIndex].Attributes[tripleIndex].Name + EmbeddedStrings.TextAt23348Len2());
 }
 }
 }
 }
 }
-if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].Name, (string)EmbeddedStrings.cii(), true) == 0)
+if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].Name, EmbeddedStrings.cii(), true) == 0)
 {
 for (scheduleNodeIndex = 0; scheduleNodeIndex < nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes.Count; scheduleNodeIndex++)
 {
@@ -640,7 +640,7 @@ known = false;
 }
 if (known)
 {
-AddUnique(filePath + (string)EmbeddedStrings.cyn() + nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+AddUnique(filePath + EmbeddedStrings.cyn() + nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Name + EmbeddedStrings.TextAt23348Len2());
 }
 if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Name, (string)EmbeddedStrings.clg(), true) == 0)
 {
@@ -649,15 +649,15 @@ if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[schedu
 for (monthIndex = 0; monthIndex < nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes.Count; monthIndex++)
 {
 known = true;
-if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[monthIndex].Name, (string)EmbeddedStrings.cgl(), true) == 0)
+if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[monthIndex].Name, EmbeddedStrings.cgl(), true) == 0)
 {
 known = false;
 }
-if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[monthIndex].Name, (string)EmbeddedStrings.cik(), true) == 0)
+if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[monthIndex].Name, EmbeddedStrings.cik(), true) == 0)
 {
 known = false;
 }
-if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[monthIndex].Name, (string)EmbeddedStrings.chj(), true) == 0)
+if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[monthIndex].Name, EmbeddedStrings.chj(), true) == 0)
 {
 known = false;
 }
@@ -667,7 +667,7 @@ known = false;
 }
 if (known)
 {
-AddUnique(filePath + (string)EmbeddedStrings.cyo() + nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[monthIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+AddUnique(filePath + EmbeddedStrings.cyo() + nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[monthIndex].Name + EmbeddedStrings.TextAt23348Len2());
 }
 }
 }
@@ -676,15 +676,15 @@ if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[schedu
 for (seasonIndex = 0; seasonIndex < nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes.Count; seasonIndex++)
 {
 known = true;
-if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[seasonIndex].Name, (string)EmbeddedStrings.cgl(), true) == 0)
+if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[seasonIndex].Name, EmbeddedStrings.cgl(), true) == 0)
 {
 known = false;
 }
-if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[seasonIndex].Name, (string)EmbeddedStrings.cik(), true) == 0)
+if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[seasonIndex].Name, EmbeddedStrings.cik(), true) == 0)
 {
 known = false;
 }
-if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[seasonIndex].Name, (string)EmbeddedStrings.chj(), true) == 0)
+if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[seasonIndex].Name, EmbeddedStrings.chj(), true) == 0)
 {
 known = false;
 }
@@ -694,7 +694,7 @@ known = false;
 }
 if (known)
 {
-AddUnique(filePath + (string)EmbeddedStrings.cyo() + nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[seasonIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+AddUnique(filePath + EmbeddedStrings.cyo() + nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[seasonIndex].Name + EmbeddedStrings.TextAt23348Len2());
 }
 }
 }
@@ -703,15 +703,15 @@ if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[schedu
 for (quarterIndex = 0; quarterIndex < nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes.Count; quarterIndex++)
 {
 known = true;
-if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[quarterIndex].Name, (string)EmbeddedStrings.cgl(), true) == 0)
+if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[quarterIndex].Name, EmbeddedStrings.cgl(), true) == 0)
 {
 known = false;
 }
-if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[quarterIndex].Name, (string)EmbeddedStrings.cik(), true) == 0)
+if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[quarterIndex].Name, EmbeddedStrings.cik(), true) == 0)
 {
 known = false;
 }
-if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[quarterIndex].Name, (string)EmbeddedStrings.chj(), true) == 0)
+if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[quarterIndex].Name, EmbeddedStrings.chj(), true) == 0)
 {
 known = false;
 }
@@ -721,7 +721,7 @@ known = false;
 }
 if (known)
 {
-AddUnique(filePath + (string)EmbeddedStrings.cyo() + nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[quarterIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+AddUnique(filePath + EmbeddedStrings.cyo() + nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[quarterIndex].Name + EmbeddedStrings.TextAt23348Len2());
 }
 }
 }
@@ -730,15 +730,15 @@ if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[schedu
 for (periodIndex = 0; periodIndex < nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes.Count; periodIndex++)
 {
 known = true;
-if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[periodIndex].Name, (string)EmbeddedStrings.cgl(), true) == 0)
+if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[periodIndex].Name, EmbeddedStrings.cgl(), true) == 0)
 {
 known = false;
 }
-if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[periodIndex].Name, (string)EmbeddedStrings.cik(), true) == 0)
+if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[periodIndex].Name, EmbeddedStrings.cik(), true) == 0)
 {
 known = false;
 }
-if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[periodIndex].Name, (string)EmbeddedStrings.chj(), true) == 0)
+if (String.Compare(nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[periodIndex].Name, EmbeddedStrings.chj(), true) == 0)
 {
 known = false;
 }
@@ -748,7 +748,7 @@ known = false;
 }
 if (known)
 {
-AddUnique(filePath + (string)EmbeddedStrings.cyo() + nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[periodIndex].Name + (string)EmbeddedStrings.TextAt23348Len2());
+AddUnique(filePath + EmbeddedStrings.cyo() + nodes[nodeIndex].ChildNodes[childNodeIndex].ChildNodes[scheduleNodeIndex].Attributes[periodIndex].Name + EmbeddedStrings.TextAt23348Len2());
 }
 }
 }
@@ -757,7 +757,7 @@ AddUnique(filePath + (string)EmbeddedStrings.cyo() + nodes[nodeIndex].ChildNodes
 }
 }
 // A final 100 is always sent once all items are read, even when no item nodes were found.
-this.ReportProgress(filePath + (string)EmbeddedStrings.cyg(), 100);
+this.ReportProgress(filePath + EmbeddedStrings.cyg(), 100);
 }
 }
 		/// <summary>
@@ -767,16 +767,16 @@ this.ReportProgress(filePath + (string)EmbeddedStrings.cyg(), 100);
 		/// </summary>
 		private void ImportDocument7(XmlDocument document, XmlElement parent){
 filePath = (string)EmbeddedStrings.cln();
-this.ReportProgress(filePath + (string)EmbeddedStrings.cyg(), 0);
+this.ReportProgress(filePath + EmbeddedStrings.cyg(), 0);
 if (Context.Body.SectionItems != null && Context.Body.SectionItems.Count > 0)
 {
 for (int index = 0; index < Context.Body.SectionItems.Count; index++)
 {
-this.ReportProgress(filePath + (string)EmbeddedStrings.cyg(), (int)((double)(index + 1) / (double)Context.Body.SectionItems.Count * 100d));
+this.ReportProgress(filePath + EmbeddedStrings.cyg(), (int)((double)(index + 1) / (double)Context.Body.SectionItems.Count * 100d));
 ImportContext.Section.SectionItem item = Context.Body.SectionItems[index];
 XmlElement node = document.CreateElement((string)EmbeddedStrings.clo());
-node.SetAttribute((string)EmbeddedStrings.cge(), item.Id.ToString());
-node.SetAttribute((string)EmbeddedStrings.cgx(), item.Name ?? "");
+node.SetAttribute(EmbeddedStrings.cge(), item.Id.ToString());
+node.SetAttribute(EmbeddedStrings.cgx(), item.Name ?? "");
 if (item.IsVisible)
 {
 node.SetAttribute((string)EmbeddedStrings.clp(), (string)EmbeddedStrings.ddl());
@@ -787,7 +787,7 @@ node.SetAttribute((string)EmbeddedStrings.clq(), (string)EmbeddedStrings.ddl());
 }
 if (item.IsSelected)
 {
-node.SetAttribute((string)EmbeddedStrings.clr(), (string)EmbeddedStrings.ddl());
+node.SetAttribute(EmbeddedStrings.clr(), (string)EmbeddedStrings.ddl());
 }
 node.SetAttribute((string)EmbeddedStrings.cif(), item.Type ?? "");
 node.SetAttribute((string)EmbeddedStrings.ciz(), item.Width.ToString());
@@ -828,7 +828,7 @@ node.AppendChild(binding);
 // slot; the last two period slots use the same keys as quarter slots 2 and 3, as in the reader.
 if (item.Schedule != null)
 {
-XmlElement schedule = document.CreateElement((string)EmbeddedStrings.cii());
+XmlElement schedule = document.CreateElement(EmbeddedStrings.cii());
 for (int pass = 0; pass < 2; pass++)
 {
 if (item.Schedule.Months != null && (item.Schedule.Kind == 1) == (pass == 1))
@@ -841,9 +841,9 @@ if (item.Schedule.Months[slot] == null)
 continue;
 }
 XmlElement month = document.CreateElement((string)EmbeddedStrings.clg());
-month.SetAttribute((string)EmbeddedStrings.cgl(), keys[slot]);
-month.SetAttribute((string)EmbeddedStrings.cik(), item.Schedule.Months[slot].Start ?? "");
-month.SetAttribute((string)EmbeddedStrings.chj(), item.Schedule.Months[slot].End ?? "");
+month.SetAttribute(EmbeddedStrings.cgl(), keys[slot]);
+month.SetAttribute(EmbeddedStrings.cik(), item.Schedule.Months[slot].Start ?? "");
+month.SetAttribute(EmbeddedStrings.chj(), item.Schedule.Months[slot].End ?? "");
 month.SetAttribute((string)EmbeddedStrings.cil(), item.Schedule.Months[slot].Value.ToString());
 schedule.AppendChild(month);
 }
@@ -858,9 +858,9 @@ if (item.Schedule.Seasons[slot] == null)
 continue;
 }
 XmlElement season = document.CreateElement((string)EmbeddedStrings.clh());
-season.SetAttribute((string)EmbeddedStrings.cgl(), keys[slot]);
-season.SetAttribute((string)EmbeddedStrings.cik(), item.Schedule.Seasons[slot].Start ?? "");
-season.SetAttribute((string)EmbeddedStrings.chj(), item.Schedule.Seasons[slot].End ?? "");
+season.SetAttribute(EmbeddedStrings.cgl(), keys[slot]);
+season.SetAttribute(EmbeddedStrings.cik(), item.Schedule.Seasons[slot].Start ?? "");
+season.SetAttribute(EmbeddedStrings.chj(), item.Schedule.Seasons[slot].End ?? "");
 season.SetAttribute((string)EmbeddedStrings.cil(), item.Schedule.Seasons[slot].Value.ToString());
 schedule.AppendChild(season);
 }
@@ -875,9 +875,9 @@ if (item.Schedule.Quarters[slot] == null)
 continue;
 }
 XmlElement quarter = document.CreateElement((string)EmbeddedStrings.clw());
-quarter.SetAttribute((string)EmbeddedStrings.cgl(), keys[slot]);
-quarter.SetAttribute((string)EmbeddedStrings.cik(), item.Schedule.Quarters[slot].Start ?? "");
-quarter.SetAttribute((string)EmbeddedStrings.chj(), item.Schedule.Quarters[slot].End ?? "");
+quarter.SetAttribute(EmbeddedStrings.cgl(), keys[slot]);
+quarter.SetAttribute(EmbeddedStrings.cik(), item.Schedule.Quarters[slot].Start ?? "");
+quarter.SetAttribute(EmbeddedStrings.chj(), item.Schedule.Quarters[slot].End ?? "");
 quarter.SetAttribute((string)EmbeddedStrings.cil(), item.Schedule.Quarters[slot].Value.ToString());
 schedule.AppendChild(quarter);
 }
@@ -892,9 +892,9 @@ if (item.Schedule.Periods[slot] == null)
 continue;
 }
 XmlElement period = document.CreateElement((string)EmbeddedStrings.clx());
-period.SetAttribute((string)EmbeddedStrings.cgl(), keys[slot]);
-period.SetAttribute((string)EmbeddedStrings.cik(), item.Schedule.Periods[slot].Start ?? "");
-period.SetAttribute((string)EmbeddedStrings.chj(), item.Schedule.Periods[slot].End ?? "");
+period.SetAttribute(EmbeddedStrings.cgl(), keys[slot]);
+period.SetAttribute(EmbeddedStrings.cik(), item.Schedule.Periods[slot].Start ?? "");
+period.SetAttribute(EmbeddedStrings.chj(), item.Schedule.Periods[slot].End ?? "");
 period.SetAttribute((string)EmbeddedStrings.cil(), item.Schedule.Periods[slot].Value.ToString());
 schedule.AppendChild(period);
 }
@@ -904,7 +904,7 @@ node.AppendChild(schedule);
 }
 parent.AppendChild(node);
 }
-this.ReportProgress(filePath + (string)EmbeddedStrings.cyg(), 100);
+this.ReportProgress(filePath + EmbeddedStrings.cyg(), 100);
 }
 }
 }

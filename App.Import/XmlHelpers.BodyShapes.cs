@@ -36,23 +36,23 @@ namespace App.Import {
                     row.Index = ReadInteger(node, (string)EmbeddedStrings.IndexAttribute());
                     row.Name = ReadText(node, (string)EmbeddedStrings.RowAttribute1());
                     row.Kind = ReadText(node, (string)EmbeddedStrings.RowAttribute2());
-                    row.Material = ReadText(node, (string)EmbeddedStrings.TextAt4588Len22());
+                    row.Material = ReadText(node, EmbeddedStrings.TextAt4588Len22());
                     row.Category = ReadText(node, (string)EmbeddedStrings.RowAttribute3());
                     row.Label = ReadText(node, (string)EmbeddedStrings.RowAttribute4());
-                    row.Comment = ReadText(node, (string)EmbeddedStrings.TextAt8208Len40());
+                    row.Comment = ReadText(node, EmbeddedStrings.TextAt8208Len40());
                     row.Layer = ReadText(node, (string)EmbeddedStrings.RowAttribute5());
                     row.Group = ReadText(node, (string)EmbeddedStrings.RowAttribute6());
                     row.Style = ReadText(node, (string)EmbeddedStrings.RowAttribute7());
                     row.Color = ReadText(node, (string)EmbeddedStrings.RowAttribute8());
-                    row.Extra1 = ReadText(node, (string)EmbeddedStrings.TextAt7586Len54());
+                    row.Extra1 = ReadText(node, EmbeddedStrings.TextAt7586Len54());
                     row.Extra2 = ReadText(node, (string)EmbeddedStrings.RowAttribute9());
-                    row.Width = ReadNumber(node, (string)EmbeddedStrings.TextAt12256Len38());
-                    row.Height = ReadNumber(node, (string)EmbeddedStrings.TextAt13502Len34());
-                    row.Depth = ReadNumber(node, (string)EmbeddedStrings.TextAt11860Len38());
-                    row.OffsetX = ReadNumber(node, (string)EmbeddedStrings.TextAt12874Len34());
-                    row.Extra3 = ReadText(node, (string)EmbeddedStrings.TextAt18376Len50());
+                    row.Width = ReadNumber(node, EmbeddedStrings.TextAt12256Len38());
+                    row.Height = ReadNumber(node, EmbeddedStrings.TextAt13502Len34());
+                    row.Depth = ReadNumber(node, EmbeddedStrings.TextAt11860Len38());
+                    row.OffsetX = ReadNumber(node, EmbeddedStrings.TextAt12874Len34());
+                    row.Extra3 = ReadText(node, EmbeddedStrings.TextAt18376Len50());
                     row.OffsetY = ReadNumber(node, (string)EmbeddedStrings.RowAttribute10());
-                    row.Extra4 = ReadText(node, (string)EmbeddedStrings.TextAt18572Len18());
+                    row.Extra4 = ReadText(node, EmbeddedStrings.TextAt18572Len18());
 
                     // Every array of element names has a matching alternates array. Position i in
                     // both stands for the same section, because MatchShapeNames sets flag i for a
@@ -61,7 +61,7 @@ namespace App.Import {
                         (string)EmbeddedStrings.FillElement(),
                         (string)EmbeddedStrings.ChartElement(),
                         (string)EmbeddedStrings.TextAt6210Len42(),
-                        (string)EmbeddedStrings.TextAt9422Len34()
+                        EmbeddedStrings.TextAt9422Len34()
                     };
                     string[] sectionAlternates = {
                         (string)EmbeddedStrings.FillElementAlt(),
@@ -100,7 +100,7 @@ namespace App.Import {
                         // checked in the order fill, chart, transforms, caption.
                         if (section[0]) {
                             XmlNodeList parts = child.ChildNodes;
-                            string[] fillNames = { (string)EmbeddedStrings.GradientElement(), (string)EmbeddedStrings.TextAt1972Len24() };
+                            string[] fillNames = { (string)EmbeddedStrings.GradientElement(), EmbeddedStrings.TextAt1972Len24() };
                             string[] fillAlternates = { (string)EmbeddedStrings.GradientElementAlt(), (string)EmbeddedStrings.PatternElementAlt() };
                             // Fill parts are read in document order. When both a gradient and a
                             // pattern are present, Kind ends up as the value of the last one,
@@ -126,11 +126,11 @@ namespace App.Import {
                         } else if (section[1]) {
                             XmlNodeList parts = child.ChildNodes;
                             string[] chartNames = {
-                                (string)EmbeddedStrings.TextAt852Len44(),
-                                (string)EmbeddedStrings.TextAt282Len52(),
-                                (string)EmbeddedStrings.TextAt23092Len48(),
-                                (string)EmbeddedStrings.TextAt22466Len56(),
-                                (string)EmbeddedStrings.TextAt21736Len58()
+                                EmbeddedStrings.TextAt852Len44(),
+                                EmbeddedStrings.TextAt282Len52(),
+                                EmbeddedStrings.TextAt23092Len48(),
+                                EmbeddedStrings.TextAt22466Len56(),
+                                EmbeddedStrings.TextAt21736Len58()
                             };
                             string[] chartAlternates = {
                                 (string)EmbeddedStrings.LayoutElementAlt(),
@@ -173,25 +173,25 @@ namespace App.Import {
                                     // layout is a reference to the object already stored in the
                                     // row, so writes through it change the row directly.
                                     AltRowData.Chart2.ChartLayout layout = row.Chart.Layout;
-                                    layout.RowCount = ReadInteger(part, (string)EmbeddedStrings.TextAt11142Len32());
-                                    layout.Param1 = ReadInteger(part, (string)EmbeddedStrings.TextAt11924Len32());
-                                    layout.Param2 = ReadInteger(part, (string)EmbeddedStrings.TextAt15552Len32());
-                                    layout.Param3 = ReadInteger(part, (string)EmbeddedStrings.TextAt10506Len32());
-                                    layout.Param4 = ReadInteger(part, (string)EmbeddedStrings.TextAt5352Len40());
-                                    layout.ColumnCount = ReadInteger(part, (string)EmbeddedStrings.TextAt4042Len40());
-                                    layout.HeaderRows = ReadInteger(part, (string)EmbeddedStrings.TextAt2768Len40());
-                                    layout.FooterRows = ReadInteger(part, (string)EmbeddedStrings.TextAt13462Len40());
-                                    layout.FirstColumn = ReadInteger(part, (string)EmbeddedStrings.TextAt15116Len32());
-                                    layout.LastColumn = ReadInteger(part, (string)EmbeddedStrings.TextAt14776Len22());
+                                    layout.RowCount = ReadInteger(part, EmbeddedStrings.TextAt11142Len32());
+                                    layout.Param1 = ReadInteger(part, EmbeddedStrings.TextAt11924Len32());
+                                    layout.Param2 = ReadInteger(part, EmbeddedStrings.TextAt15552Len32());
+                                    layout.Param3 = ReadInteger(part, EmbeddedStrings.TextAt10506Len32());
+                                    layout.Param4 = ReadInteger(part, EmbeddedStrings.TextAt5352Len40());
+                                    layout.ColumnCount = ReadInteger(part, EmbeddedStrings.TextAt4042Len40());
+                                    layout.HeaderRows = ReadInteger(part, EmbeddedStrings.TextAt2768Len40());
+                                    layout.FooterRows = ReadInteger(part, EmbeddedStrings.TextAt13462Len40());
+                                    layout.FirstColumn = ReadInteger(part, EmbeddedStrings.TextAt15116Len32());
+                                    layout.LastColumn = ReadInteger(part, EmbeddedStrings.TextAt14776Len22());
                                     layout.CellWidth = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute1());
-                                    layout.BorderStyle = ReadInteger(part, (string)EmbeddedStrings.TextAt14528Len32());
-                                    layout.BorderColor = ReadInteger(part, (string)EmbeddedStrings.TextAt14058Len32());
+                                    layout.BorderStyle = ReadInteger(part, EmbeddedStrings.TextAt14528Len32());
+                                    layout.BorderColor = ReadInteger(part, EmbeddedStrings.TextAt14058Len32());
                                     layout.CellHeight = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute2());
-                                    layout.FillColor = ReadInteger(part, (string)EmbeddedStrings.TextAt13142Len38());
-                                    layout.Alignment = ReadInteger(part, (string)EmbeddedStrings.TextAt12422Len38());
+                                    layout.FillColor = ReadInteger(part, EmbeddedStrings.TextAt13142Len38());
+                                    layout.Alignment = ReadInteger(part, EmbeddedStrings.TextAt12422Len38());
                                 }
                                 if (kind[1]) {
-                                    string itemName = ReadText(part, (string)EmbeddedStrings.NameAttribute());
+                                    string itemName = ReadText(part, EmbeddedStrings.NameAttribute());
                                     // Any name other than the primary name goes to slot 1. A
                                     // second item naming the same slot replaces the first.
                                     int slot = 1;
@@ -212,40 +212,40 @@ namespace App.Import {
                                     // through.
                                     row.Chart.Items[slot] = item;
                                     item.Text = itemName;
-                                    item.Row = ReadInteger(part, (string)EmbeddedStrings.TextAt11142Len32());
-                                    item.Column = ReadInteger(part, (string)EmbeddedStrings.TextAt11924Len32());
-                                    item.Span = ReadInteger(part, (string)EmbeddedStrings.TextAt15552Len32());
-                                    item.Start = ReadInteger(part, (string)EmbeddedStrings.TextAt10506Len32());
-                                    item.End = ReadInteger(part, (string)EmbeddedStrings.TextAt5352Len40());
-                                    item.Kind = ReadInteger(part, (string)EmbeddedStrings.TextAt4042Len40());
-                                    item.Style = ReadInteger(part, (string)EmbeddedStrings.TextAt2768Len40());
-                                    item.BorderColor = ReadInteger(part, (string)EmbeddedStrings.TextAt13462Len40());
-                                    item.FillColor = ReadInteger(part, (string)EmbeddedStrings.TextAt15116Len32());
-                                    item.Alignment = ReadInteger(part, (string)EmbeddedStrings.TextAt14776Len22());
+                                    item.Row = ReadInteger(part, EmbeddedStrings.TextAt11142Len32());
+                                    item.Column = ReadInteger(part, EmbeddedStrings.TextAt11924Len32());
+                                    item.Span = ReadInteger(part, EmbeddedStrings.TextAt15552Len32());
+                                    item.Start = ReadInteger(part, EmbeddedStrings.TextAt10506Len32());
+                                    item.End = ReadInteger(part, EmbeddedStrings.TextAt5352Len40());
+                                    item.Kind = ReadInteger(part, EmbeddedStrings.TextAt4042Len40());
+                                    item.Style = ReadInteger(part, EmbeddedStrings.TextAt2768Len40());
+                                    item.BorderColor = ReadInteger(part, EmbeddedStrings.TextAt13462Len40());
+                                    item.FillColor = ReadInteger(part, EmbeddedStrings.TextAt15116Len32());
+                                    item.Alignment = ReadInteger(part, EmbeddedStrings.TextAt14776Len22());
                                     item.Height = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute1());
-                                    item.Param1 = ReadInteger(part, (string)EmbeddedStrings.TextAt14528Len32());
-                                    item.Param2 = ReadInteger(part, (string)EmbeddedStrings.TextAt14058Len32());
+                                    item.Param1 = ReadInteger(part, EmbeddedStrings.TextAt14528Len32());
+                                    item.Param2 = ReadInteger(part, EmbeddedStrings.TextAt14058Len32());
                                     item.Offset = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute2());
-                                    item.Param3 = ReadInteger(part, (string)EmbeddedStrings.TextAt13142Len38());
-                                    item.Param4 = ReadInteger(part, (string)EmbeddedStrings.TextAt12422Len38());
+                                    item.Param3 = ReadInteger(part, EmbeddedStrings.TextAt13142Len38());
+                                    item.Param4 = ReadInteger(part, EmbeddedStrings.TextAt12422Len38());
                                 }
                                 // Axis and label read the same attribute set. The layout and item
                                 // branches share their own larger set.
                                 if (kind[2]) {
                                     AltRowData.Chart2.Axis axis = row.Chart.AxisInfo;
-                                    axis.Count = ReadInteger(part, (string)EmbeddedStrings.TextAt2468Len20());
-                                    axis.Start = ReadInteger(part, (string)EmbeddedStrings.TextAt14776Len22());
-                                    axis.End = ReadInteger(part, (string)EmbeddedStrings.TextAt11578Len20());
+                                    axis.Count = ReadInteger(part, EmbeddedStrings.TextAt2468Len20());
+                                    axis.Start = ReadInteger(part, EmbeddedStrings.TextAt14776Len22());
+                                    axis.End = ReadInteger(part, EmbeddedStrings.TextAt11578Len20());
                                     axis.Width = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute1());
                                     axis.Spacing = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute2());
-                                    axis.Style = ReadInteger(part, (string)EmbeddedStrings.TextAt13142Len38());
-                                    axis.Alignment = ReadInteger(part, (string)EmbeddedStrings.TextAt12422Len38());
+                                    axis.Style = ReadInteger(part, EmbeddedStrings.TextAt13142Len38());
+                                    axis.Alignment = ReadInteger(part, EmbeddedStrings.TextAt12422Len38());
                                 }
                                 if (kind[3]) {
                                     // Label names are trimmed before being compared and stored,
                                     // unlike item names, so surrounding spaces still select the
                                     // primary slot here.
-                                    string labelName = ReadText(part, (string)EmbeddedStrings.NameAttribute()).Trim();
+                                    string labelName = ReadText(part, EmbeddedStrings.NameAttribute()).Trim();
                                     int slot = 1;
                                     if (labelName == (string)EmbeddedStrings.PrimaryItemName()) {
                                         slot = 0;
@@ -258,13 +258,13 @@ namespace App.Import {
                                     // slot 1 takes the last of any others.
                                     row.Chart.Labels[slot] = label;
                                     label.Text = labelName;
-                                    label.Row = ReadInteger(part, (string)EmbeddedStrings.TextAt2468Len20());
-                                    label.Column = ReadInteger(part, (string)EmbeddedStrings.TextAt14776Len22());
-                                    label.Span = ReadInteger(part, (string)EmbeddedStrings.TextAt11578Len20());
+                                    label.Row = ReadInteger(part, EmbeddedStrings.TextAt2468Len20());
+                                    label.Column = ReadInteger(part, EmbeddedStrings.TextAt14776Len22());
+                                    label.Span = ReadInteger(part, EmbeddedStrings.TextAt11578Len20());
                                     label.Width = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute1());
                                     label.Height = ReadNumber(part, (string)EmbeddedStrings.ChartNumberAttribute2());
-                                    label.Style = ReadInteger(part, (string)EmbeddedStrings.TextAt13142Len38());
-                                    label.Alignment = ReadInteger(part, (string)EmbeddedStrings.TextAt12422Len38());
+                                    label.Style = ReadInteger(part, EmbeddedStrings.TextAt13142Len38());
+                                    label.Alignment = ReadInteger(part, EmbeddedStrings.TextAt12422Len38());
                                 }
                                 if (kind[4]) {
                                     // The legend was not created in the first chart loop. Creating
@@ -273,13 +273,13 @@ namespace App.Import {
                                     if (row.Chart.LegendInfo == null) {
                                         row.Chart.LegendInfo = new AltRowData.Chart2.Legend();
                                     }
-                                    row.Chart.LegendInfo.Index = ReadInteger(part, (string)EmbeddedStrings.TextAt11142Len24());
-                                    row.Chart.LegendInfo.Row = ReadInteger(part, (string)EmbeddedStrings.TextAt10506Len24());
-                                    row.Chart.LegendInfo.Column = ReadInteger(part, (string)EmbeddedStrings.TextAt15116Len32());
+                                    row.Chart.LegendInfo.Index = ReadInteger(part, EmbeddedStrings.TextAt11142Len24());
+                                    row.Chart.LegendInfo.Row = ReadInteger(part, EmbeddedStrings.TextAt10506Len24());
+                                    row.Chart.LegendInfo.Column = ReadInteger(part, EmbeddedStrings.TextAt15116Len32());
                                 }
                             }
                         } else if (section[2]) {
-                            string transformName = ReadText(child, (string)EmbeddedStrings.NameAttribute());
+                            string transformName = ReadText(child, EmbeddedStrings.NameAttribute());
                             // The default range 0..2 fills all three transform slots. A name that
                             // matches none of the values below therefore applies this transform to
                             // every slot.
@@ -292,15 +292,15 @@ namespace App.Import {
                                 first = 0;
                                 last = 2;
                             }
-                            if (transformName == (string)EmbeddedStrings.TextAt394Len12()) {
+                            if (transformName == EmbeddedStrings.TextAt394Len12()) {
                                 first = 0;
                                 last = 0;
                             }
-                            if (transformName == (string)EmbeddedStrings.TextAt416Len12()) {
+                            if (transformName == EmbeddedStrings.TextAt416Len12()) {
                                 first = 1;
                                 last = 1;
                             }
-                            if (transformName == (string)EmbeddedStrings.TextAt3580Len6()) {
+                            if (transformName == EmbeddedStrings.TextAt3580Len6()) {
                                 first = 2;
                                 last = 2;
                             }
@@ -312,15 +312,15 @@ namespace App.Import {
                                     first = 0;
                                     last = 2;
                                 }
-                                if (transformName.ToLower() == (string)EmbeddedStrings.TextAt394Len12()) {
+                                if (transformName.ToLower() == EmbeddedStrings.TextAt394Len12()) {
                                     first = 0;
                                     last = 0;
                                 }
-                                if (transformName.ToLower() == (string)EmbeddedStrings.TextAt416Len12()) {
+                                if (transformName.ToLower() == EmbeddedStrings.TextAt416Len12()) {
                                     first = 1;
                                     last = 1;
                                 }
-                                if (transformName.ToLower() == (string)EmbeddedStrings.TextAt3580Len6()) {
+                                if (transformName.ToLower() == EmbeddedStrings.TextAt3580Len6()) {
                                     first = 2;
                                     last = 2;
                                 }
@@ -362,8 +362,8 @@ namespace App.Import {
                                         transform.Shadow.Offset = ReadText(effect, (string)EmbeddedStrings.EffectAttribute2());
                                         transform.Shadow.Angle = ReadText(effect, (string)EmbeddedStrings.EffectAttribute3());
                                         transform.Shadow.Alignment = ReadText(effect, (string)EmbeddedStrings.EffectAttribute4());
-                                        transform.Shadow.Distance = ReadNumber(effect, (string)EmbeddedStrings.TextAt2320Len16());
-                                        transform.Shadow.Transparency = ReadNumber(effect, (string)EmbeddedStrings.TextAt10666Len16());
+                                        transform.Shadow.Distance = ReadNumber(effect, EmbeddedStrings.TextAt2320Len16());
+                                        transform.Shadow.Transparency = ReadNumber(effect, EmbeddedStrings.TextAt10666Len16());
                                     }
                                     if (kind[1]) {
                                         transform.Glow = new AltRowData.AltCellData.GlowEffect();
@@ -375,16 +375,16 @@ namespace App.Import {
                                         transform.Glow.Size = ReadText(effect, (string)EmbeddedStrings.TextAt17886Len22());
                                         transform.Glow.Mode = ReadText(effect, (string)EmbeddedStrings.EffectAttribute3());
                                         transform.Glow.Alignment = ReadText(effect, (string)EmbeddedStrings.EffectAttribute4());
-                                        transform.Glow.Radius = ReadNumber(effect, (string)EmbeddedStrings.TextAt2320Len16());
-                                        transform.Glow.Transparency = ReadNumber(effect, (string)EmbeddedStrings.TextAt10666Len16());
+                                        transform.Glow.Radius = ReadNumber(effect, EmbeddedStrings.TextAt2320Len16());
+                                        transform.Glow.Transparency = ReadNumber(effect, EmbeddedStrings.TextAt10666Len16());
                                     }
                                     if (kind[2]) {
                                         transform.Reflection = new AltRowData.AltCellData.ReflectionEffect();
                                         transform.Reflection.Kind = ReadText(effect, (string)EmbeddedStrings.EffectAttribute2());
                                         transform.Reflection.Alignment = ReadText(effect, (string)EmbeddedStrings.TextAt17886Len22());
                                         transform.Reflection.Direction = ReadText(effect, (string)EmbeddedStrings.EffectAttribute3());
-                                        transform.Reflection.Distance = ReadNumber(effect, (string)EmbeddedStrings.TextAt2320Len16());
-                                        transform.Reflection.Transparency = ReadNumber(effect, (string)EmbeddedStrings.TextAt10666Len16());
+                                        transform.Reflection.Distance = ReadNumber(effect, EmbeddedStrings.TextAt2320Len16());
+                                        transform.Reflection.Transparency = ReadNumber(effect, EmbeddedStrings.TextAt10666Len16());
                                     }
                                     if (kind[3]) {
                                         transform.SoftEdge = new AltRowData.AltCellData.SoftEdgeEffect();
@@ -436,23 +436,23 @@ namespace App.Import {
                         (string)EmbeddedStrings.IndexAttribute(),
                         (string)EmbeddedStrings.RowAttribute1(),
                         (string)EmbeddedStrings.RowAttribute2(),
-                        (string)EmbeddedStrings.TextAt4588Len22(),
+                        EmbeddedStrings.TextAt4588Len22(),
                         (string)EmbeddedStrings.RowAttribute3(),
                         (string)EmbeddedStrings.RowAttribute4(),
-                        (string)EmbeddedStrings.TextAt8208Len40(),
+                        EmbeddedStrings.TextAt8208Len40(),
                         (string)EmbeddedStrings.RowAttribute5(),
                         (string)EmbeddedStrings.RowAttribute6(),
                         (string)EmbeddedStrings.RowAttribute7(),
                         (string)EmbeddedStrings.RowAttribute8(),
-                        (string)EmbeddedStrings.TextAt7586Len54(),
+                        EmbeddedStrings.TextAt7586Len54(),
                         (string)EmbeddedStrings.RowAttribute9(),
-                        (string)EmbeddedStrings.TextAt12256Len38(),
-                        (string)EmbeddedStrings.TextAt13502Len34(),
-                        (string)EmbeddedStrings.TextAt11860Len38(),
-                        (string)EmbeddedStrings.TextAt12874Len34(),
-                        (string)EmbeddedStrings.TextAt18376Len50(),
+                        EmbeddedStrings.TextAt12256Len38(),
+                        EmbeddedStrings.TextAt13502Len34(),
+                        EmbeddedStrings.TextAt11860Len38(),
+                        EmbeddedStrings.TextAt12874Len34(),
+                        EmbeddedStrings.TextAt18376Len50(),
                         (string)EmbeddedStrings.RowAttribute10(),
-                        (string)EmbeddedStrings.TextAt18572Len18());
+                        EmbeddedStrings.TextAt18572Len18());
 
                     for (int childIndex = 0; childIndex < node.ChildNodes.Count; childIndex++) {
                         XmlNode child = node.ChildNodes[childIndex];
@@ -462,7 +462,7 @@ namespace App.Import {
                                 (string)EmbeddedStrings.FillElement(),
                                 (string)EmbeddedStrings.ChartElement(),
                                 (string)EmbeddedStrings.TextAt6210Len42(),
-                                (string)EmbeddedStrings.TextAt9422Len34())) {
+                                EmbeddedStrings.TextAt9422Len34())) {
                             ReportUnknownName((string)EmbeddedStrings.UnknownElementLabel(), child.Name);
                         }
 
@@ -473,7 +473,7 @@ namespace App.Import {
                                 XmlNode part = child.ChildNodes[partIndex];
                                 if (!IsKnownShapeName(part.Name,
                                         (string)EmbeddedStrings.GradientElement(),
-                                        (string)EmbeddedStrings.TextAt1972Len24())) {
+                                        EmbeddedStrings.TextAt1972Len24())) {
                                     ReportUnknownName((string)EmbeddedStrings.UnknownElementLabel(), part.Name);
                                 }
                                 if (string.Compare(part.Name, (string)EmbeddedStrings.GradientElement(), true) == 0) {
@@ -481,7 +481,7 @@ namespace App.Import {
                                         (string)EmbeddedStrings.GradientStartAttribute(),
                                         (string)EmbeddedStrings.GradientEndAttribute());
                                 }
-                                if (string.Compare(part.Name, (string)EmbeddedStrings.TextAt1972Len24(), true) == 0) {
+                                if (string.Compare(part.Name, EmbeddedStrings.TextAt1972Len24(), true) == 0) {
                                     CheckShapeAttributes(part,
                                         (string)EmbeddedStrings.PatternValueAttribute());
                                 }
@@ -492,80 +492,80 @@ namespace App.Import {
                             for (int partIndex = 0; partIndex < child.ChildNodes.Count; partIndex++) {
                                 XmlNode part = child.ChildNodes[partIndex];
                                 if (!IsKnownShapeName(part.Name,
-                                        (string)EmbeddedStrings.TextAt852Len44(),
-                                        (string)EmbeddedStrings.TextAt282Len52(),
-                                        (string)EmbeddedStrings.TextAt23092Len48(),
-                                        (string)EmbeddedStrings.TextAt22466Len56(),
-                                        (string)EmbeddedStrings.TextAt21736Len58())) {
+                                        EmbeddedStrings.TextAt852Len44(),
+                                        EmbeddedStrings.TextAt282Len52(),
+                                        EmbeddedStrings.TextAt23092Len48(),
+                                        EmbeddedStrings.TextAt22466Len56(),
+                                        EmbeddedStrings.TextAt21736Len58())) {
                                     ReportUnknownName((string)EmbeddedStrings.UnknownElementLabel(), part.Name);
                                 }
-                                if (string.Compare(part.Name, (string)EmbeddedStrings.TextAt852Len44(), true) == 0) {
+                                if (string.Compare(part.Name, EmbeddedStrings.TextAt852Len44(), true) == 0) {
                                     CheckShapeAttributes(part,
-                                        (string)EmbeddedStrings.TextAt11142Len32(),
-                                        (string)EmbeddedStrings.TextAt11924Len32(),
-                                        (string)EmbeddedStrings.TextAt15552Len32(),
-                                        (string)EmbeddedStrings.TextAt10506Len32(),
-                                        (string)EmbeddedStrings.TextAt5352Len40(),
-                                        (string)EmbeddedStrings.TextAt4042Len40(),
-                                        (string)EmbeddedStrings.TextAt2768Len40(),
-                                        (string)EmbeddedStrings.TextAt13462Len40(),
-                                        (string)EmbeddedStrings.TextAt15116Len32(),
-                                        (string)EmbeddedStrings.TextAt14776Len22(),
+                                        EmbeddedStrings.TextAt11142Len32(),
+                                        EmbeddedStrings.TextAt11924Len32(),
+                                        EmbeddedStrings.TextAt15552Len32(),
+                                        EmbeddedStrings.TextAt10506Len32(),
+                                        EmbeddedStrings.TextAt5352Len40(),
+                                        EmbeddedStrings.TextAt4042Len40(),
+                                        EmbeddedStrings.TextAt2768Len40(),
+                                        EmbeddedStrings.TextAt13462Len40(),
+                                        EmbeddedStrings.TextAt15116Len32(),
+                                        EmbeddedStrings.TextAt14776Len22(),
                                         (string)EmbeddedStrings.ChartNumberAttribute1(),
-                                        (string)EmbeddedStrings.TextAt14528Len32(),
-                                        (string)EmbeddedStrings.TextAt14058Len32(),
+                                        EmbeddedStrings.TextAt14528Len32(),
+                                        EmbeddedStrings.TextAt14058Len32(),
                                         (string)EmbeddedStrings.ChartNumberAttribute2(),
-                                        (string)EmbeddedStrings.TextAt13142Len38(),
-                                        (string)EmbeddedStrings.TextAt12422Len38());
+                                        EmbeddedStrings.TextAt13142Len38(),
+                                        EmbeddedStrings.TextAt12422Len38());
                                 }
-                                if (string.Compare(part.Name, (string)EmbeddedStrings.TextAt282Len52(), true) == 0) {
+                                if (string.Compare(part.Name, EmbeddedStrings.TextAt282Len52(), true) == 0) {
                                     // Items and labels also accept the name attribute, which their
                                     // read branches use to choose a slot.
                                     CheckShapeAttributes(part,
-                                        (string)EmbeddedStrings.NameAttribute(),
-                                        (string)EmbeddedStrings.TextAt11142Len32(),
-                                        (string)EmbeddedStrings.TextAt11924Len32(),
-                                        (string)EmbeddedStrings.TextAt15552Len32(),
-                                        (string)EmbeddedStrings.TextAt10506Len32(),
-                                        (string)EmbeddedStrings.TextAt5352Len40(),
-                                        (string)EmbeddedStrings.TextAt4042Len40(),
-                                        (string)EmbeddedStrings.TextAt2768Len40(),
-                                        (string)EmbeddedStrings.TextAt13462Len40(),
-                                        (string)EmbeddedStrings.TextAt15116Len32(),
-                                        (string)EmbeddedStrings.TextAt14776Len22(),
+                                        EmbeddedStrings.NameAttribute(),
+                                        EmbeddedStrings.TextAt11142Len32(),
+                                        EmbeddedStrings.TextAt11924Len32(),
+                                        EmbeddedStrings.TextAt15552Len32(),
+                                        EmbeddedStrings.TextAt10506Len32(),
+                                        EmbeddedStrings.TextAt5352Len40(),
+                                        EmbeddedStrings.TextAt4042Len40(),
+                                        EmbeddedStrings.TextAt2768Len40(),
+                                        EmbeddedStrings.TextAt13462Len40(),
+                                        EmbeddedStrings.TextAt15116Len32(),
+                                        EmbeddedStrings.TextAt14776Len22(),
                                         (string)EmbeddedStrings.ChartNumberAttribute1(),
-                                        (string)EmbeddedStrings.TextAt14528Len32(),
-                                        (string)EmbeddedStrings.TextAt14058Len32(),
+                                        EmbeddedStrings.TextAt14528Len32(),
+                                        EmbeddedStrings.TextAt14058Len32(),
                                         (string)EmbeddedStrings.ChartNumberAttribute2(),
-                                        (string)EmbeddedStrings.TextAt13142Len38(),
-                                        (string)EmbeddedStrings.TextAt12422Len38());
+                                        EmbeddedStrings.TextAt13142Len38(),
+                                        EmbeddedStrings.TextAt12422Len38());
                                 }
-                                if (string.Compare(part.Name, (string)EmbeddedStrings.TextAt23092Len48(), true) == 0) {
+                                if (string.Compare(part.Name, EmbeddedStrings.TextAt23092Len48(), true) == 0) {
                                     CheckShapeAttributes(part,
-                                        (string)EmbeddedStrings.TextAt2468Len20(),
-                                        (string)EmbeddedStrings.TextAt14776Len22(),
-                                        (string)EmbeddedStrings.TextAt11578Len20(),
-                                        (string)EmbeddedStrings.ChartNumberAttribute1(),
-                                        (string)EmbeddedStrings.ChartNumberAttribute2(),
-                                        (string)EmbeddedStrings.TextAt13142Len38(),
-                                        (string)EmbeddedStrings.TextAt12422Len38());
-                                }
-                                if (string.Compare(part.Name, (string)EmbeddedStrings.TextAt22466Len56(), true) == 0) {
-                                    CheckShapeAttributes(part,
-                                        (string)EmbeddedStrings.NameAttribute(),
-                                        (string)EmbeddedStrings.TextAt2468Len20(),
-                                        (string)EmbeddedStrings.TextAt14776Len22(),
-                                        (string)EmbeddedStrings.TextAt11578Len20(),
+                                        EmbeddedStrings.TextAt2468Len20(),
+                                        EmbeddedStrings.TextAt14776Len22(),
+                                        EmbeddedStrings.TextAt11578Len20(),
                                         (string)EmbeddedStrings.ChartNumberAttribute1(),
                                         (string)EmbeddedStrings.ChartNumberAttribute2(),
-                                        (string)EmbeddedStrings.TextAt13142Len38(),
-                                        (string)EmbeddedStrings.TextAt12422Len38());
+                                        EmbeddedStrings.TextAt13142Len38(),
+                                        EmbeddedStrings.TextAt12422Len38());
                                 }
-                                if (string.Compare(part.Name, (string)EmbeddedStrings.TextAt21736Len58(), true) == 0) {
+                                if (string.Compare(part.Name, EmbeddedStrings.TextAt22466Len56(), true) == 0) {
                                     CheckShapeAttributes(part,
-                                        (string)EmbeddedStrings.TextAt11142Len24(),
-                                        (string)EmbeddedStrings.TextAt10506Len24(),
-                                        (string)EmbeddedStrings.TextAt15116Len32());
+                                        EmbeddedStrings.NameAttribute(),
+                                        EmbeddedStrings.TextAt2468Len20(),
+                                        EmbeddedStrings.TextAt14776Len22(),
+                                        EmbeddedStrings.TextAt11578Len20(),
+                                        (string)EmbeddedStrings.ChartNumberAttribute1(),
+                                        (string)EmbeddedStrings.ChartNumberAttribute2(),
+                                        EmbeddedStrings.TextAt13142Len38(),
+                                        EmbeddedStrings.TextAt12422Len38());
+                                }
+                                if (string.Compare(part.Name, EmbeddedStrings.TextAt21736Len58(), true) == 0) {
+                                    CheckShapeAttributes(part,
+                                        EmbeddedStrings.TextAt11142Len24(),
+                                        EmbeddedStrings.TextAt10506Len24(),
+                                        EmbeddedStrings.TextAt15116Len32());
                                 }
                             }
                         }
@@ -574,7 +574,7 @@ namespace App.Import {
                             // The transform element's own attributes are checked here. The effect
                             // elements inside it are checked next.
                             CheckShapeAttributes(child,
-                                (string)EmbeddedStrings.NameAttribute(),
+                                EmbeddedStrings.NameAttribute(),
                                 (string)EmbeddedStrings.TextAt2732Len28());
                             for (int effectIndex = 0; effectIndex < child.ChildNodes.Count; effectIndex++) {
                                 XmlNode effect = child.ChildNodes[effectIndex];
@@ -592,8 +592,8 @@ namespace App.Import {
                                         (string)EmbeddedStrings.EffectAttribute2(),
                                         (string)EmbeddedStrings.EffectAttribute3(),
                                         (string)EmbeddedStrings.EffectAttribute4(),
-                                        (string)EmbeddedStrings.TextAt2320Len16(),
-                                        (string)EmbeddedStrings.TextAt10666Len16());
+                                        EmbeddedStrings.TextAt2320Len16(),
+                                        EmbeddedStrings.TextAt10666Len16());
                                 }
                                 if (string.Compare(effect.Name, (string)EmbeddedStrings.TextAt1618Len50(), true) == 0) {
                                     CheckShapeAttributes(effect,
@@ -601,16 +601,16 @@ namespace App.Import {
                                         (string)EmbeddedStrings.TextAt17886Len22(),
                                         (string)EmbeddedStrings.EffectAttribute3(),
                                         (string)EmbeddedStrings.EffectAttribute4(),
-                                        (string)EmbeddedStrings.TextAt2320Len16(),
-                                        (string)EmbeddedStrings.TextAt10666Len16());
+                                        EmbeddedStrings.TextAt2320Len16(),
+                                        EmbeddedStrings.TextAt10666Len16());
                                 }
                                 if (string.Compare(effect.Name, (string)EmbeddedStrings.TextAt800Len52(), true) == 0) {
                                     CheckShapeAttributes(effect,
                                         (string)EmbeddedStrings.EffectAttribute2(),
                                         (string)EmbeddedStrings.TextAt17886Len22(),
                                         (string)EmbeddedStrings.EffectAttribute3(),
-                                        (string)EmbeddedStrings.TextAt2320Len16(),
-                                        (string)EmbeddedStrings.TextAt10666Len16());
+                                        EmbeddedStrings.TextAt2320Len16(),
+                                        EmbeddedStrings.TextAt10666Len16());
                                 }
                                 if (string.Compare(effect.Name, (string)EmbeddedStrings.TextAt62Len54(), true) == 0) {
                                     CheckShapeAttributes(effect,
@@ -641,7 +641,7 @@ namespace App.Import {
                             }
                         }
 
-                        if (string.Compare(child.Name, (string)EmbeddedStrings.TextAt9422Len34(), true) == 0) {
+                        if (string.Compare(child.Name, EmbeddedStrings.TextAt9422Len34(), true) == 0) {
                             // Caption children get no check, matching the read branch that ignores
                             // them.
                             CheckShapeAttributes(child,
@@ -672,23 +672,23 @@ namespace App.Import {
                     node.SetAttribute((string)EmbeddedStrings.IndexAttribute(), row.Index.ToString());
                     node.SetAttribute((string)EmbeddedStrings.RowAttribute1(), row.Name);
                     node.SetAttribute((string)EmbeddedStrings.RowAttribute2(), row.Kind);
-                    node.SetAttribute((string)EmbeddedStrings.TextAt4588Len22(), row.Material);
+                    node.SetAttribute(EmbeddedStrings.TextAt4588Len22(), row.Material);
                     node.SetAttribute((string)EmbeddedStrings.RowAttribute3(), row.Category);
                     node.SetAttribute((string)EmbeddedStrings.RowAttribute4(), row.Label);
-                    node.SetAttribute((string)EmbeddedStrings.TextAt8208Len40(), row.Comment);
+                    node.SetAttribute(EmbeddedStrings.TextAt8208Len40(), row.Comment);
                     node.SetAttribute((string)EmbeddedStrings.RowAttribute5(), row.Layer);
                     node.SetAttribute((string)EmbeddedStrings.RowAttribute6(), row.Group);
                     node.SetAttribute((string)EmbeddedStrings.RowAttribute7(), row.Style);
                     node.SetAttribute((string)EmbeddedStrings.RowAttribute8(), row.Color);
-                    node.SetAttribute((string)EmbeddedStrings.TextAt7586Len54(), row.Extra1);
+                    node.SetAttribute(EmbeddedStrings.TextAt7586Len54(), row.Extra1);
                     node.SetAttribute((string)EmbeddedStrings.RowAttribute9(), row.Extra2);
-                    node.SetAttribute((string)EmbeddedStrings.TextAt12256Len38(), row.Width.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt13502Len34(), row.Height.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt11860Len38(), row.Depth.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt12874Len34(), row.OffsetX.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt18376Len50(), row.Extra3);
+                    node.SetAttribute(EmbeddedStrings.TextAt12256Len38(), row.Width.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt13502Len34(), row.Height.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt11860Len38(), row.Depth.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt12874Len34(), row.OffsetX.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt18376Len50(), row.Extra3);
                     node.SetAttribute((string)EmbeddedStrings.RowAttribute10(), row.OffsetY.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt18572Len18(), row.Extra4);
+                    node.SetAttribute(EmbeddedStrings.TextAt18572Len18(), row.Extra4);
 
                     // The sections follow the reader's order: fill, chart, transforms, caption.
                     if (row.Fill != null) {
@@ -703,7 +703,7 @@ namespace App.Import {
                                 fill.AppendChild(gradient);
                             }
                             if (row.Fill.Pattern != null && (row.Fill.Kind == 2) == (pass == 1)) {
-                                XmlElement pattern = document.CreateElement((string)EmbeddedStrings.TextAt1972Len24());
+                                XmlElement pattern = document.CreateElement(EmbeddedStrings.TextAt1972Len24());
                                 pattern.SetAttribute((string)EmbeddedStrings.PatternValueAttribute(), row.Fill.Pattern.Scale.ToString());
                                 fill.AppendChild(pattern);
                             }
@@ -719,23 +719,23 @@ namespace App.Import {
                         for (int pass = 0; pass < 2; pass++) {
                             if (chart.Layout != null && (chart.Kind == 1) == (pass == 1)) {
                                 AltRowData.Chart2.ChartLayout layout = chart.Layout;
-                                XmlElement part = document.CreateElement((string)EmbeddedStrings.TextAt852Len44());
-                                part.SetAttribute((string)EmbeddedStrings.TextAt11142Len32(), layout.RowCount.ToString());
-                                part.SetAttribute((string)EmbeddedStrings.TextAt11924Len32(), layout.Param1.ToString());
-                                part.SetAttribute((string)EmbeddedStrings.TextAt15552Len32(), layout.Param2.ToString());
-                                part.SetAttribute((string)EmbeddedStrings.TextAt10506Len32(), layout.Param3.ToString());
-                                part.SetAttribute((string)EmbeddedStrings.TextAt5352Len40(), layout.Param4.ToString());
-                                part.SetAttribute((string)EmbeddedStrings.TextAt4042Len40(), layout.ColumnCount.ToString());
-                                part.SetAttribute((string)EmbeddedStrings.TextAt2768Len40(), layout.HeaderRows.ToString());
-                                part.SetAttribute((string)EmbeddedStrings.TextAt13462Len40(), layout.FooterRows.ToString());
-                                part.SetAttribute((string)EmbeddedStrings.TextAt15116Len32(), layout.FirstColumn.ToString());
-                                part.SetAttribute((string)EmbeddedStrings.TextAt14776Len22(), layout.LastColumn.ToString());
+                                XmlElement part = document.CreateElement(EmbeddedStrings.TextAt852Len44());
+                                part.SetAttribute(EmbeddedStrings.TextAt11142Len32(), layout.RowCount.ToString());
+                                part.SetAttribute(EmbeddedStrings.TextAt11924Len32(), layout.Param1.ToString());
+                                part.SetAttribute(EmbeddedStrings.TextAt15552Len32(), layout.Param2.ToString());
+                                part.SetAttribute(EmbeddedStrings.TextAt10506Len32(), layout.Param3.ToString());
+                                part.SetAttribute(EmbeddedStrings.TextAt5352Len40(), layout.Param4.ToString());
+                                part.SetAttribute(EmbeddedStrings.TextAt4042Len40(), layout.ColumnCount.ToString());
+                                part.SetAttribute(EmbeddedStrings.TextAt2768Len40(), layout.HeaderRows.ToString());
+                                part.SetAttribute(EmbeddedStrings.TextAt13462Len40(), layout.FooterRows.ToString());
+                                part.SetAttribute(EmbeddedStrings.TextAt15116Len32(), layout.FirstColumn.ToString());
+                                part.SetAttribute(EmbeddedStrings.TextAt14776Len22(), layout.LastColumn.ToString());
                                 part.SetAttribute((string)EmbeddedStrings.ChartNumberAttribute1(), layout.CellWidth.ToString());
-                                part.SetAttribute((string)EmbeddedStrings.TextAt14528Len32(), layout.BorderStyle.ToString());
-                                part.SetAttribute((string)EmbeddedStrings.TextAt14058Len32(), layout.BorderColor.ToString());
+                                part.SetAttribute(EmbeddedStrings.TextAt14528Len32(), layout.BorderStyle.ToString());
+                                part.SetAttribute(EmbeddedStrings.TextAt14058Len32(), layout.BorderColor.ToString());
                                 part.SetAttribute((string)EmbeddedStrings.ChartNumberAttribute2(), layout.CellHeight.ToString());
-                                part.SetAttribute((string)EmbeddedStrings.TextAt13142Len38(), layout.FillColor.ToString());
-                                part.SetAttribute((string)EmbeddedStrings.TextAt12422Len38(), layout.Alignment.ToString());
+                                part.SetAttribute(EmbeddedStrings.TextAt13142Len38(), layout.FillColor.ToString());
+                                part.SetAttribute(EmbeddedStrings.TextAt12422Len38(), layout.Alignment.ToString());
                                 chartNode.AppendChild(part);
                             }
                             if (chart.Items != null && (chart.Kind == 2) == (pass == 1)) {
@@ -751,38 +751,38 @@ namespace App.Import {
                                         } else if (itemName != null && (itemName == (string)EmbeddedStrings.PrimaryItemName() || (!IgnoreUnknown && itemName.ToLower() == (string)EmbeddedStrings.PrimaryItemName()))) {
                                             itemName = "";
                                         }
-                                        XmlElement part = document.CreateElement((string)EmbeddedStrings.TextAt282Len52());
-                                        part.SetAttribute((string)EmbeddedStrings.NameAttribute(), itemName);
-                                        part.SetAttribute((string)EmbeddedStrings.TextAt11142Len32(), item.Row.ToString());
-                                        part.SetAttribute((string)EmbeddedStrings.TextAt11924Len32(), item.Column.ToString());
-                                        part.SetAttribute((string)EmbeddedStrings.TextAt15552Len32(), item.Span.ToString());
-                                        part.SetAttribute((string)EmbeddedStrings.TextAt10506Len32(), item.Start.ToString());
-                                        part.SetAttribute((string)EmbeddedStrings.TextAt5352Len40(), item.End.ToString());
-                                        part.SetAttribute((string)EmbeddedStrings.TextAt4042Len40(), item.Kind.ToString());
-                                        part.SetAttribute((string)EmbeddedStrings.TextAt2768Len40(), item.Style.ToString());
-                                        part.SetAttribute((string)EmbeddedStrings.TextAt13462Len40(), item.BorderColor.ToString());
-                                        part.SetAttribute((string)EmbeddedStrings.TextAt15116Len32(), item.FillColor.ToString());
-                                        part.SetAttribute((string)EmbeddedStrings.TextAt14776Len22(), item.Alignment.ToString());
+                                        XmlElement part = document.CreateElement(EmbeddedStrings.TextAt282Len52());
+                                        part.SetAttribute(EmbeddedStrings.NameAttribute(), itemName);
+                                        part.SetAttribute(EmbeddedStrings.TextAt11142Len32(), item.Row.ToString());
+                                        part.SetAttribute(EmbeddedStrings.TextAt11924Len32(), item.Column.ToString());
+                                        part.SetAttribute(EmbeddedStrings.TextAt15552Len32(), item.Span.ToString());
+                                        part.SetAttribute(EmbeddedStrings.TextAt10506Len32(), item.Start.ToString());
+                                        part.SetAttribute(EmbeddedStrings.TextAt5352Len40(), item.End.ToString());
+                                        part.SetAttribute(EmbeddedStrings.TextAt4042Len40(), item.Kind.ToString());
+                                        part.SetAttribute(EmbeddedStrings.TextAt2768Len40(), item.Style.ToString());
+                                        part.SetAttribute(EmbeddedStrings.TextAt13462Len40(), item.BorderColor.ToString());
+                                        part.SetAttribute(EmbeddedStrings.TextAt15116Len32(), item.FillColor.ToString());
+                                        part.SetAttribute(EmbeddedStrings.TextAt14776Len22(), item.Alignment.ToString());
                                         part.SetAttribute((string)EmbeddedStrings.ChartNumberAttribute1(), item.Height.ToString());
-                                        part.SetAttribute((string)EmbeddedStrings.TextAt14528Len32(), item.Param1.ToString());
-                                        part.SetAttribute((string)EmbeddedStrings.TextAt14058Len32(), item.Param2.ToString());
+                                        part.SetAttribute(EmbeddedStrings.TextAt14528Len32(), item.Param1.ToString());
+                                        part.SetAttribute(EmbeddedStrings.TextAt14058Len32(), item.Param2.ToString());
                                         part.SetAttribute((string)EmbeddedStrings.ChartNumberAttribute2(), item.Offset.ToString());
-                                        part.SetAttribute((string)EmbeddedStrings.TextAt13142Len38(), item.Param3.ToString());
-                                        part.SetAttribute((string)EmbeddedStrings.TextAt12422Len38(), item.Param4.ToString());
+                                        part.SetAttribute(EmbeddedStrings.TextAt13142Len38(), item.Param3.ToString());
+                                        part.SetAttribute(EmbeddedStrings.TextAt12422Len38(), item.Param4.ToString());
                                         chartNode.AppendChild(part);
                                     }
                                 }
                             }
                             if (chart.AxisInfo != null && (chart.Kind == 3) == (pass == 1)) {
                                 AltRowData.Chart2.Axis axis = chart.AxisInfo;
-                                XmlElement part = document.CreateElement((string)EmbeddedStrings.TextAt23092Len48());
-                                part.SetAttribute((string)EmbeddedStrings.TextAt2468Len20(), axis.Count.ToString());
-                                part.SetAttribute((string)EmbeddedStrings.TextAt14776Len22(), axis.Start.ToString());
-                                part.SetAttribute((string)EmbeddedStrings.TextAt11578Len20(), axis.End.ToString());
+                                XmlElement part = document.CreateElement(EmbeddedStrings.TextAt23092Len48());
+                                part.SetAttribute(EmbeddedStrings.TextAt2468Len20(), axis.Count.ToString());
+                                part.SetAttribute(EmbeddedStrings.TextAt14776Len22(), axis.Start.ToString());
+                                part.SetAttribute(EmbeddedStrings.TextAt11578Len20(), axis.End.ToString());
                                 part.SetAttribute((string)EmbeddedStrings.ChartNumberAttribute1(), axis.Width.ToString());
                                 part.SetAttribute((string)EmbeddedStrings.ChartNumberAttribute2(), axis.Spacing.ToString());
-                                part.SetAttribute((string)EmbeddedStrings.TextAt13142Len38(), axis.Style.ToString());
-                                part.SetAttribute((string)EmbeddedStrings.TextAt12422Len38(), axis.Alignment.ToString());
+                                part.SetAttribute(EmbeddedStrings.TextAt13142Len38(), axis.Style.ToString());
+                                part.SetAttribute(EmbeddedStrings.TextAt12422Len38(), axis.Alignment.ToString());
                                 chartNode.AppendChild(part);
                             }
                             if (chart.Labels != null && (chart.Kind == 4) == (pass == 1)) {
@@ -796,25 +796,25 @@ namespace App.Import {
                                         } else if (labelName != null && (labelName.Trim() == (string)EmbeddedStrings.PrimaryItemName() || (!IgnoreUnknown && labelName.Trim().ToLower() == (string)EmbeddedStrings.PrimaryItemName()))) {
                                             labelName = "";
                                         }
-                                        XmlElement part = document.CreateElement((string)EmbeddedStrings.TextAt22466Len56());
-                                        part.SetAttribute((string)EmbeddedStrings.NameAttribute(), labelName);
-                                        part.SetAttribute((string)EmbeddedStrings.TextAt2468Len20(), label.Row.ToString());
-                                        part.SetAttribute((string)EmbeddedStrings.TextAt14776Len22(), label.Column.ToString());
-                                        part.SetAttribute((string)EmbeddedStrings.TextAt11578Len20(), label.Span.ToString());
+                                        XmlElement part = document.CreateElement(EmbeddedStrings.TextAt22466Len56());
+                                        part.SetAttribute(EmbeddedStrings.NameAttribute(), labelName);
+                                        part.SetAttribute(EmbeddedStrings.TextAt2468Len20(), label.Row.ToString());
+                                        part.SetAttribute(EmbeddedStrings.TextAt14776Len22(), label.Column.ToString());
+                                        part.SetAttribute(EmbeddedStrings.TextAt11578Len20(), label.Span.ToString());
                                         part.SetAttribute((string)EmbeddedStrings.ChartNumberAttribute1(), label.Width.ToString());
                                         part.SetAttribute((string)EmbeddedStrings.ChartNumberAttribute2(), label.Height.ToString());
-                                        part.SetAttribute((string)EmbeddedStrings.TextAt13142Len38(), label.Style.ToString());
-                                        part.SetAttribute((string)EmbeddedStrings.TextAt12422Len38(), label.Alignment.ToString());
+                                        part.SetAttribute(EmbeddedStrings.TextAt13142Len38(), label.Style.ToString());
+                                        part.SetAttribute(EmbeddedStrings.TextAt12422Len38(), label.Alignment.ToString());
                                         chartNode.AppendChild(part);
                                     }
                                 }
                             }
                         }
                         if (chart.LegendInfo != null) {
-                            XmlElement part = document.CreateElement((string)EmbeddedStrings.TextAt21736Len58());
-                            part.SetAttribute((string)EmbeddedStrings.TextAt11142Len24(), chart.LegendInfo.Index.ToString());
-                            part.SetAttribute((string)EmbeddedStrings.TextAt10506Len24(), chart.LegendInfo.Row.ToString());
-                            part.SetAttribute((string)EmbeddedStrings.TextAt15116Len32(), chart.LegendInfo.Column.ToString());
+                            XmlElement part = document.CreateElement(EmbeddedStrings.TextAt21736Len58());
+                            part.SetAttribute(EmbeddedStrings.TextAt11142Len24(), chart.LegendInfo.Index.ToString());
+                            part.SetAttribute(EmbeddedStrings.TextAt10506Len24(), chart.LegendInfo.Row.ToString());
+                            part.SetAttribute(EmbeddedStrings.TextAt15116Len32(), chart.LegendInfo.Column.ToString());
                             chartNode.AppendChild(part);
                         }
                         node.AppendChild(chartNode);
@@ -824,15 +824,15 @@ namespace App.Import {
                         // The name attribute picks the slots a transform element fills, so each slot
                         // is written under the name that leads to that slot alone.
                         string[] transformNames = {
-                            (string)EmbeddedStrings.TextAt394Len12(),
-                            (string)EmbeddedStrings.TextAt416Len12(),
-                            (string)EmbeddedStrings.TextAt3580Len6()
+                            EmbeddedStrings.TextAt394Len12(),
+                            EmbeddedStrings.TextAt416Len12(),
+                            EmbeddedStrings.TextAt3580Len6()
                         };
                         for (int slot = 0; slot < row.Transforms.Length && slot < transformNames.Length; slot++) {
                             AltRowData.AltCellData transform = row.Transforms[slot];
                             if (transform != null) {
                                 XmlElement transformNode = document.CreateElement((string)EmbeddedStrings.TextAt6210Len42());
-                                transformNode.SetAttribute((string)EmbeddedStrings.NameAttribute(), transformNames[slot]);
+                                transformNode.SetAttribute(EmbeddedStrings.NameAttribute(), transformNames[slot]);
                                 transformNode.SetAttribute((string)EmbeddedStrings.TextAt2732Len28(), transform.Type);
                                 if (transform.Shadow != null) {
                                     XmlElement effect = document.CreateElement((string)EmbeddedStrings.TextAt2238Len46());
@@ -840,8 +840,8 @@ namespace App.Import {
                                     effect.SetAttribute((string)EmbeddedStrings.EffectAttribute2(), transform.Shadow.Offset);
                                     effect.SetAttribute((string)EmbeddedStrings.EffectAttribute3(), transform.Shadow.Angle);
                                     effect.SetAttribute((string)EmbeddedStrings.EffectAttribute4(), transform.Shadow.Alignment);
-                                    effect.SetAttribute((string)EmbeddedStrings.TextAt2320Len16(), transform.Shadow.Distance.ToString());
-                                    effect.SetAttribute((string)EmbeddedStrings.TextAt10666Len16(), transform.Shadow.Transparency.ToString());
+                                    effect.SetAttribute(EmbeddedStrings.TextAt2320Len16(), transform.Shadow.Distance.ToString());
+                                    effect.SetAttribute(EmbeddedStrings.TextAt10666Len16(), transform.Shadow.Transparency.ToString());
                                     transformNode.AppendChild(effect);
                                 }
                                 if (transform.Glow != null) {
@@ -850,8 +850,8 @@ namespace App.Import {
                                     effect.SetAttribute((string)EmbeddedStrings.TextAt17886Len22(), transform.Glow.Size);
                                     effect.SetAttribute((string)EmbeddedStrings.EffectAttribute3(), transform.Glow.Mode);
                                     effect.SetAttribute((string)EmbeddedStrings.EffectAttribute4(), transform.Glow.Alignment);
-                                    effect.SetAttribute((string)EmbeddedStrings.TextAt2320Len16(), transform.Glow.Radius.ToString());
-                                    effect.SetAttribute((string)EmbeddedStrings.TextAt10666Len16(), transform.Glow.Transparency.ToString());
+                                    effect.SetAttribute(EmbeddedStrings.TextAt2320Len16(), transform.Glow.Radius.ToString());
+                                    effect.SetAttribute(EmbeddedStrings.TextAt10666Len16(), transform.Glow.Transparency.ToString());
                                     transformNode.AppendChild(effect);
                                 }
                                 if (transform.Reflection != null) {
@@ -859,8 +859,8 @@ namespace App.Import {
                                     effect.SetAttribute((string)EmbeddedStrings.EffectAttribute2(), transform.Reflection.Kind);
                                     effect.SetAttribute((string)EmbeddedStrings.TextAt17886Len22(), transform.Reflection.Alignment);
                                     effect.SetAttribute((string)EmbeddedStrings.EffectAttribute3(), transform.Reflection.Direction);
-                                    effect.SetAttribute((string)EmbeddedStrings.TextAt2320Len16(), transform.Reflection.Distance.ToString());
-                                    effect.SetAttribute((string)EmbeddedStrings.TextAt10666Len16(), transform.Reflection.Transparency.ToString());
+                                    effect.SetAttribute(EmbeddedStrings.TextAt2320Len16(), transform.Reflection.Distance.ToString());
+                                    effect.SetAttribute(EmbeddedStrings.TextAt10666Len16(), transform.Reflection.Transparency.ToString());
                                     transformNode.AppendChild(effect);
                                 }
                                 if (transform.SoftEdge != null) {
@@ -897,7 +897,7 @@ namespace App.Import {
                     }
 
                     if (row.Caption != null) {
-                        XmlElement caption = document.CreateElement((string)EmbeddedStrings.TextAt9422Len34());
+                        XmlElement caption = document.CreateElement(EmbeddedStrings.TextAt9422Len34());
                         caption.SetAttribute((string)EmbeddedStrings.CaptionTextAttribute(), row.Caption.Text);
                         caption.SetAttribute((string)EmbeddedStrings.CaptionAlignmentAttribute(), row.Caption.Alignment);
                         node.AppendChild(caption);
@@ -960,7 +960,7 @@ namespace App.Import {
         private void ReportUnknownName(string label, string name) {
             // Messages go through AddUnique, so the same unknown name under the same label is
             // recorded once however many rows contain it.
-            AddUnique(string.Concat(filePath, label, name, (string)EmbeddedStrings.TextAt23348Len2()));
+            AddUnique(string.Concat(filePath, label, name, EmbeddedStrings.TextAt23348Len2()));
         }
     }
 }

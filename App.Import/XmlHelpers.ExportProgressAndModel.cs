@@ -441,7 +441,7 @@ namespace App.Import
 		        for (int i = 0; i < Header.Tags.Count; i++)
 		        {
 			        System.Xml.XmlElement tool = document.CreateElement(EmbeddedStrings.TextAt2534Len50());
-			        tool.SetAttribute((string)EmbeddedStrings.chj(), Header.Tags[i].Name);
+			        tool.SetAttribute(EmbeddedStrings.chj(), Header.Tags[i].Name);
 					tool.SetAttribute(EmbeddedStrings.TextAt116Len4(), Header.Tags[i].Value);
 					tools.AppendChild(tool);
 		        }

@@ -13,7 +13,7 @@ namespace App.Import
         private void ImportRecords(XmlDocument document)
         {
             this.filePath = (string)EmbeddedStrings.FillRecordsStep();
-            this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 0);
+            this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), 0);
             XmlNodeList nodes = this.FindNodeList(document, (string)EmbeddedStrings.FillRecordElement());
             if (nodes.Count > 0)
             {
@@ -21,15 +21,15 @@ namespace App.Import
                 for (int i = 0; i < nodes.Count; i++)
                 {
                     // The same truncated percent as the other readers: with 3 nodes, 33, 66, 100.
-                    this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)nodes.Count * 100.0));
+                    this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)nodes.Count * 100.0));
                     ImportContext.CatalogBody.ComponentRecord record = new ImportContext.CatalogBody.ComponentRecord();
-                    record.Index = this.ReadInteger(nodes[i], (string)EmbeddedStrings.cge());
-                    record.Name = this.ReadText(nodes[i], (string)EmbeddedStrings.cgx());
-                    record.StartIndex = this.ReadInteger(nodes[i], (string)EmbeddedStrings.TextAt6600Len24());
-                    record.EndIndex = this.ReadInteger(nodes[i], (string)EmbeddedStrings.TextAt6324Len20());
-                    record.Thickness = this.ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt13568Len12());
-                    record.Style = this.ReadInteger(nodes[i], (string)EmbeddedStrings.TextAt13416Len20());
-                    record.Color = this.ReadText(nodes[i], (string)EmbeddedStrings.TextAt12992Len28());
+                    record.Index = this.ReadInteger(nodes[i], EmbeddedStrings.cge());
+                    record.Name = this.ReadText(nodes[i], EmbeddedStrings.cgx());
+                    record.StartIndex = this.ReadInteger(nodes[i], EmbeddedStrings.TextAt6600Len24());
+                    record.EndIndex = this.ReadInteger(nodes[i], EmbeddedStrings.TextAt6324Len20());
+                    record.Thickness = this.ReadNumber(nodes[i], EmbeddedStrings.TextAt13568Len12());
+                    record.Style = this.ReadInteger(nodes[i], EmbeddedStrings.TextAt13416Len20());
+                    record.Color = this.ReadText(nodes[i], EmbeddedStrings.TextAt12992Len28());
                     record.FillColor = this.ReadText(nodes[i], (string)EmbeddedStrings.ComponentFillColorKey());
                     record.Pattern = this.ReadText(nodes[i], (string)EmbeddedStrings.ComponentPatternKey());
                     record.IsFilled = this.ReadFlag(nodes[i], (string)EmbeddedStrings.ComponentFilledKey());
@@ -62,9 +62,9 @@ namespace App.Import
                 // The known names are the ones read above, in the same order.
                 string[] knownNames =
                 {
-                    (string)EmbeddedStrings.cge(), (string)EmbeddedStrings.cgx(), (string)EmbeddedStrings.TextAt6600Len24(),
-                    (string)EmbeddedStrings.TextAt6324Len20(), (string)EmbeddedStrings.TextAt13568Len12(), (string)EmbeddedStrings.TextAt13416Len20(),
-                    (string)EmbeddedStrings.TextAt12992Len28(), (string)EmbeddedStrings.ComponentFillColorKey(), (string)EmbeddedStrings.ComponentPatternKey(),
+                    EmbeddedStrings.cge(), EmbeddedStrings.cgx(), EmbeddedStrings.TextAt6600Len24(),
+                    EmbeddedStrings.TextAt6324Len20(), EmbeddedStrings.TextAt13568Len12(), EmbeddedStrings.TextAt13416Len20(),
+                    EmbeddedStrings.TextAt12992Len28(), (string)EmbeddedStrings.ComponentFillColorKey(), (string)EmbeddedStrings.ComponentPatternKey(),
                     (string)EmbeddedStrings.ComponentFilledKey(), (string)EmbeddedStrings.TextAt4870Len28(), (string)EmbeddedStrings.TextAt4430Len28(),
                     (string)EmbeddedStrings.TextAt3976Len28(), (string)EmbeddedStrings.TextAt768Len24(), (string)EmbeddedStrings.TextAt16580Len24(),
                     (string)EmbeddedStrings.TextAt2808Len24(), (string)EmbeddedStrings.ComponentDepthKey(), (string)EmbeddedStrings.TextAt7720Len22(),
@@ -83,10 +83,10 @@ namespace App.Import
                         bool unknown = true;
                         foreach (string knownName in knownNames)
                             if (string.Compare(attributeName, knownName, true) == 0) unknown = false;
-                        if (unknown) this.AddUnique(string.Concat(this.filePath, (string)EmbeddedStrings.cyo(), attributeName, (string)EmbeddedStrings.TextAt23348Len2()));
+                        if (unknown) this.AddUnique(string.Concat(this.filePath, EmbeddedStrings.cyo(), attributeName, EmbeddedStrings.TextAt23348Len2()));
                     }
                 }
-                this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 100);
+                this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), 100);
             }
         }
 
@@ -97,21 +97,21 @@ namespace App.Import
         private void ImportRecords(XmlDocument document, XmlElement parent)
         {
             this.filePath = (string)EmbeddedStrings.FillRecordsStep();
-            this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 0);
+            this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), 0);
             if (this.Context.Header != null && this.Context.Header.Fills != null && this.Context.Header.Fills.Count > 0)
             {
                 for (int i = 0; i < this.Context.Header.Fills.Count; i++)
                 {
-                    this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)this.Context.Header.Fills.Count * 100.0));
+                    this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)this.Context.Header.Fills.Count * 100.0));
                     ImportContext.CatalogBody.ComponentRecord record = this.Context.Header.Fills[i];
                     XmlElement node = document.CreateElement((string)EmbeddedStrings.FillRecordElement());
-                    node.SetAttribute((string)EmbeddedStrings.cge(), record.Index.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.cgx(), record.Name ?? "");
-                    node.SetAttribute((string)EmbeddedStrings.TextAt6600Len24(), record.StartIndex.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt6324Len20(), record.EndIndex.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt13568Len12(), record.Thickness.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt13416Len20(), record.Style.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt12992Len28(), record.Color ?? "");
+                    node.SetAttribute(EmbeddedStrings.cge(), record.Index.ToString());
+                    node.SetAttribute(EmbeddedStrings.cgx(), record.Name ?? "");
+                    node.SetAttribute(EmbeddedStrings.TextAt6600Len24(), record.StartIndex.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt6324Len20(), record.EndIndex.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt13568Len12(), record.Thickness.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt13416Len20(), record.Style.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt12992Len28(), record.Color ?? "");
                     node.SetAttribute((string)EmbeddedStrings.ComponentFillColorKey(), record.FillColor ?? "");
                     node.SetAttribute((string)EmbeddedStrings.ComponentPatternKey(), record.Pattern ?? "");
                     if (record.IsFilled) node.SetAttribute((string)EmbeddedStrings.ComponentFilledKey(), (string)EmbeddedStrings.ddl());
@@ -141,7 +141,7 @@ namespace App.Import
                     node.SetAttribute((string)EmbeddedStrings.ComponentParam7Key(), record.Param7.ToString());
                     parent.AppendChild(node);
                 }
-                this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 100);
+                this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), 100);
             }
         }
 
@@ -152,22 +152,22 @@ namespace App.Import
         private void ImportRows(XmlDocument document)
         {
             this.filePath = (string)EmbeddedStrings.BorderStylesStep();
-            this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 0);
+            this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), 0);
             XmlNodeList nodes = this.FindNodeList(document, (string)EmbeddedStrings.BorderStyleElement());
             if (nodes.Count > 0)
             {
                 if (this.Context.Header.Borders == null) this.Context.Header.Borders = new List<ImportContext.CatalogBody.BorderStyle>();
                 for (int i = 0; i < nodes.Count; i++)
                 {
-                    this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)nodes.Count * 100.0));
+                    this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)nodes.Count * 100.0));
                     ImportContext.CatalogBody.BorderStyle record = new ImportContext.CatalogBody.BorderStyle();
-                    record.Index = this.ReadInteger(nodes[i], (string)EmbeddedStrings.cge());
-                    record.Name = this.ReadText(nodes[i], (string)EmbeddedStrings.cgx());
-                    record.StartIndex = this.ReadInteger(nodes[i], (string)EmbeddedStrings.TextAt6600Len24());
-                    record.EndIndex = this.ReadInteger(nodes[i], (string)EmbeddedStrings.TextAt6324Len20());
-                    record.Thickness = this.ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt13568Len12());
-                    record.Style = this.ReadInteger(nodes[i], (string)EmbeddedStrings.TextAt13416Len20());
-                    record.Color = this.ReadText(nodes[i], (string)EmbeddedStrings.TextAt12992Len28());
+                    record.Index = this.ReadInteger(nodes[i], EmbeddedStrings.cge());
+                    record.Name = this.ReadText(nodes[i], EmbeddedStrings.cgx());
+                    record.StartIndex = this.ReadInteger(nodes[i], EmbeddedStrings.TextAt6600Len24());
+                    record.EndIndex = this.ReadInteger(nodes[i], EmbeddedStrings.TextAt6324Len20());
+                    record.Thickness = this.ReadNumber(nodes[i], EmbeddedStrings.TextAt13568Len12());
+                    record.Style = this.ReadInteger(nodes[i], EmbeddedStrings.TextAt13416Len20());
+                    record.Color = this.ReadText(nodes[i], EmbeddedStrings.TextAt12992Len28());
                     record.FillColor = this.ReadText(nodes[i], (string)EmbeddedStrings.ComponentFillColorKey());
                     record.Pattern = this.ReadText(nodes[i], (string)EmbeddedStrings.ComponentPatternKey());
                     record.IsFilled = this.ReadFlag(nodes[i], (string)EmbeddedStrings.ComponentFilledKey());
@@ -199,9 +199,9 @@ namespace App.Import
                 }
                 string[] knownNames =
                 {
-                    (string)EmbeddedStrings.cge(), (string)EmbeddedStrings.cgx(), (string)EmbeddedStrings.TextAt6600Len24(),
-                    (string)EmbeddedStrings.TextAt6324Len20(), (string)EmbeddedStrings.TextAt13568Len12(), (string)EmbeddedStrings.TextAt13416Len20(),
-                    (string)EmbeddedStrings.TextAt12992Len28(), (string)EmbeddedStrings.ComponentFillColorKey(), (string)EmbeddedStrings.ComponentPatternKey(),
+                    EmbeddedStrings.cge(), EmbeddedStrings.cgx(), EmbeddedStrings.TextAt6600Len24(),
+                    EmbeddedStrings.TextAt6324Len20(), EmbeddedStrings.TextAt13568Len12(), EmbeddedStrings.TextAt13416Len20(),
+                    EmbeddedStrings.TextAt12992Len28(), (string)EmbeddedStrings.ComponentFillColorKey(), (string)EmbeddedStrings.ComponentPatternKey(),
                     (string)EmbeddedStrings.ComponentFilledKey(), (string)EmbeddedStrings.TextAt4870Len28(), (string)EmbeddedStrings.TextAt4430Len28(),
                     (string)EmbeddedStrings.TextAt3976Len28(), (string)EmbeddedStrings.TextAt768Len24(), (string)EmbeddedStrings.TextAt16580Len24(),
                     (string)EmbeddedStrings.TextAt2808Len24(), (string)EmbeddedStrings.ComponentDepthKey(), (string)EmbeddedStrings.TextAt7720Len22(),
@@ -220,10 +220,10 @@ namespace App.Import
                         bool unknown = true;
                         foreach (string knownName in knownNames)
                             if (string.Compare(attributeName, knownName, true) == 0) unknown = false;
-                        if (unknown) this.AddUnique(string.Concat(this.filePath, (string)EmbeddedStrings.cyo(), attributeName, (string)EmbeddedStrings.TextAt23348Len2()));
+                        if (unknown) this.AddUnique(string.Concat(this.filePath, EmbeddedStrings.cyo(), attributeName, EmbeddedStrings.TextAt23348Len2()));
                     }
                 }
-                this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 100);
+                this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), 100);
             }
         }
 
@@ -234,21 +234,21 @@ namespace App.Import
         private void ImportRows(XmlDocument document, XmlElement parent)
         {
             this.filePath = (string)EmbeddedStrings.BorderStylesStep();
-            this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 0);
+            this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), 0);
             if (this.Context.Header != null && this.Context.Header.Borders != null && this.Context.Header.Borders.Count > 0)
             {
                 for (int i = 0; i < this.Context.Header.Borders.Count; i++)
                 {
-                    this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)this.Context.Header.Borders.Count * 100.0));
+                    this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)this.Context.Header.Borders.Count * 100.0));
                     ImportContext.CatalogBody.BorderStyle record = this.Context.Header.Borders[i];
                     XmlElement node = document.CreateElement((string)EmbeddedStrings.BorderStyleElement());
-                    node.SetAttribute((string)EmbeddedStrings.cge(), record.Index.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.cgx(), record.Name ?? "");
-                    node.SetAttribute((string)EmbeddedStrings.TextAt6600Len24(), record.StartIndex.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt6324Len20(), record.EndIndex.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt13568Len12(), record.Thickness.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt13416Len20(), record.Style.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt12992Len28(), record.Color ?? "");
+                    node.SetAttribute(EmbeddedStrings.cge(), record.Index.ToString());
+                    node.SetAttribute(EmbeddedStrings.cgx(), record.Name ?? "");
+                    node.SetAttribute(EmbeddedStrings.TextAt6600Len24(), record.StartIndex.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt6324Len20(), record.EndIndex.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt13568Len12(), record.Thickness.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt13416Len20(), record.Style.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt12992Len28(), record.Color ?? "");
                     node.SetAttribute((string)EmbeddedStrings.ComponentFillColorKey(), record.FillColor ?? "");
                     node.SetAttribute((string)EmbeddedStrings.ComponentPatternKey(), record.Pattern ?? "");
                     if (record.IsFilled) node.SetAttribute((string)EmbeddedStrings.ComponentFilledKey(), (string)EmbeddedStrings.ddl());
@@ -278,7 +278,7 @@ namespace App.Import
                     node.SetAttribute((string)EmbeddedStrings.ComponentParam7Key(), record.Param7.ToString());
                     parent.AppendChild(node);
                 }
-                this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 100);
+                this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), 100);
             }
         }
 
@@ -291,14 +291,14 @@ namespace App.Import
         private void ImportDocument(XmlDocument document)
         {
             this.filePath = (string)EmbeddedStrings.HyperlinksStep();
-            this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 0);
+            this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), 0);
             XmlNodeList nodes = this.FindNodeList(document, (string)EmbeddedStrings.HyperlinkElement());
             if (nodes.Count > 0)
             {
                 if (this.Context.Body.Hyperlinks == null) this.Context.Body.Hyperlinks = new List<ImportContext.Section.Hyperlink>();
                 for (int i = 0; i < nodes.Count; i++)
                 {
-                    this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)nodes.Count * 100.0));
+                    this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)nodes.Count * 100.0));
                     ImportContext.Section.Hyperlink link = new ImportContext.Section.Hyperlink();
                     link.Index = this.ReadInteger(nodes[i], (string)EmbeddedStrings.IndexAttribute());
                     link.Name = this.ReadText(nodes[i], (string)EmbeddedStrings.RowAttribute1());
@@ -322,7 +322,7 @@ namespace App.Import
                         }
                         if (isPart)
                         {
-                            string partName = this.ReadText(child, (string)EmbeddedStrings.NameAttribute());
+                            string partName = this.ReadText(child, EmbeddedStrings.NameAttribute());
                             // The default range fills all three slots, so a name that matches
                             // none of the slot names applies the part to every slot.
                             int first = 0;
@@ -332,17 +332,17 @@ namespace App.Import
                                 first = 0;
                                 last = 2;
                             }
-                            if (partName == (string)EmbeddedStrings.TextAt394Len12())
+                            if (partName == EmbeddedStrings.TextAt394Len12())
                             {
                                 first = 0;
                                 last = 0;
                             }
-                            if (partName == (string)EmbeddedStrings.TextAt416Len12())
+                            if (partName == EmbeddedStrings.TextAt416Len12())
                             {
                                 first = 1;
                                 last = 1;
                             }
-                            if (partName == (string)EmbeddedStrings.TextAt3580Len6())
+                            if (partName == EmbeddedStrings.TextAt3580Len6())
                             {
                                 first = 2;
                                 last = 2;
@@ -354,17 +354,17 @@ namespace App.Import
                                     first = 0;
                                     last = 2;
                                 }
-                                if (partName.ToLower() == (string)EmbeddedStrings.TextAt394Len12())
+                                if (partName.ToLower() == EmbeddedStrings.TextAt394Len12())
                                 {
                                     first = 0;
                                     last = 0;
                                 }
-                                if (partName.ToLower() == (string)EmbeddedStrings.TextAt416Len12())
+                                if (partName.ToLower() == EmbeddedStrings.TextAt416Len12())
                                 {
                                     first = 1;
                                     last = 1;
                                 }
-                                if (partName.ToLower() == (string)EmbeddedStrings.TextAt3580Len6())
+                                if (partName.ToLower() == EmbeddedStrings.TextAt3580Len6())
                                 {
                                     first = 2;
                                     last = 2;
@@ -401,7 +401,7 @@ namespace App.Import
                 };
                 string[] partKeys =
                 {
-                    (string)EmbeddedStrings.NameAttribute(), (string)EmbeddedStrings.LinkPartValueKey(), (string)EmbeddedStrings.LinkPartTooltipKey(),
+                    EmbeddedStrings.NameAttribute(), (string)EmbeddedStrings.LinkPartValueKey(), (string)EmbeddedStrings.LinkPartTooltipKey(),
                     (string)EmbeddedStrings.LinkPartFrameKey()
                 };
                 string[] targetKeys = { (string)EmbeddedStrings.LinkTargetPathKey(), (string)EmbeddedStrings.LinkTargetAnchorKey() };
@@ -413,7 +413,7 @@ namespace App.Import
                         bool unknown = true;
                         foreach (string key in linkKeys)
                             if (string.Compare(attributeName, key, true) == 0) unknown = false;
-                        if (unknown) this.AddUnique(string.Concat(this.filePath, (string)EmbeddedStrings.cyo(), attributeName, (string)EmbeddedStrings.TextAt23348Len2()));
+                        if (unknown) this.AddUnique(string.Concat(this.filePath, EmbeddedStrings.cyo(), attributeName, EmbeddedStrings.TextAt23348Len2()));
                     }
                     for (int childIndex = 0; childIndex < nodes[nodeIndex].ChildNodes.Count; childIndex++)
                     {
@@ -423,7 +423,7 @@ namespace App.Import
                         else if (string.Compare(child.Name, (string)EmbeddedStrings.LinkTargetElement(), true) == 0) knownKeys = targetKeys;
                         if (knownKeys == null)
                         {
-                            this.AddUnique(string.Concat(this.filePath, (string)EmbeddedStrings.cyn(), child.Name, (string)EmbeddedStrings.TextAt23348Len2()));
+                            this.AddUnique(string.Concat(this.filePath, EmbeddedStrings.cyn(), child.Name, EmbeddedStrings.TextAt23348Len2()));
                             continue;
                         }
                         for (int attributeIndex = 0; attributeIndex < child.Attributes.Count; attributeIndex++)
@@ -432,11 +432,11 @@ namespace App.Import
                             bool unknown = true;
                             foreach (string key in knownKeys)
                                 if (string.Compare(attributeName, key, true) == 0) unknown = false;
-                            if (unknown) this.AddUnique(string.Concat(this.filePath, (string)EmbeddedStrings.cyo(), attributeName, (string)EmbeddedStrings.TextAt23348Len2()));
+                            if (unknown) this.AddUnique(string.Concat(this.filePath, EmbeddedStrings.cyo(), attributeName, EmbeddedStrings.TextAt23348Len2()));
                         }
                     }
                 }
-                this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 100);
+                this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), 100);
             }
         }
 
@@ -449,12 +449,12 @@ namespace App.Import
         private void ImportDocument(XmlDocument document, XmlElement parent)
         {
             this.filePath = (string)EmbeddedStrings.HyperlinksStep();
-            this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 0);
+            this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), 0);
             if (this.Context.Body != null && this.Context.Body.Hyperlinks != null && this.Context.Body.Hyperlinks.Count > 0)
             {
                 for (int i = 0; i < this.Context.Body.Hyperlinks.Count; i++)
                 {
-                    this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)this.Context.Body.Hyperlinks.Count * 100.0));
+                    this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)this.Context.Body.Hyperlinks.Count * 100.0));
                     ImportContext.Section.Hyperlink link = this.Context.Body.Hyperlinks[i];
                     XmlElement node = document.CreateElement((string)EmbeddedStrings.HyperlinkElement());
                     node.SetAttribute((string)EmbeddedStrings.IndexAttribute(), link.Index.ToString());
@@ -469,7 +469,7 @@ namespace App.Import
                         {
                             if (link.Parts[slot] == null) continue;
                             XmlElement part = document.CreateElement((string)EmbeddedStrings.LinkPartElement());
-                            part.SetAttribute((string)EmbeddedStrings.NameAttribute(), link.Parts[slot].Text ?? "");
+                            part.SetAttribute(EmbeddedStrings.NameAttribute(), link.Parts[slot].Text ?? "");
                             part.SetAttribute((string)EmbeddedStrings.LinkPartValueKey(), link.Parts[slot].Value ?? "");
                             part.SetAttribute((string)EmbeddedStrings.LinkPartTooltipKey(), link.Parts[slot].Tooltip ?? "");
                             part.SetAttribute((string)EmbeddedStrings.LinkPartFrameKey(), link.Parts[slot].Frame ?? "");
@@ -485,7 +485,7 @@ namespace App.Import
                     }
                     parent.AppendChild(node);
                 }
-                this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 100);
+                this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), 100);
             }
         }
 
@@ -497,7 +497,7 @@ namespace App.Import
         private void ScanCatalogEntries(XmlDocument document)
         {
             this.filePath = (string)EmbeddedStrings.TableIndexStep();
-            this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 0);
+            this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), 0);
             XmlNodeList nodes = this.FindNodeList(document, (string)EmbeddedStrings.TableEntryElement());
             if (nodes.Count > 0)
             {
@@ -506,7 +506,7 @@ namespace App.Import
                 if (this.Context.Footer.Tables.Entries == null) this.Context.Footer.Tables.Entries = new List<ImportContext.Footer2.TableIndex.TableEntry>();
                 for (int i = 0; i < nodes.Count; i++)
                 {
-                    this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)nodes.Count * 100.0));
+                    this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)nodes.Count * 100.0));
                     ImportContext.Footer2.TableIndex.TableEntry entry = new ImportContext.Footer2.TableIndex.TableEntry();
                     entry.Row = this.ReadInteger(nodes[i], (string)EmbeddedStrings.FooterRowKey());
                     entry.Column = this.ReadInteger(nodes[i], (string)EmbeddedStrings.FooterColumnKey());
@@ -520,10 +520,10 @@ namespace App.Import
                         bool unknown = true;
                         if (string.Compare(attributeName, (string)EmbeddedStrings.FooterRowKey(), true) == 0) unknown = false;
                         if (string.Compare(attributeName, (string)EmbeddedStrings.FooterColumnKey(), true) == 0) unknown = false;
-                        if (unknown) this.AddUnique(string.Concat(this.filePath, (string)EmbeddedStrings.cyo(), attributeName, (string)EmbeddedStrings.TextAt23348Len2()));
+                        if (unknown) this.AddUnique(string.Concat(this.filePath, EmbeddedStrings.cyo(), attributeName, EmbeddedStrings.TextAt23348Len2()));
                     }
                 }
-                this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 100);
+                this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), 100);
             }
         }
 
@@ -534,19 +534,19 @@ namespace App.Import
         private void ScanCatalogEntries(XmlDocument document, XmlElement parent)
         {
             this.filePath = (string)EmbeddedStrings.TableIndexStep();
-            this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 0);
+            this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), 0);
             if (this.Context.Footer != null && this.Context.Footer.Tables != null && this.Context.Footer.Tables.Entries != null && this.Context.Footer.Tables.Entries.Count > 0)
             {
                 for (int i = 0; i < this.Context.Footer.Tables.Entries.Count; i++)
                 {
-                    this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)this.Context.Footer.Tables.Entries.Count * 100.0));
+                    this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)this.Context.Footer.Tables.Entries.Count * 100.0));
                     ImportContext.Footer2.TableIndex.TableEntry entry = this.Context.Footer.Tables.Entries[i];
                     XmlElement node = document.CreateElement((string)EmbeddedStrings.TableEntryElement());
                     node.SetAttribute((string)EmbeddedStrings.FooterRowKey(), entry.Row.ToString());
                     node.SetAttribute((string)EmbeddedStrings.FooterColumnKey(), entry.Column.ToString());
                     parent.AppendChild(node);
                 }
-                this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 100);
+                this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), 100);
             }
         }
 
@@ -558,7 +558,7 @@ namespace App.Import
         private void ScanReportEntries(XmlDocument document)
         {
             this.filePath = (string)EmbeddedStrings.ListIndexStep();
-            this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 0);
+            this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), 0);
             XmlNodeList nodes = this.FindNodeList(document, (string)EmbeddedStrings.ListEntryElement());
             if (nodes.Count > 0)
             {
@@ -567,14 +567,14 @@ namespace App.Import
                 if (this.Context.Footer.Lists.Entries == null) this.Context.Footer.Lists.Entries = new List<ImportContext.Footer2.ListIndex.ListEntry>();
                 for (int i = 0; i < nodes.Count; i++)
                 {
-                    this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)nodes.Count * 100.0));
+                    this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)nodes.Count * 100.0));
                     ImportContext.Footer2.ListIndex.ListEntry entry = new ImportContext.Footer2.ListIndex.ListEntry();
-                    entry.Id = this.ReadInteger(nodes[i], (string)EmbeddedStrings.cge());
-                    entry.Name = this.ReadText(nodes[i], (string)EmbeddedStrings.cgx());
-                    entry.Label = this.ReadText(nodes[i], (string)EmbeddedStrings.cfz());
+                    entry.Id = this.ReadInteger(nodes[i], EmbeddedStrings.cge());
+                    entry.Name = this.ReadText(nodes[i], EmbeddedStrings.cgx());
+                    entry.Label = this.ReadText(nodes[i], EmbeddedStrings.cfz());
                     entry.Unit = this.ReadText(nodes[i], (string)EmbeddedStrings.ListUnitKey());
                     entry.Count = this.ReadInteger(nodes[i], (string)EmbeddedStrings.ListCountKey());
-                    entry.Value = this.ReadNumber(nodes[i], (string)EmbeddedStrings.chg());
+                    entry.Value = this.ReadNumber(nodes[i], EmbeddedStrings.chg());
                     for (int childIndex = 0; childIndex < nodes[i].ChildNodes.Count; childIndex++)
                     {
                         XmlNode child = nodes[i].ChildNodes[childIndex];
@@ -584,12 +584,12 @@ namespace App.Import
                         {
                             if (entry.Items == null) entry.Items = new List<ImportContext.Footer2.ListIndex.ListEntry.ListItem>();
                             ImportContext.Footer2.ListIndex.ListEntry.ListItem item = new ImportContext.Footer2.ListIndex.ListEntry.ListItem();
-                            item.X = this.ReadNumber(child, (string)EmbeddedStrings.cgy());
+                            item.X = this.ReadNumber(child, EmbeddedStrings.cgy());
                             item.Row = this.ReadInteger(child, (string)EmbeddedStrings.FooterRowKey());
-                            item.Y = this.ReadNumber(child, (string)EmbeddedStrings.cgz());
-                            item.Name = this.ReadText(child, (string)EmbeddedStrings.cgx());
+                            item.Y = this.ReadNumber(child, EmbeddedStrings.cgz());
+                            item.Name = this.ReadText(child, EmbeddedStrings.cgx());
                             item.Column = this.ReadInteger(child, (string)EmbeddedStrings.FooterColumnKey());
-                            item.Value = this.ReadNumber(child, (string)EmbeddedStrings.chg());
+                            item.Value = this.ReadNumber(child, EmbeddedStrings.chg());
                             entry.Items.Add(item);
                         }
                     }
@@ -597,13 +597,13 @@ namespace App.Import
                 }
                 string[] entryKeys =
                 {
-                    (string)EmbeddedStrings.cge(), (string)EmbeddedStrings.cgx(), (string)EmbeddedStrings.cfz(),
-                    (string)EmbeddedStrings.ListUnitKey(), (string)EmbeddedStrings.ListCountKey(), (string)EmbeddedStrings.chg()
+                    EmbeddedStrings.cge(), EmbeddedStrings.cgx(), EmbeddedStrings.cfz(),
+                    (string)EmbeddedStrings.ListUnitKey(), (string)EmbeddedStrings.ListCountKey(), EmbeddedStrings.chg()
                 };
                 string[] itemKeys =
                 {
-                    (string)EmbeddedStrings.cgy(), (string)EmbeddedStrings.FooterRowKey(), (string)EmbeddedStrings.cgz(),
-                    (string)EmbeddedStrings.cgx(), (string)EmbeddedStrings.FooterColumnKey(), (string)EmbeddedStrings.chg()
+                    EmbeddedStrings.cgy(), (string)EmbeddedStrings.FooterRowKey(), EmbeddedStrings.cgz(),
+                    EmbeddedStrings.cgx(), (string)EmbeddedStrings.FooterColumnKey(), EmbeddedStrings.chg()
                 };
                 for (int nodeIndex = 0; nodeIndex < nodes.Count; nodeIndex++)
                 {
@@ -613,14 +613,14 @@ namespace App.Import
                         bool unknown = true;
                         foreach (string key in entryKeys)
                             if (string.Compare(attributeName, key, true) == 0) unknown = false;
-                        if (unknown) this.AddUnique(string.Concat(this.filePath, (string)EmbeddedStrings.cyo(), attributeName, (string)EmbeddedStrings.TextAt23348Len2()));
+                        if (unknown) this.AddUnique(string.Concat(this.filePath, EmbeddedStrings.cyo(), attributeName, EmbeddedStrings.TextAt23348Len2()));
                     }
                     for (int childIndex = 0; childIndex < nodes[nodeIndex].ChildNodes.Count; childIndex++)
                     {
                         XmlNode child = nodes[nodeIndex].ChildNodes[childIndex];
                         if (string.Compare(child.Name, (string)EmbeddedStrings.ListItemElement(), true) != 0)
                         {
-                            this.AddUnique(string.Concat(this.filePath, (string)EmbeddedStrings.cyn(), child.Name, (string)EmbeddedStrings.TextAt23348Len2()));
+                            this.AddUnique(string.Concat(this.filePath, EmbeddedStrings.cyn(), child.Name, EmbeddedStrings.TextAt23348Len2()));
                             continue;
                         }
                         for (int attributeIndex = 0; attributeIndex < child.Attributes.Count; attributeIndex++)
@@ -629,11 +629,11 @@ namespace App.Import
                             bool unknown = true;
                             foreach (string key in itemKeys)
                                 if (string.Compare(attributeName, key, true) == 0) unknown = false;
-                            if (unknown) this.AddUnique(string.Concat(this.filePath, (string)EmbeddedStrings.cyo(), attributeName, (string)EmbeddedStrings.TextAt23348Len2()));
+                            if (unknown) this.AddUnique(string.Concat(this.filePath, EmbeddedStrings.cyo(), attributeName, EmbeddedStrings.TextAt23348Len2()));
                         }
                     }
                 }
-                this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 100);
+                this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), 100);
             }
         }
 
@@ -645,20 +645,20 @@ namespace App.Import
         private void ScanReportEntries(XmlDocument document, XmlElement parent)
         {
             this.filePath = (string)EmbeddedStrings.ListIndexStep();
-            this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 0);
+            this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), 0);
             if (this.Context.Footer != null && this.Context.Footer.Lists != null && this.Context.Footer.Lists.Entries != null && this.Context.Footer.Lists.Entries.Count > 0)
             {
                 for (int i = 0; i < this.Context.Footer.Lists.Entries.Count; i++)
                 {
-                    this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)this.Context.Footer.Lists.Entries.Count * 100.0));
+                    this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)this.Context.Footer.Lists.Entries.Count * 100.0));
                     ImportContext.Footer2.ListIndex.ListEntry entry = this.Context.Footer.Lists.Entries[i];
                     XmlElement node = document.CreateElement((string)EmbeddedStrings.ListEntryElement());
-                    node.SetAttribute((string)EmbeddedStrings.cge(), entry.Id.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.cgx(), entry.Name ?? "");
-                    node.SetAttribute((string)EmbeddedStrings.cfz(), entry.Label ?? "");
+                    node.SetAttribute(EmbeddedStrings.cge(), entry.Id.ToString());
+                    node.SetAttribute(EmbeddedStrings.cgx(), entry.Name ?? "");
+                    node.SetAttribute(EmbeddedStrings.cfz(), entry.Label ?? "");
                     node.SetAttribute((string)EmbeddedStrings.ListUnitKey(), entry.Unit ?? "");
                     node.SetAttribute((string)EmbeddedStrings.ListCountKey(), entry.Count.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.chg(), entry.Value.ToString());
+                    node.SetAttribute(EmbeddedStrings.chg(), entry.Value.ToString());
                     if (entry.Items != null)
                     {
                         for (int itemIndex = 0; itemIndex < entry.Items.Count; itemIndex++)
@@ -666,18 +666,18 @@ namespace App.Import
                             ImportContext.Footer2.ListIndex.ListEntry.ListItem item = entry.Items[itemIndex];
                             if (item == null) continue;
                             XmlElement itemNode = document.CreateElement((string)EmbeddedStrings.ListItemElement());
-                            itemNode.SetAttribute((string)EmbeddedStrings.cgy(), item.X.ToString());
+                            itemNode.SetAttribute(EmbeddedStrings.cgy(), item.X.ToString());
                             itemNode.SetAttribute((string)EmbeddedStrings.FooterRowKey(), item.Row.ToString());
-                            itemNode.SetAttribute((string)EmbeddedStrings.cgz(), item.Y.ToString());
-                            itemNode.SetAttribute((string)EmbeddedStrings.cgx(), item.Name ?? "");
+                            itemNode.SetAttribute(EmbeddedStrings.cgz(), item.Y.ToString());
+                            itemNode.SetAttribute(EmbeddedStrings.cgx(), item.Name ?? "");
                             itemNode.SetAttribute((string)EmbeddedStrings.FooterColumnKey(), item.Column.ToString());
-                            itemNode.SetAttribute((string)EmbeddedStrings.chg(), item.Value.ToString());
+                            itemNode.SetAttribute(EmbeddedStrings.chg(), item.Value.ToString());
                             node.AppendChild(itemNode);
                         }
                     }
                     parent.AppendChild(node);
                 }
-                this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 100);
+                this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), 100);
             }
         }
 
@@ -688,18 +688,18 @@ namespace App.Import
         private void FinishDocument(XmlDocument doc, XmlElement root)
         {
             this.filePath = (string)EmbeddedStrings.ReportStep();
-            this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 0);
+            this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), 0);
             if (this.Report != null && this.Report.Sections != null && this.Report.Sections.Count > 0)
             {
                 XmlElement report = doc.CreateElement((string)EmbeddedStrings.ReportElement());
                 for (int i = 0; i < this.Report.Sections.Count; i++)
                 {
-                    this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)this.Report.Sections.Count * 100.0));
+                    this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)this.Report.Sections.Count * 100.0));
                     ReportData.ReportSection section = this.Report.Sections[i];
                     if (section == null) continue;
                     XmlElement sectionNode = doc.CreateElement((string)EmbeddedStrings.ReportSectionElement());
-                    sectionNode.SetAttribute((string)EmbeddedStrings.chj(), section.Name ?? "");
-                    sectionNode.SetAttribute((string)EmbeddedStrings.TextAt2160Len16(), section.Title ?? "");
+                    sectionNode.SetAttribute(EmbeddedStrings.chj(), section.Name ?? "");
+                    sectionNode.SetAttribute(EmbeddedStrings.TextAt2160Len16(), section.Title ?? "");
                     if (section.Groups != null)
                     {
                         for (int groupIndex = 0; groupIndex < section.Groups.Count; groupIndex++)
@@ -707,7 +707,7 @@ namespace App.Import
                             ReportData.ReportSection.ReportGroup group = section.Groups[groupIndex];
                             if (group == null) continue;
                             XmlElement groupNode = doc.CreateElement((string)EmbeddedStrings.ReportGroupElement());
-                            groupNode.SetAttribute((string)EmbeddedStrings.chj(), group.Name ?? "");
+                            groupNode.SetAttribute(EmbeddedStrings.chj(), group.Name ?? "");
                             groupNode.SetAttribute((string)EmbeddedStrings.ReportOrderKey(), group.Order.ToString());
                             if (group.Items != null)
                             {
@@ -716,8 +716,8 @@ namespace App.Import
                                     ReportData.ReportSection.ReportGroup.ReportItem item = group.Items[itemIndex];
                                     if (item == null) continue;
                                     XmlElement itemNode = doc.CreateElement((string)EmbeddedStrings.ReportItemElement());
-                                    itemNode.SetAttribute((string)EmbeddedStrings.chj(), item.Name ?? "");
-                                    itemNode.SetAttribute((string)EmbeddedStrings.TextAt116Len4(), item.Value ?? "");
+                                    itemNode.SetAttribute(EmbeddedStrings.chj(), item.Name ?? "");
+                                    itemNode.SetAttribute(EmbeddedStrings.TextAt116Len4(), item.Value ?? "");
                                     itemNode.SetAttribute((string)EmbeddedStrings.ReportUnitKey(), item.Unit ?? "");
                                     groupNode.AppendChild(itemNode);
                                 }
@@ -729,7 +729,7 @@ namespace App.Import
                 }
                 // As with the footer block, an element with no children is not appended.
                 if (report.ChildNodes.Count > 0) root.AppendChild(report);
-                this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 100);
+                this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), 100);
             }
         }
     }

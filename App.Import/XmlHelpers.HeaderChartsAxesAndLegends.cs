@@ -25,11 +25,11 @@ namespace App.Import {
                     // follows the warning pass.
                     ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), (int)((double)(i + 1) / (double)nodes.Count * 100));
                     ImportContext.CatalogBody.ChartStyle chart = new ImportContext.CatalogBody.ChartStyle();
-                    chart.Index = ReadInteger(nodes[i], (string)EmbeddedStrings.IdKey());
-                    chart.Name = ReadText(nodes[i], (string)EmbeddedStrings.NameKey());
-                    chart.Kind = ReadInteger(nodes[i], (string)EmbeddedStrings.TextAt13416Len20());
-                    chart.Material = ReadText(nodes[i], (string)EmbeddedStrings.TextAt12992Len28());
-                    chart.Category = ReadText(nodes[i], (string)EmbeddedStrings.TextAt14754Len22());
+                    chart.Index = ReadInteger(nodes[i], EmbeddedStrings.IdKey());
+                    chart.Name = ReadText(nodes[i], EmbeddedStrings.NameKey());
+                    chart.Kind = ReadInteger(nodes[i], EmbeddedStrings.TextAt13416Len20());
+                    chart.Material = ReadText(nodes[i], EmbeddedStrings.TextAt12992Len28());
+                    chart.Category = ReadText(nodes[i], EmbeddedStrings.TextAt14754Len22());
                     chart.Width = ReadNumber(nodes[i], (string)EmbeddedStrings.WidthKey());
                     chart.Height = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt2394Len36());
                     chart.Depth = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt1906Len34());
@@ -47,7 +47,7 @@ namespace App.Import {
                     bool hasAttachments = false;
                     for (int c = 0; c < nodes[i].ChildNodes.Count; c++) {
                         string childName = nodes[i].ChildNodes[c].Name;
-                        if (childName == (string)EmbeddedStrings.TextAt19030Len28()) {
+                        if (childName == EmbeddedStrings.TextAt19030Len28()) {
                             hasEntries = true;
                         } else if (childName == (string)EmbeddedStrings.TextAt344Len14()) {
                             hasAttachments = true;
@@ -75,7 +75,7 @@ namespace App.Import {
                         bool isEntries = false;
                         bool isAttachment = false;
                         string childName = nodes[i].ChildNodes[c].Name;
-                        if (childName == (string)EmbeddedStrings.TextAt19030Len28()) {
+                        if (childName == EmbeddedStrings.TextAt19030Len28()) {
                             isEntries = true;
                         } else if (childName == (string)EmbeddedStrings.TextAt344Len14()) {
                             isAttachment = true;
@@ -98,7 +98,7 @@ namespace App.Import {
                             XmlNodeList entryNodes = nodes[i].ChildNodes[c].ChildNodes;
                             for (int e = 0; e < entryNodes.Count; e++) {
                                 ChildEntry entry = new ChildEntry();
-                                entry.Index = ReadInteger(entryNodes[e], (string)EmbeddedStrings.IdKey());
+                                entry.Index = ReadInteger(entryNodes[e], EmbeddedStrings.IdKey());
                                 chart.Children.Add(entry);
                             }
                         }
@@ -110,14 +110,14 @@ namespace App.Import {
                             // Columns is read from the same attribute key as the chart's Id, so
                             // the warning pass lists that key among the known attachment
                             // attributes.
-                            attachment.Columns = ReadInteger(attachmentNode, (string)EmbeddedStrings.IdKey());
-                            attachment.Label = ReadText(attachmentNode, (string)EmbeddedStrings.NameKey());
-                            attachment.Rows = ReadInteger(attachmentNode, (string)EmbeddedStrings.TextAt13416Len20());
+                            attachment.Columns = ReadInteger(attachmentNode, EmbeddedStrings.IdKey());
+                            attachment.Label = ReadText(attachmentNode, EmbeddedStrings.NameKey());
+                            attachment.Rows = ReadInteger(attachmentNode, EmbeddedStrings.TextAt13416Len20());
                             attachment.Left = ReadNumber(attachmentNode, (string)EmbeddedStrings.TextAt16560Len20());
                             attachment.Top = ReadNumber(attachmentNode, (string)EmbeddedStrings.TextAt16450Len20());
                             attachment.Right = ReadNumber(attachmentNode, (string)EmbeddedStrings.TextAt12034Len16());
                             attachment.Bottom = ReadNumber(attachmentNode, (string)EmbeddedStrings.TextAt16014Len16());
-                            attachment.Scale = ReadNumber(attachmentNode, (string)EmbeddedStrings.TextAt13568Len12());
+                            attachment.Scale = ReadNumber(attachmentNode, EmbeddedStrings.TextAt13568Len12());
                             chart.Attachments.Add(attachment);
                         }
                     }
@@ -134,19 +134,19 @@ namespace App.Import {
                         // The keys accepted here must stay in step with the reads above. A key
                         // that is read but missing from this list is both imported and reported as
                         // unknown.
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.IdKey(), true) == 0) {
+                        if (string.Compare(attributeName, EmbeddedStrings.IdKey(), true) == 0) {
                             unknown = false;
                         }
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.NameKey(), true) == 0) {
+                        if (string.Compare(attributeName, EmbeddedStrings.NameKey(), true) == 0) {
                             unknown = false;
                         }
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt13416Len20(), true) == 0) {
+                        if (string.Compare(attributeName, EmbeddedStrings.TextAt13416Len20(), true) == 0) {
                             unknown = false;
                         }
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt12992Len28(), true) == 0) {
+                        if (string.Compare(attributeName, EmbeddedStrings.TextAt12992Len28(), true) == 0) {
                             unknown = false;
                         }
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt14754Len22(), true) == 0) {
+                        if (string.Compare(attributeName, EmbeddedStrings.TextAt14754Len22(), true) == 0) {
                             unknown = false;
                         }
                         if (string.Compare(attributeName, (string)EmbeddedStrings.WidthKey(), true) == 0) {
@@ -183,7 +183,7 @@ namespace App.Import {
                             // AddUnique is given the full message. The same unknown attribute on
                             // many nodes should therefore produce one warning rather than one per
                             // node.
-                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeText() + attributeName + (string)EmbeddedStrings.TextAt23348Len2());
+                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeText() + attributeName + EmbeddedStrings.TextAt23348Len2());
                         }
                     }
                     for (int c = 0; c < nodes[i].ChildNodes.Count; c++) {
@@ -192,37 +192,37 @@ namespace App.Import {
                         // Only the entries and attachment element names are known children. Any
                         // other child, including text or comment nodes with names like "#text", is
                         // reported as an unknown element.
-                        if (string.Compare(child.Name, (string)EmbeddedStrings.TextAt19030Len28(), true) == 0) {
+                        if (string.Compare(child.Name, EmbeddedStrings.TextAt19030Len28(), true) == 0) {
                             unknown = false;
                         }
                         if (string.Compare(child.Name, (string)EmbeddedStrings.TextAt344Len14(), true) == 0) {
                             unknown = false;
                         }
                         if (unknown) {
-                            AddUnique(filePath + (string)EmbeddedStrings.UnknownElementText() + child.Name + (string)EmbeddedStrings.TextAt23348Len2());
+                            AddUnique(filePath + (string)EmbeddedStrings.UnknownElementText() + child.Name + EmbeddedStrings.TextAt23348Len2());
                         }
-                        if (string.Compare(child.Name, (string)EmbeddedStrings.TextAt19030Len28(), true) == 0) {
+                        if (string.Compare(child.Name, EmbeddedStrings.TextAt19030Len28(), true) == 0) {
                             for (int e = 0; e < child.ChildNodes.Count; e++) {
                                 XmlNode entryNode = child.ChildNodes[e];
                                 unknown = true;
                                 // Inside entries only one element name is expected. A node with
                                 // any other name is still imported above, but it is also reported
                                 // here.
-                                if (string.Compare(entryNode.Name, (string)EmbeddedStrings.TextAt18246Len18(), true) == 0) {
+                                if (string.Compare(entryNode.Name, EmbeddedStrings.TextAt18246Len18(), true) == 0) {
                                     unknown = false;
                                 }
                                 if (unknown) {
-                                    AddUnique(filePath + (string)EmbeddedStrings.UnknownElementText() + entryNode.Name + (string)EmbeddedStrings.TextAt23348Len2());
+                                    AddUnique(filePath + (string)EmbeddedStrings.UnknownElementText() + entryNode.Name + EmbeddedStrings.TextAt23348Len2());
                                 }
                                 // The only known attribute on an entry is the id key, matching the
                                 // single ReadInteger call made for each entry.
                                 for (int a = 0; entryNode.Attributes != null && a < entryNode.Attributes.Count; a++) {
                                     unknown = true;
-                                    if (string.Compare(entryNode.Attributes[a].Name, (string)EmbeddedStrings.IdKey(), true) == 0) {
+                                    if (string.Compare(entryNode.Attributes[a].Name, EmbeddedStrings.IdKey(), true) == 0) {
                                         unknown = false;
                                     }
                                     if (unknown) {
-                                        AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeText() + entryNode.Attributes[a].Name + (string)EmbeddedStrings.TextAt23348Len2());
+                                        AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeText() + entryNode.Attributes[a].Name + EmbeddedStrings.TextAt23348Len2());
                                     }
                                 }
                             }
@@ -233,13 +233,13 @@ namespace App.Import {
                             for (int a = 0; a < child.Attributes.Count; a++) {
                                 string attributeName = child.Attributes[a].Name;
                                 unknown = true;
-                                if (string.Compare(attributeName, (string)EmbeddedStrings.IdKey(), true) == 0) {
+                                if (string.Compare(attributeName, EmbeddedStrings.IdKey(), true) == 0) {
                                     unknown = false;
                                 }
-                                if (string.Compare(attributeName, (string)EmbeddedStrings.NameKey(), true) == 0) {
+                                if (string.Compare(attributeName, EmbeddedStrings.NameKey(), true) == 0) {
                                     unknown = false;
                                 }
-                                if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt13416Len20(), true) == 0) {
+                                if (string.Compare(attributeName, EmbeddedStrings.TextAt13416Len20(), true) == 0) {
                                     unknown = false;
                                 }
                                 if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt16560Len20(), true) == 0) {
@@ -254,11 +254,11 @@ namespace App.Import {
                                 if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt16014Len16(), true) == 0) {
                                     unknown = false;
                                 }
-                                if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt13568Len12(), true) == 0) {
+                                if (string.Compare(attributeName, EmbeddedStrings.TextAt13568Len12(), true) == 0) {
                                     unknown = false;
                                 }
                                 if (unknown) {
-                                    AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeText() + attributeName + (string)EmbeddedStrings.TextAt23348Len2());
+                                    AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeText() + attributeName + EmbeddedStrings.TextAt23348Len2());
                                 }
                             }
                         }
@@ -284,11 +284,11 @@ namespace App.Import {
                     ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), (int)((double)(i + 1) / (double)Context.Header.Charts.Count * 100));
                     ImportContext.CatalogBody.ChartStyle chart = Context.Header.Charts[i];
                     XmlElement node = document.CreateElement((string)EmbeddedStrings.TextAt15094Len14());
-                    node.SetAttribute((string)EmbeddedStrings.IdKey(), chart.Index.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.NameKey(), chart.Name ?? "");
-                    node.SetAttribute((string)EmbeddedStrings.TextAt13416Len20(), chart.Kind.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt12992Len28(), chart.Material ?? "");
-                    node.SetAttribute((string)EmbeddedStrings.TextAt14754Len22(), chart.Category ?? "");
+                    node.SetAttribute(EmbeddedStrings.IdKey(), chart.Index.ToString());
+                    node.SetAttribute(EmbeddedStrings.NameKey(), chart.Name ?? "");
+                    node.SetAttribute(EmbeddedStrings.TextAt13416Len20(), chart.Kind.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt12992Len28(), chart.Material ?? "");
+                    node.SetAttribute(EmbeddedStrings.TextAt14754Len22(), chart.Category ?? "");
                     node.SetAttribute((string)EmbeddedStrings.WidthKey(), chart.Width.ToString());
                     node.SetAttribute((string)EmbeddedStrings.TextAt2394Len36(), chart.Height.ToString());
                     node.SetAttribute((string)EmbeddedStrings.TextAt1906Len34(), chart.Depth.ToString());
@@ -305,10 +305,10 @@ namespace App.Import {
                     // The reader creates Children whenever an entries element is present, so an
                     // empty list is still written as an empty entries element.
                     if (chart.Children != null) {
-                        XmlElement entries = document.CreateElement((string)EmbeddedStrings.TextAt19030Len28());
+                        XmlElement entries = document.CreateElement(EmbeddedStrings.TextAt19030Len28());
                         for (int e = 0; e < chart.Children.Count; e++) {
-                            XmlElement entry = document.CreateElement((string)EmbeddedStrings.TextAt18246Len18());
-                            entry.SetAttribute((string)EmbeddedStrings.IdKey(), chart.Children[e].Index.ToString());
+                            XmlElement entry = document.CreateElement(EmbeddedStrings.TextAt18246Len18());
+                            entry.SetAttribute(EmbeddedStrings.IdKey(), chart.Children[e].Index.ToString());
                             entries.AppendChild(entry);
                         }
                         node.AppendChild(entries);
@@ -317,14 +317,14 @@ namespace App.Import {
                         for (int a = 0; a < chart.Attachments.Count; a++) {
                             Attachment attachment = chart.Attachments[a];
                             XmlElement attachmentNode = document.CreateElement((string)EmbeddedStrings.TextAt344Len14());
-                            attachmentNode.SetAttribute((string)EmbeddedStrings.IdKey(), attachment.Columns.ToString());
-                            attachmentNode.SetAttribute((string)EmbeddedStrings.NameKey(), attachment.Label ?? "");
-                            attachmentNode.SetAttribute((string)EmbeddedStrings.TextAt13416Len20(), attachment.Rows.ToString());
+                            attachmentNode.SetAttribute(EmbeddedStrings.IdKey(), attachment.Columns.ToString());
+                            attachmentNode.SetAttribute(EmbeddedStrings.NameKey(), attachment.Label ?? "");
+                            attachmentNode.SetAttribute(EmbeddedStrings.TextAt13416Len20(), attachment.Rows.ToString());
                             attachmentNode.SetAttribute((string)EmbeddedStrings.TextAt16560Len20(), attachment.Left.ToString());
                             attachmentNode.SetAttribute((string)EmbeddedStrings.TextAt16450Len20(), attachment.Top.ToString());
                             attachmentNode.SetAttribute((string)EmbeddedStrings.TextAt12034Len16(), attachment.Right.ToString());
                             attachmentNode.SetAttribute((string)EmbeddedStrings.TextAt16014Len16(), attachment.Bottom.ToString());
-                            attachmentNode.SetAttribute((string)EmbeddedStrings.TextAt13568Len12(), attachment.Scale.ToString());
+                            attachmentNode.SetAttribute(EmbeddedStrings.TextAt13568Len12(), attachment.Scale.ToString());
                             node.AppendChild(attachmentNode);
                         }
                     }
@@ -352,18 +352,18 @@ namespace App.Import {
                     // and then 100, because the cast truncates 33.3 and 66.6.
                     ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), (int)((double)(i + 1) / (double)nodes.Count * 100));
                     ImportContext.CatalogBody.AxisStyle axis = new ImportContext.CatalogBody.AxisStyle();
-                    axis.Index = ReadInteger(nodes[i], (string)EmbeddedStrings.IdKey());
-                    axis.Name = ReadText(nodes[i], (string)EmbeddedStrings.NameKey());
-                    axis.Kind = ReadInteger(nodes[i], (string)EmbeddedStrings.KindKey());
-                    axis.Thickness = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt13568Len12());
-                    axis.Style = ReadInteger(nodes[i], (string)EmbeddedStrings.TextAt13416Len20());
-                    axis.StartX = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt2320Len16());
-                    axis.StartY = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt10666Len16());
+                    axis.Index = ReadInteger(nodes[i], EmbeddedStrings.IdKey());
+                    axis.Name = ReadText(nodes[i], EmbeddedStrings.NameKey());
+                    axis.Kind = ReadInteger(nodes[i], EmbeddedStrings.KindKey());
+                    axis.Thickness = ReadNumber(nodes[i], EmbeddedStrings.TextAt13568Len12());
+                    axis.Style = ReadInteger(nodes[i], EmbeddedStrings.TextAt13416Len20());
+                    axis.StartX = ReadNumber(nodes[i], EmbeddedStrings.TextAt2320Len16());
+                    axis.StartY = ReadNumber(nodes[i], EmbeddedStrings.TextAt10666Len16());
                     axis.EndX = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt5484Len24());
-                    axis.EndY = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt4142Len40());
-                    axis.Width = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt5254Len36());
-                    axis.Height = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt3474Len40());
-                    axis.OffsetX = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt4618Len36());
+                    axis.EndY = ReadNumber(nodes[i], EmbeddedStrings.TextAt4142Len40());
+                    axis.Width = ReadNumber(nodes[i], EmbeddedStrings.TextAt5254Len36());
+                    axis.Height = ReadNumber(nodes[i], EmbeddedStrings.TextAt3474Len40());
+                    axis.OffsetX = ReadNumber(nodes[i], EmbeddedStrings.TextAt4618Len36());
                     axis.OffsetY = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt2954Len32());
                     axis.Angle = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt2430Len38());
                     Context.Header.Axes.Add(axis);
@@ -374,40 +374,40 @@ namespace App.Import {
                     for (int a = 0; a < nodes[i].Attributes.Count; a++) {
                         string attributeName = nodes[i].Attributes[a].Name;
                         bool unknown = true;
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.IdKey(), true) == 0) {
+                        if (string.Compare(attributeName, EmbeddedStrings.IdKey(), true) == 0) {
                             unknown = false;
                         }
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.NameKey(), true) == 0) {
+                        if (string.Compare(attributeName, EmbeddedStrings.NameKey(), true) == 0) {
                             unknown = false;
                         }
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.KindKey(), true) == 0) {
+                        if (string.Compare(attributeName, EmbeddedStrings.KindKey(), true) == 0) {
                             unknown = false;
                         }
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt13568Len12(), true) == 0) {
+                        if (string.Compare(attributeName, EmbeddedStrings.TextAt13568Len12(), true) == 0) {
                             unknown = false;
                         }
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt13416Len20(), true) == 0) {
+                        if (string.Compare(attributeName, EmbeddedStrings.TextAt13416Len20(), true) == 0) {
                             unknown = false;
                         }
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt2320Len16(), true) == 0) {
+                        if (string.Compare(attributeName, EmbeddedStrings.TextAt2320Len16(), true) == 0) {
                             unknown = false;
                         }
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt10666Len16(), true) == 0) {
+                        if (string.Compare(attributeName, EmbeddedStrings.TextAt10666Len16(), true) == 0) {
                             unknown = false;
                         }
                         if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt5484Len24(), true) == 0) {
                             unknown = false;
                         }
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt4142Len40(), true) == 0) {
+                        if (string.Compare(attributeName, EmbeddedStrings.TextAt4142Len40(), true) == 0) {
                             unknown = false;
                         }
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt5254Len36(), true) == 0) {
+                        if (string.Compare(attributeName, EmbeddedStrings.TextAt5254Len36(), true) == 0) {
                             unknown = false;
                         }
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt3474Len40(), true) == 0) {
+                        if (string.Compare(attributeName, EmbeddedStrings.TextAt3474Len40(), true) == 0) {
                             unknown = false;
                         }
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt4618Len36(), true) == 0) {
+                        if (string.Compare(attributeName, EmbeddedStrings.TextAt4618Len36(), true) == 0) {
                             unknown = false;
                         }
                         if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt2954Len32(), true) == 0) {
@@ -417,7 +417,7 @@ namespace App.Import {
                             unknown = false;
                         }
                         if (unknown) {
-                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeText() + attributeName + (string)EmbeddedStrings.TextAt23348Len2());
+                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeText() + attributeName + EmbeddedStrings.TextAt23348Len2());
                         }
                     }
                 }
@@ -438,18 +438,18 @@ namespace App.Import {
                     ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), (int)((double)(i + 1) / (double)Context.Header.Axes.Count * 100));
                     ImportContext.CatalogBody.AxisStyle axis = Context.Header.Axes[i];
                     XmlElement node = document.CreateElement((string)EmbeddedStrings.TextAt11956Len20());
-                    node.SetAttribute((string)EmbeddedStrings.IdKey(), axis.Index.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.NameKey(), axis.Name ?? "");
-                    node.SetAttribute((string)EmbeddedStrings.KindKey(), axis.Kind.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt13568Len12(), axis.Thickness.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt13416Len20(), axis.Style.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt2320Len16(), axis.StartX.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt10666Len16(), axis.StartY.ToString());
+                    node.SetAttribute(EmbeddedStrings.IdKey(), axis.Index.ToString());
+                    node.SetAttribute(EmbeddedStrings.NameKey(), axis.Name ?? "");
+                    node.SetAttribute(EmbeddedStrings.KindKey(), axis.Kind.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt13568Len12(), axis.Thickness.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt13416Len20(), axis.Style.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt2320Len16(), axis.StartX.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt10666Len16(), axis.StartY.ToString());
                     node.SetAttribute((string)EmbeddedStrings.TextAt5484Len24(), axis.EndX.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt4142Len40(), axis.EndY.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt5254Len36(), axis.Width.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt3474Len40(), axis.Height.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt4618Len36(), axis.OffsetX.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt4142Len40(), axis.EndY.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt5254Len36(), axis.Width.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt3474Len40(), axis.Height.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt4618Len36(), axis.OffsetX.ToString());
                     node.SetAttribute((string)EmbeddedStrings.TextAt2954Len32(), axis.OffsetY.ToString());
                     node.SetAttribute((string)EmbeddedStrings.TextAt2430Len38(), axis.Angle.ToString());
                     parent.AppendChild(node);
@@ -473,12 +473,12 @@ namespace App.Import {
                 for (int i = 0; i < nodes.Count; i++) {
                     ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), (int)((double)(i + 1) / (double)nodes.Count * 100));
                     ImportContext.CatalogBody.DetailRecord detail = new ImportContext.CatalogBody.DetailRecord();
-                    detail.Index = ReadInteger(nodes[i], (string)EmbeddedStrings.IdKey());
-                    detail.Name = ReadText(nodes[i], (string)EmbeddedStrings.NameKey());
-                    detail.StartIndex = ReadInteger(nodes[i], (string)EmbeddedStrings.TextAt6600Len24());
-                    detail.EndIndex = ReadInteger(nodes[i], (string)EmbeddedStrings.TextAt6324Len20());
-                    detail.Kind = ReadInteger(nodes[i], (string)EmbeddedStrings.TextAt13416Len20());
-                    detail.Label = ReadText(nodes[i], (string)EmbeddedStrings.TextAt12992Len28());
+                    detail.Index = ReadInteger(nodes[i], EmbeddedStrings.IdKey());
+                    detail.Name = ReadText(nodes[i], EmbeddedStrings.NameKey());
+                    detail.StartIndex = ReadInteger(nodes[i], EmbeddedStrings.TextAt6600Len24());
+                    detail.EndIndex = ReadInteger(nodes[i], EmbeddedStrings.TextAt6324Len20());
+                    detail.Kind = ReadInteger(nodes[i], EmbeddedStrings.TextAt13416Len20());
+                    detail.Label = ReadText(nodes[i], EmbeddedStrings.TextAt12992Len28());
                     detail.Height = ReadNumber(nodes[i], (string)EmbeddedStrings.HeightKey());
                     detail.Width = ReadNumber(nodes[i], (string)EmbeddedStrings.WidthKey());
                     detail.OffsetX = ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt10400Len30());
@@ -490,22 +490,22 @@ namespace App.Import {
                     for (int a = 0; a < nodes[i].Attributes.Count; a++) {
                         string attributeName = nodes[i].Attributes[a].Name;
                         bool unknown = true;
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.IdKey(), true) == 0) {
+                        if (string.Compare(attributeName, EmbeddedStrings.IdKey(), true) == 0) {
                             unknown = false;
                         }
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.NameKey(), true) == 0) {
+                        if (string.Compare(attributeName, EmbeddedStrings.NameKey(), true) == 0) {
                             unknown = false;
                         }
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt6600Len24(), true) == 0) {
+                        if (string.Compare(attributeName, EmbeddedStrings.TextAt6600Len24(), true) == 0) {
                             unknown = false;
                         }
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt6324Len20(), true) == 0) {
+                        if (string.Compare(attributeName, EmbeddedStrings.TextAt6324Len20(), true) == 0) {
                             unknown = false;
                         }
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt13416Len20(), true) == 0) {
+                        if (string.Compare(attributeName, EmbeddedStrings.TextAt13416Len20(), true) == 0) {
                             unknown = false;
                         }
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt12992Len28(), true) == 0) {
+                        if (string.Compare(attributeName, EmbeddedStrings.TextAt12992Len28(), true) == 0) {
                             unknown = false;
                         }
                         if (string.Compare(attributeName, (string)EmbeddedStrings.HeightKey(), true) == 0) {
@@ -521,7 +521,7 @@ namespace App.Import {
                             unknown = false;
                         }
                         if (unknown) {
-                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeText() + attributeName + (string)EmbeddedStrings.TextAt23348Len2());
+                            AddUnique(filePath + (string)EmbeddedStrings.UnknownAttributeText() + attributeName + EmbeddedStrings.TextAt23348Len2());
                         }
                     }
                 }
@@ -542,12 +542,12 @@ namespace App.Import {
                     ReportProgress(filePath + (string)EmbeddedStrings.ProgressText(), (int)((double)(i + 1) / (double)Context.Header.Legends.Count * 100));
                     ImportContext.CatalogBody.DetailRecord detail = Context.Header.Legends[i];
                     XmlElement node = document.CreateElement((string)EmbeddedStrings.TextAt10824Len32());
-                    node.SetAttribute((string)EmbeddedStrings.IdKey(), detail.Index.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.NameKey(), detail.Name ?? "");
-                    node.SetAttribute((string)EmbeddedStrings.TextAt6600Len24(), detail.StartIndex.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt6324Len20(), detail.EndIndex.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt13416Len20(), detail.Kind.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt12992Len28(), detail.Label ?? "");
+                    node.SetAttribute(EmbeddedStrings.IdKey(), detail.Index.ToString());
+                    node.SetAttribute(EmbeddedStrings.NameKey(), detail.Name ?? "");
+                    node.SetAttribute(EmbeddedStrings.TextAt6600Len24(), detail.StartIndex.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt6324Len20(), detail.EndIndex.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt13416Len20(), detail.Kind.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt12992Len28(), detail.Label ?? "");
                     node.SetAttribute((string)EmbeddedStrings.HeightKey(), detail.Height.ToString());
                     node.SetAttribute((string)EmbeddedStrings.WidthKey(), detail.Width.ToString());
                     node.SetAttribute((string)EmbeddedStrings.TextAt10400Len30(), detail.OffsetX.ToString());

@@ -20,7 +20,7 @@ namespace App.Import
             // ReportProgress. Every progress and unknown-name message in this method carries it as
             // the section label.
             this.filePath = (string)EmbeddedStrings.TextAt20286Len30();
-            this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, (string)EmbeddedStrings.cyg()), 0);
+            this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, EmbeddedStrings.cyg()), 0);
             XmlNodeList nodes = this.FindNodeList(document, (string)EmbeddedStrings.TextAt18198Len16());
             // When no nodes match, the method returns without creating the list and without
             // reporting 100 percent, so Shapes can stay null after this call.
@@ -37,18 +37,18 @@ namespace App.Import
                     // The percentage counts the current node as done, so the last node reports
                     // exactly 100. For example, node index 2 of 4 gives 3 / 4 * 100 = 75. The cast
                     // truncates, so index 0 of 3 gives 33, not 33.3.
-                    this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, (string)EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)XmlHelpers.NodeAccess.ChildCount89(nodes) * 100.0));
+                    this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)XmlHelpers.NodeAccess.ChildCount89(nodes) * 100.0));
                     XmlHelpers.ImportContext.CatalogBody.ItemRecord item = new XmlHelpers.ImportContext.CatalogBody.ItemRecord();
                     // Each field is read under one attribute name. The same names are listed again
                     // in the recognition pass below, so adding or renaming a field means changing
                     // it in both places, or the attribute is read and still reported as unknown.
-                    item.Index = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.cge());
-                    item.Name = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.cgx());
-                    item.StartIndex = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt6600Len24());
-                    item.EndIndex = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt6324Len20());
-                    item.Thickness = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt13568Len12());
-                    item.Style = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt13416Len20());
-                    item.Color = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt12992Len28());
+                    item.Index = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), EmbeddedStrings.cge());
+                    item.Name = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), EmbeddedStrings.cgx());
+                    item.StartIndex = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), EmbeddedStrings.TextAt6600Len24());
+                    item.EndIndex = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), EmbeddedStrings.TextAt6324Len20());
+                    item.Thickness = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), EmbeddedStrings.TextAt13568Len12());
+                    item.Style = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), EmbeddedStrings.TextAt13416Len20());
+                    item.Color = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), EmbeddedStrings.TextAt12992Len28());
                     item.StartX = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt4870Len28());
                     item.StartY = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt4430Len28());
                     item.EndX = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt3976Len28());
@@ -74,31 +74,31 @@ namespace App.Import
                         // exits early, so the order of the checks does not matter and a name that
                         // matches twice is still known.
                         bool isUnknown = true;
-                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.cge(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), EmbeddedStrings.cge(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.cgx(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), EmbeddedStrings.cgx(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt6600Len24(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), EmbeddedStrings.TextAt6600Len24(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt6324Len20(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), EmbeddedStrings.TextAt6324Len20(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt13568Len12(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), EmbeddedStrings.TextAt13568Len12(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt13416Len20(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), EmbeddedStrings.TextAt13416Len20(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt12992Len28(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), EmbeddedStrings.TextAt12992Len28(), true) == 0)
                         {
                             isUnknown = false;
                         }
@@ -159,13 +159,13 @@ namespace App.Import
                         {
                             // The message is built from the section label and the attribute's
                             // name, and goes through AddUnique rather than a direct list add.
-                            this.AddUnique(XmlHelpers.NodeAccess.JoinFour77(this.filePath, (string)EmbeddedStrings.cyo(), XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt23348Len2()));
+                            this.AddUnique(XmlHelpers.NodeAccess.JoinFour77(this.filePath, EmbeddedStrings.cyo(), XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), EmbeddedStrings.TextAt23348Len2()));
                         }
                     }
                 }
                 // Reached only when at least one node was found. It comes after the recognition
                 // pass, so 100 means both passes are finished.
-                this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, (string)EmbeddedStrings.cyg()), 100);
+                this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, EmbeddedStrings.cyg()), 100);
             }
         }
 
@@ -177,21 +177,21 @@ namespace App.Import
         private void ReadItems(XmlDocument document, XmlElement parent)
         {
             this.filePath = (string)EmbeddedStrings.TextAt20286Len30();
-            this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, (string)EmbeddedStrings.cyg()), 0);
+            this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, EmbeddedStrings.cyg()), 0);
             if (this.Context.Header != null && this.Context.Header.Shapes != null && this.Context.Header.Shapes.Count > 0)
             {
                 for (int i = 0; i < this.Context.Header.Shapes.Count; i++)
                 {
-                    this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, (string)EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)this.Context.Header.Shapes.Count * 100.0));
+                    this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)this.Context.Header.Shapes.Count * 100.0));
                     XmlHelpers.ImportContext.CatalogBody.ItemRecord item = this.Context.Header.Shapes[i];
                     XmlElement node = document.CreateElement((string)EmbeddedStrings.TextAt18198Len16());
-                    node.SetAttribute((string)EmbeddedStrings.cge(), item.Index.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.cgx(), item.Name);
-                    node.SetAttribute((string)EmbeddedStrings.TextAt6600Len24(), item.StartIndex.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt6324Len20(), item.EndIndex.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt13568Len12(), item.Thickness.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt13416Len20(), item.Style.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt12992Len28(), item.Color);
+                    node.SetAttribute(EmbeddedStrings.cge(), item.Index.ToString());
+                    node.SetAttribute(EmbeddedStrings.cgx(), item.Name);
+                    node.SetAttribute(EmbeddedStrings.TextAt6600Len24(), item.StartIndex.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt6324Len20(), item.EndIndex.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt13568Len12(), item.Thickness.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt13416Len20(), item.Style.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt12992Len28(), item.Color);
                     node.SetAttribute((string)EmbeddedStrings.TextAt4870Len28(), item.StartX.ToString());
                     node.SetAttribute((string)EmbeddedStrings.TextAt4430Len28(), item.StartY.ToString());
                     node.SetAttribute((string)EmbeddedStrings.TextAt3976Len28(), item.EndX.ToString());
@@ -207,7 +207,7 @@ namespace App.Import
                     node.SetAttribute((string)EmbeddedStrings.TextAt1714Len28(), item.Tag);
                     parent.AppendChild(node);
                 }
-                this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, (string)EmbeddedStrings.cyg()), 100);
+                this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, EmbeddedStrings.cyg()), 100);
             }
         }
 
@@ -221,7 +221,7 @@ namespace App.Import
             // Like ReadItems, this sets filePath first so that the messages below are labelled
             // with this section.
             this.filePath = (string)EmbeddedStrings.TextAt19400Len26();
-            this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, (string)EmbeddedStrings.cyg()), 0);
+            this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, EmbeddedStrings.cyg()), 0);
             XmlNodeList nodes = this.FindNodeList(document, (string)EmbeddedStrings.TextAt10732Len14());
             // When no nodes match, Tables is left as it was, possibly null, and no final progress
             // is reported.
@@ -236,12 +236,12 @@ namespace App.Import
                 {
                     // Same percentage rule as in ReadItems: node i of n reports (i + 1) / n * 100,
                     // truncated.
-                    this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, (string)EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)XmlHelpers.NodeAccess.ChildCount89(nodes) * 100.0));
+                    this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)XmlHelpers.NodeAccess.ChildCount89(nodes) * 100.0));
                     XmlHelpers.ImportContext.CatalogBody.TableStyle table = new XmlHelpers.ImportContext.CatalogBody.TableStyle();
-                    table.Index = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.cge());
-                    table.Name = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.cgx());
-                    table.Kind = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt13416Len20());
-                    table.Material = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt12992Len28());
+                    table.Index = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), EmbeddedStrings.cge());
+                    table.Name = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), EmbeddedStrings.cgx());
+                    table.Kind = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, i), EmbeddedStrings.TextAt13416Len20());
+                    table.Material = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), EmbeddedStrings.TextAt12992Len28());
                     table.Category = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt19012Len18());
                     table.Width = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.cna());
                     table.Height = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(nodes, i), (string)EmbeddedStrings.TextAt10462Len36());
@@ -266,7 +266,7 @@ namespace App.Import
                         // alternate-name check below.
                         if ((childName = XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, i)), childIndex))) != null)
                         {
-                            if (XmlHelpers.NodeAccess.TextEquals1522(childName, (string)EmbeddedStrings.TextAt19030Len28()))
+                            if (XmlHelpers.NodeAccess.TextEquals1522(childName, EmbeddedStrings.TextAt19030Len28()))
                             {
                                 hasEntries = true;
                             }
@@ -334,7 +334,7 @@ namespace App.Import
                         string groupName;
                         if ((groupName = XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, i)), groupIndex))) != null)
                         {
-                            if (XmlHelpers.NodeAccess.TextEquals1522(groupName, (string)EmbeddedStrings.TextAt19030Len28()))
+                            if (XmlHelpers.NodeAccess.TextEquals1522(groupName, EmbeddedStrings.TextAt19030Len28()))
                             {
                                 isEntries = true;
                             }
@@ -377,7 +377,7 @@ namespace App.Import
                                 XmlHelpers.ChildEntry entry = new XmlHelpers.ChildEntry();
                                 // An entry reads a single attribute, the one recognised at the
                                 // entry-attribute check in the pass below.
-                                entry.Index = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(groupNodes, entryIndex), (string)EmbeddedStrings.cge());
+                                entry.Index = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(groupNodes, entryIndex), EmbeddedStrings.cge());
                                 table.Children.Add(entry);
                             }
                         }
@@ -388,8 +388,8 @@ namespace App.Import
                                 XmlHelpers.ImportContext.CatalogBody.TableStyle.SlotRef slot = new XmlHelpers.ImportContext.CatalogBody.TableStyle.SlotRef();
                                 // A slot reads two numbers. Their names are the two accepted in
                                 // the slot-attribute check below.
-                                slot.X = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(groupNodes, slotIndex), (string)EmbeddedStrings.TextAt2320Len16());
-                                slot.Y = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(groupNodes, slotIndex), (string)EmbeddedStrings.TextAt10666Len16());
+                                slot.X = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(groupNodes, slotIndex), EmbeddedStrings.TextAt2320Len16());
+                                slot.Y = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(groupNodes, slotIndex), EmbeddedStrings.TextAt10666Len16());
                                 table.Slots.Add(slot);
                             }
                         }
@@ -400,14 +400,14 @@ namespace App.Import
                                 XmlHelpers.Attachment attachment = new XmlHelpers.Attachment();
                                 // An attachment reads eight attributes. The recognition pass lists
                                 // the same eight names, so a new one must be added there too.
-                                attachment.Columns = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(groupNodes, attachmentIndex), (string)EmbeddedStrings.cge());
-                                attachment.Label = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(groupNodes, attachmentIndex), (string)EmbeddedStrings.cgx());
-                                attachment.Rows = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(groupNodes, attachmentIndex), (string)EmbeddedStrings.TextAt13416Len20());
+                                attachment.Columns = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(groupNodes, attachmentIndex), EmbeddedStrings.cge());
+                                attachment.Label = this.ReadText(XmlHelpers.NodeAccess.NodeAt117(groupNodes, attachmentIndex), EmbeddedStrings.cgx());
+                                attachment.Rows = this.ReadInteger(XmlHelpers.NodeAccess.NodeAt117(groupNodes, attachmentIndex), EmbeddedStrings.TextAt13416Len20());
                                 attachment.Left = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(groupNodes, attachmentIndex), (string)EmbeddedStrings.TextAt16560Len20());
                                 attachment.Top = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(groupNodes, attachmentIndex), (string)EmbeddedStrings.TextAt16450Len20());
                                 attachment.Right = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(groupNodes, attachmentIndex), (string)EmbeddedStrings.TextAt12034Len16());
                                 attachment.Bottom = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(groupNodes, attachmentIndex), (string)EmbeddedStrings.TextAt16014Len16());
-                                attachment.Scale = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(groupNodes, attachmentIndex), (string)EmbeddedStrings.TextAt13568Len12());
+                                attachment.Scale = this.ReadNumber(XmlHelpers.NodeAccess.NodeAt117(groupNodes, attachmentIndex), EmbeddedStrings.TextAt13568Len12());
                                 table.Attachments.Add(attachment);
                             }
                         }
@@ -425,19 +425,19 @@ namespace App.Import
                     for (int attrIndex = 0; attrIndex < XmlHelpers.NodeAccess.AttributeCount84(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex))); attrIndex++)
                     {
                         bool isUnknown = true;
-                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.cge(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), EmbeddedStrings.cge(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.cgx(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), EmbeddedStrings.cgx(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt13416Len20(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), EmbeddedStrings.TextAt13416Len20(), true) == 0)
                         {
                             isUnknown = false;
                         }
-                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt12992Len28(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), EmbeddedStrings.TextAt12992Len28(), true) == 0)
                         {
                             isUnknown = false;
                         }
@@ -476,7 +476,7 @@ namespace App.Import
                         // Only attributes that matched none of the twelve names reach this point.
                         if (isUnknown)
                         {
-                            this.AddUnique(XmlHelpers.NodeAccess.JoinFour77(this.filePath, (string)EmbeddedStrings.cyo(), XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), (string)EmbeddedStrings.TextAt23348Len2()));
+                            this.AddUnique(XmlHelpers.NodeAccess.JoinFour77(this.filePath, EmbeddedStrings.cyo(), XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attrIndex)), EmbeddedStrings.TextAt23348Len2()));
                         }
                     }
                     // Children of the table node. Only the three group names are known at this
@@ -486,7 +486,7 @@ namespace App.Import
                         // The flag is reused for every level below. It is set true again before
                         // each check, so a result from one level never carries into the next.
                         bool isUnknownChild = true;
-                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), (string)EmbeddedStrings.TextAt19030Len28(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), EmbeddedStrings.TextAt19030Len28(), true) == 0)
                         {
                             isUnknownChild = false;
                         }
@@ -502,19 +502,19 @@ namespace App.Import
                         // not checked, because the three branches below skip it.
                         if (isUnknownChild)
                         {
-                            this.AddUnique(XmlHelpers.NodeAccess.JoinFour77(this.filePath, (string)EmbeddedStrings.cyn(), XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), (string)EmbeddedStrings.TextAt23348Len2()));
+                            this.AddUnique(XmlHelpers.NodeAccess.JoinFour77(this.filePath, EmbeddedStrings.cyn(), XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), EmbeddedStrings.TextAt23348Len2()));
                         }
                         // Entry groups: each nested element must have the one entry element name,
                         // and its attributes may use only the single name read into
                         // ChildEntry.Index.
-                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), (string)EmbeddedStrings.TextAt19030Len28(), true) == 0)
+                        if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), EmbeddedStrings.TextAt19030Len28(), true) == 0)
                         {
                             for (int entryIndex = 0; entryIndex < XmlHelpers.NodeAccess.ChildCount89(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex))); entryIndex++)
                             {
                                 // Reset for each nested element, so the group name matching above
                                 // does not hide an unknown element.
                                 isUnknownChild = true;
-                                if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), entryIndex)), (string)EmbeddedStrings.TextAt18246Len18(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), entryIndex)), EmbeddedStrings.TextAt18246Len18(), true) == 0)
                                 {
                                     isUnknownChild = false;
                                 }
@@ -522,20 +522,20 @@ namespace App.Import
                                 // checked below.
                                 if (isUnknownChild)
                                 {
-                                    this.AddUnique(XmlHelpers.NodeAccess.JoinFour77(this.filePath, (string)EmbeddedStrings.cyn(), XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), entryIndex)), (string)EmbeddedStrings.TextAt23348Len2()));
+                                    this.AddUnique(XmlHelpers.NodeAccess.JoinFour77(this.filePath, EmbeddedStrings.cyn(), XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), entryIndex)), EmbeddedStrings.TextAt23348Len2()));
                                 }
                                 for (int entryAttrIndex = 0; XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), entryIndex)) != null && entryAttrIndex < XmlHelpers.NodeAccess.AttributeCount84(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), entryIndex))); entryAttrIndex++)
                                 {
                                     isUnknownChild = true;
                                     // Only the one name read at entry.Index is accepted. Every
                                     // other attribute on an entry is reported.
-                                    if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), entryIndex)), entryAttrIndex)), (string)EmbeddedStrings.cge(), true) == 0)
+                                    if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), entryIndex)), entryAttrIndex)), EmbeddedStrings.cge(), true) == 0)
                                     {
                                         isUnknownChild = false;
                                     }
                                     if (isUnknownChild)
                                     {
-                                        this.AddUnique(XmlHelpers.NodeAccess.JoinFour77(this.filePath, (string)EmbeddedStrings.cyo(), XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), entryIndex)), entryAttrIndex)), (string)EmbeddedStrings.TextAt23348Len2()));
+                                        this.AddUnique(XmlHelpers.NodeAccess.JoinFour77(this.filePath, EmbeddedStrings.cyo(), XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), entryIndex)), entryAttrIndex)), EmbeddedStrings.TextAt23348Len2()));
                                     }
                                 }
                             }
@@ -556,24 +556,24 @@ namespace App.Import
                                 // still checked below.
                                 if (isUnknownChild)
                                 {
-                                    this.AddUnique(XmlHelpers.NodeAccess.JoinFour77(this.filePath, (string)EmbeddedStrings.cyn(), XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), slotIndex)), (string)EmbeddedStrings.TextAt23348Len2()));
+                                    this.AddUnique(XmlHelpers.NodeAccess.JoinFour77(this.filePath, EmbeddedStrings.cyn(), XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), slotIndex)), EmbeddedStrings.TextAt23348Len2()));
                                 }
                                 for (int slotAttrIndex = 0; slotAttrIndex < XmlHelpers.NodeAccess.AttributeCount84(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), slotIndex))); slotAttrIndex++)
                                 {
                                     // Reset for each attribute, so a known attribute cannot hide
                                     // an unknown one that comes after it.
                                     isUnknownChild = true;
-                                    if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), slotIndex)), slotAttrIndex)), (string)EmbeddedStrings.TextAt2320Len16(), true) == 0)
+                                    if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), slotIndex)), slotAttrIndex)), EmbeddedStrings.TextAt2320Len16(), true) == 0)
                                     {
                                         isUnknownChild = false;
                                     }
-                                    if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), slotIndex)), slotAttrIndex)), (string)EmbeddedStrings.TextAt10666Len16(), true) == 0)
+                                    if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), slotIndex)), slotAttrIndex)), EmbeddedStrings.TextAt10666Len16(), true) == 0)
                                     {
                                         isUnknownChild = false;
                                     }
                                     if (isUnknownChild)
                                     {
-                                        this.AddUnique(XmlHelpers.NodeAccess.JoinFour77(this.filePath, (string)EmbeddedStrings.cyo(), XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), slotIndex)), slotAttrIndex)), (string)EmbeddedStrings.TextAt23348Len2()));
+                                        this.AddUnique(XmlHelpers.NodeAccess.JoinFour77(this.filePath, EmbeddedStrings.cyo(), XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), slotIndex)), slotAttrIndex)), EmbeddedStrings.TextAt23348Len2()));
                                     }
                                 }
                             }
@@ -588,15 +588,15 @@ namespace App.Import
                                 // The eight names below must match the ones read into Attachment.
                                 // Any other name is reported.
                                 isUnknownChild = true;
-                                if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), attachmentAttrIndex)), (string)EmbeddedStrings.cge(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), attachmentAttrIndex)), EmbeddedStrings.cge(), true) == 0)
                                 {
                                     isUnknownChild = false;
                                 }
-                                if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), attachmentAttrIndex)), (string)EmbeddedStrings.cgx(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), attachmentAttrIndex)), EmbeddedStrings.cgx(), true) == 0)
                                 {
                                     isUnknownChild = false;
                                 }
-                                if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), attachmentAttrIndex)), (string)EmbeddedStrings.TextAt13416Len20(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), attachmentAttrIndex)), EmbeddedStrings.TextAt13416Len20(), true) == 0)
                                 {
                                     isUnknownChild = false;
                                 }
@@ -616,14 +616,14 @@ namespace App.Import
                                 {
                                     isUnknownChild = false;
                                 }
-                                if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), attachmentAttrIndex)), (string)EmbeddedStrings.TextAt13568Len12(), true) == 0)
+                                if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), attachmentAttrIndex)), EmbeddedStrings.TextAt13568Len12(), true) == 0)
                                 {
                                     isUnknownChild = false;
                                 }
                                 // Reached only when the attribute matched none of the eight names.
                                 if (isUnknownChild)
                                 {
-                                    this.AddUnique(XmlHelpers.NodeAccess.JoinFour77(this.filePath, (string)EmbeddedStrings.cyo(), XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), attachmentAttrIndex)), (string)EmbeddedStrings.TextAt23348Len2()));
+                                    this.AddUnique(XmlHelpers.NodeAccess.JoinFour77(this.filePath, EmbeddedStrings.cyo(), XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childIndex)), attachmentAttrIndex)), EmbeddedStrings.TextAt23348Len2()));
                                 }
                             }
                         }
@@ -631,7 +631,7 @@ namespace App.Import
                 }
                 // Reached only when at least one table node was found. It comes after the
                 // recognition pass, so 100 means both passes are finished.
-                this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, (string)EmbeddedStrings.cyg()), 100);
+                this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, EmbeddedStrings.cyg()), 100);
             }
         }
 
@@ -645,18 +645,18 @@ namespace App.Import
         private void ReadUnits(XmlDocument document, XmlElement parent)
         {
             this.filePath = (string)EmbeddedStrings.TextAt19400Len26();
-            this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, (string)EmbeddedStrings.cyg()), 0);
+            this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, EmbeddedStrings.cyg()), 0);
             if (this.Context.Header != null && this.Context.Header.Tables != null && this.Context.Header.Tables.Count > 0)
             {
                 for (int i = 0; i < this.Context.Header.Tables.Count; i++)
                 {
-                    this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, (string)EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)this.Context.Header.Tables.Count * 100.0));
+                    this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)this.Context.Header.Tables.Count * 100.0));
                     XmlHelpers.ImportContext.CatalogBody.TableStyle table = this.Context.Header.Tables[i];
                     XmlElement node = document.CreateElement((string)EmbeddedStrings.TextAt10732Len14());
-                    node.SetAttribute((string)EmbeddedStrings.cge(), table.Index.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.cgx(), table.Name);
-                    node.SetAttribute((string)EmbeddedStrings.TextAt13416Len20(), table.Kind.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt12992Len28(), table.Material);
+                    node.SetAttribute(EmbeddedStrings.cge(), table.Index.ToString());
+                    node.SetAttribute(EmbeddedStrings.cgx(), table.Name);
+                    node.SetAttribute(EmbeddedStrings.TextAt13416Len20(), table.Kind.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt12992Len28(), table.Material);
                     node.SetAttribute((string)EmbeddedStrings.TextAt19012Len18(), table.Category);
                     node.SetAttribute((string)EmbeddedStrings.cna(), table.Width.ToString());
                     node.SetAttribute((string)EmbeddedStrings.TextAt10462Len36(), table.Height.ToString());
@@ -671,11 +671,11 @@ namespace App.Import
                     node.SetAttribute((string)EmbeddedStrings.TextAt18144Len22(), table.Tag);
                     if (table.Children != null)
                     {
-                        XmlElement entries = document.CreateElement((string)EmbeddedStrings.TextAt19030Len28());
+                        XmlElement entries = document.CreateElement(EmbeddedStrings.TextAt19030Len28());
                         for (int entryIndex = 0; entryIndex < table.Children.Count; entryIndex++)
                         {
-                            XmlElement entry = document.CreateElement((string)EmbeddedStrings.TextAt18246Len18());
-                            entry.SetAttribute((string)EmbeddedStrings.cge(), table.Children[entryIndex].Index.ToString());
+                            XmlElement entry = document.CreateElement(EmbeddedStrings.TextAt18246Len18());
+                            entry.SetAttribute(EmbeddedStrings.cge(), table.Children[entryIndex].Index.ToString());
                             entries.AppendChild(entry);
                         }
                         node.AppendChild(entries);
@@ -686,8 +686,8 @@ namespace App.Import
                         for (int slotIndex = 0; slotIndex < table.Slots.Count; slotIndex++)
                         {
                             XmlElement slot = document.CreateElement((string)EmbeddedStrings.TextAt15804Len26());
-                            slot.SetAttribute((string)EmbeddedStrings.TextAt2320Len16(), table.Slots[slotIndex].X.ToString());
-                            slot.SetAttribute((string)EmbeddedStrings.TextAt10666Len16(), table.Slots[slotIndex].Y.ToString());
+                            slot.SetAttribute(EmbeddedStrings.TextAt2320Len16(), table.Slots[slotIndex].X.ToString());
+                            slot.SetAttribute(EmbeddedStrings.TextAt10666Len16(), table.Slots[slotIndex].Y.ToString());
                             slots.AppendChild(slot);
                         }
                         node.AppendChild(slots);
@@ -702,21 +702,21 @@ namespace App.Import
                         {
                             XmlHelpers.Attachment attachment = table.Attachments[attachmentIndex];
                             XmlElement attachmentNode = document.CreateElement((string)EmbeddedStrings.TextAt344Len14());
-                            attachmentNode.SetAttribute((string)EmbeddedStrings.cge(), attachment.Columns.ToString());
-                            attachmentNode.SetAttribute((string)EmbeddedStrings.cgx(), attachment.Label);
-                            attachmentNode.SetAttribute((string)EmbeddedStrings.TextAt13416Len20(), attachment.Rows.ToString());
+                            attachmentNode.SetAttribute(EmbeddedStrings.cge(), attachment.Columns.ToString());
+                            attachmentNode.SetAttribute(EmbeddedStrings.cgx(), attachment.Label);
+                            attachmentNode.SetAttribute(EmbeddedStrings.TextAt13416Len20(), attachment.Rows.ToString());
                             attachmentNode.SetAttribute((string)EmbeddedStrings.TextAt16560Len20(), attachment.Left.ToString());
                             attachmentNode.SetAttribute((string)EmbeddedStrings.TextAt16450Len20(), attachment.Top.ToString());
                             attachmentNode.SetAttribute((string)EmbeddedStrings.TextAt12034Len16(), attachment.Right.ToString());
                             attachmentNode.SetAttribute((string)EmbeddedStrings.TextAt16014Len16(), attachment.Bottom.ToString());
-                            attachmentNode.SetAttribute((string)EmbeddedStrings.TextAt13568Len12(), attachment.Scale.ToString());
+                            attachmentNode.SetAttribute(EmbeddedStrings.TextAt13568Len12(), attachment.Scale.ToString());
                             attachments.AppendChild(attachmentNode);
                         }
                         node.AppendChild(attachments);
                     }
                     parent.AppendChild(node);
                 }
-                this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, (string)EmbeddedStrings.cyg()), 100);
+                this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(this.filePath, EmbeddedStrings.cyg()), 100);
             }
         }
     }

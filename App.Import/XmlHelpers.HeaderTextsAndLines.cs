@@ -15,21 +15,21 @@ namespace App.Import
                 (string)EmbeddedStrings.KeyTextB(),
                 (string)EmbeddedStrings.TextAt19340Len26(),
                 (string)EmbeddedStrings.TextAt13902Len20(),
-                (string)EmbeddedStrings.TextAt13568Len12(),
-                (string)EmbeddedStrings.TextAt13416Len20(),
-                (string)EmbeddedStrings.TextAt12992Len28(),
-                (string)EmbeddedStrings.TextAt2320Len16(),
-                (string)EmbeddedStrings.TextAt10666Len16(),
+                EmbeddedStrings.TextAt13568Len12(),
+                EmbeddedStrings.TextAt13416Len20(),
+                EmbeddedStrings.TextAt12992Len28(),
+                EmbeddedStrings.TextAt2320Len16(),
+                EmbeddedStrings.TextAt10666Len16(),
                 (string)EmbeddedStrings.TextAt12050Len30(),
                 (string)EmbeddedStrings.TextAt11598Len30(),
                 (string)EmbeddedStrings.TextAt11174Len30(),
                 (string)EmbeddedStrings.TextAt10768Len24(),
                 (string)EmbeddedStrings.TextAt10538Len24(),
                 (string)EmbeddedStrings.TextAt10112Len24(),
-                (string)EmbeddedStrings.TextAt4142Len40(),
-                (string)EmbeddedStrings.TextAt5254Len36(),
-                (string)EmbeddedStrings.TextAt3474Len40(),
-                (string)EmbeddedStrings.TextAt4618Len36(),
+                EmbeddedStrings.TextAt4142Len40(),
+                EmbeddedStrings.TextAt5254Len36(),
+                EmbeddedStrings.TextAt3474Len40(),
+                EmbeddedStrings.TextAt4618Len36(),
                 (string)EmbeddedStrings.TextAt9824Len32(),
                 (string)EmbeddedStrings.TextAt9518Len26(),
                 (string)EmbeddedStrings.TextAt8616Len24(),
@@ -66,7 +66,7 @@ namespace App.Import
                         // The message starts with filePath, so it must run after the caller has
                         // set filePath for this record kind, or the warning names the wrong
                         // source.
-                        AddUnique(string.Concat(filePath, (string)EmbeddedStrings.UnknownAttributeText(), attributes[attributeIndex].Name, (string)EmbeddedStrings.TextAt23348Len2()));
+                        AddUnique(string.Concat(filePath, (string)EmbeddedStrings.UnknownAttributeText(), attributes[attributeIndex].Name, EmbeddedStrings.TextAt23348Len2()));
                     }
                 }
             }
@@ -105,21 +105,21 @@ namespace App.Import
                     item.Font = ReadText(node, (string)EmbeddedStrings.KeyTextB());
                     item.Style = ReadInteger(node, (string)EmbeddedStrings.TextAt19340Len26());
                     item.Weight = ReadInteger(node, (string)EmbeddedStrings.TextAt13902Len20());
-                    item.Spacing = ReadNumber(node, (string)EmbeddedStrings.TextAt13568Len12());
-                    item.Alignment = ReadInteger(node, (string)EmbeddedStrings.TextAt13416Len20());
-                    item.Color = ReadText(node, (string)EmbeddedStrings.TextAt12992Len28());
-                    item.OffsetX = ReadNumber(node, (string)EmbeddedStrings.TextAt2320Len16());
-                    item.OffsetY = ReadNumber(node, (string)EmbeddedStrings.TextAt10666Len16());
+                    item.Spacing = ReadNumber(node, EmbeddedStrings.TextAt13568Len12());
+                    item.Alignment = ReadInteger(node, EmbeddedStrings.TextAt13416Len20());
+                    item.Color = ReadText(node, EmbeddedStrings.TextAt12992Len28());
+                    item.OffsetX = ReadNumber(node, EmbeddedStrings.TextAt2320Len16());
+                    item.OffsetY = ReadNumber(node, EmbeddedStrings.TextAt10666Len16());
                     item.Rotation = ReadNumber(node, (string)EmbeddedStrings.TextAt12050Len30());
                     item.ScaleX = ReadNumber(node, (string)EmbeddedStrings.TextAt11598Len30());
                     item.ScaleY = ReadNumber(node, (string)EmbeddedStrings.TextAt11174Len30());
                     item.Indent = ReadNumber(node, (string)EmbeddedStrings.TextAt10768Len24());
                     item.LineHeight = ReadNumber(node, (string)EmbeddedStrings.TextAt10538Len24());
                     item.MarginLeft = ReadNumber(node, (string)EmbeddedStrings.TextAt10112Len24());
-                    item.MarginRight = ReadNumber(node, (string)EmbeddedStrings.TextAt4142Len40());
-                    item.Param1 = ReadNumber(node, (string)EmbeddedStrings.TextAt5254Len36());
-                    item.Param2 = ReadNumber(node, (string)EmbeddedStrings.TextAt3474Len40());
-                    item.Param3 = ReadNumber(node, (string)EmbeddedStrings.TextAt4618Len36());
+                    item.MarginRight = ReadNumber(node, EmbeddedStrings.TextAt4142Len40());
+                    item.Param1 = ReadNumber(node, EmbeddedStrings.TextAt5254Len36());
+                    item.Param2 = ReadNumber(node, EmbeddedStrings.TextAt3474Len40());
+                    item.Param3 = ReadNumber(node, EmbeddedStrings.TextAt4618Len36());
                     item.Language = ReadText(node, (string)EmbeddedStrings.TextAt9824Len32());
                     item.Family = ReadText(node, (string)EmbeddedStrings.TextAt9518Len26());
                     item.Param4 = ReadNumber(node, (string)EmbeddedStrings.TextAt8616Len24());
@@ -155,21 +155,21 @@ namespace App.Import
                     node.SetAttribute((string)EmbeddedStrings.KeyTextB(), item.Font);
                     node.SetAttribute((string)EmbeddedStrings.TextAt19340Len26(), item.Style.ToString());
                     node.SetAttribute((string)EmbeddedStrings.TextAt13902Len20(), item.Weight.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt13568Len12(), item.Spacing.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt13416Len20(), item.Alignment.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt12992Len28(), item.Color);
-                    node.SetAttribute((string)EmbeddedStrings.TextAt2320Len16(), item.OffsetX.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt10666Len16(), item.OffsetY.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt13568Len12(), item.Spacing.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt13416Len20(), item.Alignment.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt12992Len28(), item.Color);
+                    node.SetAttribute(EmbeddedStrings.TextAt2320Len16(), item.OffsetX.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt10666Len16(), item.OffsetY.ToString());
                     node.SetAttribute((string)EmbeddedStrings.TextAt12050Len30(), item.Rotation.ToString());
                     node.SetAttribute((string)EmbeddedStrings.TextAt11598Len30(), item.ScaleX.ToString());
                     node.SetAttribute((string)EmbeddedStrings.TextAt11174Len30(), item.ScaleY.ToString());
                     node.SetAttribute((string)EmbeddedStrings.TextAt10768Len24(), item.Indent.ToString());
                     node.SetAttribute((string)EmbeddedStrings.TextAt10538Len24(), item.LineHeight.ToString());
                     node.SetAttribute((string)EmbeddedStrings.TextAt10112Len24(), item.MarginLeft.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt4142Len40(), item.MarginRight.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt5254Len36(), item.Param1.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt3474Len40(), item.Param2.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt4618Len36(), item.Param3.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt4142Len40(), item.MarginRight.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt5254Len36(), item.Param1.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt3474Len40(), item.Param2.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt4618Len36(), item.Param3.ToString());
                     node.SetAttribute((string)EmbeddedStrings.TextAt9824Len32(), item.Language);
                     node.SetAttribute((string)EmbeddedStrings.TextAt9518Len26(), item.Family);
                     node.SetAttribute((string)EmbeddedStrings.TextAt8616Len24(), item.Param4.ToString());
@@ -210,21 +210,21 @@ namespace App.Import
                     entry.Name = ReadText(node, (string)EmbeddedStrings.KeyTextB());
                     entry.StartIndex = ReadInteger(node, (string)EmbeddedStrings.TextAt19340Len26());
                     entry.EndIndex = ReadInteger(node, (string)EmbeddedStrings.TextAt13902Len20());
-                    entry.Thickness = ReadNumber(node, (string)EmbeddedStrings.TextAt13568Len12());
-                    entry.Style = ReadInteger(node, (string)EmbeddedStrings.TextAt13416Len20());
-                    entry.Color = ReadText(node, (string)EmbeddedStrings.TextAt12992Len28());
-                    entry.StartX = ReadNumber(node, (string)EmbeddedStrings.TextAt2320Len16());
-                    entry.StartY = ReadNumber(node, (string)EmbeddedStrings.TextAt10666Len16());
+                    entry.Thickness = ReadNumber(node, EmbeddedStrings.TextAt13568Len12());
+                    entry.Style = ReadInteger(node, EmbeddedStrings.TextAt13416Len20());
+                    entry.Color = ReadText(node, EmbeddedStrings.TextAt12992Len28());
+                    entry.StartX = ReadNumber(node, EmbeddedStrings.TextAt2320Len16());
+                    entry.StartY = ReadNumber(node, EmbeddedStrings.TextAt10666Len16());
                     entry.EndX = ReadNumber(node, (string)EmbeddedStrings.TextAt12050Len30());
                     entry.EndY = ReadNumber(node, (string)EmbeddedStrings.TextAt11598Len30());
                     entry.OffsetX = ReadNumber(node, (string)EmbeddedStrings.TextAt11174Len30());
                     entry.OffsetY = ReadNumber(node, (string)EmbeddedStrings.TextAt10768Len24());
                     entry.Rotation = ReadNumber(node, (string)EmbeddedStrings.TextAt10538Len24());
                     entry.DashLength = ReadNumber(node, (string)EmbeddedStrings.TextAt10112Len24());
-                    entry.GapLength = ReadNumber(node, (string)EmbeddedStrings.TextAt4142Len40());
-                    entry.Param1 = ReadNumber(node, (string)EmbeddedStrings.TextAt5254Len36());
-                    entry.Param2 = ReadNumber(node, (string)EmbeddedStrings.TextAt3474Len40());
-                    entry.Param3 = ReadNumber(node, (string)EmbeddedStrings.TextAt4618Len36());
+                    entry.GapLength = ReadNumber(node, EmbeddedStrings.TextAt4142Len40());
+                    entry.Param1 = ReadNumber(node, EmbeddedStrings.TextAt5254Len36());
+                    entry.Param2 = ReadNumber(node, EmbeddedStrings.TextAt3474Len40());
+                    entry.Param3 = ReadNumber(node, EmbeddedStrings.TextAt4618Len36());
                     entry.StartCap = ReadText(node, (string)EmbeddedStrings.TextAt9824Len32());
                     entry.EndCap = ReadText(node, (string)EmbeddedStrings.TextAt9518Len26());
                     entry.Param4 = ReadNumber(node, (string)EmbeddedStrings.TextAt8616Len24());
@@ -260,21 +260,21 @@ namespace App.Import
                     node.SetAttribute((string)EmbeddedStrings.KeyTextB(), entry.Name);
                     node.SetAttribute((string)EmbeddedStrings.TextAt19340Len26(), entry.StartIndex.ToString());
                     node.SetAttribute((string)EmbeddedStrings.TextAt13902Len20(), entry.EndIndex.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt13568Len12(), entry.Thickness.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt13416Len20(), entry.Style.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt12992Len28(), entry.Color);
-                    node.SetAttribute((string)EmbeddedStrings.TextAt2320Len16(), entry.StartX.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt10666Len16(), entry.StartY.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt13568Len12(), entry.Thickness.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt13416Len20(), entry.Style.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt12992Len28(), entry.Color);
+                    node.SetAttribute(EmbeddedStrings.TextAt2320Len16(), entry.StartX.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt10666Len16(), entry.StartY.ToString());
                     node.SetAttribute((string)EmbeddedStrings.TextAt12050Len30(), entry.EndX.ToString());
                     node.SetAttribute((string)EmbeddedStrings.TextAt11598Len30(), entry.EndY.ToString());
                     node.SetAttribute((string)EmbeddedStrings.TextAt11174Len30(), entry.OffsetX.ToString());
                     node.SetAttribute((string)EmbeddedStrings.TextAt10768Len24(), entry.OffsetY.ToString());
                     node.SetAttribute((string)EmbeddedStrings.TextAt10538Len24(), entry.Rotation.ToString());
                     node.SetAttribute((string)EmbeddedStrings.TextAt10112Len24(), entry.DashLength.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt4142Len40(), entry.GapLength.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt5254Len36(), entry.Param1.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt3474Len40(), entry.Param2.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt4618Len36(), entry.Param3.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt4142Len40(), entry.GapLength.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt5254Len36(), entry.Param1.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt3474Len40(), entry.Param2.ToString());
+                    node.SetAttribute(EmbeddedStrings.TextAt4618Len36(), entry.Param3.ToString());
                     node.SetAttribute((string)EmbeddedStrings.TextAt9824Len32(), entry.StartCap);
                     node.SetAttribute((string)EmbeddedStrings.TextAt9518Len26(), entry.EndCap);
                     node.SetAttribute((string)EmbeddedStrings.TextAt8616Len24(), entry.Param4.ToString());

@@ -89,7 +89,7 @@ namespace App.Import
                 document.Load(path);
                 // The root name is lowercased before the comparison. On a match, the method
                 // returns a message ending in the path and imports nothing.
-                if (document.DocumentElement.Name.ToLower() == (string)EmbeddedStrings.TextAt7840Len18())
+                if (document.DocumentElement.Name.ToLower() == EmbeddedStrings.TextAt7840Len18())
                 {
                     result = string.Concat((string)EmbeddedStrings.ddn(), path);
                 }
@@ -101,8 +101,8 @@ namespace App.Import
                     // filePath serves as the label of the current step. Each step overwrites it,
                     // so the catch block can name the step that threw. It is cleared before Load
                     // so a parse failure reports no step.
-                    this.filePath = (string)EmbeddedStrings.TextAt7840Len36();
-                    string guid = this.GetAttributeValue(document.DocumentElement, (string)EmbeddedStrings.TextAt6736Len14());
+                    this.filePath = EmbeddedStrings.TextAt7840Len36();
+                    string guid = this.GetAttributeValue(document.DocumentElement, EmbeddedStrings.TextAt6736Len14());
                     this.CurrentNamespace.Trim(new char[] { '.' });
                     guid.Trim(new char[] { '.' });
                     // A mismatch between the expected identifier and the file's identifier is only
@@ -204,15 +204,15 @@ namespace App.Import
             document.XmlResolver = null;
             this.filePath = "";
             document.Load(path);
-            if (document.DocumentElement.Name.ToLower() == (string)EmbeddedStrings.TextAt7840Len18())
+            if (document.DocumentElement.Name.ToLower() == EmbeddedStrings.TextAt7840Len18())
             {
                 result = string.Concat((string)EmbeddedStrings.ddn(), path);
             }
             else
             {
                 this.PendingKeys = new List<string>();
-                this.filePath = (string)EmbeddedStrings.TextAt7840Len36();
-                string guid = this.GetAttributeValue(document.DocumentElement, (string)EmbeddedStrings.TextAt6736Len14());
+                this.filePath = EmbeddedStrings.TextAt7840Len36();
+                string guid = this.GetAttributeValue(document.DocumentElement, EmbeddedStrings.TextAt6736Len14());
                 this.CurrentNamespace.Trim(new char[] { '.' });
                 guid.Trim(new char[] { '.' });
                 if (this.CurrentNamespace != guid)
@@ -413,20 +413,20 @@ namespace App.Import
         /// </summary>
         private void ReadHeaderAndEntries(XmlDocument document)
         {
-            this.filePath = (string)EmbeddedStrings.TextAt3668Len30();
-            this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 0);
-            XmlNodeList objects = this.FindNodeList(document, (string)EmbeddedStrings.TextAt3148Len18());
-            XmlNodeList dates = this.FindNodeList(document, (string)EmbeddedStrings.TextAt2534Len50());
+            this.filePath = EmbeddedStrings.TextAt3668Len30();
+            this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), 0);
+            XmlNodeList objects = this.FindNodeList(document, EmbeddedStrings.TextAt3148Len18());
+            XmlNodeList dates = this.FindNodeList(document, EmbeddedStrings.TextAt2534Len50());
             if (objects.Count > 0)
             {
                 // A null header is replaced here, so the header is always non-null after this step
                 // when an object was found.
                 if (this.Header == null) this.Header = new DocumentHeader();
-                this.Header.Title = this.ReadText(objects[0], (string)EmbeddedStrings.TextAt2160Len16());
-                this.Header.Author = this.ReadText(objects[0], (string)EmbeddedStrings.TextAt17934Len24());
-                this.Header.Subject = this.ReadText(objects[0], (string)EmbeddedStrings.TextAt1516Len16());
-                this.Header.Keywords = this.ReadText(objects[0], (string)EmbeddedStrings.TextAt2832Len34());
-                this.Header.Creator = this.ReadText(objects[0], (string)EmbeddedStrings.TextAt664Len38());
+                this.Header.Title = this.ReadText(objects[0], EmbeddedStrings.TextAt2160Len16());
+                this.Header.Author = this.ReadText(objects[0], EmbeddedStrings.TextAt17934Len24());
+                this.Header.Subject = this.ReadText(objects[0], EmbeddedStrings.TextAt1516Len16());
+                this.Header.Keywords = this.ReadText(objects[0], EmbeddedStrings.TextAt2832Len34());
+                this.Header.Creator = this.ReadText(objects[0], EmbeddedStrings.TextAt664Len38());
                 if (this.Header.Tags == null) this.Header.Tags = new List<DocumentHeader.HeaderItem>();
                 // Date entries are appended to the existing Tags list, which is not cleared first.
                 if (dates.Count > 0)
@@ -434,8 +434,8 @@ namespace App.Import
                     for (int i = 0; i < dates.Count; i++)
                     {
                         DocumentHeader.HeaderItem item = new DocumentHeader.HeaderItem();
-                        item.Name = this.ReadText(dates[i], (string)EmbeddedStrings.chj());
-                        item.Value = this.ReadText(dates[i], (string)EmbeddedStrings.TextAt116Len4());
+                        item.Name = this.ReadText(dates[i], EmbeddedStrings.chj());
+                        item.Value = this.ReadText(dates[i], EmbeddedStrings.TextAt116Len4());
                         this.Header.Tags.Add(item);
                     }
                 }
@@ -447,49 +447,49 @@ namespace App.Import
                     {
                         bool unknown = true;
                         string attributeName = objects[objectIndex].Attributes[attributeIndex].Name;
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt2160Len16(), true) == 0)
+                        if (string.Compare(attributeName, EmbeddedStrings.TextAt2160Len16(), true) == 0)
                             unknown = false;
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt17934Len24(), true) == 0)
+                        if (string.Compare(attributeName, EmbeddedStrings.TextAt17934Len24(), true) == 0)
                             unknown = false;
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt1516Len16(), true) == 0)
+                        if (string.Compare(attributeName, EmbeddedStrings.TextAt1516Len16(), true) == 0)
                             unknown = false;
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt2832Len34(), true) == 0)
+                        if (string.Compare(attributeName, EmbeddedStrings.TextAt2832Len34(), true) == 0)
                             unknown = false;
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt664Len38(), true) == 0)
+                        if (string.Compare(attributeName, EmbeddedStrings.TextAt664Len38(), true) == 0)
                             unknown = false;
                         if (unknown)
-                            this.AddUnique(string.Concat(this.filePath, (string)EmbeddedStrings.cyo(), attributeName, (string)EmbeddedStrings.TextAt23348Len2()));
+                            this.AddUnique(string.Concat(this.filePath, EmbeddedStrings.cyo(), attributeName, EmbeddedStrings.TextAt23348Len2()));
                     }
                     for (int childIndex = 0; childIndex < objects[objectIndex].ChildNodes.Count; childIndex++)
                     {
                         XmlNode child = objects[objectIndex].ChildNodes[childIndex];
                         bool unknown = true;
-                        if (string.Compare(child.Name, (string)EmbeddedStrings.TextAt23140Len60(), true) == 0)
+                        if (string.Compare(child.Name, EmbeddedStrings.TextAt23140Len60(), true) == 0)
                             unknown = false;
-                        if (unknown) this.AddUnique(string.Concat(this.filePath, (string)EmbeddedStrings.cyn(), child.Name, (string)EmbeddedStrings.TextAt23348Len2()));
+                        if (unknown) this.AddUnique(string.Concat(this.filePath, EmbeddedStrings.cyn(), child.Name, EmbeddedStrings.TextAt23348Len2()));
                         // Grandchildren are checked under every child, including children that
                         // were themselves reported as unknown.
                         for (int entryIndex = 0; entryIndex < child.ChildNodes.Count; entryIndex++)
                         {
                             XmlNode entry = child.ChildNodes[entryIndex];
                             unknown = true;
-                            if (string.Compare(entry.Name, (string)EmbeddedStrings.TextAt2534Len50(), true) == 0)
+                            if (string.Compare(entry.Name, EmbeddedStrings.TextAt2534Len50(), true) == 0)
                                 unknown = false;
                             if (unknown)
-                                this.AddUnique(string.Concat(this.filePath, (string)EmbeddedStrings.cyn(), entry.Name, (string)EmbeddedStrings.TextAt23348Len2()));
+                                this.AddUnique(string.Concat(this.filePath, EmbeddedStrings.cyn(), entry.Name, EmbeddedStrings.TextAt23348Len2()));
                             for (int entryAttributeIndex = 0; entryAttributeIndex < entry.Attributes.Count; entryAttributeIndex++)
                             {
                                 string entryAttributeName = entry.Attributes[entryAttributeIndex].Name;
                                 unknown = true;
-                                if (string.Compare(entryAttributeName, (string)EmbeddedStrings.chj(), true) == 0) unknown = false;
-                                if (string.Compare(entryAttributeName, (string)EmbeddedStrings.TextAt116Len4(), true) == 0) unknown = false;
+                                if (string.Compare(entryAttributeName, EmbeddedStrings.chj(), true) == 0) unknown = false;
+                                if (string.Compare(entryAttributeName, EmbeddedStrings.TextAt116Len4(), true) == 0) unknown = false;
                                 if (unknown)
-                                    this.AddUnique(string.Concat(this.filePath, (string)EmbeddedStrings.cyo(), entryAttributeName, (string)EmbeddedStrings.TextAt23348Len2()));
+                                    this.AddUnique(string.Concat(this.filePath, EmbeddedStrings.cyo(), entryAttributeName, EmbeddedStrings.TextAt23348Len2()));
                             }
                         }
                     }
                 }
-                this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 100);
+                this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), 100);
             }
         }
 
@@ -500,7 +500,7 @@ namespace App.Import
         private void ReadEntries(XmlDocument document)
         {
             this.filePath = (string)EmbeddedStrings.TextAt22010Len24();
-            this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 0);
+            this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), 0);
             XmlNodeList nodes = this.FindNodeList(document, (string)EmbeddedStrings.TextAt18246Len14());
             if (this.Context.Sheets == null) this.Context.Sheets = new List<ImportContext.ItemRecord>();
             if (nodes.Count > 0)
@@ -510,13 +510,13 @@ namespace App.Import
                     // Progress is reported as a whole percent of the nodes done. For example, with
                     // 4 nodes the values are 25, 50, 75 and 100. The cast truncates, so with 3
                     // nodes the first value is 33.
-                    this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)nodes.Count * 100.0));
+                    this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)nodes.Count * 100.0));
                     ImportContext.ItemRecord record = new ImportContext.ItemRecord();
-                    record.Index = this.ReadInteger(nodes[i], (string)EmbeddedStrings.cge());
+                    record.Index = this.ReadInteger(nodes[i], EmbeddedStrings.cge());
                     record.X = this.ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt1666Len2());
                     record.Y = this.ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt198Len2());
                     record.Width = this.ReadNumber(nodes[i], (string)EmbeddedStrings.TextAt14174Len2());
-                    record.Text = this.ReadText(nodes[i], (string)EmbeddedStrings.TextAt1714Len8());
+                    record.Text = this.ReadText(nodes[i], EmbeddedStrings.TextAt1714Len8());
                     record.Row = this.ReadInteger(nodes[i], (string)EmbeddedStrings.TextAt21096Len18());
                     this.Context.Sheets.Add(record);
                 }
@@ -528,16 +528,16 @@ namespace App.Import
                     {
                         string attributeName = nodes[nodeIndex].Attributes[attributeIndex].Name;
                         bool unknown = true;
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.cge(), true) == 0) unknown = false;
+                        if (string.Compare(attributeName, EmbeddedStrings.cge(), true) == 0) unknown = false;
                         if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt1666Len2(), true) == 0) unknown = false;
                         if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt198Len2(), true) == 0) unknown = false;
                         if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt14174Len2(), true) == 0) unknown = false;
-                        if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt1714Len8(), true) == 0) unknown = false;
+                        if (string.Compare(attributeName, EmbeddedStrings.TextAt1714Len8(), true) == 0) unknown = false;
                         if (string.Compare(attributeName, (string)EmbeddedStrings.TextAt21096Len18(), true) == 0) unknown = false;
-                        if (unknown) this.AddUnique(string.Concat(this.filePath, (string)EmbeddedStrings.cyo(), attributeName, (string)EmbeddedStrings.TextAt23348Len2()));
+                        if (unknown) this.AddUnique(string.Concat(this.filePath, EmbeddedStrings.cyo(), attributeName, EmbeddedStrings.TextAt23348Len2()));
                     }
                 }
-                this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 100);
+                this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), 100);
             }
         }
 
@@ -548,23 +548,23 @@ namespace App.Import
         private void ReadEntries(XmlDocument document, XmlElement parent)
         {
             this.filePath = (string)EmbeddedStrings.TextAt22010Len24();
-            this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 0);
+            this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), 0);
             if (this.Context.Sheets != null && this.Context.Sheets.Count > 0)
             {
                 for (int i = 0; i < this.Context.Sheets.Count; i++)
                 {
-                    this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)this.Context.Sheets.Count * 100.0));
+                    this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)this.Context.Sheets.Count * 100.0));
                     ImportContext.ItemRecord record = this.Context.Sheets[i];
                     XmlElement node = document.CreateElement((string)EmbeddedStrings.TextAt18246Len14());
-                    node.SetAttribute((string)EmbeddedStrings.cge(), record.Index.ToString());
+                    node.SetAttribute(EmbeddedStrings.cge(), record.Index.ToString());
                     node.SetAttribute((string)EmbeddedStrings.TextAt1666Len2(), record.X.ToString());
                     node.SetAttribute((string)EmbeddedStrings.TextAt198Len2(), record.Y.ToString());
                     node.SetAttribute((string)EmbeddedStrings.TextAt14174Len2(), record.Width.ToString());
-                    node.SetAttribute((string)EmbeddedStrings.TextAt1714Len8(), record.Text);
+                    node.SetAttribute(EmbeddedStrings.TextAt1714Len8(), record.Text);
                     node.SetAttribute((string)EmbeddedStrings.TextAt21096Len18(), record.Row.ToString());
                     parent.AppendChild(node);
                 }
-                this.ReportProgress(string.Concat(this.filePath, (string)EmbeddedStrings.cyg()), 100);
+                this.ReportProgress(string.Concat(this.filePath, EmbeddedStrings.cyg()), 100);
             }
         }
     }

@@ -35,7 +35,7 @@ namespace STBExporterARCHICAD.Tests
                     Assert.Equal("", reader.ConvertFile(path, owner));
 
                     PictureBox display = Assert.IsType<PictureBox>(Assert.Single(added));
-                    Assert.Equal((string)EmbeddedStrings.ProgressControlName(), display.Name);
+                    Assert.Equal(EmbeddedStrings.ProgressControlName(), display.Name);
                     Assert.Equal(new Rectangle(left, top, width, height), display.Bounds);
                     Assert.NotNull(display.Image);
                     Assert.Same(display, Assert.Single(removed));

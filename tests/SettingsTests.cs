@@ -60,8 +60,8 @@ namespace STBExporterARCHICAD.Tests
         {
             using (new GeneratedTable())
             {
-                string none = (string)EmbeddedStrings.djf(), first = (string)EmbeddedStrings.diw(),
-                    pair = (string)EmbeddedStrings.djs(), last = (string)EmbeddedStrings.djg();
+                string none = EmbeddedStrings.djf(), first = EmbeddedStrings.diw(),
+                    pair = EmbeddedStrings.djs(), last = EmbeddedStrings.djg();
 
                 Assert.Equal(none, ExporterSettings.GetFormatName(null, 0));
                 Assert.Equal(none, ExporterSettings.GetFormatName(null, FlagType.Unknown));
@@ -88,7 +88,7 @@ namespace STBExporterARCHICAD.Tests
             Assert.Equal(to, Array.ConvertAll(to, ExporterSettings.MapFormatCode));
             using (new GeneratedTable())
             {
-                Assert.Equal((string)EmbeddedStrings.djg(), ExporterSettings.GetFormatName(null, ExporterSettings.MapFormatCode(FlagType.Type3)));
+                Assert.Equal(EmbeddedStrings.djg(), ExporterSettings.GetFormatName(null, ExporterSettings.MapFormatCode(FlagType.Type3)));
             }
         }
 

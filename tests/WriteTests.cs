@@ -84,7 +84,7 @@ namespace STBExporterARCHICAD.Tests
         {
             XmlDocument document = new XmlDocument();
             XmlElement root = (XmlElement)document.AppendChild(document.CreateElement("root"));
-            XmlElement model = (XmlElement)root.AppendChild(document.CreateElement((string)EmbeddedStrings.TextAt20946Len16()));
+            XmlElement model = (XmlElement)root.AppendChild(document.CreateElement(EmbeddedStrings.TextAt20946Len16()));
             foreach (var block in new[] { (EmbeddedStrings.TextAt9018Len20(), Common), (EmbeddedStrings.TextAt20510Len22(), Sections) })
             {
                 XmlElement parent = document.CreateElement(block.Item1);
