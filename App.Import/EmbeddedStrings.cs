@@ -5528,7 +5528,7 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24746, 2);
         }
 
-        internal static object dgy()
+        internal static object ExchangeEncodingName()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24748, 2);
         }
@@ -5588,47 +5588,47 @@ namespace App.Import
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24770, 2);
         }
 
-        internal static object dic()
+        internal static object ExchangeFolderName()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24772, 2);
         }
 
-        internal static object did()
+        internal static object SegmentFileName()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24774, 2);
         }
 
-        internal static object die()
+        internal static object FirstMemberFileName()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24776, 2);
         }
 
-        internal static object dif()
+        internal static object SecondMemberFileName()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24778, 2);
         }
 
-        internal static object dig()
+        internal static object FourthMemberFileName()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24780, 2);
         }
 
-        internal static object dih()
+        internal static object ThirdMemberFileName()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24782, 2);
         }
 
-        internal static object dii()
+        internal static object StoriesFileName()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24784, 2);
         }
 
-        internal static object dij()
+        internal static object ValueFileName()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24786, 2);
         }
 
-        internal static object dik()
+        internal static object AreaFileName()
         {
             return ((System.Text.Encoding)encoding).GetString((byte[])encodedData, 24788, 2);
         }

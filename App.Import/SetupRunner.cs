@@ -103,15 +103,15 @@ namespace App.Import
 				// these dictionaries with Add, so the per-level lists rely on them starting empty.
 				this.InitializeCollections();
 				this.InitializeSyntaxDefinitions();
-				this.workFolder = Path.GetTempPath() + (string)EmbeddedStrings.dic();
-				this.segmentFile = this.workFolder + (string)EmbeddedStrings.did();
-				this.firstMemberFile = this.workFolder + (string)EmbeddedStrings.die();
-				this.secondMemberFile = this.workFolder + (string)EmbeddedStrings.dif();
-				this.fourthMemberFile = this.workFolder + (string)EmbeddedStrings.dig();
-				this.thirdMemberFile = this.workFolder + (string)EmbeddedStrings.dih();
-				this.storiesFile = this.workFolder + (string)EmbeddedStrings.dii();
-				this.valueFile = this.workFolder + (string)EmbeddedStrings.dij();
-				this.areaFile = this.workFolder + (string)EmbeddedStrings.dik();
+				this.workFolder = Path.GetTempPath() + (string)EmbeddedStrings.ExchangeFolderName();
+				this.segmentFile = this.workFolder + (string)EmbeddedStrings.SegmentFileName();
+				this.firstMemberFile = this.workFolder + (string)EmbeddedStrings.FirstMemberFileName();
+				this.secondMemberFile = this.workFolder + (string)EmbeddedStrings.SecondMemberFileName();
+				this.fourthMemberFile = this.workFolder + (string)EmbeddedStrings.FourthMemberFileName();
+				this.thirdMemberFile = this.workFolder + (string)EmbeddedStrings.ThirdMemberFileName();
+				this.storiesFile = this.workFolder + (string)EmbeddedStrings.StoriesFileName();
+				this.valueFile = this.workFolder + (string)EmbeddedStrings.ValueFileName();
+				this.areaFile = this.workFolder + (string)EmbeddedStrings.AreaFileName();
 				// The exchange folder is optional. When it is absent nothing is loaded and the run
 				// still counts as a success.
 				if (Directory.Exists(this.workFolder))
@@ -340,7 +340,7 @@ namespace App.Import
 			bool result;
 			try
 			{
-				streamReader = new StreamReader(this.storiesFile, Encoding.GetEncoding((string)EmbeddedStrings.dgy()));
+				streamReader = new StreamReader(this.storiesFile, Encoding.GetEncoding((string)EmbeddedStrings.ExchangeEncodingName()));
 				ExporterSettings.PrimaryRows = new Dictionary<int, Definitions.ConfigRow>();
 				ExporterSettings.SecondaryRows = new Dictionary<int, Definitions.ConfigRow>();
 				ExporterSettings.TertiaryRows = new Dictionary<int, Definitions.ConfigRow>();
@@ -657,7 +657,7 @@ namespace App.Import
 			StreamReader streamReader = null;
 			try
 			{
-				streamReader = new StreamReader(path, Encoding.GetEncoding((string)EmbeddedStrings.dgy()));
+				streamReader = new StreamReader(path, Encoding.GetEncoding((string)EmbeddedStrings.ExchangeEncodingName()));
 				string line = streamReader.ReadLine();
 				line = streamReader.ReadLine();
 				int count;

@@ -78,19 +78,19 @@ namespace STBExporterARCHICAD.Tests
         /// encoding name; Run then returns false and leaves the file in place.
         /// </summary>
         [Theory]
-        [InlineData(nameof(EmbeddedStrings.dii))]
-        [InlineData(nameof(EmbeddedStrings.did))]
-        [InlineData(nameof(EmbeddedStrings.die))]
-        [InlineData(nameof(EmbeddedStrings.dif))]
-        [InlineData(nameof(EmbeddedStrings.dih))]
-        [InlineData(nameof(EmbeddedStrings.dig))]
-        [InlineData(nameof(EmbeddedStrings.dij))]
-        [InlineData(nameof(EmbeddedStrings.dik))]
+        [InlineData(nameof(EmbeddedStrings.StoriesFileName))]
+        [InlineData(nameof(EmbeddedStrings.SegmentFileName))]
+        [InlineData(nameof(EmbeddedStrings.FirstMemberFileName))]
+        [InlineData(nameof(EmbeddedStrings.SecondMemberFileName))]
+        [InlineData(nameof(EmbeddedStrings.ThirdMemberFileName))]
+        [InlineData(nameof(EmbeddedStrings.FourthMemberFileName))]
+        [InlineData(nameof(EmbeddedStrings.ValueFileName))]
+        [InlineData(nameof(EmbeddedStrings.AreaFileName))]
         public void RunStopsAtALoaderThatFailsAndKeepsTheFile(string accessor)
         {
             using (new GeneratedTable())
             {
-                string folder = Path.GetTempPath() + (string)EmbeddedStrings.dic();
+                string folder = Path.GetTempPath() + (string)EmbeddedStrings.ExchangeFolderName();
                 string file = folder + Hidden(accessor);
                 Directory.CreateDirectory(folder);
                 folders.Add(folder);
@@ -108,7 +108,7 @@ namespace STBExporterARCHICAD.Tests
         /// </summary>
         private sealed class GeneratedEncodingProvider : EncodingProvider
         {
-            public override Encoding GetEncoding(string name) => name == (string)EmbeddedStrings.dgy() ? Encoding.UTF8 : null;
+            public override Encoding GetEncoding(string name) => name == (string)EmbeddedStrings.ExchangeEncodingName() ? Encoding.UTF8 : null;
 
             public override Encoding GetEncoding(int codepage) => null;
         }
@@ -127,17 +127,17 @@ namespace STBExporterARCHICAD.Tests
                 ExporterSettings.Profile = new ConvertSetting();
                 ExporterSettings.Profile.SplitChar.Add('x');
                 ExporterSettings.Profile.ProfileStringH.Add("H-");
-                string folder = Path.GetTempPath() + (string)EmbeddedStrings.dic();
+                string folder = Path.GetTempPath() + (string)EmbeddedStrings.ExchangeFolderName();
                 Directory.CreateDirectory(folder);
                 folders.Add(folder);
                 string settings = "1,a," + (string)EmbeddedStrings.djx() + ",b," + (string)EmbeddedStrings.dhu() + ",13 H-300x150x6x9;";
                 var contents = new Dictionary<string, string>
                 {
-                    [nameof(EmbeddedStrings.dii)] = "h\n0\ns\na\nb\n0\ns\na\nb\n1\ns\n7,H-300x150x6x9,0,0,0,0,1,2,3,4,5,6,7,8\na\nb\n2\ns\n1,1F,0\n2,2F,3500\n",
-                    [nameof(EmbeddedStrings.did)] = "h\n2\ns\n1,1,G1,0,0,1000,0\n2,2,G2,0,0,0,2000\n",
-                    [nameof(EmbeddedStrings.die)] = "h\n2\ns\n1,1,C1," + EmbeddedStrings.deh() + ",9,0,0,0,0,0,3500," + settings + "\n2,2,C2,?,9,0,0,0,0,0,3500\n",
-                    [nameof(EmbeddedStrings.dij)] = "h\n1\ns\n1,1,V1,1,t," + (string)EmbeddedStrings.dhv() + ",4.5,\n",
-                    [nameof(EmbeddedStrings.dik)] = "h\n3\ns\n1,1,A\n2,2,A\n3,2,B\n",
+                    [nameof(EmbeddedStrings.StoriesFileName)] = "h\n0\ns\na\nb\n0\ns\na\nb\n1\ns\n7,H-300x150x6x9,0,0,0,0,1,2,3,4,5,6,7,8\na\nb\n2\ns\n1,1F,0\n2,2F,3500\n",
+                    [nameof(EmbeddedStrings.SegmentFileName)] = "h\n2\ns\n1,1,G1,0,0,1000,0\n2,2,G2,0,0,0,2000\n",
+                    [nameof(EmbeddedStrings.FirstMemberFileName)] = "h\n2\ns\n1,1,C1," + EmbeddedStrings.deh() + ",9,0,0,0,0,0,3500," + settings + "\n2,2,C2,?,9,0,0,0,0,0,3500\n",
+                    [nameof(EmbeddedStrings.ValueFileName)] = "h\n1\ns\n1,1,V1,1,t," + (string)EmbeddedStrings.dhv() + ",4.5,\n",
+                    [nameof(EmbeddedStrings.AreaFileName)] = "h\n3\ns\n1,1,A\n2,2,A\n3,2,B\n",
                 };
                 foreach (KeyValuePair<string, string> content in contents)
                 {
