@@ -124,7 +124,7 @@ namespace App.Import
 
         /// <summary>
         /// Records a message: name and value make one line. Every line is kept in LogLines, and a
-        /// line at level b (LoadProfileStrings gives it for a missing mapping file) is also kept in
+        /// line at level Message (LoadProfileStrings gives it for a missing mapping file) is also kept in
         /// MessageLines, the messages of the run, once InitializeCollections has created it.
         /// Nothing is written to the registry.
         /// </summary>
@@ -132,7 +132,7 @@ namespace App.Import
         {
             string line = name + value;
             LogLines.Add(line);
-            if (level == MessageLevel.b && MessageLines != null)
+            if (level == MessageLevel.Message && MessageLines != null)
             {
                 MessageLines.Add(line);
             }

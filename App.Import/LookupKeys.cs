@@ -5,7 +5,7 @@ namespace App.Import {
 /// </summary>
 internal class LookupKeys {
 
-	internal static string LookupKeyOne;
+	internal static string MissingFilePrefix;
 
 	internal static string LookupKeyTwo;
 
@@ -17,7 +17,7 @@ internal class LookupKeys {
 
 	internal static string LookupKeySix;
 
-	internal static string LookupKeySeven;
+	internal static string MissingFileSuffix;
 
 	internal static string LookupKeyEight;
 
@@ -75,13 +75,13 @@ internal class LookupKeys {
 	/// </summary>
 	static LookupKeys()
 	{
-		LookupKeyOne = (string)EmbeddedStrings.cej();
+		MissingFilePrefix = (string)EmbeddedStrings.cej();
 		LookupKeyTwo = (string)EmbeddedStrings.cek();
 		LookupKeyThree = (string)EmbeddedStrings.cel();
 		LookupKeyFour = (string)EmbeddedStrings.cem();
 		LookupKeyFive = (string)EmbeddedStrings.cen();
 		LookupKeySix = (string)EmbeddedStrings.ceo();
-		LookupKeySeven = (string)EmbeddedStrings.cep();
+		MissingFileSuffix = (string)EmbeddedStrings.cep();
 		LookupKeyEight = (string)EmbeddedStrings.ceq();
 		LookupKeyNine = (string)EmbeddedStrings.cer();
 		LookupKeyTen = (string)EmbeddedStrings.ces();

@@ -104,12 +104,12 @@ namespace App.Import
                 double lowB = double.MinValue;
                 double highA = double.MaxValue;
                 double highB = double.MaxValue;
-                this.NarrowToExtent(ref lowA, ref lowB, ref highA, ref highB, Side.I);
-                this.NarrowToExtent(ref lowA, ref lowB, ref highA, ref highB, Side.Q);
-                this.OrientSegments(Side.I);
-                this.OrientSegments(Side.Q);
-                this.DropRepeatedSegments(Side.I);
-                this.DropRepeatedSegments(Side.Q);
+                this.NarrowToExtent(ref lowA, ref lowB, ref highA, ref highB, Side.X);
+                this.NarrowToExtent(ref lowA, ref lowB, ref highA, ref highB, Side.Y);
+                this.OrientSegments(Side.X);
+                this.OrientSegments(Side.Y);
+                this.DropRepeatedSegments(Side.X);
+                this.DropRepeatedSegments(Side.Y);
             }
             catch
             {
@@ -160,7 +160,7 @@ namespace App.Import
 
         /// <summary>
         /// The first vertex of every path is gathered into one list. The list is kept only if at
-        /// least one of them is not of kind Q and GetTurn gives 1 for it. An empty paths list yields
+        /// least one of them is not of side Y and GetTurn gives 1 for it. An empty paths list yields
         /// nothing.
         /// </summary>
         private void CollectFirstVertices(List<List<Vertex>> paths, List<List<Vertex>> result, List<ConfigRecord> records)
@@ -170,7 +170,7 @@ namespace App.Import
             for (int i = 0; i < paths.Count; i++)
             {
                 item.Add(paths[i][0]);
-                if (paths[i][0].Side != Side.Q)
+                if (paths[i][0].Side != Side.Y)
                 {
                     hasOtherKind = true;
                 }
@@ -709,8 +709,8 @@ namespace App.Import
         }
 
         /// <summary>
-        /// The side of a segment: I when it runs within 45 degrees of the x axis, in either
-        /// direction, Q otherwise (IsDiagonalAngle).
+        /// The side of a segment: X when it runs within 45 degrees of the x axis, in either
+        /// direction, Y otherwise (IsDiagonalAngle).
         /// </summary>
         private Side GetSide(ConfigRecord record)
         {
@@ -719,7 +719,7 @@ namespace App.Import
             {
                 angle += 360.0;
             }
-            return this.IsDiagonalAngle(angle) ? Side.Q : Side.I;
+            return this.IsDiagonalAngle(angle) ? Side.Y : Side.X;
         }
 
         /// <summary>
@@ -757,8 +757,8 @@ namespace App.Import
         }
 
         /// <summary>
-        /// Turns each segment of side so that it runs towards larger x (side I) or larger y (side
-        /// Q), as SegmentIntersect orders its segments.
+        /// Turns each segment of side so that it runs towards larger x (side X) or larger y (side
+        /// Y), as SegmentIntersect orders its segments.
         /// </summary>
         private void OrientSegments(Side side)
         {
@@ -768,7 +768,7 @@ namespace App.Import
                 {
                     continue;
                 }
-                bool reversed = (side == Side.I) ? (record.StartX > record.EndX) : (record.StartY > record.EndY);
+                bool reversed = (side == Side.X) ? (record.StartX > record.EndX) : (record.StartY > record.EndY);
                 if (reversed)
                 {
                     double x = record.StartX;

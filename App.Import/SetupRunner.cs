@@ -1072,7 +1072,7 @@ namespace App.Import
 				}
 				else
 				{
-					ExporterSettings.SaveSetting(LookupKeys.LookupKeyOne, path + LookupKeys.LookupKeySeven, Definitions.MessageLevel.b);
+					ExporterSettings.SaveSetting(LookupKeys.MissingFilePrefix, path + LookupKeys.MissingFileSuffix, Definitions.MessageLevel.Message);
 				}
 				return true;
 			}

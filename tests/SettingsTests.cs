@@ -126,17 +126,17 @@ namespace STBExporterARCHICAD.Tests
         }
 
         /// <summary>
-        /// SaveSetting keeps every line in LogLines and a level-b line also in
+        /// SaveSetting keeps every line in LogLines and a Message-level line also in
         /// MessageLines, when that list exists.
         /// </summary>
         [Fact]
         public void SaveSettingLogsEveryLineAndKeepsLevelBMessages()
         {
             ExporterSettings.MessageLines = null;
-            ExporterSettings.SaveSetting("n", "1", MessageLevel.b);
+            ExporterSettings.SaveSetting("n", "1", MessageLevel.Message);
             ExporterSettings.MessageLines = new List<string>();
-            ExporterSettings.SaveSetting("n", "2", MessageLevel.a);
-            ExporterSettings.SaveSetting("n", "3", MessageLevel.b);
+            ExporterSettings.SaveSetting("n", "2", MessageLevel.LogOnly);
+            ExporterSettings.SaveSetting("n", "3", MessageLevel.Message);
 
             Assert.Equal(new[] { "n1", "n2", "n3" }, ExporterSettings.LogLines);
             Assert.Equal(new[] { "n3" }, ExporterSettings.MessageLines);

@@ -264,8 +264,8 @@ namespace STBExporterARCHICAD.Tests
 
             Assert.True(runner.LoadProfileStrings());
 
-            string line = LookupKeys.LookupKeyOne + Environment.GetFolderPath(Environment.SpecialFolder.Personal)
-                + (string)EmbeddedStrings.dga() + (string)EmbeddedStrings.dgc() + LookupKeys.LookupKeySeven;
+            string line = LookupKeys.MissingFilePrefix + Environment.GetFolderPath(Environment.SpecialFolder.Personal)
+                + (string)EmbeddedStrings.dga() + (string)EmbeddedStrings.dgc() + LookupKeys.MissingFileSuffix;
             Assert.Equal(new[] { line }, ExporterSettings.LogLines);
             Assert.Equal(new[] { line }, ExporterSettings.MessageLines);
             Assert.All(typeof(ConvertSetting).GetProperties(BindingFlags.Instance | BindingFlags.NonPublic),

@@ -60,8 +60,8 @@ namespace STBExporterARCHICAD.Tests
 
             string mismatch = (string)EmbeddedStrings.ddo() + "" + (string)EmbeddedStrings.ddp()
                 + (string)EmbeddedStrings.ddt() + (string)EmbeddedStrings.ddq();
-            string missingSettings = LookupKeys.LookupKeyOne + Environment.GetFolderPath(Environment.SpecialFolder.Personal)
-                + (string)EmbeddedStrings.dga() + (string)EmbeddedStrings.dgc() + LookupKeys.LookupKeySeven;
+            string missingSettings = LookupKeys.MissingFilePrefix + Environment.GetFolderPath(Environment.SpecialFolder.Personal)
+                + (string)EmbeddedStrings.dga() + (string)EmbeddedStrings.dgc() + LookupKeys.MissingFileSuffix;
             Assert.Equal(1, exitCode);
             Assert.Equal(new[] { "", mismatch, "", missingSettings, "" }, printed.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.None));
         }

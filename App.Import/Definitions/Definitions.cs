@@ -97,24 +97,24 @@ namespace App.Import.Definitions
     }
 
     /// <summary>
-    /// The level of a message that ExporterSettings.SaveSetting records: a is kept in LogLines
-    /// only, b also in MessageLines.
+    /// The level of a message that ExporterSettings.SaveSetting records: LogOnly is kept in
+    /// LogLines only, Message also in MessageLines.
     /// </summary>
     internal enum MessageLevel
     {
-        a,
-        b,
+        LogOnly,
+        Message,
     }
 
     /// <summary>
     /// The two sides that PolygonOps processes (ProcessSides) and that a ModelData.ProfileRecord
-    /// and a Vertex carry. PolygonOps takes I for the segments that run along x and Q for those
+    /// and a Vertex carry. PolygonOps takes X for the segments that run along x and Y for those
     /// that run along y.
     /// </summary>
     internal enum Side
     {
-        I,
-        Q,
+        X,
+        Y,
     }
 
     /// <summary>
