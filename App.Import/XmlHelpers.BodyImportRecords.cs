@@ -8,11 +8,11 @@ namespace App.Import
 		private void ImportDocument4(XmlDocument document)
 		{
 			filePath = EmbeddedStrings.cly();
-			this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), 0);
+			this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair(filePath, EmbeddedStrings.cyg()), 0);
 			XmlNodeList nodes = this.FindNodeList(document, EmbeddedStrings.clz());
 			// When no nodes are found, nothing is read and neither the warnings nor the final 100%
 			// progress are reported.
-			if (XmlHelpers.NodeAccess.ChildCount89(nodes) > 0)
+			if (XmlHelpers.NodeAccess.ChildCount(nodes) > 0)
 			{
 				// The list is only created when missing, so records from this document are
 				// appended after entries already present.
@@ -20,31 +20,31 @@ namespace App.Import
 				{
 					Context.Body.ImportRecords = new List<ImportContext.Section.ImportRecord2>();
 				}
-				for (int itemIndex = 0; itemIndex < XmlHelpers.NodeAccess.ChildCount89(nodes); itemIndex++)
+				for (int itemIndex = 0; itemIndex < XmlHelpers.NodeAccess.ChildCount(nodes); itemIndex++)
 				{
 					// Progress is (itemIndex + 1) / count * 100 computed in double, so integer
 					// division does not round every step but the last down to 0. For example, the
 					// 3rd of 4 nodes reports 75.
-					this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), (int)((double)(itemIndex + 1) / (double)XmlHelpers.NodeAccess.ChildCount89(nodes) * 100d));
+					this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair(filePath, EmbeddedStrings.cyg()), (int)((double)(itemIndex + 1) / (double)XmlHelpers.NodeAccess.ChildCount(nodes) * 100d));
 					ImportContext.Section.ImportRecord2 record = new ImportContext.Section.ImportRecord2();
-					record.Id = ReadInteger(XmlHelpers.NodeAccess.NodeAt117(nodes, itemIndex), EmbeddedStrings.cge());
-					record.Name = ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, itemIndex), EmbeddedStrings.cgx());
-					record.Type = ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, itemIndex), EmbeddedStrings.cma());
-					record.Description = ReadText(XmlHelpers.NodeAccess.NodeAt117(nodes, itemIndex), EmbeddedStrings.cmb());
-					for (int childIndex = 0; childIndex < XmlHelpers.NodeAccess.ChildCount89(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, itemIndex))); childIndex++)
+					record.Id = ReadInteger(XmlHelpers.NodeAccess.NodeAt(nodes, itemIndex), EmbeddedStrings.cge());
+					record.Name = ReadText(XmlHelpers.NodeAccess.NodeAt(nodes, itemIndex), EmbeddedStrings.cgx());
+					record.Type = ReadText(XmlHelpers.NodeAccess.NodeAt(nodes, itemIndex), EmbeddedStrings.cma());
+					record.Description = ReadText(XmlHelpers.NodeAccess.NodeAt(nodes, itemIndex), EmbeddedStrings.cmb());
+					for (int childIndex = 0; childIndex < XmlHelpers.NodeAccess.ChildCount(XmlHelpers.NodeAccess.GetChildNodes(XmlHelpers.NodeAccess.NodeAt(nodes, itemIndex))); childIndex++)
 					{
 						bool isKnownChild = false;
-						string childName = XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, itemIndex)), childIndex));
+						string childName = XmlHelpers.NodeAccess.GetNodeName(XmlHelpers.NodeAccess.NodeAt(XmlHelpers.NodeAccess.GetChildNodes(XmlHelpers.NodeAccess.NodeAt(nodes, itemIndex)), childIndex));
 						string nameToMatch = childName;
-						if (childName != null && XmlHelpers.NodeAccess.TextEquals1522(nameToMatch, EmbeddedStrings.cmc()))
+						if (childName != null && XmlHelpers.NodeAccess.TextEquals(nameToMatch, EmbeddedStrings.cmc()))
 						{
 							isKnownChild = true;
 						}
 						if (!IgnoreUnknown)
 						{
-							string altChildName = XmlHelpers.Wrappers.ToLower(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, itemIndex)), childIndex)));
+							string altChildName = XmlHelpers.Wrappers.ToLower(XmlHelpers.NodeAccess.GetNodeName(XmlHelpers.NodeAccess.NodeAt(XmlHelpers.NodeAccess.GetChildNodes(XmlHelpers.NodeAccess.NodeAt(nodes, itemIndex)), childIndex)));
 							string altNameToMatch = altChildName;
-							if (altChildName != null && XmlHelpers.NodeAccess.TextEquals1522(altNameToMatch, EmbeddedStrings.dcb()))
+							if (altChildName != null && XmlHelpers.NodeAccess.TextEquals(altNameToMatch, EmbeddedStrings.dcb()))
 							{
 								isKnownChild = true;
 							}
@@ -57,28 +57,28 @@ namespace App.Import
 							record.Items = new ImportContext.Section.ImportRecord2.ImportItem[3];
 						}
 					}
-					for (int partIndex = 0; partIndex < XmlHelpers.NodeAccess.ChildCount89(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, itemIndex))); partIndex++)
+					for (int partIndex = 0; partIndex < XmlHelpers.NodeAccess.ChildCount(XmlHelpers.NodeAccess.GetChildNodes(XmlHelpers.NodeAccess.NodeAt(nodes, itemIndex))); partIndex++)
 					{
 						XmlNode partNode = null;
 						bool isKnownPart = false;
-						string partName = XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, itemIndex)), partIndex));
+						string partName = XmlHelpers.NodeAccess.GetNodeName(XmlHelpers.NodeAccess.NodeAt(XmlHelpers.NodeAccess.GetChildNodes(XmlHelpers.NodeAccess.NodeAt(nodes, itemIndex)), partIndex));
 						string partNameToMatch = partName;
-						if (partName != null && XmlHelpers.NodeAccess.TextEquals1522(partNameToMatch, EmbeddedStrings.cmc()))
+						if (partName != null && XmlHelpers.NodeAccess.TextEquals(partNameToMatch, EmbeddedStrings.cmc()))
 						{
 							isKnownPart = true;
 						}
 						if (!IgnoreUnknown)
 						{
-							string altPartName = XmlHelpers.Wrappers.ToLower(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, itemIndex)), partIndex)));
+							string altPartName = XmlHelpers.Wrappers.ToLower(XmlHelpers.NodeAccess.GetNodeName(XmlHelpers.NodeAccess.NodeAt(XmlHelpers.NodeAccess.GetChildNodes(XmlHelpers.NodeAccess.NodeAt(nodes, itemIndex)), partIndex)));
 							string altPartNameToMatch = altPartName;
-							if (altPartName != null && XmlHelpers.NodeAccess.TextEquals1522(altPartNameToMatch, EmbeddedStrings.dcb()))
+							if (altPartName != null && XmlHelpers.NodeAccess.TextEquals(altPartNameToMatch, EmbeddedStrings.dcb()))
 							{
 								isKnownPart = true;
 							}
 						}
 						if (isKnownPart)
 						{
-							partNode = XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, itemIndex)), partIndex);
+							partNode = XmlHelpers.NodeAccess.NodeAt(XmlHelpers.NodeAccess.GetChildNodes(XmlHelpers.NodeAccess.NodeAt(nodes, itemIndex)), partIndex);
 							string slotKey = ReadText(partNode, EmbeddedStrings.cgl());
 							// With these defaults, a slot key that matches none of the checks
 							// below fills all three slots.
@@ -86,22 +86,22 @@ namespace App.Import
 							int lastSlot = 2;
 							// These checks are not exclusive. When several match, the last one
 							// decides the slot range.
-							if (XmlHelpers.NodeAccess.TextEquals1522(slotKey, EmbeddedStrings.ckv()))
+							if (XmlHelpers.NodeAccess.TextEquals(slotKey, EmbeddedStrings.ckv()))
 							{
 								firstSlot = 0;
 								lastSlot = 2;
 							}
-							if (XmlHelpers.NodeAccess.TextEquals1522(slotKey, EmbeddedStrings.TextAt394Len12()))
+							if (XmlHelpers.NodeAccess.TextEquals(slotKey, EmbeddedStrings.TextAt394Len12()))
 							{
 								firstSlot = 0;
 								lastSlot = 0;
 							}
-							if (XmlHelpers.NodeAccess.TextEquals1522(slotKey, EmbeddedStrings.TextAt416Len12()))
+							if (XmlHelpers.NodeAccess.TextEquals(slotKey, EmbeddedStrings.TextAt416Len12()))
 							{
 								firstSlot = 1;
 								lastSlot = 1;
 							}
-							if (XmlHelpers.NodeAccess.TextEquals1522(slotKey, EmbeddedStrings.TextAt3580Len6()))
+							if (XmlHelpers.NodeAccess.TextEquals(slotKey, EmbeddedStrings.TextAt3580Len6()))
 							{
 								firstSlot = 2;
 								lastSlot = 2;
@@ -111,22 +111,22 @@ namespace App.Import
 							// being ignored, and it can override the result of the first round.
 							if (!IgnoreUnknown)
 							{
-								if (XmlHelpers.NodeAccess.TextEquals1522(XmlHelpers.Wrappers.ToLower(slotKey), EmbeddedStrings.ckv()))
+								if (XmlHelpers.NodeAccess.TextEquals(XmlHelpers.Wrappers.ToLower(slotKey), EmbeddedStrings.ckv()))
 								{
 									firstSlot = 0;
 									lastSlot = 2;
 								}
-								if (XmlHelpers.NodeAccess.TextEquals1522(XmlHelpers.Wrappers.ToLower(slotKey), EmbeddedStrings.TextAt394Len12()))
+								if (XmlHelpers.NodeAccess.TextEquals(XmlHelpers.Wrappers.ToLower(slotKey), EmbeddedStrings.TextAt394Len12()))
 								{
 									firstSlot = 0;
 									lastSlot = 0;
 								}
-								if (XmlHelpers.NodeAccess.TextEquals1522(XmlHelpers.Wrappers.ToLower(slotKey), EmbeddedStrings.TextAt416Len12()))
+								if (XmlHelpers.NodeAccess.TextEquals(XmlHelpers.Wrappers.ToLower(slotKey), EmbeddedStrings.TextAt416Len12()))
 								{
 									firstSlot = 1;
 									lastSlot = 1;
 								}
-								if (XmlHelpers.NodeAccess.TextEquals1522(XmlHelpers.Wrappers.ToLower(slotKey), EmbeddedStrings.TextAt3580Len6()))
+								if (XmlHelpers.NodeAccess.TextEquals(XmlHelpers.Wrappers.ToLower(slotKey), EmbeddedStrings.TextAt3580Len6()))
 								{
 									firstSlot = 2;
 									lastSlot = 2;
@@ -149,26 +149,26 @@ namespace App.Import
 				}
 				// Warnings are checked in a separate pass, after every record has been added, so
 				// they never affect the data that was read.
-				for (int nodeIndex = 0; nodeIndex < XmlHelpers.NodeAccess.ChildCount89(nodes); nodeIndex++)
+				for (int nodeIndex = 0; nodeIndex < XmlHelpers.NodeAccess.ChildCount(nodes); nodeIndex++)
 				{
-					for (int attributeIndex = 0; attributeIndex < XmlHelpers.NodeAccess.AttributeCount84(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex))); attributeIndex++)
+					for (int attributeIndex = 0; attributeIndex < XmlHelpers.NodeAccess.AttributeCount(XmlHelpers.NodeAccess.GetAttributes(XmlHelpers.NodeAccess.NodeAt(nodes, nodeIndex))); attributeIndex++)
 					{
 						bool isUnknown = true;
 						// The comparisons ignore case, and a result of zero means the names are
 						// equal. Any attribute outside the four read above counts as unknown.
-						if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attributeIndex)), EmbeddedStrings.cge(), true) == 0)
+						if (XmlHelpers.NodeAccess.CompareNames(XmlHelpers.NodeAccess.GetNodeName(XmlHelpers.NodeAccess.AttributeAt(XmlHelpers.NodeAccess.GetAttributes(XmlHelpers.NodeAccess.NodeAt(nodes, nodeIndex)), attributeIndex)), EmbeddedStrings.cge(), true) == 0)
 						{
 							isUnknown = false;
 						}
-						if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attributeIndex)), EmbeddedStrings.cgx(), true) == 0)
+						if (XmlHelpers.NodeAccess.CompareNames(XmlHelpers.NodeAccess.GetNodeName(XmlHelpers.NodeAccess.AttributeAt(XmlHelpers.NodeAccess.GetAttributes(XmlHelpers.NodeAccess.NodeAt(nodes, nodeIndex)), attributeIndex)), EmbeddedStrings.cgx(), true) == 0)
 						{
 							isUnknown = false;
 						}
-						if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attributeIndex)), EmbeddedStrings.cma(), true) == 0)
+						if (XmlHelpers.NodeAccess.CompareNames(XmlHelpers.NodeAccess.GetNodeName(XmlHelpers.NodeAccess.AttributeAt(XmlHelpers.NodeAccess.GetAttributes(XmlHelpers.NodeAccess.NodeAt(nodes, nodeIndex)), attributeIndex)), EmbeddedStrings.cma(), true) == 0)
 						{
 							isUnknown = false;
 						}
-						if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attributeIndex)), EmbeddedStrings.cmb(), true) == 0)
+						if (XmlHelpers.NodeAccess.CompareNames(XmlHelpers.NodeAccess.GetNodeName(XmlHelpers.NodeAccess.AttributeAt(XmlHelpers.NodeAccess.GetAttributes(XmlHelpers.NodeAccess.NodeAt(nodes, nodeIndex)), attributeIndex)), EmbeddedStrings.cmb(), true) == 0)
 						{
 							isUnknown = false;
 						}
@@ -176,48 +176,48 @@ namespace App.Import
 						{
 							// Warnings go through AddUnique, so an unknown name that appears on
 							// many nodes is reported once.
-							AddUnique(XmlHelpers.NodeAccess.JoinFour77(filePath, EmbeddedStrings.cyo(), XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), attributeIndex)), EmbeddedStrings.TextAt23348Len2()));
+							AddUnique(XmlHelpers.NodeAccess.JoinFour(filePath, EmbeddedStrings.cyo(), XmlHelpers.NodeAccess.GetNodeName(XmlHelpers.NodeAccess.AttributeAt(XmlHelpers.NodeAccess.GetAttributes(XmlHelpers.NodeAccess.NodeAt(nodes, nodeIndex)), attributeIndex)), EmbeddedStrings.TextAt23348Len2()));
 						}
 					}
-					for (int childNodeIndex = 0; childNodeIndex < XmlHelpers.NodeAccess.ChildCount89(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex))); childNodeIndex++)
+					for (int childNodeIndex = 0; childNodeIndex < XmlHelpers.NodeAccess.ChildCount(XmlHelpers.NodeAccess.GetChildNodes(XmlHelpers.NodeAccess.NodeAt(nodes, nodeIndex))); childNodeIndex++)
 					{
 						bool isUnexpected = true;
-						if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childNodeIndex)), EmbeddedStrings.cmc(), true) == 0)
+						if (XmlHelpers.NodeAccess.CompareNames(XmlHelpers.NodeAccess.GetNodeName(XmlHelpers.NodeAccess.NodeAt(XmlHelpers.NodeAccess.GetChildNodes(XmlHelpers.NodeAccess.NodeAt(nodes, nodeIndex)), childNodeIndex)), EmbeddedStrings.cmc(), true) == 0)
 						{
 							isUnexpected = false;
 						}
 						if (isUnexpected)
 						{
-							AddUnique(XmlHelpers.NodeAccess.JoinFour77(filePath, EmbeddedStrings.cyn(), XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childNodeIndex)), EmbeddedStrings.TextAt23348Len2()));
+							AddUnique(XmlHelpers.NodeAccess.JoinFour(filePath, EmbeddedStrings.cyn(), XmlHelpers.NodeAccess.GetNodeName(XmlHelpers.NodeAccess.NodeAt(XmlHelpers.NodeAccess.GetChildNodes(XmlHelpers.NodeAccess.NodeAt(nodes, nodeIndex)), childNodeIndex)), EmbeddedStrings.TextAt23348Len2()));
 						}
 						// Attributes are checked only on the expected child element. Unexpected
 						// children are reported by name only and are not inspected further.
-						if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childNodeIndex)), EmbeddedStrings.cmc(), true) == 0)
+						if (XmlHelpers.NodeAccess.CompareNames(XmlHelpers.NodeAccess.GetNodeName(XmlHelpers.NodeAccess.NodeAt(XmlHelpers.NodeAccess.GetChildNodes(XmlHelpers.NodeAccess.NodeAt(nodes, nodeIndex)), childNodeIndex)), EmbeddedStrings.cmc(), true) == 0)
 						{
-							for (int childAttributeIndex = 0; childAttributeIndex < XmlHelpers.NodeAccess.AttributeCount84(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childNodeIndex))); childAttributeIndex++)
+							for (int childAttributeIndex = 0; childAttributeIndex < XmlHelpers.NodeAccess.AttributeCount(XmlHelpers.NodeAccess.GetAttributes(XmlHelpers.NodeAccess.NodeAt(XmlHelpers.NodeAccess.GetChildNodes(XmlHelpers.NodeAccess.NodeAt(nodes, nodeIndex)), childNodeIndex))); childAttributeIndex++)
 							{
 								isUnexpected = true;
 								// The allowed child attributes are exactly the slot key and the
 								// three values stored per slot.
-								if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childNodeIndex)), childAttributeIndex)), EmbeddedStrings.cgl(), true) == 0)
+								if (XmlHelpers.NodeAccess.CompareNames(XmlHelpers.NodeAccess.GetNodeName(XmlHelpers.NodeAccess.AttributeAt(XmlHelpers.NodeAccess.GetAttributes(XmlHelpers.NodeAccess.NodeAt(XmlHelpers.NodeAccess.GetChildNodes(XmlHelpers.NodeAccess.NodeAt(nodes, nodeIndex)), childNodeIndex)), childAttributeIndex)), EmbeddedStrings.cgl(), true) == 0)
 								{
 									isUnexpected = false;
 								}
-								if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childNodeIndex)), childAttributeIndex)), EmbeddedStrings.cmd(), true) == 0)
+								if (XmlHelpers.NodeAccess.CompareNames(XmlHelpers.NodeAccess.GetNodeName(XmlHelpers.NodeAccess.AttributeAt(XmlHelpers.NodeAccess.GetAttributes(XmlHelpers.NodeAccess.NodeAt(XmlHelpers.NodeAccess.GetChildNodes(XmlHelpers.NodeAccess.NodeAt(nodes, nodeIndex)), childNodeIndex)), childAttributeIndex)), EmbeddedStrings.cmd(), true) == 0)
 								{
 									isUnexpected = false;
 								}
-								if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childNodeIndex)), childAttributeIndex)), EmbeddedStrings.cme(), true) == 0)
+								if (XmlHelpers.NodeAccess.CompareNames(XmlHelpers.NodeAccess.GetNodeName(XmlHelpers.NodeAccess.AttributeAt(XmlHelpers.NodeAccess.GetAttributes(XmlHelpers.NodeAccess.NodeAt(XmlHelpers.NodeAccess.GetChildNodes(XmlHelpers.NodeAccess.NodeAt(nodes, nodeIndex)), childNodeIndex)), childAttributeIndex)), EmbeddedStrings.cme(), true) == 0)
 								{
 									isUnexpected = false;
 								}
-								if (XmlHelpers.NodeAccess.CompareNames512(XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childNodeIndex)), childAttributeIndex)), EmbeddedStrings.cmf(), true) == 0)
+								if (XmlHelpers.NodeAccess.CompareNames(XmlHelpers.NodeAccess.GetNodeName(XmlHelpers.NodeAccess.AttributeAt(XmlHelpers.NodeAccess.GetAttributes(XmlHelpers.NodeAccess.NodeAt(XmlHelpers.NodeAccess.GetChildNodes(XmlHelpers.NodeAccess.NodeAt(nodes, nodeIndex)), childNodeIndex)), childAttributeIndex)), EmbeddedStrings.cmf(), true) == 0)
 								{
 									isUnexpected = false;
 								}
 								if (isUnexpected)
 								{
-									AddUnique(XmlHelpers.NodeAccess.JoinFour77(filePath, EmbeddedStrings.cyo(), XmlHelpers.NodeAccess.GetNodeName417(XmlHelpers.NodeAccess.AttributeAt311(XmlHelpers.NodeAccess.GetAttributes220(XmlHelpers.NodeAccess.NodeAt117(XmlHelpers.NodeAccess.GetChildNodes713(XmlHelpers.NodeAccess.NodeAt117(nodes, nodeIndex)), childNodeIndex)), childAttributeIndex)), EmbeddedStrings.TextAt23348Len2()));
+									AddUnique(XmlHelpers.NodeAccess.JoinFour(filePath, EmbeddedStrings.cyo(), XmlHelpers.NodeAccess.GetNodeName(XmlHelpers.NodeAccess.AttributeAt(XmlHelpers.NodeAccess.GetAttributes(XmlHelpers.NodeAccess.NodeAt(XmlHelpers.NodeAccess.GetChildNodes(XmlHelpers.NodeAccess.NodeAt(nodes, nodeIndex)), childNodeIndex)), childAttributeIndex)), EmbeddedStrings.TextAt23348Len2()));
 								}
 							}
 						}
@@ -225,7 +225,7 @@ namespace App.Import
 				}
 				// A final progress report of 100 is sent once both the reading pass and the
 				// warning pass are done.
-				this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), 100);
+				this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair(filePath, EmbeddedStrings.cyg()), 100);
 			}
 		}
 
@@ -237,12 +237,12 @@ namespace App.Import
 		private void ImportDocument4(XmlDocument document, XmlElement parent)
 		{
 			filePath = EmbeddedStrings.cly();
-			this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), 0);
+			this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair(filePath, EmbeddedStrings.cyg()), 0);
 			if (Context.Body.ImportRecords != null && Context.Body.ImportRecords.Count > 0)
 			{
 				for (int itemIndex = 0; itemIndex < Context.Body.ImportRecords.Count; itemIndex++)
 				{
-					this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), (int)((double)(itemIndex + 1) / (double)Context.Body.ImportRecords.Count * 100d));
+					this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair(filePath, EmbeddedStrings.cyg()), (int)((double)(itemIndex + 1) / (double)Context.Body.ImportRecords.Count * 100d));
 					ImportContext.Section.ImportRecord2 record = Context.Body.ImportRecords[itemIndex];
 					XmlElement node = document.CreateElement(EmbeddedStrings.clz());
 					node.SetAttribute(EmbeddedStrings.cge(), record.Id.ToString());
@@ -266,7 +266,7 @@ namespace App.Import
 							{
 								filled = false;
 							}
-							else if (XmlHelpers.NodeAccess.TextEquals1522(item.Name, EmbeddedStrings.ckv()))
+							else if (XmlHelpers.NodeAccess.TextEquals(item.Name, EmbeddedStrings.ckv()))
 							{
 								if (whole == null)
 								{
@@ -285,7 +285,7 @@ namespace App.Import
 						for (int slot = -1; slot < record.Items.Length && slot < slotKeys.Length; slot++)
 						{
 							ImportContext.Section.ImportRecord2.ImportItem item = slot < 0 ? whole : record.Items[slot];
-							if (item == null || (slot >= 0 && whole != null && XmlHelpers.NodeAccess.TextEquals1522(item.Name, EmbeddedStrings.ckv())))
+							if (item == null || (slot >= 0 && whole != null && XmlHelpers.NodeAccess.TextEquals(item.Name, EmbeddedStrings.ckv())))
 							{
 								continue;
 							}
@@ -299,7 +299,7 @@ namespace App.Import
 					}
 					parent.AppendChild(node);
 				}
-				this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), 100);
+				this.ReportProgress(XmlHelpers.NodeAccess.ConcatPair(filePath, EmbeddedStrings.cyg()), 100);
 			}
 		}
 	}

@@ -8,40 +8,40 @@ namespace App.Import {
 		/// </summary>
 		private void ImportEntries(System.Xml.XmlDocument document) {
 			filePath = EmbeddedStrings.TextAt2292Len20();
-			ReportProgress(NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), 0);
+			ReportProgress(NodeAccess.ConcatPair(filePath, EmbeddedStrings.cyg()), 0);
 			System.Xml.XmlNodeList columnNodes = FindNodeList(document, EmbeddedStrings.TextAt18704Len18());
 			System.Xml.XmlNodeList rowNodes = FindNodeList(document, EmbeddedStrings.TextAt18022Len18());
 			System.Xml.XmlNodeList gridNodes = FindNodeList(document, EmbeddedStrings.TextAt16474Len28());
 			// Total node count across all three kinds, used as the shared denominator so one
 			// progress bar runs over columns, rows and grids together. If all three lists are
 			// empty, no loop body runs, so this never divides by zero.
-			int total = NodeAccess.ChildCount89(columnNodes) + NodeAccess.ChildCount89(rowNodes) + NodeAccess.ChildCount89(gridNodes);
+			int total = NodeAccess.ChildCount(columnNodes) + NodeAccess.ChildCount(rowNodes) + NodeAccess.ChildCount(gridNodes);
 			int done = 0;
 			if (Context.Layout == null) {
 				Context.Layout = new ImportContext.EntrySet();
 			}
-			if (NodeAccess.ChildCount89(columnNodes) > 0) {
+			if (NodeAccess.ChildCount(columnNodes) > 0) {
 				if (Context.Layout.Columns == null) {
 					Context.Layout.Columns = new System.Collections.Generic.List<ImportContext.EntrySet.Entry>();
 				}
-				for (int i = 0; i < NodeAccess.ChildCount89(columnNodes); i++) {
+				for (int i = 0; i < NodeAccess.ChildCount(columnNodes); i++) {
 					done++;
 					// done is incremented before reporting, so the first of 4 total nodes reports
 					// 25 and the last reports 100. The cast truncates, so 1 of 3 reports 33.
-					ReportProgress(NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), (int)((double)done / (double)total * 100.0));
+					ReportProgress(NodeAccess.ConcatPair(filePath, EmbeddedStrings.cyg()), (int)((double)done / (double)total * 100.0));
 					ImportContext.EntrySet.Entry item = new ImportContext.EntrySet.Entry {
-						Index = ReadInteger(NodeAccess.NodeAt117(columnNodes, i), EmbeddedStrings.cge()),
-						Name = ReadText(NodeAccess.NodeAt117(columnNodes, i), EmbeddedStrings.cgx()),
-						Weight = ReadNumber(NodeAccess.NodeAt117(columnNodes, i), EmbeddedStrings.TextAt19766Len16()),
+						Index = ReadInteger(NodeAccess.NodeAt(columnNodes, i), EmbeddedStrings.cge()),
+						Name = ReadText(NodeAccess.NodeAt(columnNodes, i), EmbeddedStrings.cgx()),
+						Weight = ReadNumber(NodeAccess.NodeAt(columnNodes, i), EmbeddedStrings.TextAt19766Len16()),
 						Items = new System.Collections.Generic.List<ChildEntry>()
 					};
 					// Only the first child node's own children are read as child references. A
 					// null list means there are no references, and Items stays empty.
-					System.Xml.XmlNodeList childNodes = NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, i)), 0));
+					System.Xml.XmlNodeList childNodes = NodeAccess.GetChildNodes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(columnNodes, i)), 0));
 					if (childNodes != null) {
-						for (int j = 0; j < NodeAccess.ChildCount89(childNodes); j++) {
+						for (int j = 0; j < NodeAccess.ChildCount(childNodes); j++) {
 							ChildEntry child = new ChildEntry {
-								Index = ReadInteger(NodeAccess.NodeAt117(childNodes, j), EmbeddedStrings.cge())
+								Index = ReadInteger(NodeAccess.NodeAt(childNodes, j), EmbeddedStrings.cge())
 							};
 							item.Items.Add(child);
 						}
@@ -55,52 +55,52 @@ namespace App.Import {
 				// Second pass over the same nodes: each attribute set is checked against the
 				// expected names, and any node that matches none of them is reported. The checks
 				// at each nesting level differ, so keep them aligned with the XML layout.
-				for (int k = 0; k < NodeAccess.ChildCount89(columnNodes); k++) {
-					for (int l = 0; l < NodeAccess.AttributeCount84(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(columnNodes, k))); l++) {
+				for (int k = 0; k < NodeAccess.ChildCount(columnNodes); k++) {
+					for (int l = 0; l < NodeAccess.AttributeCount(NodeAccess.GetAttributes(NodeAccess.NodeAt(columnNodes, k))); l++) {
 						// isUnknown starts true and any one match clears it, so AddUnique runs only
 						// when the attribute equals none of the expected names, compared
 						// case-insensitively.
 						bool isUnknown = true;
-						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(columnNodes, k)), l)), EmbeddedStrings.cge(), true) == 0) {
+						if (NodeAccess.CompareNames(NodeAccess.GetNodeName(NodeAccess.AttributeAt(NodeAccess.GetAttributes(NodeAccess.NodeAt(columnNodes, k)), l)), EmbeddedStrings.cge(), true) == 0) {
 							isUnknown = false;
 						}
-						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(columnNodes, k)), l)), EmbeddedStrings.cgx(), true) == 0) {
+						if (NodeAccess.CompareNames(NodeAccess.GetNodeName(NodeAccess.AttributeAt(NodeAccess.GetAttributes(NodeAccess.NodeAt(columnNodes, k)), l)), EmbeddedStrings.cgx(), true) == 0) {
 							isUnknown = false;
 						}
-						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(columnNodes, k)), l)), EmbeddedStrings.TextAt19766Len16(), true) == 0) {
+						if (NodeAccess.CompareNames(NodeAccess.GetNodeName(NodeAccess.AttributeAt(NodeAccess.GetAttributes(NodeAccess.NodeAt(columnNodes, k)), l)), EmbeddedStrings.TextAt19766Len16(), true) == 0) {
 							isUnknown = false;
 						}
 						if (isUnknown) {
 							// AddUnique implies that the same mismatching attribute, seen on many
 							// nodes, is reported once.
-							AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.ddg(), NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(columnNodes, k)), l)), EmbeddedStrings.TextAt23348Len2()));
+							AddUnique(NodeAccess.JoinFour(filePath, EmbeddedStrings.ddg(), NodeAccess.GetNodeName(NodeAccess.AttributeAt(NodeAccess.GetAttributes(NodeAccess.NodeAt(columnNodes, k)), l)), EmbeddedStrings.TextAt23348Len2()));
 						}
 					}
-					for (int m = 0; m < NodeAccess.ChildCount89(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k))); m++) {
+					for (int m = 0; m < NodeAccess.ChildCount(NodeAccess.GetChildNodes(NodeAccess.NodeAt(columnNodes, k))); m++) {
 						bool isUnknown = true;
-						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k)), m)), EmbeddedStrings.TextAt19030Len28(), true) == 0) {
+						if (NodeAccess.CompareNames(NodeAccess.GetNodeName(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(columnNodes, k)), m)), EmbeddedStrings.TextAt19030Len28(), true) == 0) {
 							isUnknown = false;
 						}
 						if (isUnknown) {
-							AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.ddh(), NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k)), m)), EmbeddedStrings.TextAt23348Len2()));
+							AddUnique(NodeAccess.JoinFour(filePath, EmbeddedStrings.ddh(), NodeAccess.GetNodeName(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(columnNodes, k)), m)), EmbeddedStrings.TextAt23348Len2()));
 						}
 						// isUnknown is reset for each inner level, so a failure at an outer level does
 						// not suppress reports at deeper levels.
-						for (int n = 0; n < NodeAccess.ChildCount89(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k)), m))); n++) {
+						for (int n = 0; n < NodeAccess.ChildCount(NodeAccess.GetChildNodes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(columnNodes, k)), m))); n++) {
 							isUnknown = true;
-							if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k)), m)), n)), EmbeddedStrings.TextAt18246Len18(), true) == 0) {
+							if (NodeAccess.CompareNames(NodeAccess.GetNodeName(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(columnNodes, k)), m)), n)), EmbeddedStrings.TextAt18246Len18(), true) == 0) {
 								isUnknown = false;
 							}
 							if (isUnknown) {
-								AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.ddh(), NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k)), m)), n)), EmbeddedStrings.TextAt23348Len2()));
+								AddUnique(NodeAccess.JoinFour(filePath, EmbeddedStrings.ddh(), NodeAccess.GetNodeName(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(columnNodes, k)), m)), n)), EmbeddedStrings.TextAt23348Len2()));
 							}
-							for (int a = 0; NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k)), m)), n)) != null && a < NodeAccess.AttributeCount84(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k)), m)), n))); a++) {
+							for (int a = 0; NodeAccess.GetAttributes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(columnNodes, k)), m)), n)) != null && a < NodeAccess.AttributeCount(NodeAccess.GetAttributes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(columnNodes, k)), m)), n))); a++) {
 								isUnknown = true;
-								if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k)), m)), n)), a)), EmbeddedStrings.cge(), true) == 0) {
+								if (NodeAccess.CompareNames(NodeAccess.GetNodeName(NodeAccess.AttributeAt(NodeAccess.GetAttributes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(columnNodes, k)), m)), n)), a)), EmbeddedStrings.cge(), true) == 0) {
 									isUnknown = false;
 								}
 								if (isUnknown) {
-									AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.ddg(), NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(columnNodes, k)), m)), n)), a)), EmbeddedStrings.TextAt23348Len2()));
+									AddUnique(NodeAccess.JoinFour(filePath, EmbeddedStrings.ddg(), NodeAccess.GetNodeName(NodeAccess.AttributeAt(NodeAccess.GetAttributes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(columnNodes, k)), m)), n)), a)), EmbeddedStrings.TextAt23348Len2()));
 								}
 							}
 						}
@@ -109,23 +109,23 @@ namespace App.Import {
 			}
 			// Row handling mirrors columns exactly. done keeps counting from where columns
 			// stopped, so progress continues rising instead of restarting.
-			if (NodeAccess.ChildCount89(rowNodes) > 0) {
+			if (NodeAccess.ChildCount(rowNodes) > 0) {
 				if (Context.Layout.Rows == null) {
 					Context.Layout.Rows = new System.Collections.Generic.List<ImportContext.EntrySet.Entry>();
 				}
-				for (int i = 0; i < NodeAccess.ChildCount89(rowNodes); i++) {
+				for (int i = 0; i < NodeAccess.ChildCount(rowNodes); i++) {
 					done++;
-					ReportProgress(NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), (int)((double)done / (double)total * 100.0));
+					ReportProgress(NodeAccess.ConcatPair(filePath, EmbeddedStrings.cyg()), (int)((double)done / (double)total * 100.0));
 					var row = new ImportContext.EntrySet.Entry();
-					row.Index = ReadInteger(NodeAccess.NodeAt117(rowNodes, i), EmbeddedStrings.cge());
-					row.Name = ReadText(NodeAccess.NodeAt117(rowNodes, i), EmbeddedStrings.cgx());
-					row.Weight = ReadNumber(NodeAccess.NodeAt117(rowNodes, i), EmbeddedStrings.TextAt19766Len16());
+					row.Index = ReadInteger(NodeAccess.NodeAt(rowNodes, i), EmbeddedStrings.cge());
+					row.Name = ReadText(NodeAccess.NodeAt(rowNodes, i), EmbeddedStrings.cgx());
+					row.Weight = ReadNumber(NodeAccess.NodeAt(rowNodes, i), EmbeddedStrings.TextAt19766Len16());
 					row.Items = new System.Collections.Generic.List<ChildEntry>();
-					System.Xml.XmlNodeList childNodes = NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, i)), 0));
+					System.Xml.XmlNodeList childNodes = NodeAccess.GetChildNodes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(rowNodes, i)), 0));
 					if (childNodes != null) {
-						for (int j = 0; j < NodeAccess.ChildCount89(childNodes); j++) {
+						for (int j = 0; j < NodeAccess.ChildCount(childNodes); j++) {
 							ChildEntry child = new ChildEntry {
-								Index = ReadInteger(NodeAccess.NodeAt117(childNodes, j), EmbeddedStrings.cge())
+								Index = ReadInteger(NodeAccess.NodeAt(childNodes, j), EmbeddedStrings.cge())
 							};
 							row.Items.Add(child);
 						}
@@ -135,45 +135,45 @@ namespace App.Import {
 				// Sorts by Weight with the same comparer as columns. Entries with equal weight are
 				// not guaranteed to keep their original order, because List.Sort is unstable.
 				Context.Layout.Rows.Sort(CompareEntries);
-				for (int k = 0; k < NodeAccess.ChildCount89(rowNodes); k++) {
-					for (int l = 0; l < NodeAccess.AttributeCount84(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(rowNodes, k))); l++) {
+				for (int k = 0; k < NodeAccess.ChildCount(rowNodes); k++) {
+					for (int l = 0; l < NodeAccess.AttributeCount(NodeAccess.GetAttributes(NodeAccess.NodeAt(rowNodes, k))); l++) {
 						bool isUnknown = true;
-						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(rowNodes, k)), l)), EmbeddedStrings.cge(), true) == 0) {
+						if (NodeAccess.CompareNames(NodeAccess.GetNodeName(NodeAccess.AttributeAt(NodeAccess.GetAttributes(NodeAccess.NodeAt(rowNodes, k)), l)), EmbeddedStrings.cge(), true) == 0) {
 							isUnknown = false;
 						}
-						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(rowNodes, k)), l)), EmbeddedStrings.cgx(), true) == 0) {
+						if (NodeAccess.CompareNames(NodeAccess.GetNodeName(NodeAccess.AttributeAt(NodeAccess.GetAttributes(NodeAccess.NodeAt(rowNodes, k)), l)), EmbeddedStrings.cgx(), true) == 0) {
 							isUnknown = false;
 						}
-						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(rowNodes, k)), l)), EmbeddedStrings.TextAt19766Len16(), true) == 0) {
+						if (NodeAccess.CompareNames(NodeAccess.GetNodeName(NodeAccess.AttributeAt(NodeAccess.GetAttributes(NodeAccess.NodeAt(rowNodes, k)), l)), EmbeddedStrings.TextAt19766Len16(), true) == 0) {
 							isUnknown = false;
 						}
 						if (isUnknown) {
-							AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.ddi(), NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(rowNodes, k)), l)), EmbeddedStrings.TextAt23348Len2()));
+							AddUnique(NodeAccess.JoinFour(filePath, EmbeddedStrings.ddi(), NodeAccess.GetNodeName(NodeAccess.AttributeAt(NodeAccess.GetAttributes(NodeAccess.NodeAt(rowNodes, k)), l)), EmbeddedStrings.TextAt23348Len2()));
 						}
 					}
-					for (int m = 0; m < NodeAccess.ChildCount89(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, k))); m++) {
+					for (int m = 0; m < NodeAccess.ChildCount(NodeAccess.GetChildNodes(NodeAccess.NodeAt(rowNodes, k))); m++) {
 						bool isUnknown = true;
-						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, k)), m)), EmbeddedStrings.TextAt19030Len28(), true) == 0) {
+						if (NodeAccess.CompareNames(NodeAccess.GetNodeName(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(rowNodes, k)), m)), EmbeddedStrings.TextAt19030Len28(), true) == 0) {
 							isUnknown = false;
 						}
 						if (isUnknown) {
-							AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.ddj(), NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, k)), m)), EmbeddedStrings.TextAt23348Len2()));
+							AddUnique(NodeAccess.JoinFour(filePath, EmbeddedStrings.ddj(), NodeAccess.GetNodeName(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(rowNodes, k)), m)), EmbeddedStrings.TextAt23348Len2()));
 						}
-						for (int n = 0; n < NodeAccess.ChildCount89(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, k)), m))); n++) {
+						for (int n = 0; n < NodeAccess.ChildCount(NodeAccess.GetChildNodes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(rowNodes, k)), m))); n++) {
 							isUnknown = true;
-							if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, k)), m)), n)), EmbeddedStrings.TextAt18246Len18(), true) == 0) {
+							if (NodeAccess.CompareNames(NodeAccess.GetNodeName(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(rowNodes, k)), m)), n)), EmbeddedStrings.TextAt18246Len18(), true) == 0) {
 								isUnknown = false;
 							}
 							if (isUnknown) {
-								AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.ddj(), NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, k)), m)), n)), EmbeddedStrings.TextAt23348Len2()));
+								AddUnique(NodeAccess.JoinFour(filePath, EmbeddedStrings.ddj(), NodeAccess.GetNodeName(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(rowNodes, k)), m)), n)), EmbeddedStrings.TextAt23348Len2()));
 							}
-							for (int a = 0; NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, k)), m)), n)) != null && a < NodeAccess.AttributeCount84(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, k)), m)), n))); a++) {
+							for (int a = 0; NodeAccess.GetAttributes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(rowNodes, k)), m)), n)) != null && a < NodeAccess.AttributeCount(NodeAccess.GetAttributes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(rowNodes, k)), m)), n))); a++) {
 								isUnknown = true;
-								if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, k)), m)), n)), a)), EmbeddedStrings.cge(), true) == 0) {
+								if (NodeAccess.CompareNames(NodeAccess.GetNodeName(NodeAccess.AttributeAt(NodeAccess.GetAttributes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(rowNodes, k)), m)), n)), a)), EmbeddedStrings.cge(), true) == 0) {
 									isUnknown = false;
 								}
 								if (isUnknown) {
-									AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.ddi(), NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(rowNodes, k)), m)), n)), a)), EmbeddedStrings.TextAt23348Len2()));
+									AddUnique(NodeAccess.JoinFour(filePath, EmbeddedStrings.ddi(), NodeAccess.GetNodeName(NodeAccess.AttributeAt(NodeAccess.GetAttributes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(rowNodes, k)), m)), n)), a)), EmbeddedStrings.TextAt23348Len2()));
 								}
 							}
 						}
@@ -182,42 +182,42 @@ namespace App.Import {
 			}
 			// Grids are not sorted and keep document order. Their attribute check covers the label
 			// and the four extents only.
-			if (NodeAccess.ChildCount89(gridNodes) > 0) {
+			if (NodeAccess.ChildCount(gridNodes) > 0) {
 				if (Context.Layout.Grids == null) {
 					Context.Layout.Grids = new System.Collections.Generic.List<ImportContext.EntrySet.Grid>();
 				}
-				for (int i = 0; i < NodeAccess.ChildCount89(gridNodes); i++) {
+				for (int i = 0; i < NodeAccess.ChildCount(gridNodes); i++) {
 					done++;
 					// After the last grid, done equals total, so this reports 100.
-					ReportProgress(NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), (int)((double)done / (double)total * 100.0));
+					ReportProgress(NodeAccess.ConcatPair(filePath, EmbeddedStrings.cyg()), (int)((double)done / (double)total * 100.0));
 					var grid = new ImportContext.EntrySet.Grid();
-					grid.Label = ReadText(NodeAccess.NodeAt117(gridNodes, i), EmbeddedStrings.cgx());
-					grid.Left = ReadNumber(NodeAccess.NodeAt117(gridNodes, i), EmbeddedStrings.TextAt16936Len14());
-					grid.Top = ReadNumber(NodeAccess.NodeAt117(gridNodes, i), EmbeddedStrings.TextAt16848Len14());
-					grid.Right = ReadNumber(NodeAccess.NodeAt117(gridNodes, i), EmbeddedStrings.TextAt22084Len10());
-					grid.Bottom = ReadNumber(NodeAccess.NodeAt117(gridNodes, i), EmbeddedStrings.TextAt16536Len10());
+					grid.Label = ReadText(NodeAccess.NodeAt(gridNodes, i), EmbeddedStrings.cgx());
+					grid.Left = ReadNumber(NodeAccess.NodeAt(gridNodes, i), EmbeddedStrings.TextAt16936Len14());
+					grid.Top = ReadNumber(NodeAccess.NodeAt(gridNodes, i), EmbeddedStrings.TextAt16848Len14());
+					grid.Right = ReadNumber(NodeAccess.NodeAt(gridNodes, i), EmbeddedStrings.TextAt22084Len10());
+					grid.Bottom = ReadNumber(NodeAccess.NodeAt(gridNodes, i), EmbeddedStrings.TextAt16536Len10());
 					Context.Layout.Grids.Add(grid);
 				}
-				for (int k = 0; k < NodeAccess.ChildCount89(gridNodes); k++) {
-					for (int l = 0; l < NodeAccess.AttributeCount84(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(gridNodes, k))); l++) {
+				for (int k = 0; k < NodeAccess.ChildCount(gridNodes); k++) {
+					for (int l = 0; l < NodeAccess.AttributeCount(NodeAccess.GetAttributes(NodeAccess.NodeAt(gridNodes, k))); l++) {
 						bool isUnknown = true;
-						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(gridNodes, k)), l)), EmbeddedStrings.cgx(), true) == 0) {
+						if (NodeAccess.CompareNames(NodeAccess.GetNodeName(NodeAccess.AttributeAt(NodeAccess.GetAttributes(NodeAccess.NodeAt(gridNodes, k)), l)), EmbeddedStrings.cgx(), true) == 0) {
 							isUnknown = false;
 						}
-						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(gridNodes, k)), l)), EmbeddedStrings.TextAt16936Len14(), true) == 0) {
+						if (NodeAccess.CompareNames(NodeAccess.GetNodeName(NodeAccess.AttributeAt(NodeAccess.GetAttributes(NodeAccess.NodeAt(gridNodes, k)), l)), EmbeddedStrings.TextAt16936Len14(), true) == 0) {
 							isUnknown = false;
 						}
-						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(gridNodes, k)), l)), EmbeddedStrings.TextAt16848Len14(), true) == 0) {
+						if (NodeAccess.CompareNames(NodeAccess.GetNodeName(NodeAccess.AttributeAt(NodeAccess.GetAttributes(NodeAccess.NodeAt(gridNodes, k)), l)), EmbeddedStrings.TextAt16848Len14(), true) == 0) {
 							isUnknown = false;
 						}
-						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(gridNodes, k)), l)), EmbeddedStrings.TextAt22084Len10(), true) == 0) {
+						if (NodeAccess.CompareNames(NodeAccess.GetNodeName(NodeAccess.AttributeAt(NodeAccess.GetAttributes(NodeAccess.NodeAt(gridNodes, k)), l)), EmbeddedStrings.TextAt22084Len10(), true) == 0) {
 							isUnknown = false;
 						}
-						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(gridNodes, k)), l)), EmbeddedStrings.TextAt16536Len10(), true) == 0) {
+						if (NodeAccess.CompareNames(NodeAccess.GetNodeName(NodeAccess.AttributeAt(NodeAccess.GetAttributes(NodeAccess.NodeAt(gridNodes, k)), l)), EmbeddedStrings.TextAt16536Len10(), true) == 0) {
 							isUnknown = false;
 						}
 						if (isUnknown) {
-							AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.ddk(), NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(gridNodes, k)), l)), EmbeddedStrings.TextAt23348Len2()));
+							AddUnique(NodeAccess.JoinFour(filePath, EmbeddedStrings.ddk(), NodeAccess.GetNodeName(NodeAccess.AttributeAt(NodeAccess.GetAttributes(NodeAccess.NodeAt(gridNodes, k)), l)), EmbeddedStrings.TextAt23348Len2()));
 						}
 					}
 				}
@@ -233,7 +233,7 @@ namespace App.Import {
 		/// </summary>
 		private void ImportEntries(System.Xml.XmlDocument document, System.Xml.XmlElement parent) {
 			filePath = EmbeddedStrings.TextAt2292Len20();
-			ReportProgress(NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), 0);
+			ReportProgress(NodeAccess.ConcatPair(filePath, EmbeddedStrings.cyg()), 0);
 			if (Context.Layout == null) {
 				return;
 			}
@@ -253,7 +253,7 @@ namespace App.Import {
 			if (Context.Layout.Columns != null && Context.Layout.Columns.Count > 0) {
 				for (int i = 0; i < Context.Layout.Columns.Count; i++) {
 					done++;
-					ReportProgress(NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), (int)((double)done / (double)total * 100.0));
+					ReportProgress(NodeAccess.ConcatPair(filePath, EmbeddedStrings.cyg()), (int)((double)done / (double)total * 100.0));
 					ImportContext.EntrySet.Entry item = Context.Layout.Columns[i];
 					System.Xml.XmlElement node = document.CreateElement(EmbeddedStrings.TextAt18704Len18());
 					node.SetAttribute(EmbeddedStrings.cge(), item.Index.ToString());
@@ -274,7 +274,7 @@ namespace App.Import {
 			if (Context.Layout.Rows != null && Context.Layout.Rows.Count > 0) {
 				for (int i = 0; i < Context.Layout.Rows.Count; i++) {
 					done++;
-					ReportProgress(NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), (int)((double)done / (double)total * 100.0));
+					ReportProgress(NodeAccess.ConcatPair(filePath, EmbeddedStrings.cyg()), (int)((double)done / (double)total * 100.0));
 					ImportContext.EntrySet.Entry row = Context.Layout.Rows[i];
 					System.Xml.XmlElement node = document.CreateElement(EmbeddedStrings.TextAt18022Len18());
 					node.SetAttribute(EmbeddedStrings.cge(), row.Index.ToString());
@@ -295,7 +295,7 @@ namespace App.Import {
 			if (Context.Layout.Grids != null && Context.Layout.Grids.Count > 0) {
 				for (int i = 0; i < Context.Layout.Grids.Count; i++) {
 					done++;
-					ReportProgress(NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), (int)((double)done / (double)total * 100.0));
+					ReportProgress(NodeAccess.ConcatPair(filePath, EmbeddedStrings.cyg()), (int)((double)done / (double)total * 100.0));
 					ImportContext.EntrySet.Grid grid = Context.Layout.Grids[i];
 					System.Xml.XmlElement node = document.CreateElement(EmbeddedStrings.TextAt16474Len28());
 					node.SetAttribute(EmbeddedStrings.cgx(), grid.Label);
@@ -330,30 +330,30 @@ namespace App.Import {
 		/// </summary>
 		private void ImportSections(System.Xml.XmlDocument document) {
 			filePath = EmbeddedStrings.TextAt15726Len26();
-			ReportProgress(NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), 0);
+			ReportProgress(NodeAccess.ConcatPair(filePath, EmbeddedStrings.cyg()), 0);
 			System.Xml.XmlNodeList groupNodes = FindNodeList(document, EmbeddedStrings.TextAt15374Len16());
-			if (NodeAccess.ChildCount89(groupNodes) > 0) {
+			if (NodeAccess.ChildCount(groupNodes) > 0) {
 				if (Context.Images == null) {
 					Context.Images = new System.Collections.Generic.List<ImportContext.GroupInfo>();
 				}
-				for (int i = 0; i < NodeAccess.ChildCount89(groupNodes); i++) {
+				for (int i = 0; i < NodeAccess.ChildCount(groupNodes); i++) {
 					// Uses i + 1, so the last group reports 100. This is computed only inside the
 					// loop, where the count is at least 1.
-					ReportProgress(NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)NodeAccess.ChildCount89(groupNodes) * 100.0));
+					ReportProgress(NodeAccess.ConcatPair(filePath, EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)NodeAccess.ChildCount(groupNodes) * 100.0));
 					var group = new ImportContext.GroupInfo {
-						Index = ReadInteger(NodeAccess.NodeAt117(groupNodes, i), EmbeddedStrings.cge()),
-						Path = ReadText(NodeAccess.NodeAt117(groupNodes, i), EmbeddedStrings.cgx()),
-						Opacity = ReadNumber(NodeAccess.NodeAt117(groupNodes, i), EmbeddedStrings.TextAt17464Len12()),
-						Format = ReadText(NodeAccess.NodeAt117(groupNodes, i), EmbeddedStrings.TextAt1714Len8()),
-						AltText = ReadText(NodeAccess.NodeAt117(groupNodes, i), EmbeddedStrings.TextAt2832Len34()),
+						Index = ReadInteger(NodeAccess.NodeAt(groupNodes, i), EmbeddedStrings.cge()),
+						Path = ReadText(NodeAccess.NodeAt(groupNodes, i), EmbeddedStrings.cgx()),
+						Opacity = ReadNumber(NodeAccess.NodeAt(groupNodes, i), EmbeddedStrings.TextAt17464Len12()),
+						Format = ReadText(NodeAccess.NodeAt(groupNodes, i), EmbeddedStrings.TextAt1714Len8()),
+						AltText = ReadText(NodeAccess.NodeAt(groupNodes, i), EmbeddedStrings.TextAt2832Len34()),
 						Tags = new System.Collections.Generic.List<ChildEntry>()
 					};
 					// As with entries, tags come only from the children of the first child node.
-					System.Xml.XmlNodeList childNodes = NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, i)), 0));
+					System.Xml.XmlNodeList childNodes = NodeAccess.GetChildNodes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(groupNodes, i)), 0));
 					if (childNodes != null) {
-						for (int j = 0; j < NodeAccess.ChildCount89(childNodes); j++) {
+						for (int j = 0; j < NodeAccess.ChildCount(childNodes); j++) {
 							ChildEntry child = new ChildEntry {
-								Index = ReadInteger(NodeAccess.NodeAt117(childNodes, j), EmbeddedStrings.cge())
+								Index = ReadInteger(NodeAccess.NodeAt(childNodes, j), EmbeddedStrings.cge())
 							};
 							group.Tags.Add(child);
 						}
@@ -363,51 +363,51 @@ namespace App.Import {
 				// Groups are sorted ascending by Opacity. The validation pass below still indexes
 				// groupNodes in document order.
 				Context.Images.Sort(CompareSections);
-				for (int k = 0; k < NodeAccess.ChildCount89(groupNodes); k++) {
-					for (int l = 0; l < NodeAccess.AttributeCount84(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(groupNodes, k))); l++) {
+				for (int k = 0; k < NodeAccess.ChildCount(groupNodes); k++) {
+					for (int l = 0; l < NodeAccess.AttributeCount(NodeAccess.GetAttributes(NodeAccess.NodeAt(groupNodes, k))); l++) {
 						bool isUnknown = true;
-						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(groupNodes, k)), l)), EmbeddedStrings.cge(), true) == 0) {
+						if (NodeAccess.CompareNames(NodeAccess.GetNodeName(NodeAccess.AttributeAt(NodeAccess.GetAttributes(NodeAccess.NodeAt(groupNodes, k)), l)), EmbeddedStrings.cge(), true) == 0) {
 							isUnknown = false;
 						}
-						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(groupNodes, k)), l)), EmbeddedStrings.cgx(), true) == 0) {
+						if (NodeAccess.CompareNames(NodeAccess.GetNodeName(NodeAccess.AttributeAt(NodeAccess.GetAttributes(NodeAccess.NodeAt(groupNodes, k)), l)), EmbeddedStrings.cgx(), true) == 0) {
 							isUnknown = false;
 						}
-						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(groupNodes, k)), l)), EmbeddedStrings.TextAt17464Len12(), true) == 0) {
+						if (NodeAccess.CompareNames(NodeAccess.GetNodeName(NodeAccess.AttributeAt(NodeAccess.GetAttributes(NodeAccess.NodeAt(groupNodes, k)), l)), EmbeddedStrings.TextAt17464Len12(), true) == 0) {
 							isUnknown = false;
 						}
-						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(groupNodes, k)), l)), EmbeddedStrings.TextAt1714Len8(), true) == 0) {
+						if (NodeAccess.CompareNames(NodeAccess.GetNodeName(NodeAccess.AttributeAt(NodeAccess.GetAttributes(NodeAccess.NodeAt(groupNodes, k)), l)), EmbeddedStrings.TextAt1714Len8(), true) == 0) {
 							isUnknown = false;
 						}
-						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(groupNodes, k)), l)), EmbeddedStrings.TextAt2832Len34(), true) == 0) {
+						if (NodeAccess.CompareNames(NodeAccess.GetNodeName(NodeAccess.AttributeAt(NodeAccess.GetAttributes(NodeAccess.NodeAt(groupNodes, k)), l)), EmbeddedStrings.TextAt2832Len34(), true) == 0) {
 							isUnknown = false;
 						}
 						if (isUnknown) {
-							AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.cyo(), NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(groupNodes, k)), l)), EmbeddedStrings.TextAt23348Len2()));
+							AddUnique(NodeAccess.JoinFour(filePath, EmbeddedStrings.cyo(), NodeAccess.GetNodeName(NodeAccess.AttributeAt(NodeAccess.GetAttributes(NodeAccess.NodeAt(groupNodes, k)), l)), EmbeddedStrings.TextAt23348Len2()));
 						}
 					}
-					for (int m = 0; m < NodeAccess.ChildCount89(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k))); m++) {
+					for (int m = 0; m < NodeAccess.ChildCount(NodeAccess.GetChildNodes(NodeAccess.NodeAt(groupNodes, k))); m++) {
 						bool isUnknown = true;
-						if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k)), m)), EmbeddedStrings.TextAt19030Len28(), true) == 0) {
+						if (NodeAccess.CompareNames(NodeAccess.GetNodeName(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(groupNodes, k)), m)), EmbeddedStrings.TextAt19030Len28(), true) == 0) {
 							isUnknown = false;
 						}
 						if (isUnknown) {
-							AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.cyn(), NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k)), m)), EmbeddedStrings.TextAt23348Len2()));
+							AddUnique(NodeAccess.JoinFour(filePath, EmbeddedStrings.cyn(), NodeAccess.GetNodeName(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(groupNodes, k)), m)), EmbeddedStrings.TextAt23348Len2()));
 						}
-						for (int n = 0; n < NodeAccess.ChildCount89(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k)), m))); n++) {
+						for (int n = 0; n < NodeAccess.ChildCount(NodeAccess.GetChildNodes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(groupNodes, k)), m))); n++) {
 							isUnknown = true;
-							if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k)), m)), n)), EmbeddedStrings.TextAt18246Len18(), true) == 0) {
+							if (NodeAccess.CompareNames(NodeAccess.GetNodeName(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(groupNodes, k)), m)), n)), EmbeddedStrings.TextAt18246Len18(), true) == 0) {
 								isUnknown = false;
 							}
 							if (isUnknown) {
-								AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.cyn(), NodeAccess.GetNodeName417(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k)), m)), n)), EmbeddedStrings.TextAt23348Len2()));
+								AddUnique(NodeAccess.JoinFour(filePath, EmbeddedStrings.cyn(), NodeAccess.GetNodeName(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(groupNodes, k)), m)), n)), EmbeddedStrings.TextAt23348Len2()));
 							}
-							for (int a = 0; NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k)), m)), n)) != null && a < NodeAccess.AttributeCount84(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k)), m)), n))); a++) {
+							for (int a = 0; NodeAccess.GetAttributes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(groupNodes, k)), m)), n)) != null && a < NodeAccess.AttributeCount(NodeAccess.GetAttributes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(groupNodes, k)), m)), n))); a++) {
 								isUnknown = true;
-								if (NodeAccess.CompareNames512(NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k)), m)), n)), a)), EmbeddedStrings.cge(), true) == 0) {
+								if (NodeAccess.CompareNames(NodeAccess.GetNodeName(NodeAccess.AttributeAt(NodeAccess.GetAttributes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(groupNodes, k)), m)), n)), a)), EmbeddedStrings.cge(), true) == 0) {
 									isUnknown = false;
 								}
 								if (isUnknown) {
-									AddUnique(NodeAccess.JoinFour77(filePath, EmbeddedStrings.cyo(), NodeAccess.GetNodeName417(NodeAccess.AttributeAt311(NodeAccess.GetAttributes220(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(NodeAccess.GetChildNodes713(NodeAccess.NodeAt117(groupNodes, k)), m)), n)), a)), EmbeddedStrings.TextAt23348Len2()));
+									AddUnique(NodeAccess.JoinFour(filePath, EmbeddedStrings.cyo(), NodeAccess.GetNodeName(NodeAccess.AttributeAt(NodeAccess.GetAttributes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(NodeAccess.GetChildNodes(NodeAccess.NodeAt(groupNodes, k)), m)), n)), a)), EmbeddedStrings.TextAt23348Len2()));
 								}
 							}
 						}
@@ -415,7 +415,7 @@ namespace App.Import {
 				}
 				// This final report is reached only when at least one group exists. With no
 				// groups, the last reported value stays at 0.
-				ReportProgress(NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), 100);
+				ReportProgress(NodeAccess.ConcatPair(filePath, EmbeddedStrings.cyg()), 100);
 			}
 		}
 
@@ -427,10 +427,10 @@ namespace App.Import {
 		/// </summary>
 		private void ImportSections(System.Xml.XmlDocument document, System.Xml.XmlElement parent) {
 			filePath = EmbeddedStrings.TextAt15726Len26();
-			ReportProgress(NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), 0);
+			ReportProgress(NodeAccess.ConcatPair(filePath, EmbeddedStrings.cyg()), 0);
 			if (Context.Images != null && Context.Images.Count > 0) {
 				for (int i = 0; i < Context.Images.Count; i++) {
-					ReportProgress(NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)Context.Images.Count * 100.0));
+					ReportProgress(NodeAccess.ConcatPair(filePath, EmbeddedStrings.cyg()), (int)((double)(i + 1) / (double)Context.Images.Count * 100.0));
 					ImportContext.GroupInfo group = Context.Images[i];
 					System.Xml.XmlElement node = document.CreateElement(EmbeddedStrings.TextAt15374Len16());
 					node.SetAttribute(EmbeddedStrings.cge(), group.Index.ToString());
@@ -449,7 +449,7 @@ namespace App.Import {
 					node.AppendChild(list);
 					parent.AppendChild(node);
 				}
-				ReportProgress(NodeAccess.ConcatPair139(filePath, EmbeddedStrings.cyg()), 100);
+				ReportProgress(NodeAccess.ConcatPair(filePath, EmbeddedStrings.cyg()), 100);
 			}
 		}
 

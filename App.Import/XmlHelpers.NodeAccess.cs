@@ -12,7 +12,7 @@ namespace App.Import
             /// throws NullReferenceException on the member access. This one returns the node at a
             /// position in a list, usually a list from one of the GetChildNodes helpers.
             /// </summary>
-            internal static System.Xml.XmlNode NodeAt117(object target, int index)
+            internal static System.Xml.XmlNode NodeAt(object target, int index)
             {
                 // The XmlNodeList indexer returns null instead of throwing when the index is past
                 // the end. A caller walking by index must stop at ChildCount or check for null.
@@ -21,7 +21,7 @@ namespace App.Import
                 return ((System.Xml.XmlNodeList) target)[index];
             }
 
-            internal static System.Xml.XmlAttributeCollection GetAttributes220(object target)
+            internal static System.Xml.XmlAttributeCollection GetAttributes(object target)
             {
                 // Attributes is only filled for element nodes. Text, comment, whitespace and
                 // processing-instruction nodes give null, so check the node type or the result
@@ -29,7 +29,7 @@ namespace App.Import
                 return ((System.Xml.XmlNode) target).Attributes;
             }
 
-            internal static System.Xml.XmlAttribute AttributeAt311(object target, int index)
+            internal static System.Xml.XmlAttribute AttributeAt(object target, int index)
             {
                 // Unlike the node-list helpers, this indexer throws when the index is outside 0 to
                 // Count - 1 instead of returning null. Bound the index by AttributeCount before
@@ -37,7 +37,7 @@ namespace App.Import
                 return ((System.Xml.XmlAttributeCollection) target)[index];
             }
 
-            internal static string GetNodeName417(object target)
+            internal static string GetNodeName(object target)
             {
                 // Name is the qualified name including any prefix, so an element written as s:Node
                 // gives "s:Node". Non-element nodes give fixed names such as "#text" and
@@ -46,7 +46,7 @@ namespace App.Import
                 return ((System.Xml.XmlNode) target).Name;
             }
 
-            internal static int CompareNames512(string strA, string strB, bool ignoreCase)
+            internal static int CompareNames(string strA, string strB, bool ignoreCase)
             {
                 // Compares using the current culture, not ordinally, so the result depends on the
                 // thread culture. A match returns zero; a mismatch returns some negative or
@@ -57,14 +57,14 @@ namespace App.Import
             }
 
             /// <summary>
-            /// Same contract as NodeAt117: an index past the end yields null, not an exception.
+            /// Same contract as NodeAt: an index past the end yields null, not an exception.
             /// </summary>
             internal static System.Xml.XmlNode NodeAt617(object target, int index)
             {
                 return ((System.Xml.XmlNodeList) target)[index];
             }
 
-            internal static System.Xml.XmlNodeList GetChildNodes713(object target)
+            internal static System.Xml.XmlNodeList GetChildNodes(object target)
             {
                 // ChildNodes never returns null: a node with no children gives an empty list with
                 // Count 0. The list is live, so inserting or removing children during a loop
@@ -90,7 +90,7 @@ namespace App.Import
 
             internal static System.Xml.XmlAttributeCollection GetAttributes1111(object target)
             {
-                // Null for non-element nodes, as with GetAttributes220.
+                // Null for non-element nodes, as with GetAttributes.
                 return ((System.Xml.XmlNode) target).Attributes;
             }
 
@@ -427,7 +427,7 @@ namespace App.Import
                 return ((System.Xml.XmlNode) target).Name;
             }
 
-            internal static string JoinFour77(string first, string second, string third, string fourth)
+            internal static string JoinFour(string first, string second, string third, string fourth)
             {
                 // The + operator treats a null part as empty and never returns null. For example,
                 // ("a", null, "b", "c") gives "abc".
@@ -472,7 +472,7 @@ namespace App.Import
             /// attributes in the DOM and are counted: an element written with a="1" and xmlns:x="u"
             /// gives 2.
             /// </summary>
-            internal static int AttributeCount84(object target)
+            internal static int AttributeCount(object target)
             {
                 return ((System.Xml.XmlNamedNodeMap) target).Count;
             }
@@ -497,7 +497,7 @@ namespace App.Import
                 return ((System.Xml.XmlNode) target).ChildNodes;
             }
 
-            internal static int ChildCount89(object target)
+            internal static int ChildCount(object target)
             {
                 // Count is read from the live list on each call, so a loop that re-reads it sees
                 // removals made inside the loop. A cached count can run past the end, where NodeAt
@@ -763,7 +763,7 @@ namespace App.Import
                 return ((System.Xml.XmlNodeList) target).Count;
             }
 
-            internal static string ConcatPair139(string first, string second)
+            internal static string ConcatPair(string first, string second)
             {
                 // A null part counts as empty, as in JoinFour: ("a", null) gives "a", and the
                 // result is never null.
@@ -848,7 +848,7 @@ namespace App.Import
                 return ((System.Xml.XmlNode) target).Name;
             }
 
-            internal static bool TextEquals1522(string left, string right)
+            internal static bool TextEquals(string left, string right)
             {
                 // The == operator is ordinal and case-sensitive, unlike CompareNames with
                 // ignoreCase set. Two nulls are equal, and null never equals a non-null string,
