@@ -79,7 +79,7 @@ namespace App.Import
                         // Either match sets the flag.
                         if (!IgnoreUnknown)
                         {
-                            string childKind = Wrappers.ToLower(NodeAccessors.GetNodeName110(recordNodes[recordIndex].ChildNodes[childIndex]));
+                            string childKind = Wrappers.ToLower(NodeAccess.GetNodeName(recordNodes[recordIndex].ChildNodes[childIndex]));
                             if (childKind == (string)EmbeddedStrings.ChoiceKind())
                             {
                                 hasChoice = true;
@@ -129,7 +129,7 @@ namespace App.Import
                         // NodeAccessors calls.
                         if (!IgnoreUnknown)
                         {
-                            string partKind = Wrappers.ToLower(NodeAccessors.GetNodeName110(recordNodes[recordIndex].ChildNodes[partIndex]));
+                            string partKind = Wrappers.ToLower(NodeAccess.GetNodeName(recordNodes[recordIndex].ChildNodes[partIndex]));
                             if (partKind == (string)EmbeddedStrings.ChoiceKind())
                             {
                                 isFirst = true;
@@ -176,7 +176,7 @@ namespace App.Import
                                 }
                                 if (!IgnoreUnknown)
                                 {
-                                    string choiceKind = Wrappers.ToLower(NodeAccessors.GetNodeName110(partNodes[choiceIndex]));
+                                    string choiceKind = Wrappers.ToLower(NodeAccess.GetNodeName(partNodes[choiceIndex]));
                                     if (choiceKind == (string)EmbeddedStrings.SimpleChoiceKind())
                                     {
                                         isFirst = true;
@@ -262,7 +262,7 @@ namespace App.Import
                                 }
                                 if (!IgnoreUnknown)
                                 {
-                                    string alternateKind = Wrappers.ToLower(NodeAccessors.GetNodeName110(partNodes[alternateIndex]));
+                                    string alternateKind = Wrappers.ToLower(NodeAccess.GetNodeName(partNodes[alternateIndex]));
                                     if (alternateKind == (string)EmbeddedStrings.SingleAlternateKind())
                                     {
                                         isFirst = true;
@@ -331,7 +331,7 @@ namespace App.Import
                                 }
                                 if (!IgnoreUnknown)
                                 {
-                                    string detailKind = Wrappers.ToLower(NodeAccessors.GetNodeName110(partNodes[detailIndex]));
+                                    string detailKind = Wrappers.ToLower(NodeAccess.GetNodeName(partNodes[detailIndex]));
                                     if (detailKind == (string)EmbeddedStrings.SingleAlternateKind())
                                     {
                                         isFirst = true;
