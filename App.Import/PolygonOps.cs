@@ -132,7 +132,7 @@ namespace App.Import
             {
                 return 0;
             }
-            if (MathProxy.AbsDouble11(paths[0][0].Start.DistanceTo(vertex.End)) < Tolerance)
+            if (Math.Abs(paths[0][0].Start.DistanceTo(vertex.End)) < Tolerance)
             {
                 current.Add(vertex);
                 return 1;
@@ -285,8 +285,8 @@ namespace App.Import
             // Input of 2*pi or more is not wrapped, so mode 0 can still return values above 180,
             // for example 540 - 360 = 180 for 3*pi.
             double degrees = (radians * 180.0) / Math.PI;
-            degrees = MathProxy.RoundWithMode(degrees, 3, MidpointRounding.AwayFromZero);
-            degrees = MathProxy.RoundWithMode2(degrees, 1, MidpointRounding.AwayFromZero);
+            degrees = Math.Round(degrees, 3, MidpointRounding.AwayFromZero);
+            degrees = Math.Round(degrees, 1, MidpointRounding.AwayFromZero);
             if ((degrees > 180.0) && (mode == 0))
             {
                 degrees -= 360.0;
@@ -314,7 +314,7 @@ namespace App.Import
         /// Midpoints round away from zero, for example RoundTo(2.5, 0) gives 3, not the even 2 that
         /// Math.Round gives by default.
         /// </summary>
-        internal static double RoundTo(double value, int digits) => MathProxy.RoundWithMode4(value, digits, MidpointRounding.AwayFromZero);
+        internal static double RoundTo(double value, int digits) => Math.Round(value, digits, MidpointRounding.AwayFromZero);
 
         /// <summary>
         /// Intersects the infinite lines through segments A and B and reports where the crossing
@@ -369,7 +369,7 @@ namespace App.Import
             double determinant = (a1 * b2) - (a2 * b1);
             // A near-zero determinant covers both parallel and collinear lines. Collinear overlap
             // is not told apart from a plain parallel case here.
-            if (MathProxy.AbsDouble44(determinant) <= Epsilon)
+            if (Math.Abs(determinant) <= Epsilon)
             {
                 result = -1;
                 pointX = x1;
@@ -384,17 +384,17 @@ namespace App.Import
                 // A point lies on a segment when its distances to the two ends add up to the
                 // segment length within 1E-06. The line coefficients are reused as scratch space
                 // for these distances.
-                a1 = MathProxy.SqrtDouble4(((x1 - pointX) * (x1 - pointX)) + ((y1 - pointY) * (y1 - pointY)));
-                b1 = MathProxy.SqrtDouble5(((x2 - pointX) * (x2 - pointX)) + ((y2 - pointY) * (y2 - pointY)));
-                c1 = MathProxy.SqrtDouble6(((x2 - x1) * (x2 - x1)) + ((y2 - y1) * (y2 - y1)));
-                if (MathProxy.AbsDouble45(c1 - (a1 + b1)) <= Epsilon)
+                a1 = Math.Sqrt(((x1 - pointX) * (x1 - pointX)) + ((y1 - pointY) * (y1 - pointY)));
+                b1 = Math.Sqrt(((x2 - pointX) * (x2 - pointX)) + ((y2 - pointY) * (y2 - pointY)));
+                c1 = Math.Sqrt(((x2 - x1) * (x2 - x1)) + ((y2 - y1) * (y2 - y1)));
+                if (Math.Abs(c1 - (a1 + b1)) <= Epsilon)
                 {
                     onFirst = 1;
                 }
-                a2 = MathProxy.SqrtDouble7(((x3 - pointX) * (x3 - pointX)) + ((y3 - pointY) * (y3 - pointY)));
-                b2 = MathProxy.SqrtDouble8(((x4 - pointX) * (x4 - pointX)) + ((y4 - pointY) * (y4 - pointY)));
-                c2 = MathProxy.SqrtDouble9(((x4 - x3) * (x4 - x3)) + ((y4 - y3) * (y4 - y3)));
-                if (MathProxy.AbsDouble46(c2 - (a2 + b2)) <= Epsilon)
+                a2 = Math.Sqrt(((x3 - pointX) * (x3 - pointX)) + ((y3 - pointY) * (y3 - pointY)));
+                b2 = Math.Sqrt(((x4 - pointX) * (x4 - pointX)) + ((y4 - pointY) * (y4 - pointY)));
+                c2 = Math.Sqrt(((x4 - x3) * (x4 - x3)) + ((y4 - y3) * (y4 - y3)));
+                if (Math.Abs(c2 - (a2 + b2)) <= Epsilon)
                 {
                     onSecond = 1;
                 }
@@ -465,7 +465,7 @@ namespace App.Import
                 }
                 // The edge test runs first so a point on the boundary never reaches the parity
                 // logic below.
-                if (MathProxy.AbsDouble49(PointSegmentDistance(xs[current], ys[current], xs[next], ys[next], x, y)) <= Tolerance)
+                if (Math.Abs(PointSegmentDistance(xs[current], ys[current], xs[next], ys[next], x, y)) <= Tolerance)
                 {
                     inside = onEdgeResult;
                     onEdge = true;
@@ -477,7 +477,7 @@ namespace App.Import
                 // parallel lines (-1). So the edge is counted directly if the point lies within
                 // its span and the edge reaches the ray's side: here, at least one endpoint has x
                 // <= the point's x.
-                if (MathProxy.AbsDouble50(SignedTriangleArea(xs[current], ys[current], xs[next], ys[next], x, y)) <= Tolerance)
+                if (Math.Abs(SignedTriangleArea(xs[current], ys[current], xs[next], ys[next], x, y)) <= Tolerance)
                 {
                     double segmentLength = Distance(xs[current], ys[current], xs[next], ys[next]);
                     double startDistance = Distance(xs[current], ys[current], x, y);
@@ -500,9 +500,9 @@ namespace App.Import
                     }
                     else if (code == 1)
                     {
-                        if ((MathProxy.AbsDouble51(Distance(xs[current], ys[current], hitX, hitY)) <= Tolerance) || (MathProxy.AbsDouble52(Distance(xs[next], ys[next], hitX, hitY)) <= Tolerance))
+                        if ((Math.Abs(Distance(xs[current], ys[current], hitX, hitY)) <= Tolerance) || (Math.Abs(Distance(xs[next], ys[next], hitX, hitY)) <= Tolerance))
                         {
-                            if (MathProxy.AbsDouble53(PointSegmentDistance(x, y, rayX, rayY, hitX, hitY)) <= Tolerance)
+                            if (Math.Abs(PointSegmentDistance(x, y, rayX, rayY, hitX, hitY)) <= Tolerance)
                             {
                                 leftCount++;
                             }
@@ -513,7 +513,7 @@ namespace App.Import
                 // x >= the point's x.
                 rayX = x + rayLength;
                 rayY = y;
-                if (MathProxy.AbsDouble54(SignedTriangleArea(xs[current], ys[current], xs[next], ys[next], x, y)) <= Tolerance)
+                if (Math.Abs(SignedTriangleArea(xs[current], ys[current], xs[next], ys[next], x, y)) <= Tolerance)
                 {
                     double segmentLength = Distance(xs[current], ys[current], xs[next], ys[next]);
                     double startDistance = Distance(xs[current], ys[current], x, y);
@@ -532,9 +532,9 @@ namespace App.Import
                     }
                     else if (code == 1)
                     {
-                        if ((MathProxy.AbsDouble55(Distance(xs[current], ys[current], hitX, hitY)) <= Tolerance) || (MathProxy.AbsDouble56(Distance(xs[next], ys[next], hitX, hitY)) <= Tolerance))
+                        if ((Math.Abs(Distance(xs[current], ys[current], hitX, hitY)) <= Tolerance) || (Math.Abs(Distance(xs[next], ys[next], hitX, hitY)) <= Tolerance))
                         {
-                            if (MathProxy.AbsDouble57(PointSegmentDistance(x, y, rayX, rayY, hitX, hitY)) <= Tolerance)
+                            if (Math.Abs(PointSegmentDistance(x, y, rayX, rayY, hitX, hitY)) <= Tolerance)
                             {
                                 rightCount++;
                             }
@@ -544,7 +544,7 @@ namespace App.Import
                 // Downward ray. The collinear case counts when an endpoint has y <= the point's y.
                 rayX = x;
                 rayY = y - rayLength;
-                if (MathProxy.AbsDouble58(SignedTriangleArea(xs[current], ys[current], xs[next], ys[next], x, y)) <= Tolerance)
+                if (Math.Abs(SignedTriangleArea(xs[current], ys[current], xs[next], ys[next], x, y)) <= Tolerance)
                 {
                     double segmentLength = Distance(xs[current], ys[current], xs[next], ys[next]);
                     double startDistance = Distance(xs[current], ys[current], x, y);
@@ -563,9 +563,9 @@ namespace App.Import
                     }
                     else if (code == 1)
                     {
-                        if ((MathProxy.AbsDouble59(Distance(xs[current], ys[current], hitX, hitY)) <= Tolerance) || (MathProxy.AbsDouble60(Distance(xs[next], ys[next], hitX, hitY)) <= Tolerance))
+                        if ((Math.Abs(Distance(xs[current], ys[current], hitX, hitY)) <= Tolerance) || (Math.Abs(Distance(xs[next], ys[next], hitX, hitY)) <= Tolerance))
                         {
-                            if (MathProxy.AbsDouble61(PointSegmentDistance(x, y, rayX, rayY, hitX, hitY)) <= Tolerance)
+                            if (Math.Abs(PointSegmentDistance(x, y, rayX, rayY, hitX, hitY)) <= Tolerance)
                             {
                                 downCount++;
                             }
@@ -576,7 +576,7 @@ namespace App.Import
                 // than falling through.
                 rayX = x;
                 rayY = y + rayLength;
-                if (MathProxy.AbsDouble62(SignedTriangleArea(xs[current], ys[current], xs[next], ys[next], x, y)) <= Tolerance)
+                if (Math.Abs(SignedTriangleArea(xs[current], ys[current], xs[next], ys[next], x, y)) <= Tolerance)
                 {
                     double segmentLength = Distance(xs[current], ys[current], xs[next], ys[next]);
                     double startDistance = Distance(xs[current], ys[current], x, y);
@@ -598,9 +598,9 @@ namespace App.Import
                     {
                         continue;
                     }
-                    if ((MathProxy.AbsDouble63(Distance(xs[current], ys[current], hitX, hitY)) <= Tolerance) || (MathProxy.AbsDouble64(Distance(xs[next], ys[next], hitX, hitY)) <= Tolerance))
+                    if ((Math.Abs(Distance(xs[current], ys[current], hitX, hitY)) <= Tolerance) || (Math.Abs(Distance(xs[next], ys[next], hitX, hitY)) <= Tolerance))
                     {
-                        if (MathProxy.AbsDouble65(PointSegmentDistance(x, y, rayX, rayY, hitX, hitY)) <= Tolerance)
+                        if (Math.Abs(PointSegmentDistance(x, y, rayX, rayY, hitX, hitY)) <= Tolerance)
                         {
                             upCount++;
                         }
@@ -741,19 +741,19 @@ namespace App.Import
                     continue;
                 }
                 found = true;
-                minX = MathProxy.MinDouble(minX, MathProxy.MinDouble2(record.StartX, record.EndX));
-                minY = MathProxy.MinDouble3(minY, MathProxy.MinDouble4(record.StartY, record.EndY));
-                maxX = MathProxy.MaxDouble2(maxX, MathProxy.MaxDouble3(record.StartX, record.EndX));
-                maxY = MathProxy.MaxDouble4(maxY, MathProxy.MaxDouble5(record.StartY, record.EndY));
+                minX = Math.Min(minX, Math.Min(record.StartX, record.EndX));
+                minY = Math.Min(minY, Math.Min(record.StartY, record.EndY));
+                maxX = Math.Max(maxX, Math.Max(record.StartX, record.EndX));
+                maxY = Math.Max(maxY, Math.Max(record.StartY, record.EndY));
             }
             if (!found)
             {
                 return;
             }
-            lowA = MathProxy.MaxDouble6(lowA, minX);
-            lowB = MathProxy.MaxDouble7(lowB, minY);
-            highA = MathProxy.MinDouble5(highA, maxX);
-            highB = MathProxy.MinDouble6(highB, maxY);
+            lowA = Math.Max(lowA, minX);
+            lowB = Math.Max(lowB, minY);
+            highA = Math.Min(highA, maxX);
+            highB = Math.Min(highB, maxY);
         }
 
         /// <summary>
@@ -902,7 +902,7 @@ namespace App.Import
                 return Distance(start, point);
             }
             double ratio = (((point.X - start.X) * dx) + ((point.Y - start.Y) * dy)) / lengthSquared;
-            ratio = MathProxy.MaxDouble10(0.0, MathProxy.MinDouble9(1.0, ratio));
+            ratio = Math.Max(0.0, Math.Min(1.0, ratio));
             return Distance(new Point2D(start.X + (ratio * dx), start.Y + (ratio * dy), 0.0), point);
         }
 
@@ -912,7 +912,7 @@ namespace App.Import
         /// </summary>
         internal static double Distance(Point2D first, Point2D second)
         {
-            return MathProxy.SqrtDouble(((second.X - first.X) * (second.X - first.X)) + ((second.Y - first.Y) * (second.Y - first.Y)));
+            return Math.Sqrt(((second.X - first.X) * (second.X - first.X)) + ((second.Y - first.Y) * (second.Y - first.Y)));
         }
 
         /// <summary>
