@@ -405,9 +405,9 @@ namespace App.Import
             }
 
             /// <summary>
-            /// This wrapper and those that ParseProfileRecord calls use the invariant culture, so
-            /// "1.5" reads as 1.5 on every machine. On failure the value is 0 and false is
-            /// returned.
+            /// This wrapper (also SetupRunner's for the exchange files' numbers) and those that
+            /// ParseProfileRecord calls use the invariant culture, so "1.5" reads as 1.5 on every
+            /// machine. On failure the value is 0 and false is returned.
             /// </summary>
             internal static bool TryParseDouble(string text, out double value)
             {

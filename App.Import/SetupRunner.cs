@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
 using System.IO;
@@ -243,7 +242,7 @@ namespace App.Import
 				}
 				else if (kind == (string)EmbeddedStrings.dia())
 				{
-					double.TryParse(ReadToken(ref rest, ','), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value.Number);
+					ProfileLoader.StringOps.TryParseDouble(ReadToken(ref rest, ','), out value.Number);
 				}
 				else if (kind == (string)EmbeddedStrings.dhv())
 				{
@@ -320,7 +319,7 @@ namespace App.Import
 					{
 						continue;
 					}
-					double.TryParse(ReadToken(ref rest, ','), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value.Number);
+					ProfileLoader.StringOps.TryParseDouble(ReadToken(ref rest, ','), out value.Number);
 				}
 				if (!dictionary.ContainsKey(value.Name))
 				{
@@ -440,7 +439,7 @@ namespace App.Import
 					{
 						int.TryParse(fields[0], out value.Id);
 						value.Name = fields[1];
-						double.TryParse(fields[2], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value.Height);
+						ProfileLoader.StringOps.TryParseDouble(fields[2], out value.Height);
 						if (ExporterSettings.LabelRows.ContainsKey(value.Id))
 						{
 							ExporterSettings.LabelRows[value.Id] = value;
@@ -509,7 +508,7 @@ namespace App.Import
 					{
 						int.TryParse(fields[0], out value.Id);
 						value.Name = fields[1];
-						double.TryParse(fields[2], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value.Height);
+						ProfileLoader.StringOps.TryParseDouble(fields[2], out value.Height);
 						int.TryParse(fields[3], out value.km);
 						int.TryParse(fields[4], out value.kn);
 						int.TryParse(fields[5], out value.ko);
@@ -699,10 +698,10 @@ namespace App.Import
 						int.TryParse(fields[0], out record.Id);
 						int.TryParse(fields[1], out record.Level);
 						record.Name = fields[2];
-						double.TryParse(fields[3], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.StartX);
-						double.TryParse(fields[4], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.StartY);
-						double.TryParse(fields[5], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.EndX);
-						double.TryParse(fields[6], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.EndY);
+						ProfileLoader.StringOps.TryParseDouble(fields[3], out record.StartX);
+						ProfileLoader.StringOps.TryParseDouble(fields[4], out record.StartY);
+						ProfileLoader.StringOps.TryParseDouble(fields[5], out record.EndX);
+						ProfileLoader.StringOps.TryParseDouble(fields[6], out record.EndY);
 						this.AddConfigRecord(record, record.Level, record.Name);
 					}
 				}
@@ -738,12 +737,12 @@ namespace App.Import
 			record.Name = fields[2];
 			record.Kind = SetupRunner.ParseFlagType(fields[3]);
 			int.TryParse(fields[4], out record.SectionId);
-			double.TryParse(fields[5], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.StartX);
-			double.TryParse(fields[6], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.StartY);
-			double.TryParse(fields[7], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.StartZ);
-			double.TryParse(fields[8], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.EndX);
-			double.TryParse(fields[9], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.EndY);
-			double.TryParse(fields[10], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out record.EndZ);
+			ProfileLoader.StringOps.TryParseDouble(fields[5], out record.StartX);
+			ProfileLoader.StringOps.TryParseDouble(fields[6], out record.StartY);
+			ProfileLoader.StringOps.TryParseDouble(fields[7], out record.StartZ);
+			ProfileLoader.StringOps.TryParseDouble(fields[8], out record.EndX);
+			ProfileLoader.StringOps.TryParseDouble(fields[9], out record.EndY);
+			ProfileLoader.StringOps.TryParseDouble(fields[10], out record.EndZ);
 			if (fields.Length > 11)
 			{
 				ProfileLoader.ApplyKindFromDictionary(this.ParseProfileSettings(fields[11]), ref record.SectionId);
