@@ -9,9 +9,9 @@ namespace App.Import
     internal partial class XmlHelpers
     {
         /// <summary>
-        /// Builds one entry per matching element into Context.Body.DataEntries, then reports child
-        /// element names that the first pass did not consume. Progress runs from 0 to 100 for this
-        /// file; nothing is reported beyond the start when no element matches.
+        /// Builds one entry per matching element into Context.Body.DataEntries, then reports
+        /// attribute and child element names that the first pass did not consume. Progress runs
+        /// from 0 to 100 for this file; nothing is reported beyond the start when no element matches.
         /// </summary>
         private void ImportDocument3(XmlDocument document)
         {
@@ -53,11 +53,11 @@ namespace App.Import
                         {
                             isOption = true;
                         }
-                        // When unknown items are not ignored, a child is also accepted by its
-                        // namespace alone, whatever its local name.
+                        // When unknown items are not ignored, the lower-case spelling of the
+                        // option name is also accepted.
                         if (!this.IgnoreUnknown)
                         {
-                            name = node.ChildNodes[j2].NamespaceURI;
+                            name = node.ChildNodes[j2].LocalName.ToLower();
                             if (name != null && name == EmbeddedStrings.dcc())
                             {
                                 isOption = true;
@@ -81,7 +81,7 @@ namespace App.Import
                         }
                         if (!this.IgnoreUnknown)
                         {
-                            name = node.ChildNodes[j2].NamespaceURI;
+                            name = node.ChildNodes[j2].LocalName.ToLower();
                             if (name != null && name == EmbeddedStrings.dcc())
                             {
                                 isOption = true;
@@ -188,45 +188,44 @@ namespace App.Import
                 // read as unknown yet not reported as unknown.
                 for (int j2 = 0; j2 < nodes.Count; j2++)
                 {
-                    // Any direct child that is not one of the six scalar fields read above is
-                    // reported. Option children fall in here too, since their name is not in this
-                    // list.
-                    for (int l2 = 0; l2 < nodes[j2].ChildNodes.Count; l2++)
+                    // Any attribute that is not one of the six scalar fields read above is
+                    // reported.
+                    for (int l2 = 0; l2 < nodes[j2].Attributes.Count; l2++)
                     {
                         bool flag4 = true;
-                        if (string.Compare(nodes[j2].ChildNodes[l2].LocalName, EmbeddedStrings.cge(), true) == 0)
+                        if (string.Compare(nodes[j2].Attributes[l2].Name, EmbeddedStrings.cge(), true) == 0)
                         {
                             flag4 = false;
                         }
-                        if (string.Compare(nodes[j2].ChildNodes[l2].LocalName, EmbeddedStrings.cgx(), true) == 0)
+                        if (string.Compare(nodes[j2].Attributes[l2].Name, EmbeddedStrings.cgx(), true) == 0)
                         {
                             flag4 = false;
                         }
-                        if (string.Compare(nodes[j2].ChildNodes[l2].LocalName, EmbeddedStrings.cma(), true) == 0)
+                        if (string.Compare(nodes[j2].Attributes[l2].Name, EmbeddedStrings.cma(), true) == 0)
                         {
                             flag4 = false;
                         }
-                        if (string.Compare(nodes[j2].ChildNodes[l2].LocalName, EmbeddedStrings.cmi(), true) == 0)
+                        if (string.Compare(nodes[j2].Attributes[l2].Name, EmbeddedStrings.cmi(), true) == 0)
                         {
                             flag4 = false;
                         }
-                        if (string.Compare(nodes[j2].ChildNodes[l2].LocalName, EmbeddedStrings.clr(), true) == 0)
+                        if (string.Compare(nodes[j2].Attributes[l2].Name, EmbeddedStrings.clr(), true) == 0)
                         {
                             flag4 = false;
                         }
-                        if (string.Compare(nodes[j2].ChildNodes[l2].LocalName, EmbeddedStrings.cmj(), true) == 0)
+                        if (string.Compare(nodes[j2].Attributes[l2].Name, EmbeddedStrings.cmj(), true) == 0)
                         {
                             flag4 = false;
                         }
                         if (flag4)
                         {
                             // AddUnique keeps one message per name even when many elements carry
-                            // the same unknown child.
-                            this.AddUnique(filePath + EmbeddedStrings.cyo() + Convert.ToString(nodes[j2].ChildNodes[l2].LocalName) + EmbeddedStrings.TextAt23348Len2());
+                            // the same unknown attribute.
+                            this.AddUnique(filePath + EmbeddedStrings.cyo() + Convert.ToString(nodes[j2].Attributes[l2].Name) + EmbeddedStrings.TextAt23348Len2());
                         }
                     }
-                    // Any direct child that is not an option element is reported again under a
-                    // different message prefix, so one unknown child can yield two messages.
+                    // Any direct child that is not an option element is reported under the
+                    // element message prefix.
                     for (int k2 = 0; k2 < nodes[j2].ChildNodes.Count; k2++)
                     {
                         bool flag5 = true;
@@ -239,31 +238,31 @@ namespace App.Import
                             this.AddUnique(filePath + EmbeddedStrings.cyn() + Convert.ToString(nodes[j2].ChildNodes[k2].LocalName) + EmbeddedStrings.TextAt23348Len2());
                         }
                         // Inside each option element, only the kind and the three text fields are
-                        // known; every other grandchild name is reported.
+                        // known; every other attribute name is reported.
                         if (string.Compare(nodes[j2].ChildNodes[k2].LocalName, EmbeddedStrings.cob(), true) == 0)
                         {
-                            for (int l2 = 0; l2 < nodes[j2].ChildNodes[k2].ChildNodes.Count; l2++)
+                            for (int l2 = 0; l2 < nodes[j2].ChildNodes[k2].Attributes.Count; l2++)
                             {
                                 bool flag6 = true;
-                                if (string.Compare(nodes[j2].ChildNodes[k2].ChildNodes[l2].LocalName, EmbeddedStrings.cgl(), true) == 0)
+                                if (string.Compare(nodes[j2].ChildNodes[k2].Attributes[l2].Name, EmbeddedStrings.cgl(), true) == 0)
                                 {
                                     flag6 = false;
                                 }
-                                if (string.Compare(nodes[j2].ChildNodes[k2].ChildNodes[l2].LocalName, EmbeddedStrings.cmd(), true) == 0)
+                                if (string.Compare(nodes[j2].ChildNodes[k2].Attributes[l2].Name, EmbeddedStrings.cmd(), true) == 0)
                                 {
                                     flag6 = false;
                                 }
-                                if (string.Compare(nodes[j2].ChildNodes[k2].ChildNodes[l2].LocalName, EmbeddedStrings.cme(), true) == 0)
+                                if (string.Compare(nodes[j2].ChildNodes[k2].Attributes[l2].Name, EmbeddedStrings.cme(), true) == 0)
                                 {
                                     flag6 = false;
                                 }
-                                if (string.Compare(nodes[j2].ChildNodes[k2].ChildNodes[l2].LocalName, EmbeddedStrings.cmf(), true) == 0)
+                                if (string.Compare(nodes[j2].ChildNodes[k2].Attributes[l2].Name, EmbeddedStrings.cmf(), true) == 0)
                                 {
                                     flag6 = false;
                                 }
                                 if (flag6)
                                 {
-                                    this.AddUnique(filePath + EmbeddedStrings.cyo() + Convert.ToString(nodes[j2].ChildNodes[k2].ChildNodes[l2].LocalName) + EmbeddedStrings.TextAt23348Len2());
+                                    this.AddUnique(filePath + EmbeddedStrings.cyo() + Convert.ToString(nodes[j2].ChildNodes[k2].Attributes[l2].Name) + EmbeddedStrings.TextAt23348Len2());
                                 }
                             }
                         }

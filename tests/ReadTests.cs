@@ -136,6 +136,25 @@ namespace STBExporterARCHICAD.Tests
         }
 
         [Fact]
+        public void ConvertFile_TakesTheLowerCaseOptionNameButNoOtherElementOfItsNamespaceAsAnOption()
+        {
+            using (new GeneratedTable())
+            {
+                XmlHelpers reader = new XmlHelpers { IgnoreUnknown = false };
+                string path = Save(S(EmbeddedStrings.ddt()), root =>
+                {
+                    XmlElement entry = Add(root, EmbeddedStrings.cod(), EmbeddedStrings.cge(), "2");
+                    Add(entry, EmbeddedStrings.dcc(), EmbeddedStrings.cgl(), EmbeddedStrings.TextAt416Len12(), EmbeddedStrings.cmd(), "v");
+                    entry.AppendChild(root.OwnerDocument.CreateElement("other", EmbeddedStrings.dcc()));
+                });
+
+                Assert.Equal("", reader.ConvertFile(path));
+
+                Assert.Equal("v", reader.Context.Body.DataEntries[0].Choices[1].Value);
+            }
+        }
+
+        [Fact]
         public void ConvertFile_EndsEarlyOnAMissingFileARefusedRootAndABrokenFile()
         {
             using (new GeneratedTable())

@@ -158,6 +158,9 @@ namespace STBExporterARCHICAD.Tests
                     .Concat(typeof(XmlHelpers.ImportContext.Section).GetFields(Members).Where(f => f.Name != "Annotations").Select(f => f.GetValue(first.Context.Body)))
                     .ToArray();
                 Assert.All(parts, Assert.NotNull);
+                // ... no written name was reported as unknown: after the identifier lines, the only
+                // warnings are the notes on filled choices, which name a generated entry ...
+                Assert.All(first.PendingKeys.Skip(2), key => Assert.Matches(@"s\d+", key));
                 // ... no generated value was lost on the way: a value a writer drops or misnames
                 // comes back empty or zero. Kinds are derived from the parts present, and these
                 // three fields have no reader.
